@@ -1,0 +1,25 @@
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// Table wrapper: each New_alliance_war_camp row is a length-delimited entry under tag 1, key
+    /// byte 0x0A, in list order.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"New_alliance_war_camp_LIST_TOOL_RESERVED")]
+    public class New_alliance_war_camp_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Never null; an empty list writes no bytes and reads back as an empty list.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<com.quareno.got.config.New_alliance_war_camp> _items = new global::System.Collections.Generic.List<com.quareno.got.config.New_alliance_war_camp>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.quareno.got.config.New_alliance_war_camp> items
+        {
+            get { return _items; }
+        }
+  
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+    
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace com.quareno.got.config
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Sound_dragon_LIST_TOOL_RESERVED")]
+    public partial class Sound_dragon_LIST_TOOL_RESERVED : IExtensible
+    {
+        /// <summary>
+        /// Rows are appended into this readonly list in stored order, and with none the list is
+        /// empty, not null.
+        /// </summary>
+        private readonly List<Sound_dragon> _items = new List<Sound_dragon>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<Sound_dragon> items
+        {
+            get { return _items; }
+        }
+
+        /// <summary>
+        /// Unknown tags are kept here so they survive a rewrite.
+        /// </summary>
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

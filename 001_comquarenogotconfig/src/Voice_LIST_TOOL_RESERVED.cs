@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace com.quareno.got.config
+{
+    /// <summary>
+    /// Root message holding the whole voice table.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Voice_LIST_TOOL_RESERVED")]
+    public class Voice_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Rows arrive as repeated tag 1 in file order; an empty table gives an empty list, never
+        /// null.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<Voice> _items = new global::System.Collections.Generic.List<Voice>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<Voice> items
+        {
+            get { return _items; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

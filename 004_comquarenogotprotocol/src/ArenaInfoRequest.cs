@@ -1,0 +1,16 @@
+using System;
+using ProtoBuf;
+namespace com.quareno.got.protocol {
+    /// <summary>
+    /// Request with no fields. Any fields a peer adds are kept in the extension object and written
+    /// back.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ArenaInfoRequest")]
+    public class ArenaInfoRequest : global::ProtoBuf.IExtensible {
+        #region IExtensible
+        private ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

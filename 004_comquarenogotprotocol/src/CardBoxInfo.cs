@@ -1,0 +1,64 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// One prize box in TurnCardActivityInfo.boxInfo.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"CardBoxInfo")]
+    public class CardBoxInfo : IExtensible
+    {
+
+        private int _num;
+        [DefaultValue(default(int))]
+        public int num
+        {
+            get { return _num; }
+            set { _num = value; }
+        }
+
+        /// <summary>
+        /// Starts null, so check it before reading the reward.
+        /// </summary>
+        private DisplayAssetPackage _reward = default(DisplayAssetPackage);
+        [DefaultValue(null)]
+        public DisplayAssetPackage reward
+        {
+            get { return _reward; }
+            set { _reward = value; }
+        }
+
+        private ActivityCardBoxStatus _status;
+        [DefaultValue(ActivityCardBoxStatus.CARD_BOX_NOT_OPEN)]
+        public ActivityCardBoxStatus status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+
+        /// <summary>
+        /// Both icon strings start empty, not null.
+        /// </summary>
+        private string _iconClose = "";
+        [DefaultValue("")]
+        public string iconClose
+        {
+            get { return _iconClose; }
+            set { _iconClose = value; }
+        }
+
+        private string _iconOpen = "";
+        [DefaultValue("")]
+        public string iconOpen
+        {
+            get { return _iconOpen; }
+            set { _iconOpen = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

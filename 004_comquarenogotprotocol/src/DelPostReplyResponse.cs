@@ -1,0 +1,42 @@
+using System;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// Echoes postId and replyId and adds historianId at tag 2. The request uses tag 2 for replyId,
+    /// so the tags do not line up between the two messages.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"DelPostReplyResponse")]
+    public class DelPostReplyResponse : global::ProtoBuf.IExtensible
+    {
+
+        private long _postId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"postId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long postId
+        {
+            get { return _postId; }
+            set { _postId = value; }
+        }
+
+        private long _historianId;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"historianId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long historianId
+        {
+            get { return _historianId; }
+            set { _historianId = value; }
+        }
+
+        private long _replyId;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"replyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long replyId
+        {
+            get { return _replyId; }
+            set { _replyId = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// Deletes one sub-reply. postId, replyId and subReplyId are all required and are written even
+    /// when zero.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"DelPostSubReplyRequest")]
+    public class DelPostSubReplyRequest : global::ProtoBuf.IExtensible
+    {
+
+        private long _postId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"postId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long postId
+        {
+            get { return _postId; }
+            set { _postId = value; }
+        }
+
+        private long _replyId;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"replyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long replyId
+        {
+            get { return _replyId; }
+            set { _replyId = value; }
+        }
+
+        private long _subReplyId;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"subReplyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long subReplyId
+        {
+            get { return _subReplyId; }
+            set { _subReplyId = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [ProtoContract(Name = @"GotLimitTimeRewardResponse")]
+    [Serializable]
+    public partial class GotLimitTimeRewardResponse : IExtensible
+    {
+        /// <summary>
+        /// No fields, so the body serializes to zero bytes. Any field received is kept in the
+        /// extension object.
+        /// </summary>
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}

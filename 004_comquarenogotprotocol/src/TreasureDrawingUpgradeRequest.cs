@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    /// <summary>
+    /// Asks to upgrade num of itemId. Neither itemId nor num has a DefaultValue attribute, and both
+    /// start at zero.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"TreasureDrawingUpgradeRequest")]
+    public class TreasureDrawingUpgradeRequest : IExtensible
+    {
+
+        private int _itemId;
+        public int itemId
+        {
+            get { return _itemId; }
+            set { _itemId = value; }
+        }
+
+        private int _num;
+        public int num
+        {
+            get { return _num; }
+            set { _num = value; }
+        }
+
+        /// <summary>
+        /// Stays false unless the caller sets it.
+        /// </summary>
+        private bool _canConsign;
+        [DefaultValue(false)]
+        public bool canConsign
+        {
+            get { return _canConsign; }
+            set { _canConsign = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+    [Serializable, ProtoContract(Name = @"TurnCardChooseBigPrizeResponse")]
+    public class TurnCardChooseBigPrizeResponse : IExtensible
+    {
+
+        /// <summary>
+        /// Starts null. Check it before use, since nothing here guarantees the reply carries it.
+        /// </summary>
+        private TurnCardActivityInfo _activityInfo = default(TurnCardActivityInfo);
+        [DefaultValue(null)]
+        public TurnCardActivityInfo activityInfo
+        {
+            get { return _activityInfo; }
+            set { _activityInfo = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,295 @@
+namespace com.quareno.got.protocol
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SeeMonthCardResponse")]
+  public partial class SeeMonthCardResponse : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// The deserializer creates instances through this constructor before reading any field, so it
+    /// has to stay parameterless.
+    /// </summary>
+    public SeeMonthCardResponse() {}
+    
+    
+    /// <summary>
+    /// These fields have no presence flag and no ShouldSerialize or Reset pair, so an unset
+    /// cardType looks the same as one set to default(CardTypeEnum). When this field is read, only
+    /// wire values 1 to 4 are accepted.
+    /// </summary>
+    private CardTypeEnum _cardType = default(CardTypeEnum);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cardType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public CardTypeEnum cardType
+    {
+      get { return _cardType; }
+      set { _cardType = value; }
+    }
+    private int _cardId = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"cardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int cardId
+    {
+      get { return _cardId; }
+      set { _cardId = value; }
+    }
+    /// <summary>
+    /// Holds fields the reader did not recognise. GetExtensionObject creates it on demand, and
+    /// Write emits it again after the known fields, so unknown data survives a read-then-write
+    /// round trip.
+    /// </summary>
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SelectChapterHardRequest")]
+  public partial class SelectChapterHardRequest : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public BurningCrusadeLevel level {
+      // An unset level reads as PEACE. To learn whether a value was actually received or assigned,
+      // use ShouldSerializelevel, not this getter.
+      get { return __pbn__level ?? BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE; }
+      set { __pbn__level = value; }
+    }
+    /// <summary>
+    /// protobuf-net finds this method by its name to decide whether to emit field 1. The Write in
+    /// NetworkProtoSerializer does not consult it and always writes the field for this request.
+    /// </summary>
+    public bool ShouldSerializelevel() { return __pbn__level != null; }
+    /// <summary>
+    /// Returns level to the unset state. Afterwards the getter yields PEACE and
+    /// ShouldSerializelevel returns false.
+    /// </summary>
+    public void Resetlevel() { __pbn__level = null; }
+    /// <summary>
+    /// The field is nullable so that "never set" stays distinct from an explicit PEACE.
+    /// </summary>
+    private BurningCrusadeLevel? __pbn__level;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SelectChapterHardResponse")]
+  public partial class SelectChapterHardResponse : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public BurningCrusadeLevel level {
+      // Same PEACE fallback as in the request. The serializer does not write PEACE for this
+      // response, so a PEACE level sent here arrives as unset and the getter restores it.
+      get { return __pbn__level ?? BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE; }
+      set { __pbn__level = value; }
+    }
+    public bool ShouldSerializelevel() { return __pbn__level != null; }
+    public void Resetlevel() { __pbn__level = null; }
+    private BurningCrusadeLevel? __pbn__level;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"enemy", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public BurningCrusadeEnemyBaseInfo enemy {
+      get { return __pbn__enemy; }
+      set { __pbn__enemy = value; }
+    }
+    private BurningCrusadeEnemyBaseInfo __pbn__enemy;
+    /// <summary>
+    /// The list is read-only and created once, so info is never null. The reader appends to it, so
+    /// reading into an existing instance adds to the entries already there.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<BurningCrusadeEnemyInfo> _info = new global::System.Collections.Generic.List<BurningCrusadeEnemyInfo>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<BurningCrusadeEnemyInfo> info {
+      get { return _info; }
+    }
+  
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"resetNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int resetNum {
+      // Reads as 0 when unset. The writer omits 0, so the receiver cannot tell a sent 0 from an
+      // absent field.
+      get { return __pbn__resetNum ?? default(int); }
+      set { __pbn__resetNum = value; }
+    }
+    public bool ShouldSerializeresetNum() { return __pbn__resetNum != null; }
+    public void ResetresetNum() { __pbn__resetNum = null; }
+    private int? __pbn__resetNum;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SelectEventChoiceRequest")]
+  public partial class SelectEventChoiceRequest : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"storyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int storyId {
+      // The serializer always writes storyId and eventId, even when unset (as 0). It writes
+      // choiceId only when it is non-zero.
+      get { return __pbn__storyId ?? default(int); }
+      set { __pbn__storyId = value; }
+    }
+    public bool ShouldSerializestoryId() { return __pbn__storyId != null; }
+    public void ResetstoryId() { __pbn__storyId = null; }
+    private int? __pbn__storyId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"eventId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int eventId {
+      get { return __pbn__eventId ?? default(int); }
+      set { __pbn__eventId = value; }
+    }
+    public bool ShouldSerializeeventId() { return __pbn__eventId != null; }
+    public void ReseteventId() { __pbn__eventId = null; }
+    private int? __pbn__eventId;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"choiceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int choiceId {
+      get { return __pbn__choiceId ?? default(int); }
+      set { __pbn__choiceId = value; }
+    }
+    public bool ShouldSerializechoiceId() { return __pbn__choiceId != null; }
+    public void ResetchoiceId() { __pbn__choiceId = null; }
+    private int? __pbn__choiceId;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SelectEventChoiceResponse")]
+  public partial class SelectEventChoiceResponse : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"storyLine", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public StoryLineEvent storyLine {
+      get { return __pbn__storyLine; }
+      set { __pbn__storyLine = value; }
+    }
+    private StoryLineEvent __pbn__storyLine;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SelectRewardBoxRequest")]
+  public partial class SelectRewardBoxRequest : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"teamId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long teamId {
+      // The serializer always writes teamId and selectedIndex, so an unset value goes out as an
+      // explicit 0.
+      get { return __pbn__teamId ?? default(long); }
+      set { __pbn__teamId = value; }
+    }
+    public bool ShouldSerializeteamId() { return __pbn__teamId != null; }
+    public void ResetteamId() { __pbn__teamId = null; }
+    private long? __pbn__teamId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"selectedIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int selectedIndex {
+      get { return __pbn__selectedIndex ?? default(int); }
+      set { __pbn__selectedIndex = value; }
+    }
+    public bool ShouldSerializeselectedIndex() { return __pbn__selectedIndex != null; }
+    public void ResetselectedIndex() { __pbn__selectedIndex = null; }
+    private int? __pbn__selectedIndex;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SelectRewardBoxResponse")]
+  public partial class SelectRewardBoxResponse : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"teamId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long teamId {
+      get { return __pbn__teamId ?? default(long); }
+      set { __pbn__teamId = value; }
+    }
+    public bool ShouldSerializeteamId() { return __pbn__teamId != null; }
+    public void ResetteamId() { __pbn__teamId = null; }
+    private long? __pbn__teamId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long playerId {
+      // playerId is written whether or not it was set, like teamId and selectedIndex.
+      get { return __pbn__playerId ?? default(long); }
+      set { __pbn__playerId = value; }
+    }
+    public bool ShouldSerializeplayerId() { return __pbn__playerId != null; }
+    public void ResetplayerId() { __pbn__playerId = null; }
+    private long? __pbn__playerId;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"selectedIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int selectedIndex {
+      get { return __pbn__selectedIndex ?? default(int); }
+      set { __pbn__selectedIndex = value; }
+    }
+    public bool ShouldSerializeselectedIndex() { return __pbn__selectedIndex != null; }
+    public void ResetselectedIndex() { __pbn__selectedIndex = null; }
+    private int? __pbn__selectedIndex;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SelectWinterfellDifficultyRequest")]
+  public partial class SelectWinterfellDifficultyRequest : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int difficulty {
+      // Both difficulty values are written only when non-zero, so on the receiving side 0 means
+      // either unset or zero.
+      get { return __pbn__difficulty ?? default(int); }
+      set { __pbn__difficulty = value; }
+    }
+    public bool ShouldSerializedifficulty() { return __pbn__difficulty != null; }
+    public void Resetdifficulty() { __pbn__difficulty = null; }
+    private int? __pbn__difficulty;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"subDifficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int subDifficulty {
+      get { return __pbn__subDifficulty ?? default(int); }
+      set { __pbn__subDifficulty = value; }
+    }
+    public bool ShouldSerializesubDifficulty() { return __pbn__subDifficulty != null; }
+    public void ResetsubDifficulty() { __pbn__subDifficulty = null; }
+    private int? __pbn__subDifficulty;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SelectWinterfellDifficultyResponse")]
+  public partial class SelectWinterfellDifficultyResponse : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int difficulty {
+      get { return __pbn__difficulty ?? default(int); }
+      set { __pbn__difficulty = value; }
+    }
+    public bool ShouldSerializedifficulty() { return __pbn__difficulty != null; }
+    public void Resetdifficulty() { __pbn__difficulty = null; }
+    private int? __pbn__difficulty;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"subDifficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int subDifficulty {
+      get { return __pbn__subDifficulty ?? default(int); }
+      set { __pbn__subDifficulty = value; }
+    }
+    public bool ShouldSerializesubDifficulty() { return __pbn__subDifficulty != null; }
+    public void ResetsubDifficulty() { __pbn__subDifficulty = null; }
+    private int? __pbn__subDifficulty;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SellMarriageRingsRequest")]
+  public partial class SellMarriageRingsRequest : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int id {
+      // The request always writes id, even when it is 0.
+      get { return __pbn__id ?? default(int); }
+      set { __pbn__id = value; }
+    }
+    public bool ShouldSerializeid() { return __pbn__id != null; }
+    public void Resetid() { __pbn__id = null; }
+    private int? __pbn__id;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+    [global::ProtoBuf.ProtoContract(Name=@"SellMarriageRingsResponse")]
+  public partial class SellMarriageRingsResponse : global::ProtoBuf.IExtensible {
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int id {
+      // The response omits id when it is 0, unlike the request.
+      get { return __pbn__id ?? default(int); }
+      set { __pbn__id = value; }
+    }
+    public bool ShouldSerializeid() { return __pbn__id != null; }
+    public void Resetid() { __pbn__id = null; }
+    private int? __pbn__id;
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

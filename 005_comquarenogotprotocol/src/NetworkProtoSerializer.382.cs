@@ -1,0 +1,702 @@
+#pragma warning disable 1591
+
+namespace com.quareno.got.protocol {
+  /// <summary>
+  /// Type model whose static Read and Write methods map each message type field by field to the
+  /// protobuf wire format. The field numbers and enum wire values here are the contract with the
+  /// other side.
+  /// </summary>
+  public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+    private static LordPhotoWrapper Read(LordPhotoWrapper instance, ProtoBuf.ProtoReader source) {
+      int field;
+      // Declared outside the loop so every arm of the field switch shares it. It is written only
+      // just before it is stored.
+      global::PhotoEnum photo = default(global::PhotoEnum);
+      // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Fields may
+      // arrive in any order or more than once. A repeated field overwrites the earlier value, so
+      // the last occurrence wins.
+      while ((field = source.ReadFieldHeader()) > 0) {
+        switch (field) {
+          case 1: {
+            // The caller may pass null or an existing instance to merge into. The object is
+            // created only when the first field arrives. NoteObject registers it with the reader
+            // before any field is stored, so reference tracking sees the same object the fields
+            // are read into.
+            if (instance == null) {
+              LordPhotoWrapper created = new LordPhotoWrapper();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
+            }
+            int lordId = source.ReadInt32();
+            instance.lordId = lordId;
+            continue;
+          }
+          case 2: {
+            if (instance == null) {
+              LordPhotoWrapper created = new LordPhotoWrapper();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
+            }
+            int enumValue = source.ReadInt32();
+            // Wire values map to PhotoEnum by explicit number, not by the C# enum's underlying
+            // value. The numbers 1, 2 and 3 must match the peer's schema. Wire value 0 has no
+            // case, so it is rejected like any other unknown value.
+            switch (enumValue) {
+              case 1: {
+                photo = global::PhotoEnum.PET_LORD_PHOTO;
+                break;
+              }
+              case 2: {
+                photo = global::PhotoEnum.PET_WORDLD_BUILD_PHOTO;
+                break;
+              }
+              case 3: {
+                photo = global::PhotoEnum.PET_FIGHT_REPORT;
+                break;
+              }
+              default: {
+                // ThrowEnumException throws, so the assignment below runs only for the three known
+                // values. An unknown photo kind aborts the whole read instead of leaving a default
+                // in place.
+                source.ThrowEnumException(typeof(global::PhotoEnum), enumValue);
+                break;
+              }
+            }
+            instance.photoEnum = photo;
+            continue;
+          }
+          case 3: {
+            if (instance == null) {
+              LordPhotoWrapper created = new LordPhotoWrapper();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
+            }
+            string text = source.ReadString();
+            // If ReadString yields null, the url already on a merged instance is kept.
+            if (text != null) {
+              instance.url = text;
+            }
+            continue;
+          }
+        }
+        // Reached only for field numbers with no case above. The unknown field is kept as
+        // extension data so it survives a read and write round trip. The cast requires
+        // LordPhotoWrapper to implement IExtensible, or it fails at run time.
+        if (instance == null) {
+          LordPhotoWrapper created = new LordPhotoWrapper();
+          ProtoBuf.ProtoReader.NoteObject(created, source);
+          instance = created;
+        }
+        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+      }
+      // An empty message, or one with no fields at all, still yields a new default object. This
+      // method therefore never returns null.
+      if (instance == null) {
+        LordPhotoWrapper created = new LordPhotoWrapper();
+        ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
+      }
+      return instance;
+    }
+    private static void Write(LordPowerScoreInfo instance, ProtoBuf.ProtoWriter dest) {
+      // Only the exact LordPowerScoreInfo type is accepted. A subclass is rejected instead of
+      // being written with only the base fields, which would silently drop its data.
+      if (((object)instance).GetType() != typeof(LordPowerScoreInfo)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LordPowerScoreInfo), ((object)instance).GetType());
+      }
+      StatisticsType scoreType = instance.scoreType;
+      // ST_TOTAL_SCORE is treated as the default and is not written at all. A reader must
+      // therefore take an absent field 1 as ST_TOTAL_SCORE. Changing which member is the default
+      // changes what an empty field means on the other side. Because of this check, the
+      // ST_TOTAL_SCORE case inside the switch is never reached.
+      if (scoreType != global::StatisticsType.ST_TOTAL_SCORE) {
+        // The header for field 1 with wire type Variant is the single byte (1 << 3) | 0 = 0x08. It
+        // is written before the enum value is checked, so it is already in the output when the
+        // default branch throws.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        // Each member is written as a fixed wire number. The numbers are not contiguous: 18 to 19,
+        // 38 to 40, 44 to 50 and 133 are skipped. They must stay equal to the peer's numbering
+        // even if the C# enum is reordered or renumbered. A new StatisticsType member needs its
+        // own case here, or writing it throws.
+        switch (scoreType) {
+          case global::StatisticsType.ST_TOTAL_SCORE: {
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+            break;
+          }
+          case global::StatisticsType.ST_TOTAL_PVE_SCORE: {
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+            break;
+          }
+          case global::StatisticsType.ST_TOTAL_PLAYER_SCORE: {
+            ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+            break;
+          }
+          case global::StatisticsType.ST_TOTAL_WORLD_BUILD_SCORE: {
+            ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+            break;
+          }
+          case global::StatisticsType.ST_TOTAL_LIVE_GAIN_SCORE: {
+            ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+            break;
+          }
+          case global::StatisticsType.ST_KILLED_SOLDIER_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CAPTURED_SOLDIER_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+            break;
+          }
+          case global::StatisticsType.ST_USED_WAGES_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+            break;
+          }
+          case global::StatisticsType.ST_SEND_WAGES_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+            break;
+          }
+          case global::StatisticsType.ST_SEIZED_RESOURCE_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIGHEST_TOURNAMENT_RANK: {
+            ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CUR_BUILD_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DEVELOPMENT_RESOURCE_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CUR_WORLD_POINT_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CUR_VALID_WORLD_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CUR_OUTPOST_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+            break;
+          }
+          case global::StatisticsType.ST_SERVER_KING_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(17, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BUFF_BE_CURE_CONUT: {
+            ProtoBuf.ProtoWriter.WriteInt32(20, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE: {
+            ProtoBuf.ProtoWriter.WriteInt32(21, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_3: {
+            ProtoBuf.ProtoWriter.WriteInt32(22, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_DEVELOP: {
+            ProtoBuf.ProtoWriter.WriteInt32(23, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_MONSTER: {
+            ProtoBuf.ProtoWriter.WriteInt32(24, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_PLAYER: {
+            ProtoBuf.ProtoWriter.WriteInt32(25, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_POWER: {
+            ProtoBuf.ProtoWriter.WriteInt32(26, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_BUFF: {
+            ProtoBuf.ProtoWriter.WriteInt32(27, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_SKILL: {
+            ProtoBuf.ProtoWriter.WriteInt32(28, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_INSCRIPTION: {
+            ProtoBuf.ProtoWriter.WriteInt32(29, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_NEW_ADD: {
+            ProtoBuf.ProtoWriter.WriteInt32(30, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_DEVELOP_BUILD: {
+            ProtoBuf.ProtoWriter.WriteInt32(31, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_DEVELOP_TECH: {
+            ProtoBuf.ProtoWriter.WriteInt32(32, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_DEVELOP_RESOURCE: {
+            ProtoBuf.ProtoWriter.WriteInt32(33, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_PLAYER_RANK: {
+            ProtoBuf.ProtoWriter.WriteInt32(34, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_PLAYER_SOLDIER: {
+            ProtoBuf.ProtoWriter.WriteInt32(35, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_PLAYER_TREASURE: {
+            ProtoBuf.ProtoWriter.WriteInt32(36, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_SCORE_PLAYER_NEW_ADD: {
+            ProtoBuf.ProtoWriter.WriteInt32(37, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_GENERAL_STR: {
+            ProtoBuf.ProtoWriter.WriteInt32(41, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_GENERAL_TEC: {
+            ProtoBuf.ProtoWriter.WriteInt32(42, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BASIC_GENERAL_REACTION: {
+            ProtoBuf.ProtoWriter.WriteInt32(43, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HP: {
+            ProtoBuf.ProtoWriter.WriteInt32(51, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MORAL: {
+            ProtoBuf.ProtoWriter.WriteInt32(52, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DISCIPLINE: {
+            ProtoBuf.ProtoWriter.WriteInt32(53, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HOLY_BLESS: {
+            ProtoBuf.ProtoWriter.WriteInt32(54, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MILITARICS: {
+            ProtoBuf.ProtoWriter.WriteInt32(55, dest);
+            break;
+          }
+          case global::StatisticsType.ST_PHY_ATK: {
+            ProtoBuf.ProtoWriter.WriteInt32(56, dest);
+            break;
+          }
+          case global::StatisticsType.ST_PHY_DEF: {
+            ProtoBuf.ProtoWriter.WriteInt32(57, dest);
+            break;
+          }
+          case global::StatisticsType.ST_PHY_PENETRATE: {
+            ProtoBuf.ProtoWriter.WriteInt32(58, dest);
+            break;
+          }
+          case global::StatisticsType.ST_PHY_SUCK: {
+            ProtoBuf.ProtoWriter.WriteInt32(59, dest);
+            break;
+          }
+          case global::StatisticsType.ST_PHY_SHRED: {
+            ProtoBuf.ProtoWriter.WriteInt32(60, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MAGIC_ATK: {
+            ProtoBuf.ProtoWriter.WriteInt32(61, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MAGIC_DEF: {
+            ProtoBuf.ProtoWriter.WriteInt32(62, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MAGIC_PENETRATE: {
+            ProtoBuf.ProtoWriter.WriteInt32(63, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MAGIC_SUCK: {
+            ProtoBuf.ProtoWriter.WriteInt32(64, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MAGIC_SHRED: {
+            ProtoBuf.ProtoWriter.WriteInt32(65, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DIZZY: {
+            ProtoBuf.ProtoWriter.WriteInt32(66, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DIZZY_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(67, dest);
+            break;
+          }
+          case global::StatisticsType.ST_SILENCE: {
+            ProtoBuf.ProtoWriter.WriteInt32(68, dest);
+            break;
+          }
+          case global::StatisticsType.ST_SILENCE_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(69, dest);
+            break;
+          }
+          case global::StatisticsType.ST_TENACITY: {
+            ProtoBuf.ProtoWriter.WriteInt32(70, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CRIT: {
+            ProtoBuf.ProtoWriter.WriteInt32(71, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CRIT_RECOVER: {
+            ProtoBuf.ProtoWriter.WriteInt32(72, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MISS: {
+            ProtoBuf.ProtoWriter.WriteInt32(73, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MISS_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(74, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DODGE: {
+            ProtoBuf.ProtoWriter.WriteInt32(75, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DODGE_RESIT: {
+            ProtoBuf.ProtoWriter.WriteInt32(76, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT: {
+            ProtoBuf.ProtoWriter.WriteInt32(77, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(78, dest);
+            break;
+          }
+          case global::StatisticsType.ST_STUNNED: {
+            ProtoBuf.ProtoWriter.WriteInt32(79, dest);
+            break;
+          }
+          case global::StatisticsType.ST_STUNNED_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(80, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CUR_PHY_ATK: {
+            ProtoBuf.ProtoWriter.WriteInt32(81, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CUR_PHY_DEF: {
+            ProtoBuf.ProtoWriter.WriteInt32(82, dest);
+            break;
+          }
+          case global::StatisticsType.ST_COUNTER: {
+            ProtoBuf.ProtoWriter.WriteInt32(83, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DELIVER: {
+            ProtoBuf.ProtoWriter.WriteInt32(84, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CRIT_DECREE: {
+            ProtoBuf.ProtoWriter.WriteInt32(85, dest);
+            break;
+          }
+          case global::StatisticsType.ST_STRIKE: {
+            ProtoBuf.ProtoWriter.WriteInt32(86, dest);
+            break;
+          }
+          case global::StatisticsType.ST_STRIKE_DEPRESS: {
+            ProtoBuf.ProtoWriter.WriteInt32(87, dest);
+            break;
+          }
+          case global::StatisticsType.ST_FIRST_STRIKE: {
+            ProtoBuf.ProtoWriter.WriteInt32(88, dest);
+            break;
+          }
+          case global::StatisticsType.ST_FIRST_STRIKE_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(89, dest);
+            break;
+          }
+          case global::StatisticsType.ST_STRIKE_DEFLECTION: {
+            ProtoBuf.ProtoWriter.WriteInt32(90, dest);
+            break;
+          }
+          case global::StatisticsType.ST_METAMORPHOSIS: {
+            ProtoBuf.ProtoWriter.WriteInt32(91, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CRIT_PERCENT: {
+            ProtoBuf.ProtoWriter.WriteInt32(92, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MISS_PERCENT: {
+            ProtoBuf.ProtoWriter.WriteInt32(93, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DODGE_PERCENT: {
+            ProtoBuf.ProtoWriter.WriteInt32(94, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT_PERCENT: {
+            ProtoBuf.ProtoWriter.WriteInt32(95, dest);
+            break;
+          }
+          case global::StatisticsType.ST_STUNNED_PERCENT: {
+            ProtoBuf.ProtoWriter.WriteInt32(96, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT_CONTROL: {
+            ProtoBuf.ProtoWriter.WriteInt32(97, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT_CONTROL_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(98, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT_CONTROL_PERCENT: {
+            ProtoBuf.ProtoWriter.WriteInt32(99, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CRIT_PLUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(100, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CRIT_PLUS_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(101, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MISS_PLUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(102, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MISS_PLUS_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(103, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DODGE_PLUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(104, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DODGE_PLUS_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(105, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT_PLUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(106, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT_PLUS_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(107, dest);
+            break;
+          }
+          case global::StatisticsType.ST_STUNNED_PLUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(108, dest);
+            break;
+          }
+          case global::StatisticsType.ST_STUNNED_PLUS_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(109, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT_CONTROL_PLUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(110, dest);
+            break;
+          }
+          case global::StatisticsType.ST_HIT_CONTROL_PLUS_RESIST: {
+            ProtoBuf.ProtoWriter.WriteInt32(111, dest);
+            break;
+          }
+          case global::StatisticsType.ST_PENETRATE_PERCENT: {
+            ProtoBuf.ProtoWriter.WriteInt32(112, dest);
+            break;
+          }
+          case global::StatisticsType.ST_SUCK_PERCENT: {
+            ProtoBuf.ProtoWriter.WriteInt32(113, dest);
+            break;
+          }
+          case global::StatisticsType.ST_SHRED_PERCENT: {
+            ProtoBuf.ProtoWriter.WriteInt32(114, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BUFF_DAMAGE_BONUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(115, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BUFF_CURE_BONUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(116, dest);
+            break;
+          }
+          case global::StatisticsType.ST_SKILL_DAMAGE_BONUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(117, dest);
+            break;
+          }
+          case global::StatisticsType.ST_SKILL_CURE_BONUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(118, dest);
+            break;
+          }
+          case global::StatisticsType.ST_PHY_DAMAGE_BONUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(119, dest);
+            break;
+          }
+          case global::StatisticsType.ST_PHY_DEPRESS: {
+            ProtoBuf.ProtoWriter.WriteInt32(120, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MAGIC_DAMAGE_BONUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(121, dest);
+            break;
+          }
+          case global::StatisticsType.ST_MAGIC_DEPRESS: {
+            ProtoBuf.ProtoWriter.WriteInt32(122, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CORE_DAMAGE_BONUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(123, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CORE_DEPRESS: {
+            ProtoBuf.ProtoWriter.WriteInt32(124, dest);
+            break;
+          }
+          case global::StatisticsType.ST_TRUE_DAMAGE_BONUS: {
+            ProtoBuf.ProtoWriter.WriteInt32(125, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MOVE_SPEED: {
+            ProtoBuf.ProtoWriter.WriteInt32(126, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BUFF_SPACE: {
+            ProtoBuf.ProtoWriter.WriteInt32(127, dest);
+            break;
+          }
+          case global::StatisticsType.ST_ASSAULT_TROOPS: {
+            ProtoBuf.ProtoWriter.WriteInt32(128, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DESPOIL_CARRY: {
+            ProtoBuf.ProtoWriter.WriteInt32(129, dest);
+            break;
+          }
+          case global::StatisticsType.ST_CHARGE_SHIELD: {
+            ProtoBuf.ProtoWriter.WriteInt32(130, dest);
+            break;
+          }
+          case global::StatisticsType.ST_DISCHARGE_DAMAGE: {
+            ProtoBuf.ProtoWriter.WriteInt32(131, dest);
+            break;
+          }
+          case global::StatisticsType.ST_PERFORMASTER: {
+            ProtoBuf.ProtoWriter.WriteInt32(132, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BATTLE_EFFECT_RATIO: {
+            ProtoBuf.ProtoWriter.WriteInt32(134, dest);
+            break;
+          }
+          case global::StatisticsType.ST_BUFF_STAGE_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(135, dest);
+            break;
+          }
+          case global::StatisticsType.ST_LORD_VALUE: {
+            ProtoBuf.ProtoWriter.WriteInt32(136, dest);
+            break;
+          }
+          case global::StatisticsType.ST_INTERNAL: {
+            ProtoBuf.ProtoWriter.WriteInt32(137, dest);
+            break;
+          }
+          case global::StatisticsType.ST_ARMY_SCORE: {
+            ProtoBuf.ProtoWriter.WriteInt32(138, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_ATK_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(139, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_DEF_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(140, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_KILL_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(141, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_KILLED_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(142, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_TAKE_DAMAGE_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(143, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_DEAL_DAMAGE_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(144, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_TAKE_RECORE_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(145, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_DEAL_RECORE_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(146, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_ALIVE_TIME: {
+            ProtoBuf.ProtoWriter.WriteInt32(147, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_ACTIVE_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(148, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_BLOCK_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(149, dest);
+            break;
+          }
+          case global::StatisticsType.ST_EFFECT_MAX_CUR_ARMY_CNT: {
+            ProtoBuf.ProtoWriter.WriteInt32(150, dest);
+            break;
+          }
+          default: {
+            // Any StatisticsType value without a case, including a cast integer, aborts
+            // serialization here.
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, scoreType);
+            break;
+          }
+        }
+      }
+      // worldMaxValue and maxValue follow the same default rule as field 1: zero is omitted, and
+      // the reader must treat an absent field as 0. As a varint, 300 becomes field header 0x10
+      // followed by 0xAC 0x02, which is three bytes. A negative value is written as a
+      // two's-complement int64 and always takes ten bytes after the header.
+      long value = instance.worldMaxValue;
+      if (value != 0L) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(value, dest);
+      }
+      long value2 = instance.maxValue;
+      if (value2 != 0L) {
+        // Field 3 has header byte (3 << 3) | 0 = 0x18. Fields are emitted in ascending number
+        // order, 1, 2, then 3.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
+      }
+      // Unknown fields kept from an earlier read are written after the known fields, so data from
+      // a newer schema is passed through unchanged. The cast requires LordPowerScoreInfo to
+      // implement IExtensible.
+      ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+    }
+  }
+}
+
+#pragma warning restore 1591

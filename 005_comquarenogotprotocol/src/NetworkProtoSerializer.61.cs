@@ -1,0 +1,909 @@
+using scg = System.Collections.Generic;
+
+namespace com.quareno.got.protocol {
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+  
+  private static void Write(global::AllianceWarQueueDisplay obj, global::ProtoBuf.ProtoWriter dest) {
+    // Only the exact type is accepted. A subclass throws, because only this type's fields would be
+    // written and the extra state would be lost.
+    if (obj.GetType() != typeof(global::AllianceWarQueueDisplay))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarQueueDisplay), obj.GetType());
+    {
+      long field = obj.uid;
+      // The header packs the field number and wire type into one varint. For field 1 as varint, (1
+      // << 3) | 0 = 0x08.
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
+    }
+    {
+      int field = obj.main_type;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      // Negative ints are varint-encoded as a 64-bit value. For example, a main_type of -1 takes
+      // 10 bytes on the wire, while 1 takes 1 byte.
+      global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
+    }
+    {
+      int field = obj.sub_type;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
+    }
+    {
+      int field = obj.start_time;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
+    }
+    {
+      int field = obj.finish_time;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
+    }
+    {
+      int field = obj.speedup_seconds;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
+    }
+    {
+      // Fields 1 to 6 are always written, even when zero, but param1 to param5 are skipped at
+      // zero. A reader that sees no field 7 to 11 leaves that member at its existing value.
+      int field = obj.param1;
+      if (field != default(int)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
+      }
+    }
+    {
+      long field = obj.param2;
+      if (field != default(long)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
+      }
+    }
+    {
+      long field = obj.param3;
+      if (field != default(long)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
+      }
+    }
+    {
+      long field = obj.param4;
+      if (field != default(long)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
+      }
+    }
+    {
+      long field = obj.param5;
+      if (field != default(long)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
+      }
+    }
+    // Extension data is appended after the known fields, so preserved unknown fields always follow
+    // fields 1 to 11 on re-send.
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+  }
+  /// <summary>
+  /// The instance is created lazily on the first field. NoteObject registers it with the reader
+  /// before any member is set, so reference tracking sees the same object that is returned.
+  /// </summary>
+  private static global::AllianceWarQueueDisplay Read(global::AllianceWarQueueDisplay __instance, global::ProtoBuf.ProtoReader source) {
+    int num;
+    // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which ends
+    // the loop.
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        case 1: { // long
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          long val = source.ReadInt64();
+          __instance.uid = val;
+          break;
+        }
+        case 2: { // int
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          int val = source.ReadInt32();
+          __instance.main_type = val;
+          break;
+        }
+        case 3: { // int
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          int val = source.ReadInt32();
+          __instance.sub_type = val;
+          break;
+        }
+        case 4: { // int
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          int val = source.ReadInt32();
+          __instance.start_time = val;
+          break;
+        }
+        case 5: { // int
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          int val = source.ReadInt32();
+          __instance.finish_time = val;
+          break;
+        }
+        case 6: { // int
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          int val = source.ReadInt32();
+          __instance.speedup_seconds = val;
+          break;
+        }
+        case 7: { // int
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          int val = source.ReadInt32();
+          __instance.param1 = val;
+          break;
+        }
+        case 8: { // long
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          long val = source.ReadInt64();
+          __instance.param2 = val;
+          break;
+        }
+        case 9: { // long
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          long val = source.ReadInt64();
+          __instance.param3 = val;
+          break;
+        }
+        case 10: { // long
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          long val = source.ReadInt64();
+          __instance.param4 = val;
+          break;
+        }
+        case 11: { // long
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          long val = source.ReadInt64();
+          __instance.param5 = val;
+          break;
+        }
+        default: {
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueDisplay();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
+          break;
+        }
+      }
+    }
+    // An empty message still yields a fresh instance, so this method never returns null.
+    if ((object)__instance == null) {
+      __instance = new global::AllianceWarQueueDisplay();
+      global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+    }
+    return __instance;
+  }
+
+  private static void Write(global::AllianceWarQueueMarchInfoRequest obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::AllianceWarQueueMarchInfoRequest))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarQueueMarchInfoRequest), obj.GetType());
+    {
+      // A null list and an empty list both produce no field 1 at all, so the reader cannot tell
+      // them apart.
+      scg::List<long> field = obj.MarchID;
+      if (field != null) {
+        foreach (long val in field) {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        }
+      }
+    }
+    {
+      // warType is written even when it is UnknowType (0). Its header goes out before the switch,
+      // so an out-of-range value throws after the header is already in the stream.
+      global::AllianceWarTypeEnum field = obj.warType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      switch(field) {
+        case global::AllianceWarTypeEnum.UnknowType: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.WarPrepare: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.WarEnd: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.LeaveWarMap: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.OccupyGarrison: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.OccupyFortress: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.EarthquakeEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.PlagueEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.FloodEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.FirePowerEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.MistEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.SnowEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.MapBoxEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.StormEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.AboutArchery: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.FreeRelieveMarchQueue: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+          break;
+        }
+        default: {
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, field);
+          break;
+        }
+      }
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+  }
+  private static global::AllianceWarQueueMarchInfoRequest Read(global::AllianceWarQueueMarchInfoRequest __instance, global::ProtoBuf.ProtoReader source) {
+    int num;
+    // Unknown warType codes throw rather than going to extension data. Only unknown field numbers
+    // are preserved.
+    global::AllianceWarTypeEnum val = (global::AllianceWarTypeEnum)0;
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        case 1: { // MarchID|long
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueMarchInfoRequest();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          scg::List<long> list = __instance.MarchID;
+          if (list == null)
+          {
+            list = new scg::List<long>();
+          }
+          if (source.WireType == global::ProtoBuf.WireType.String) { // packed
+            global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            {
+                list.Add(source.ReadInt64());
+            }
+            global::ProtoBuf.ProtoReader.EndSubItem(subToken, source);
+          } else {
+            // This consumes every consecutive repeat of field 1 in one pass. TryReadFieldHeader
+            // stops at the first header with a different number and leaves it for the outer loop.
+            int found = source.FieldNumber;
+            do {
+                {
+                  list.Add(source.ReadInt64());
+                }
+            } while (source.TryReadFieldHeader(found));
+          }
+          break;
+        }
+        case 2: { // warType|AllianceWarTypeEnum
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueMarchInfoRequest();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          int token = source.ReadInt32();
+          switch(token) {
+            case 0: {
+              val = global::AllianceWarTypeEnum.UnknowType;
+              break;
+            }
+            case 1: {
+              val = global::AllianceWarTypeEnum.WarPrepare;
+              break;
+            }
+            case 2: {
+              val = global::AllianceWarTypeEnum.WarEnd;
+              break;
+            }
+            case 3: {
+              val = global::AllianceWarTypeEnum.LeaveWarMap;
+              break;
+            }
+            case 4: {
+              val = global::AllianceWarTypeEnum.OccupyGarrison;
+              break;
+            }
+            case 5: {
+              val = global::AllianceWarTypeEnum.OccupyFortress;
+              break;
+            }
+            case 6: {
+              val = global::AllianceWarTypeEnum.EarthquakeEvent;
+              break;
+            }
+            case 7: {
+              val = global::AllianceWarTypeEnum.PlagueEvent;
+              break;
+            }
+            case 8: {
+              val = global::AllianceWarTypeEnum.FloodEvent;
+              break;
+            }
+            case 9: {
+              val = global::AllianceWarTypeEnum.FirePowerEvent;
+              break;
+            }
+            case 10: {
+              val = global::AllianceWarTypeEnum.MistEvent;
+              break;
+            }
+            case 11: {
+              val = global::AllianceWarTypeEnum.SnowEvent;
+              break;
+            }
+            case 12: {
+              val = global::AllianceWarTypeEnum.MapBoxEvent;
+              break;
+            }
+            case 13: {
+              val = global::AllianceWarTypeEnum.StormEvent;
+              break;
+            }
+            case 14: {
+              val = global::AllianceWarTypeEnum.AboutArchery;
+              break;
+            }
+            case 15: {
+              val = global::AllianceWarTypeEnum.FreeRelieveMarchQueue;
+              break;
+            }
+            default: {
+              source.ThrowEnumException(typeof(global::AllianceWarTypeEnum), token);
+              break;
+            }
+          }
+          val = __instance.warType = val;
+          break;
+        }
+        default: {
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueMarchInfoRequest();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
+          break;
+        }
+      }
+    }
+    if ((object)__instance == null) {
+      __instance = new global::AllianceWarQueueMarchInfoRequest();
+      global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+    }
+    return __instance;
+  }
+
+  private static void Write(global::AllianceWarQueueMarchInfoResponse obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::AllianceWarQueueMarchInfoResponse))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarQueueMarchInfoResponse), obj.GetType());
+    {
+      scg::List<global::QueueMarchInfo> field = obj.MarchInfos;
+      if (field != null) {
+        foreach (global::QueueMarchInfo val in field) {
+          // Field 1 with the String wire type gives the header byte (1 << 3) | 2 = 0x0A.
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+          // Each element is length-delimited. StartSubItem reserves the length prefix and
+          // EndSubItem fills it in once the nested fields have been written.
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+          Write(val, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+      }
+    }
+    {
+      global::AllianceWarTypeEnum field = obj.warType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      switch(field) {
+        case global::AllianceWarTypeEnum.UnknowType: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.WarPrepare: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.WarEnd: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.LeaveWarMap: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.OccupyGarrison: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.OccupyFortress: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.EarthquakeEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.PlagueEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.FloodEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.FirePowerEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.MistEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.SnowEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.MapBoxEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.StormEvent: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.AboutArchery: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+          break;
+        }
+        case global::AllianceWarTypeEnum.FreeRelieveMarchQueue: {
+          global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+          break;
+        }
+        default: {
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, field);
+          break;
+        }
+      }
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+  }
+  private static global::AllianceWarQueueMarchInfoResponse Read(global::AllianceWarQueueMarchInfoResponse __instance, global::ProtoBuf.ProtoReader source) {
+    int num;
+    global::AllianceWarTypeEnum val = (global::AllianceWarTypeEnum)0;
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        case 1: { // MarchInfos|object
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueMarchInfoResponse();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          scg::List<global::QueueMarchInfo> list = __instance.MarchInfos;
+          if (list == null)
+          {
+            list = new scg::List<global::QueueMarchInfo>();
+          }
+          // Consecutive elements with the same field number are read in one pass. Each element is
+          // a separate length-delimited sub-message.
+          int found = source.FieldNumber;
+          do { 
+            {
+              global::QueueMarchInfo tmp = default(global::QueueMarchInfo);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              // Passing null makes the nested reader build a new element, so list entries never
+              // share an instance.
+              tmp = Read((global::QueueMarchInfo)null, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+              list.Add(tmp);
+            }
+          } while (source.TryReadFieldHeader(found));
+          break;
+        }
+        case 2: { // warType|AllianceWarTypeEnum
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueMarchInfoResponse();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          int token = source.ReadInt32();
+          switch(token) {
+            case 0: {
+              val = global::AllianceWarTypeEnum.UnknowType;
+              break;
+            }
+            case 1: {
+              val = global::AllianceWarTypeEnum.WarPrepare;
+              break;
+            }
+            case 2: {
+              val = global::AllianceWarTypeEnum.WarEnd;
+              break;
+            }
+            case 3: {
+              val = global::AllianceWarTypeEnum.LeaveWarMap;
+              break;
+            }
+            case 4: {
+              val = global::AllianceWarTypeEnum.OccupyGarrison;
+              break;
+            }
+            case 5: {
+              val = global::AllianceWarTypeEnum.OccupyFortress;
+              break;
+            }
+            case 6: {
+              val = global::AllianceWarTypeEnum.EarthquakeEvent;
+              break;
+            }
+            case 7: {
+              val = global::AllianceWarTypeEnum.PlagueEvent;
+              break;
+            }
+            case 8: {
+              val = global::AllianceWarTypeEnum.FloodEvent;
+              break;
+            }
+            case 9: {
+              val = global::AllianceWarTypeEnum.FirePowerEvent;
+              break;
+            }
+            case 10: {
+              val = global::AllianceWarTypeEnum.MistEvent;
+              break;
+            }
+            case 11: {
+              val = global::AllianceWarTypeEnum.SnowEvent;
+              break;
+            }
+            case 12: {
+              val = global::AllianceWarTypeEnum.MapBoxEvent;
+              break;
+            }
+            case 13: {
+              val = global::AllianceWarTypeEnum.StormEvent;
+              break;
+            }
+            case 14: {
+              val = global::AllianceWarTypeEnum.AboutArchery;
+              break;
+            }
+            case 15: {
+              val = global::AllianceWarTypeEnum.FreeRelieveMarchQueue;
+              break;
+            }
+            default: {
+              source.ThrowEnumException(typeof(global::AllianceWarTypeEnum), token);
+              break;
+            }
+          }
+          // The decoded value is stored on the instance and also kept in the shared local.
+          val = __instance.warType = val;
+          break;
+        }
+        default: {
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarQueueMarchInfoResponse();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
+          break;
+        }
+      }
+    }
+    if ((object)__instance == null) {
+      __instance = new global::AllianceWarQueueMarchInfoResponse();
+      global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+    }
+    return __instance;
+  }
+
+  private static void Write(global::AllianceWarRankRecordIndex obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::AllianceWarRankRecordIndex))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarRankRecordIndex), obj.GetType());
+    {
+      string field = obj.recordId;
+      if (field != null && field != "") {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(field, dest);
+      }
+    }
+    {
+      global::AllianceWarSmallRank field = obj.small;
+      // SmallGarrison is treated as the default and is never written. A reader that finds no field
+      // 2 keeps whatever small already holds. So changing which member counts as the default
+      // changes what the other side decodes from a missing field.
+      if (field != global::AllianceWarSmallRank.SmallGarrison) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        switch(field) {
+          case global::AllianceWarSmallRank.SmallGarrison: {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+            break;
+          }
+          case global::AllianceWarSmallRank.SmallFortress: {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+            break;
+          }
+          case global::AllianceWarSmallRank.KillReport: {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+            break;
+          }
+          case global::AllianceWarSmallRank.Capacity: {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+            break;
+          }
+          case global::AllianceWarSmallRank.FireFarm: {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+            break;
+          }
+          case global::AllianceWarSmallRank.IronFarm: {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+            break;
+          }
+          case global::AllianceWarSmallRank.Lumber: {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+            break;
+          }
+          case global::AllianceWarSmallRank.Food: {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+            break;
+          }
+          case global::AllianceWarSmallRank.LegonsMarch: {
+            global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+            break;
+          }
+          default: {
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, field);
+            break;
+          }
+        }
+      }
+    }
+    {
+      long field = obj.allianceId;
+      if (field != default(long)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
+      }
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+  }
+  private static global::AllianceWarRankRecordIndex Read(global::AllianceWarRankRecordIndex __instance, global::ProtoBuf.ProtoReader source) {
+    int num;
+    // The reader has no case for code 0, so 0 is only the starting value of this local. Any code
+    // outside 1..9 on the wire throws instead of being stored.
+    global::AllianceWarSmallRank val = (global::AllianceWarSmallRank)0;
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        case 1: { // recordId|string
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarRankRecordIndex();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          {
+            // Only a non-null string replaces recordId, so a missing field 1 leaves the existing
+            // value in place.
+            string text = source.ReadString();
+            if (text != null) {
+              __instance.recordId = text;
+            }
+          }
+          break;
+        }
+        case 2: { // small|AllianceWarSmallRank
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarRankRecordIndex();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          int token = source.ReadInt32();
+          switch(token) {
+            case 1: {
+              val = global::AllianceWarSmallRank.SmallGarrison;
+              break;
+            }
+            case 2: {
+              val = global::AllianceWarSmallRank.SmallFortress;
+              break;
+            }
+            case 3: {
+              val = global::AllianceWarSmallRank.KillReport;
+              break;
+            }
+            case 4: {
+              val = global::AllianceWarSmallRank.Capacity;
+              break;
+            }
+            case 5: {
+              val = global::AllianceWarSmallRank.FireFarm;
+              break;
+            }
+            case 6: {
+              val = global::AllianceWarSmallRank.IronFarm;
+              break;
+            }
+            case 7: {
+              val = global::AllianceWarSmallRank.Lumber;
+              break;
+            }
+            case 8: {
+              val = global::AllianceWarSmallRank.Food;
+              break;
+            }
+            case 9: {
+              val = global::AllianceWarSmallRank.LegonsMarch;
+              break;
+            }
+            default: {
+              source.ThrowEnumException(typeof(global::AllianceWarSmallRank), token);
+              break;
+            }
+          }
+          val = __instance.small = val;
+          break;
+        }
+        case 3: { // allianceId|long
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarRankRecordIndex();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          // allianceId is skipped by the writer when zero, so a zero id is never seen on the wire.
+          long id = source.ReadInt64();
+          __instance.allianceId = id;
+          break;
+        }
+        default: {
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarRankRecordIndex();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
+          break;
+        }
+      }
+    }
+    if ((object)__instance == null) {
+      __instance = new global::AllianceWarRankRecordIndex();
+      global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+    }
+    return __instance;
+  }
+
+  private static void Write(global::AllianceWarRankRecordRequest obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::AllianceWarRankRecordRequest))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarRankRecordRequest), obj.GetType());
+    {
+      string field = obj.recordId;
+      if (field != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(field, dest);
+      }
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+  }
+  /// <summary>
+  /// This has the same lazy-creation pattern as the other readers. An empty message yields a new
+  /// request with recordId left at its initial value.
+  /// </summary>
+  private static global::AllianceWarRankRecordRequest Read(global::AllianceWarRankRecordRequest __instance, global::ProtoBuf.ProtoReader source) {
+    int num;
+    while ((num = source.ReadFieldHeader()) > 0) {
+      switch (num) {
+        case 1: { // recordId|string
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarRankRecordRequest();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          {
+            // A repeated field 1 overwrites recordId, so the last value in the stream wins.
+            string val = source.ReadString();
+            if (val != null) {
+              __instance.recordId = val;
+            }
+          }
+          break;
+        }
+        default: {
+          if ((object)__instance == null) {
+            __instance = new global::AllianceWarRankRecordRequest();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+          }
+          source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
+          break;
+        }
+      }
+    }
+    if ((object)__instance == null) {
+      __instance = new global::AllianceWarRankRecordRequest();
+      global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+    }
+    return __instance;
+  }
+
+  private static void Write(global::AllianceWarRankRecordResponse obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::AllianceWarRankRecordResponse))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarRankRecordResponse), obj.GetType());
+    {
+      // Each RankData is written as its own length-delimited field 1. A null list writes nothing.
+      scg::List<global::RankData> field = obj.rank;
+      if (field != null) {
+        foreach (global::RankData val in field) {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+          Write(val, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+      }
+    }
+    {
+      global::AllianceWarRankRecordIndex field = obj.reportRankType;
+      if ((object)field != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        // The length prefix of field 2 covers only the nested index's fields, including its
+        // extension data.
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(field, dest);
+        Write(field, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+    }
+    // Extension data is appended last, after the rank entries and the index.
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+  }
+  }
+}

@@ -1,0 +1,478 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace com.quareno.got.protocol
+{
+    public sealed partial class NetworkProtoSerializer : TypeModel
+    {
+        /// <summary>
+        /// Fields are written in ascending field-number order. Fields 1, 2, 4 and 5 are always
+        /// written, even when zero. Every later scalar is written only when it differs from its
+        /// default, so a zero, false or empty value looks on the wire the same as one that was
+        /// never set. Field numbers 1 to 15 take a one-byte tag, and 16 and above take two.
+        /// </summary>
+        private static void Write(WorldCastle value, ProtoWriter writer)
+        {
+            // Only the exact type is accepted. A subclass would carry members this method does not
+            // write, so it is rejected instead of being sent with fields missing.
+            if (value.GetType() != typeof(WorldCastle))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(WorldCastle), value.GetType());
+            }
+            // Grid is written unconditionally, so a reader always sees field 1, even when its
+            // value is 0.
+            int grid = value.Grid;
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(grid, writer);
+            // This is written unconditionally as a varint. A negative id is sign-extended and
+            // takes ten bytes; 0 takes one.
+            long playerId = value.PlayerID;
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteInt64(playerId, writer);
+            string playerName = value.PlayerName;
+            // Only null is skipped here. An empty name is still sent as field 3 with length zero,
+            // unlike Code and AllianceName below, which also skip the empty string.
+            if (playerName != null)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                ProtoWriter.WriteString(playerName, writer);
+            }
+            int level = value.Level;
+            // Level is written even when it is 0, the same as Grid and Skin.
+            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(level, writer);
+            int skin = value.Skin;
+            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(skin, writer);
+            string code = value.Code;
+            // Null and empty are both omitted, so the reader gets its default and cannot tell
+            // which one it was.
+            if (code != null && code != string.Empty)
+            {
+                ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                ProtoWriter.WriteString(code, writer);
+            }
+            string allianceName = value.AllianceName;
+            if (allianceName != null && allianceName != string.Empty)
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                ProtoWriter.WriteString(allianceName, writer);
+            }
+            bool prison = value.Prison;
+            // A false flag is never sent. Only true appears as field 8.
+            if (prison)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteBoolean(prison, writer);
+            }
+            // For this and the following int fields, negative values encode as ten-byte varints,
+            // because they are written as plain int32 and not zigzag.
+            int title = value.Title;
+            if (title != 0)
+            {
+                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(title, writer);
+            }
+            int status = value.Status;
+            if (status != 0)
+            {
+                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(status, writer);
+            }
+            long allianceId = value.AllianceId;
+            if (allianceId != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteInt64(allianceId, writer);
+            }
+            int peerage = value.peerage;
+            if (peerage != 0)
+            {
+                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(peerage, writer);
+            }
+            long fromWorldId = value.fromWorldId;
+            if (fromWorldId != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteInt64(fromWorldId, writer);
+            }
+            int castleSkin = value.castleSkin;
+            if (castleSkin != 0)
+            {
+                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(castleSkin, writer);
+            }
+            int lordTitle = value.lordTitle;
+            if (lordTitle != 0)
+            {
+                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(lordTitle, writer);
+            }
+            int score = value.score;
+            if (score != 0)
+            {
+                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(score, writer);
+            }
+            // A zero end time is omitted, so "no protection" and "time 0" read back the same.
+            long protectEndTime = value.protectEndTime;
+            if (protectEndTime != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteInt64(protectEndTime, writer);
+            }
+            int emojiId = value.emojiId;
+            if (emojiId != 0)
+            {
+                ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(emojiId, writer);
+            }
+            long emojiEndTime = value.emojiEndTime;
+            if (emojiEndTime != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+                ProtoWriter.WriteInt64(emojiEndTime, writer);
+            }
+            List<long> assemblyIds = value.assemblyIds;
+            if (assemblyIds != null)
+            {
+                foreach (long assemblyId in assemblyIds)
+                {
+                    ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+                    ProtoWriter.WriteInt64(assemblyId, writer);
+                }
+            }
+            // Fields from 16 on carry two-byte tags, so each present value costs at least three
+            // bytes.
+            int wwTitle = value.wwTitle;
+            if (wwTitle != 0)
+            {
+                ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(wwTitle, writer);
+            }
+            int honorLevel = value.honorLevel;
+            if (honorLevel != 0)
+            {
+                ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(honorLevel, writer);
+            }
+            int overLordTitle = value.overLordTitle;
+            if (overLordTitle != 0)
+            {
+                ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(overLordTitle, writer);
+            }
+            List<int> dragonSkillId = value.dragonSkillId;
+            if (dragonSkillId != null)
+            {
+                foreach (int skillId in dragonSkillId)
+                {
+                    ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+                    ProtoWriter.WriteInt32(skillId, writer);
+                }
+            }
+            long marriageId = value.marriageId;
+            if (marriageId != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+                ProtoWriter.WriteInt64(marriageId, writer);
+            }
+            InfluenceCamp influenceCamp = value.camp;
+            // INFLUENCE_CAMP_INVALID is treated as the default and left off the wire, so the
+            // INVALID case in the switch below is never reached from here. A reader that finds no
+            // field 26 gets the default of the field on its own side.
+            if (influenceCamp != InfluenceCamp.INFLUENCE_CAMP_INVALID)
+            {
+                // The header goes out before the value is chosen. If the switch reaches its
+                // default and throws, the header stays written with no value after it, and the
+                // message is left incomplete.
+                ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+                // Each enum member is mapped to its wire number one by one, so reordering or
+                // renumbering the C# enum does not change what is sent. A member added without a
+                // case here falls to the default and throws. The numbers 0 to 67 are the contract
+                // with the other side. For example, INFLUENCE_CAMP_MR_ELVES is sent as 67, a
+                // one-byte varint after the two-byte tag of field 26 (26 << 3 = 208, encoded as
+                // 0xD0 0x01).
+                switch (influenceCamp)
+                {
+                    case InfluenceCamp.INFLUENCE_CAMP_INVALID:
+                        ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_MT:
+                        ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_MR:
+                        ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_MS:
+                        ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RT:
+                        ProtoWriter.WriteInt32(4, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RR:
+                        ProtoWriter.WriteInt32(5, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RS:
+                        ProtoWriter.WriteInt32(6, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_ST:
+                        ProtoWriter.WriteInt32(7, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SR:
+                        ProtoWriter.WriteInt32(8, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SS:
+                        ProtoWriter.WriteInt32(9, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_YT:
+                        ProtoWriter.WriteInt32(10, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_YV:
+                        ProtoWriter.WriteInt32(11, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_YD:
+                        ProtoWriter.WriteInt32(12, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TT:
+                        ProtoWriter.WriteInt32(13, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TR:
+                        ProtoWriter.WriteInt32(14, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TS:
+                        ProtoWriter.WriteInt32(15, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RTT:
+                        ProtoWriter.WriteInt32(16, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RTR:
+                        ProtoWriter.WriteInt32(17, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RTS:
+                        ProtoWriter.WriteInt32(18, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_QT:
+                        ProtoWriter.WriteInt32(19, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_QR:
+                        ProtoWriter.WriteInt32(20, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_QS:
+                        ProtoWriter.WriteInt32(21, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SG:
+                        ProtoWriter.WriteInt32(22, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SF:
+                        ProtoWriter.WriteInt32(23, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SH:
+                        ProtoWriter.WriteInt32(24, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_UN:
+                        ProtoWriter.WriteInt32(25, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TTT:
+                        ProtoWriter.WriteInt32(26, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TTR:
+                        ProtoWriter.WriteInt32(27, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TTS:
+                        ProtoWriter.WriteInt32(28, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TYT:
+                        ProtoWriter.WriteInt32(29, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TYR:
+                        ProtoWriter.WriteInt32(30, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TYS:
+                        ProtoWriter.WriteInt32(31, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RST:
+                        ProtoWriter.WriteInt32(32, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RSR:
+                        ProtoWriter.WriteInt32(33, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RSS:
+                        ProtoWriter.WriteInt32(34, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_STT:
+                        ProtoWriter.WriteInt32(35, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_STR:
+                        ProtoWriter.WriteInt32(36, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_STS:
+                        ProtoWriter.WriteInt32(37, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SRT:
+                        ProtoWriter.WriteInt32(38, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SRR:
+                        ProtoWriter.WriteInt32(39, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SRS:
+                        ProtoWriter.WriteInt32(40, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SST:
+                        ProtoWriter.WriteInt32(41, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SSR:
+                        ProtoWriter.WriteInt32(42, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_SSS:
+                        ProtoWriter.WriteInt32(43, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_QSS:
+                        ProtoWriter.WriteInt32(44, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_QSR:
+                        ProtoWriter.WriteInt32(45, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_QST:
+                        ProtoWriter.WriteInt32(46, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RRR:
+                        ProtoWriter.WriteInt32(47, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RRS:
+                        ProtoWriter.WriteInt32(48, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RRT:
+                        ProtoWriter.WriteInt32(49, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_QQS:
+                        ProtoWriter.WriteInt32(50, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_QQR:
+                        ProtoWriter.WriteInt32(51, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_QQT:
+                        ProtoWriter.WriteInt32(52, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TSS:
+                        ProtoWriter.WriteInt32(53, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TSR:
+                        ProtoWriter.WriteInt32(54, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_TST:
+                        ProtoWriter.WriteInt32(55, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_YST:
+                        ProtoWriter.WriteInt32(56, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_YSR:
+                        ProtoWriter.WriteInt32(57, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_YSS:
+                        ProtoWriter.WriteInt32(58, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_KR:
+                        ProtoWriter.WriteInt32(59, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_STS_ELVES:
+                        ProtoWriter.WriteInt32(60, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_STR_ELVES:
+                        ProtoWriter.WriteInt32(61, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_STT_ELVES:
+                        ProtoWriter.WriteInt32(62, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RTS_ELVES:
+                        ProtoWriter.WriteInt32(63, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RTR_ELVES:
+                        ProtoWriter.WriteInt32(64, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_RTT_ELVES:
+                        ProtoWriter.WriteInt32(65, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_YV_ELVES:
+                        ProtoWriter.WriteInt32(66, writer);
+                        break;
+                    case InfluenceCamp.INFLUENCE_CAMP_MR_ELVES:
+                        ProtoWriter.WriteInt32(67, writer);
+                        break;
+                    default:
+                        ProtoWriter.ThrowEnumException(writer, influenceCamp);
+                        break;
+                }
+            }
+            long originalSoldierNum = value.originalSoldierNum;
+            if (originalSoldierNum != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+                ProtoWriter.WriteInt64(originalSoldierNum, writer);
+            }
+            long cruSoldierNum = value.cruSoldierNum;
+            if (cruSoldierNum != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+                ProtoWriter.WriteInt64(cruSoldierNum, writer);
+            }
+            string playerIcon = value.playerIcon;
+            if (playerIcon != null && playerIcon != string.Empty)
+            {
+                ProtoWriter.WriteFieldHeader(29, WireType.String, writer);
+                ProtoWriter.WriteString(playerIcon, writer);
+            }
+            int castleShowSkin = value.castleShowSkin;
+            if (castleShowSkin != 0)
+            {
+                ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(castleShowSkin, writer);
+            }
+            long moreAllianceId = value.moreAllianceId;
+            if (moreAllianceId != 0L)
+            {
+                ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+                ProtoWriter.WriteInt64(moreAllianceId, writer);
+            }
+            int qqGameLevel = value.qqGameLevel;
+            if (qqGameLevel != 0)
+            {
+                ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(qqGameLevel, writer);
+            }
+            int campId = value.campId;
+            if (campId != 0)
+            {
+                ProtoWriter.WriteFieldHeader(33, WireType.Varint, writer);
+                ProtoWriter.WriteInt32(campId, writer);
+            }
+            WorldCastleShieldSKin shieldSKin = value.shieldSKin;
+            if (shieldSKin != null)
+            {
+                // In protobuf-net, WireType.String means length-delimited, which is used here for
+                // a nested message and not for text.
+                ProtoWriter.WriteFieldHeader(34, WireType.String, writer);
+                // StartSubItem and EndSubItem must stay paired around the nested write. The token
+                // ties the end to its start so the length prefix of field 34 can be filled in. A
+                // null shield skin writes nothing at all, not an empty message.
+                SubItemToken token = ProtoWriter.StartSubItem(shieldSKin, writer);
+                Write(shieldSKin, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+            // As with Prison, only true is written.
+            bool isHosting = value.isHosting;
+            if (isHosting)
+            {
+                ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+                ProtoWriter.WriteBoolean(isHosting, writer);
+            }
+            // This comes after all known fields. If the object carries extension data kept from an
+            // earlier read, those bytes are written here, so fields this code does not name can
+            // still pass through.
+            ProtoWriter.AppendExtensionData(value, writer);
+        }
+    }
+}
