@@ -632,17 +632,17 @@ public sealed partial class ConfigProtoSerializer : ProtoBuf.Meta.TypeModel
           // Keys 582 to 592 map to types in the ConfigProto namespace, not com.quareno.got.config.
           // These are header types keyed by int, uint and string combinations. They have no
           // _LIST_TOOL_RESERVED companion.
-          case 582: return Read((global::ConfigProto.ConfigIntHeader)value, source);
-          case 583: return Read((global::ConfigProto.ConfigIntIntHeader)value, source);
-          case 584: return Read((global::ConfigProto.ConfigIntUintHeader)value, source);
-          case 585: return Read((global::ConfigProto.ConfigStringHeader)value, source);
-          case 586: return Read((global::ConfigProto.ConfigStrIntHeader)value, source);
-          case 587: return Read((global::ConfigProto.ConfigStrStrHeader)value, source);
-          case 588: return Read((global::ConfigProto.ConfigStrUintHeader)value, source);
-          case 589: return Read((global::ConfigProto.ConfigUintHeader)value, source);
-          case 590: return Read((global::ConfigProto.ConfigUintIntHeader)value, source);
-          case 591: return Read((global::ConfigProto.ConfigUintStrHeader)value, source);
-          case 592: return Read((global::ConfigProto.ConfigUintUintHeader)value, source);
+          case 582: return Read((global::com.quareno.got.config.ConfigIntHeader)value, source);
+          case 583: return Read((global::com.quareno.got.config.ConfigIntIntHeader)value, source);
+          case 584: return Read((global::com.quareno.got.config.ConfigIntUintHeader)value, source);
+          case 585: return Read((global::com.quareno.got.config.ConfigStringHeader)value, source);
+          case 586: return Read((global::com.quareno.got.config.ConfigStrIntHeader)value, source);
+          case 587: return Read((global::com.quareno.got.config.ConfigStrStrHeader)value, source);
+          case 588: return Read((global::com.quareno.got.config.ConfigStrUintHeader)value, source);
+          case 589: return Read((global::com.quareno.got.config.ConfigUintHeader)value, source);
+          case 590: return Read((global::com.quareno.got.config.ConfigUintIntHeader)value, source);
+          case 591: return Read((global::com.quareno.got.config.ConfigUintStrHeader)value, source);
+          case 592: return Read((global::com.quareno.got.config.ConfigUintUintHeader)value, source);
           case 593: return Read((global::com.quareno.got.config.Consultant)value, source);
           case 594: return Read((global::com.quareno.got.config.Consultant_battle_pass)value, source);
           case 595: return Read((global::com.quareno.got.config.Consultant_battle_pass_LIST_TOOL_RESERVED)value, source);
@@ -1243,8 +1243,8 @@ public sealed partial class ConfigProtoSerializer : ProtoBuf.Meta.TypeModel
           case 1163: return Read((global::com.quareno.got.config.Item_shoplist_restrictions_LIST_TOOL_RESERVED)value, source);
           // Keys 1164 and 1165 are ConfigProto key/value pair types, one with a float value and
           // one with an int value.
-          case 1164: return Read((global::ConfigProto.KeyValuePairStrFloat)value, source);
-          case 1165: return Read((global::ConfigProto.KeyValuePairStrInt)value, source);
+          case 1164: return Read((global::com.quareno.got.config.KeyValuePairStrFloat)value, source);
+          case 1165: return Read((global::com.quareno.got.config.KeyValuePairStrInt)value, source);
           case 1166: return Read((global::com.quareno.got.config.Kight_training_camp)value, source);
           case 1167: return Read((global::com.quareno.got.config.Kight_training_camp_LIST_TOOL_RESERVED)value, source);
           case 1168: return Read((global::com.quareno.got.config.King_of_light_achievement)value, source);
@@ -2067,11 +2067,11 @@ public sealed partial class ConfigProtoSerializer : ProtoBuf.Meta.TypeModel
           case 1955: return Read((global::com.quareno.got.config.Union_recruitment_setting_LIST_TOOL_RESERVED)value, source);
           // Keys 1956 to 1960 are ConfigProto vector types with 2, 3 or 4 components. There is no
           // Vector4Int here.
-          case 1956: return Read((global::ConfigProto.Vector2Float)value, source);
-          case 1957: return Read((global::ConfigProto.Vector2Int)value, source);
-          case 1958: return Read((global::ConfigProto.Vector3Float)value, source);
-          case 1959: return Read((global::ConfigProto.Vector3Int)value, source);
-          case 1960: return Read((global::ConfigProto.Vector4Float)value, source);
+          case 1956: return Read((global::com.quareno.got.config.Vector2Float)value, source);
+          case 1957: return Read((global::com.quareno.got.config.Vector2Int)value, source);
+          case 1958: return Read((global::com.quareno.got.config.Vector3Float)value, source);
+          case 1959: return Read((global::com.quareno.got.config.Vector3Int)value, source);
+          case 1960: return Read((global::com.quareno.got.config.Vector4Float)value, source);
           case 1961: return Read((global::com.quareno.got.config.Vip_birthdaygiftpack)value, source);
           case 1962: return Read((global::com.quareno.got.config.Vip_birthdaygiftpack_LIST_TOOL_RESERVED)value, source);
           case 1963: return Read((global::com.quareno.got.config.Vip_customer_service)value, source);

@@ -24,31 +24,31 @@ namespace com.quareno.got.config
       int id = commander.id;
       if (id != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
       }
       int lv = commander.lv;
       if (lv != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lv, writer);
       }
       int monsterRank = commander.monster_rank;
       if (monsterRank != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(monsterRank, writer);
       }
       int monsterStar = commander.monster_star;
       if (monsterStar != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(monsterStar, writer);
       }
       int type = commander.type;
       if (type != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(type, writer);
       }
       List<KeyValuePairStrFloat> baseAttribute = commander.base_attribute;
@@ -71,19 +71,19 @@ namespace com.quareno.got.config
       int unlockShown = commander.unlock_shown_yn;
       if (unlockShown != 0)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(unlockShown, writer);
       }
       int deadframe = commander.deadframe;
       if (deadframe != 0)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(deadframe, writer);
       }
       int name = commander.name;
       if (name != 0)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(name, writer);
       }
       string illustrated = commander.illustrated;
@@ -104,7 +104,7 @@ namespace com.quareno.got.config
         {
           // WriteInt32 encodes a negative value as a full ten-byte varint, so a negative entry
           // costs far more space than a small positive one.
-          ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
           ProtoWriter.WriteInt32(value, writer);
         }
       }
@@ -119,7 +119,7 @@ namespace com.quareno.got.config
       {
         foreach (uint value in weatherType)
         {
-          ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
           // These lists hold uint values and are written with WriteUInt32, so no value is
           // sign-extended; a reader must treat fields 13, 18 and 68 as unsigned for the values to
           // match.
@@ -151,13 +151,13 @@ namespace com.quareno.got.config
       int exteriorId = commander.exteriorID;
       if (exteriorId != 0)
       {
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(exteriorId, writer);
       }
       int gainSoldierType = commander.gain_soldier_type;
       if (gainSoldierType != 0)
       {
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gainSoldierType, writer);
       }
       List<uint> arenaType = commander.arena_type;
@@ -165,7 +165,7 @@ namespace com.quareno.got.config
       {
         foreach (uint value in arenaType)
         {
-          ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(value, writer);
         }
       }
@@ -184,73 +184,73 @@ namespace com.quareno.got.config
       int image = commander.image;
       if (image != 0)
       {
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
         ProtoWriter.WriteInt32(image, writer);
       }
       int bigImage = commander.big_image;
       if (bigImage != 0)
       {
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
         ProtoWriter.WriteInt32(bigImage, writer);
       }
       int bossType = commander.boss_type;
       if (bossType != 0)
       {
-        ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
         ProtoWriter.WriteInt32(bossType, writer);
       }
       int backPic = commander.back_pic;
       if (backPic != 0)
       {
-        ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
         ProtoWriter.WriteInt32(backPic, writer);
       }
       int ai = commander.ai;
       if (ai != 0)
       {
-        ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
         ProtoWriter.WriteInt32(ai, writer);
       }
       int stateSlg = commander.state_slg;
       if (stateSlg != 0)
       {
-        ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
         ProtoWriter.WriteInt32(stateSlg, writer);
       }
       int stateSrpg = commander.state_srpg;
       if (stateSrpg != 0)
       {
-        ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
         ProtoWriter.WriteInt32(stateSrpg, writer);
       }
       int model = commander.model;
       if (model != 0)
       {
-        ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
         ProtoWriter.WriteInt32(model, writer);
       }
       int modelDialog = commander.model_dialog;
       if (modelDialog != 0)
       {
-        ProtoWriter.WriteFieldHeader(29, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
         ProtoWriter.WriteInt32(modelDialog, writer);
       }
       int modelBattlefield = commander.model_battlefield;
       if (modelBattlefield != 0)
       {
-        ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
         ProtoWriter.WriteInt32(modelBattlefield, writer);
       }
       int modelBattlefieldSrpg = commander.model_battlefield_srpg;
       if (modelBattlefieldSrpg != 0)
       {
-        ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
         ProtoWriter.WriteInt32(modelBattlefieldSrpg, writer);
       }
       int spine = commander.spine;
       if (spine != 0)
       {
-        ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
         ProtoWriter.WriteInt32(spine, writer);
       }
       Vector3Float spineOffset = commander.spine_offset;
@@ -275,37 +275,37 @@ namespace com.quareno.got.config
       int guardId = commander.guard_id;
       if (guardId != 0)
       {
-        ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
         ProtoWriter.WriteInt32(guardId, writer);
       }
       int guardAmountBase = commander.guard_amount_base;
       if (guardAmountBase != 0)
       {
-        ProtoWriter.WriteFieldHeader(36, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
         ProtoWriter.WriteInt32(guardAmountBase, writer);
       }
       int legionAmountBase = commander.legion_amount_base;
       if (legionAmountBase != 0)
       {
-        ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
         ProtoWriter.WriteInt32(legionAmountBase, writer);
       }
       int rankId = commander.rank_id;
       if (rankId != 0)
       {
-        ProtoWriter.WriteFieldHeader(38, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
         ProtoWriter.WriteInt32(rankId, writer);
       }
       int starId = commander.star_id;
       if (starId != 0)
       {
-        ProtoWriter.WriteFieldHeader(39, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
         ProtoWriter.WriteInt32(starId, writer);
       }
       int guardSkillPair = commander.guard_skill_pair;
       if (guardSkillPair != 0)
       {
-        ProtoWriter.WriteFieldHeader(40, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
         ProtoWriter.WriteInt32(guardSkillPair, writer);
       }
       // attackSpeed is an int and goes out as a varint like the other counters; a fractional speed
@@ -313,7 +313,7 @@ namespace com.quareno.got.config
       int attackSpeed = commander.attackSpeed;
       if (attackSpeed != 0)
       {
-        ProtoWriter.WriteFieldHeader(41, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
         ProtoWriter.WriteInt32(attackSpeed, writer);
       }
       List<int> guardgassivePairs = commander.guardgassive_skill_pair;
@@ -321,14 +321,14 @@ namespace com.quareno.got.config
       {
         foreach (int value in guardgassivePairs)
         {
-          ProtoWriter.WriteFieldHeader(42, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
           ProtoWriter.WriteInt32(value, writer);
         }
       }
       int legionSkillPair = commander.legion_skill_pair;
       if (legionSkillPair != 0)
       {
-        ProtoWriter.WriteFieldHeader(43, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
         ProtoWriter.WriteInt32(legionSkillPair, writer);
       }
       List<int> legionpassivePairs = commander.legionpassive_skill_pair;
@@ -336,26 +336,26 @@ namespace com.quareno.got.config
       {
         foreach (int value in legionpassivePairs)
         {
-          ProtoWriter.WriteFieldHeader(44, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(44, WireType.Variant, writer);
           ProtoWriter.WriteInt32(value, writer);
         }
       }
       int actualPowerBase = commander.actual_power_base;
       if (actualPowerBase != 0)
       {
-        ProtoWriter.WriteFieldHeader(45, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(45, WireType.Variant, writer);
         ProtoWriter.WriteInt32(actualPowerBase, writer);
       }
       int rtsUsed = commander.rts_used;
       if (rtsUsed != 0)
       {
-        ProtoWriter.WriteFieldHeader(46, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(46, WireType.Variant, writer);
         ProtoWriter.WriteInt32(rtsUsed, writer);
       }
       int rtsSkillPair = commander.rts_skill_pair;
       if (rtsSkillPair != 0)
       {
-        ProtoWriter.WriteFieldHeader(47, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(47, WireType.Variant, writer);
         ProtoWriter.WriteInt32(rtsSkillPair, writer);
       }
       List<int> rtspassivePairs = commander.rtspassive_skill_pair;
@@ -363,26 +363,26 @@ namespace com.quareno.got.config
       {
         foreach (int value in rtspassivePairs)
         {
-          ProtoWriter.WriteFieldHeader(48, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(48, WireType.Variant, writer);
           ProtoWriter.WriteInt32(value, writer);
         }
       }
       int relationshipId = commander.relationship_id;
       if (relationshipId != 0)
       {
-        ProtoWriter.WriteFieldHeader(49, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(49, WireType.Variant, writer);
         ProtoWriter.WriteInt32(relationshipId, writer);
       }
       int titleId = commander.title_id;
       if (titleId != 0)
       {
-        ProtoWriter.WriteFieldHeader(50, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(50, WireType.Variant, writer);
         ProtoWriter.WriteInt32(titleId, writer);
       }
       int relationshipItem = commander.relationship_item;
       if (relationshipItem != 0)
       {
-        ProtoWriter.WriteFieldHeader(51, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(51, WireType.Variant, writer);
         ProtoWriter.WriteInt32(relationshipItem, writer);
       }
       List<int> evaluateItem = commander.evaluate_item;
@@ -390,7 +390,7 @@ namespace com.quareno.got.config
       {
         foreach (int value in evaluateItem)
         {
-          ProtoWriter.WriteFieldHeader(52, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(52, WireType.Variant, writer);
           ProtoWriter.WriteInt32(value, writer);
         }
       }
@@ -399,14 +399,14 @@ namespace com.quareno.got.config
       {
         foreach (int value in timelineAdmission)
         {
-          ProtoWriter.WriteFieldHeader(53, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(53, WireType.Variant, writer);
           ProtoWriter.WriteInt32(value, writer);
         }
       }
       int admissionVoice = commander.timeline_admission_voice;
       if (admissionVoice != 0)
       {
-        ProtoWriter.WriteFieldHeader(54, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(54, WireType.Variant, writer);
         ProtoWriter.WriteInt32(admissionVoice, writer);
       }
       string admissionWord = commander.timeline_admission_word;
@@ -420,38 +420,38 @@ namespace com.quareno.got.config
       {
         foreach (int value in timelineExeunt)
         {
-          ProtoWriter.WriteFieldHeader(56, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(56, WireType.Variant, writer);
           ProtoWriter.WriteInt32(value, writer);
         }
       }
       int walkBaseSpeed = commander.walk_base_speed;
       if (walkBaseSpeed != 0)
       {
-        ProtoWriter.WriteFieldHeader(57, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(57, WireType.Variant, writer);
         ProtoWriter.WriteInt32(walkBaseSpeed, writer);
       }
       int runBaseSpeed = commander.run_base_speed;
       if (runBaseSpeed != 0)
       {
-        ProtoWriter.WriteFieldHeader(58, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(58, WireType.Variant, writer);
         ProtoWriter.WriteInt32(runBaseSpeed, writer);
       }
       int walkBaseSpeedSrpg = commander.walk_base_speed_srpg;
       if (walkBaseSpeedSrpg != 0)
       {
-        ProtoWriter.WriteFieldHeader(59, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(59, WireType.Variant, writer);
         ProtoWriter.WriteInt32(walkBaseSpeedSrpg, writer);
       }
       int runBaseSpeedSrpg = commander.run_base_speed_srpg;
       if (runBaseSpeedSrpg != 0)
       {
-        ProtoWriter.WriteFieldHeader(60, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(60, WireType.Variant, writer);
         ProtoWriter.WriteInt32(runBaseSpeedSrpg, writer);
       }
       int soldierIntroductionId = commander.soldier_introduction_id;
       if (soldierIntroductionId != 0)
       {
-        ProtoWriter.WriteFieldHeader(61, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(61, WireType.Variant, writer);
         ProtoWriter.WriteInt32(soldierIntroductionId, writer);
       }
       Vector2Int positionOffsetIdle = commander.position_offset_idle;
@@ -485,20 +485,20 @@ namespace com.quareno.got.config
       {
         foreach (int value in montTrigger)
         {
-          ProtoWriter.WriteFieldHeader(65, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(65, WireType.Variant, writer);
           ProtoWriter.WriteInt32(value, writer);
         }
       }
       int commanderSex = commander.commander_sex;
       if (commanderSex != 0)
       {
-        ProtoWriter.WriteFieldHeader(66, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(66, WireType.Variant, writer);
         ProtoWriter.WriteInt32(commanderSex, writer);
       }
       int commanderFamily = commander.commander_family;
       if (commanderFamily != 0)
       {
-        ProtoWriter.WriteFieldHeader(67, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(67, WireType.Variant, writer);
         ProtoWriter.WriteInt32(commanderFamily, writer);
       }
       List<uint> rtsSell = commander.rts_sell;
@@ -506,14 +506,14 @@ namespace com.quareno.got.config
       {
         foreach (uint value in rtsSell)
         {
-          ProtoWriter.WriteFieldHeader(68, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(68, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(value, writer);
         }
       }
       int recruitmentPass = commander.recruitment_pass;
       if (recruitmentPass != 0)
       {
-        ProtoWriter.WriteFieldHeader(69, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(69, WireType.Variant, writer);
         ProtoWriter.WriteInt32(recruitmentPass, writer);
       }
       string nameClient = commander.name_client;
