@@ -48,4 +48,19 @@ public class Activity_level : global::ProtoBuf.IExtensible
   }
 }
 
+[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Activity_level_LIST_TOOL_RESERVED")]
+public class Activity_level_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+{
+  private readonly global::System.Collections.Generic.List<Activity_level> _items = new global::System.Collections.Generic.List<Activity_level>();
+  private global::ProtoBuf.IExtension extensionObject;
+
+  [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public global::System.Collections.Generic.List<Activity_level> items
+  {
+    get { return _items; }
+  }
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
 }

@@ -2,7 +2,6 @@
 #region Designer generated code
 
 using pb = global::ProtoBuf;
-using pbc = global::ProtoBuf.Compatible;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using PMAllianceServer.Data;
 using System;
 using ProtoBuf;
 using System.Collections.Generic;

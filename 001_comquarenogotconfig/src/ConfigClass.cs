@@ -5,6 +5,19 @@ using ProtoBuf;
 
 namespace com.quareno.got.config {
   /// <summary>
+  /// No field of this row is known, so it declares none: every field read is kept in the extension
+  /// object and written back unchanged.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Skill_editor")]
+  public class Skill_editor : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
+  /// <summary>
   /// Wrapper that lets a whole Skill_editor table travel as one protobuf message. Rows are written
   /// as repeated field 1 in list order, and reading keeps that order.
   /// </summary>
@@ -65,6 +78,7 @@ namespace com.quareno.got.config {
       set { _id = value; }
     }
     private int _battle_type = default(int);
+    [ProtoMember(2, IsRequired = false, Name=@"battle_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int battle_type
     {
@@ -72,6 +86,7 @@ namespace com.quareno.got.config {
       set { _battle_type = value; }
     }
     private int _cause_type = default(int);
+    [ProtoMember(3, IsRequired = false, Name=@"cause_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int cause_type
     {
@@ -80,8 +95,8 @@ namespace com.quareno.got.config {
     }
     private int _type = default(int);
     /// <summary>
-    /// Tag numbers need not be contiguous, and 2 and 3 are not used in this class. The key byte for
-    /// field 4 as a varint is (4 &lt;&lt; 3) | 0 = 0x20, so type 1 is written as 0x20 0x01.
+    /// The key byte for field 4 as a varint is (4 &lt;&lt; 3) | 0 = 0x20, so type 1 is written as
+    /// 0x20 0x01.
     /// </summary>
     [ProtoMember(4, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
@@ -91,6 +106,7 @@ namespace com.quareno.got.config {
       set { _type = value; }
     }
     private int _state_type = default(int);
+    [ProtoMember(5, IsRequired = false, Name=@"state_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int state_type
     {
@@ -98,6 +114,7 @@ namespace com.quareno.got.config {
       set { _state_type = value; }
     }
     private int _effect = default(int);
+    [ProtoMember(6, IsRequired = false, Name=@"effect", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int effect
     {
@@ -105,6 +122,7 @@ namespace com.quareno.got.config {
       set { _effect = value; }
     }
     private int _float_text_type = default(int);
+    [ProtoMember(7, IsRequired = false, Name=@"float_text_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int float_text_type
     {
@@ -112,6 +130,7 @@ namespace com.quareno.got.config {
       set { _float_text_type = value; }
     }
     private int _float_text = default(int);
+    [ProtoMember(8, IsRequired = false, Name=@"float_text", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int float_text
     {
@@ -119,6 +138,7 @@ namespace com.quareno.got.config {
       set { _float_text = value; }
     }
     private int _rim_light = default(int);
+    [ProtoMember(9, IsRequired = false, Name=@"rim_light", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int rim_light
     {
@@ -126,6 +146,7 @@ namespace com.quareno.got.config {
       set { _rim_light = value; }
     }
     private Vector3Int _rim_light_color = default(Vector3Int);
+    [ProtoMember(10, IsRequired = false, Name=@"rim_light_color", DataFormat = DataFormat.Default)]
     [DefaultValue(null)]
     public Vector3Int rim_light_color
     {
@@ -133,6 +154,7 @@ namespace com.quareno.got.config {
       set { _rim_light_color = value; }
     }
     private int _blow_up = default(int);
+    [ProtoMember(11, IsRequired = false, Name=@"blow_up", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int blow_up
     {
@@ -140,6 +162,7 @@ namespace com.quareno.got.config {
       set { _blow_up = value; }
     }
     private int _vibration = default(int);
+    [ProtoMember(12, IsRequired = false, Name=@"vibration", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int vibration
     {
@@ -147,6 +170,7 @@ namespace com.quareno.got.config {
       set { _vibration = value; }
     }
     private string _icon = "";
+    [ProtoMember(13, IsRequired = false, Name=@"icon", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string icon
     {
@@ -154,6 +178,7 @@ namespace com.quareno.got.config {
       set { _icon = value; }
     }
     private int _combin_type = default(int);
+    [ProtoMember(14, IsRequired = false, Name=@"combin_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int combin_type
     {
@@ -161,6 +186,7 @@ namespace com.quareno.got.config {
       set { _combin_type = value; }
     }
     private int _is_lasting = default(int);
+    [ProtoMember(15, IsRequired = false, Name=@"is_lasting", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int is_lasting
     {
@@ -168,6 +194,7 @@ namespace com.quareno.got.config {
       set { _is_lasting = value; }
     }
     private int _element_type = default(int);
+    [ProtoMember(16, IsRequired = false, Name=@"element_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int element_type
     {
@@ -175,12 +202,14 @@ namespace com.quareno.got.config {
       set { _element_type = value; }
     }
     private readonly List<KeyValuePairStrInt> _element_param = new List<KeyValuePairStrInt>();
+    [ProtoMember(17, Name=@"element_param", DataFormat = DataFormat.Default)]
     public List<KeyValuePairStrInt> element_param
     {
       get { return _element_param; }
     }
   
     private string _function_1 = "";
+    [ProtoMember(18, IsRequired = false, Name=@"function_1", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string function_1
     {
@@ -188,6 +217,7 @@ namespace com.quareno.got.config {
       set { _function_1 = value; }
     }
     private string _function_2 = "";
+    [ProtoMember(19, IsRequired = false, Name=@"function_2", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string function_2
     {
@@ -195,12 +225,14 @@ namespace com.quareno.got.config {
       set { _function_2 = value; }
     }
     private readonly List<KeyValuePairStrInt> _function_param = new List<KeyValuePairStrInt>();
+    [ProtoMember(20, Name=@"function_param", DataFormat = DataFormat.Default)]
     public List<KeyValuePairStrInt> function_param
     {
       get { return _function_param; }
     }
   
     private int _attack_type = default(int);
+    [ProtoMember(21, IsRequired = false, Name=@"attack_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int attack_type
     {
@@ -234,8 +266,7 @@ namespace com.quareno.got.config {
   }
 
   /// <summary>
-  /// Combat log text settings for one skill element. Only the three tagged members below have fixed
-  /// wire numbers 1 to 3.
+  /// Combat log text settings for one skill element, with wire numbers 1 to 18.
   /// </summary>
   [Serializable, ProtoContract(Name=@"Skill_element_log")]
   public class Skill_element_log : IExtensible
@@ -277,24 +308,28 @@ namespace com.quareno.got.config {
       set { _show_icon = value; }
     }
     private readonly List<Vector3Int> _record_belong1 = new List<Vector3Int>();
+    [ProtoMember(4, Name=@"record_belong1", DataFormat = DataFormat.Default)]
     public List<Vector3Int> record_belong1
     {
       get { return _record_belong1; }
     }
   
     private readonly List<Vector3Int> _record_belong2 = new List<Vector3Int>();
+    [ProtoMember(5, Name=@"record_belong2", DataFormat = DataFormat.Default)]
     public List<Vector3Int> record_belong2
     {
       get { return _record_belong2; }
     }
   
     private readonly List<Vector3Int> _record_belong3 = new List<Vector3Int>();
+    [ProtoMember(6, Name=@"record_belong3", DataFormat = DataFormat.Default)]
     public List<Vector3Int> record_belong3
     {
       get { return _record_belong3; }
     }
   
     private Vector2Int _awaken_belong = default(Vector2Int);
+    [ProtoMember(7, IsRequired = false, Name=@"awaken_belong", DataFormat = DataFormat.Default)]
     [DefaultValue(null)]
     public Vector2Int awaken_belong
     {
@@ -302,6 +337,7 @@ namespace com.quareno.got.config {
       set { _awaken_belong = value; }
     }
     private int _dec = default(int);
+    [ProtoMember(8, IsRequired = false, Name=@"dec", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int dec
     {
@@ -309,12 +345,14 @@ namespace com.quareno.got.config {
       set { _dec = value; }
     }
     private readonly List<string> _parameters = new List<string>();
+    [ProtoMember(9, Name=@"parameters", DataFormat = DataFormat.Default)]
     public List<string> parameters
     {
       get { return _parameters; }
     }
   
     private int _show_icon_miss = default(int);
+    [ProtoMember(10, IsRequired = false, Name=@"show_icon_miss", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int show_icon_miss
     {
@@ -322,6 +360,7 @@ namespace com.quareno.got.config {
       set { _show_icon_miss = value; }
     }
     private int _dec_miss = default(int);
+    [ProtoMember(11, IsRequired = false, Name=@"dec_miss", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int dec_miss
     {
@@ -329,12 +368,14 @@ namespace com.quareno.got.config {
       set { _dec_miss = value; }
     }
     private readonly List<string> _parameters_miss = new List<string>();
+    [ProtoMember(12, Name=@"parameters_miss", DataFormat = DataFormat.Default)]
     public List<string> parameters_miss
     {
       get { return _parameters_miss; }
     }
   
     private int _dec_buff = default(int);
+    [ProtoMember(13, IsRequired = false, Name=@"dec_buff", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int dec_buff
     {
@@ -342,12 +383,14 @@ namespace com.quareno.got.config {
       set { _dec_buff = value; }
     }
     private readonly List<string> _parameters_buff = new List<string>();
+    [ProtoMember(14, Name=@"parameters_buff", DataFormat = DataFormat.Default)]
     public List<string> parameters_buff
     {
       get { return _parameters_buff; }
     }
   
     private int _dec_buff_miss = default(int);
+    [ProtoMember(15, IsRequired = false, Name=@"dec_buff_miss", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int dec_buff_miss
     {
@@ -355,12 +398,14 @@ namespace com.quareno.got.config {
       set { _dec_buff_miss = value; }
     }
     private readonly List<string> _parameters_buff_miss = new List<string>();
+    [ProtoMember(16, Name=@"parameters_buff_miss", DataFormat = DataFormat.Default)]
     public List<string> parameters_buff_miss
     {
       get { return _parameters_buff_miss; }
     }
   
     private int _dec_buff_cast = default(int);
+    [ProtoMember(17, IsRequired = false, Name=@"dec_buff_cast", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int dec_buff_cast
     {
@@ -368,6 +413,7 @@ namespace com.quareno.got.config {
       set { _dec_buff_cast = value; }
     }
     private readonly List<string> _parameters_buff_cast = new List<string>();
+    [ProtoMember(18, Name=@"parameters_buff_cast", DataFormat = DataFormat.Default)]
     public List<string> parameters_buff_cast
     {
       get { return _parameters_buff_cast; }
@@ -414,6 +460,7 @@ namespace com.quareno.got.config {
       set { _id = value; }
     }
     private int _state_type = default(int);
+    [ProtoMember(2, IsRequired = false, Name=@"state_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int state_type
     {
@@ -421,6 +468,7 @@ namespace com.quareno.got.config {
       set { _state_type = value; }
     }
     private int _state_sub_type = default(int);
+    [ProtoMember(3, IsRequired = false, Name=@"state_sub_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int state_sub_type
     {
@@ -428,6 +476,7 @@ namespace com.quareno.got.config {
       set { _state_sub_type = value; }
     }
     private int _type_text = default(int);
+    [ProtoMember(4, IsRequired = false, Name=@"type_text", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int type_text
     {
@@ -435,6 +484,7 @@ namespace com.quareno.got.config {
       set { _type_text = value; }
     }
     private int _report_text = default(int);
+    [ProtoMember(5, IsRequired = false, Name=@"report_text", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int report_text
     {
@@ -442,6 +492,7 @@ namespace com.quareno.got.config {
       set { _report_text = value; }
     }
     private int _element_type = default(int);
+    [ProtoMember(6, IsRequired = false, Name=@"element_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int element_type
     {
@@ -449,12 +500,14 @@ namespace com.quareno.got.config {
       set { _element_type = value; }
     }
     private readonly List<KeyValuePairStrInt> _element_param = new List<KeyValuePairStrInt>();
+    [ProtoMember(7, Name=@"element_param", DataFormat = DataFormat.Default)]
     public List<KeyValuePairStrInt> element_param
     {
       get { return _element_param; }
     }
   
     private int _element_modulus = default(int);
+    [ProtoMember(8, IsRequired = false, Name=@"element_modulus", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int element_modulus
     {
@@ -462,6 +515,7 @@ namespace com.quareno.got.config {
       set { _element_modulus = value; }
     }
     private int _probability = default(int);
+    [ProtoMember(9, IsRequired = false, Name=@"probability", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int probability
     {
@@ -469,6 +523,7 @@ namespace com.quareno.got.config {
       set { _probability = value; }
     }
     private Vector2Int _skill_effect_id = default(Vector2Int);
+    [ProtoMember(10, IsRequired = false, Name=@"skill_effect_id", DataFormat = DataFormat.Default)]
     [DefaultValue(null)]
     public Vector2Int skill_effect_id
     {
@@ -476,6 +531,7 @@ namespace com.quareno.got.config {
       set { _skill_effect_id = value; }
     }
     private int _float_text_type = default(int);
+    [ProtoMember(11, IsRequired = false, Name=@"float_text_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int float_text_type
     {
@@ -483,6 +539,7 @@ namespace com.quareno.got.config {
       set { _float_text_type = value; }
     }
     private int _float_text = default(int);
+    [ProtoMember(12, IsRequired = false, Name=@"float_text", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int float_text
     {
@@ -490,6 +547,7 @@ namespace com.quareno.got.config {
       set { _float_text = value; }
     }
     private int _float_hp_num = default(int);
+    [ProtoMember(13, IsRequired = false, Name=@"float_hp_num", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int float_hp_num
     {
@@ -548,6 +606,7 @@ namespace com.quareno.got.config {
       set { _type = value; }
     }
     private int _denominator = default(int);
+    [ProtoMember(3, IsRequired = false, Name=@"denominator", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int denominator
     {
@@ -555,6 +614,7 @@ namespace com.quareno.got.config {
       set { _denominator = value; }
     }
     private float _para_a = default(float);
+    [ProtoMember(4, IsRequired = false, Name=@"para_a", DataFormat = DataFormat.FixedSize)]
     [DefaultValue(default(float))]
     public float para_a
     {
@@ -562,6 +622,7 @@ namespace com.quareno.got.config {
       set { _para_a = value; }
     }
     private float _para_b = default(float);
+    [ProtoMember(5, IsRequired = false, Name=@"para_b", DataFormat = DataFormat.FixedSize)]
     [DefaultValue(default(float))]
     public float para_b
     {
@@ -569,6 +630,7 @@ namespace com.quareno.got.config {
       set { _para_b = value; }
     }
     private float _para_c = default(float);
+    [ProtoMember(6, IsRequired = false, Name=@"para_c", DataFormat = DataFormat.FixedSize)]
     [DefaultValue(default(float))]
     public float para_c
     {
@@ -576,6 +638,7 @@ namespace com.quareno.got.config {
       set { _para_c = value; }
     }
     private float _para_d = default(float);
+    [ProtoMember(7, IsRequired = false, Name=@"para_d", DataFormat = DataFormat.FixedSize)]
     [DefaultValue(default(float))]
     public float para_d
     {
@@ -583,6 +646,7 @@ namespace com.quareno.got.config {
       set { _para_d = value; }
     }
     private float _para_e = default(float);
+    [ProtoMember(8, IsRequired = false, Name=@"para_e", DataFormat = DataFormat.FixedSize)]
     [DefaultValue(default(float))]
     public float para_e
     {
@@ -649,6 +713,7 @@ namespace com.quareno.got.config {
       set { _desc = value; }
     }
     private int _desc_param0 = default(int);
+    [ProtoMember(4, IsRequired = false, Name=@"desc_param0", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int desc_param0
     {
@@ -656,6 +721,7 @@ namespace com.quareno.got.config {
       set { _desc_param0 = value; }
     }
     private int _desc_param1 = default(int);
+    [ProtoMember(5, IsRequired = false, Name=@"desc_param1", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int desc_param1
     {
@@ -663,6 +729,7 @@ namespace com.quareno.got.config {
       set { _desc_param1 = value; }
     }
     private int _desc_param2 = default(int);
+    [ProtoMember(6, IsRequired = false, Name=@"desc_param2", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int desc_param2
     {
@@ -670,6 +737,7 @@ namespace com.quareno.got.config {
       set { _desc_param2 = value; }
     }
     private int _desc_param3 = default(int);
+    [ProtoMember(7, IsRequired = false, Name=@"desc_param3", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int desc_param3
     {
@@ -677,6 +745,7 @@ namespace com.quareno.got.config {
       set { _desc_param3 = value; }
     }
     private int _desc_show0 = default(int);
+    [ProtoMember(8, IsRequired = false, Name=@"desc_show0", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int desc_show0
     {
@@ -684,6 +753,7 @@ namespace com.quareno.got.config {
       set { _desc_show0 = value; }
     }
     private int _desc_show1 = default(int);
+    [ProtoMember(9, IsRequired = false, Name=@"desc_show1", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int desc_show1
     {
@@ -691,6 +761,7 @@ namespace com.quareno.got.config {
       set { _desc_show1 = value; }
     }
     private int _desc_show2 = default(int);
+    [ProtoMember(10, IsRequired = false, Name=@"desc_show2", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int desc_show2
     {
@@ -698,6 +769,7 @@ namespace com.quareno.got.config {
       set { _desc_show2 = value; }
     }
     private int _desc_show3 = default(int);
+    [ProtoMember(11, IsRequired = false, Name=@"desc_show3", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int desc_show3
     {
@@ -705,6 +777,7 @@ namespace com.quareno.got.config {
       set { _desc_show3 = value; }
     }
     private int _deal_param0 = default(int);
+    [ProtoMember(12, IsRequired = false, Name=@"deal_param0", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int deal_param0
     {
@@ -712,6 +785,7 @@ namespace com.quareno.got.config {
       set { _deal_param0 = value; }
     }
     private int _deal_param1 = default(int);
+    [ProtoMember(13, IsRequired = false, Name=@"deal_param1", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int deal_param1
     {
@@ -719,6 +793,7 @@ namespace com.quareno.got.config {
       set { _deal_param1 = value; }
     }
     private int _deal_param2 = default(int);
+    [ProtoMember(14, IsRequired = false, Name=@"deal_param2", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int deal_param2
     {
@@ -726,6 +801,7 @@ namespace com.quareno.got.config {
       set { _deal_param2 = value; }
     }
     private int _deal_param3 = default(int);
+    [ProtoMember(15, IsRequired = false, Name=@"deal_param3", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int deal_param3
     {
@@ -733,12 +809,14 @@ namespace com.quareno.got.config {
       set { _deal_param3 = value; }
     }
     private readonly List<Vector2Int> _desc_skill = new List<Vector2Int>();
+    [ProtoMember(16, Name=@"desc_skill", DataFormat = DataFormat.Default)]
     public List<Vector2Int> desc_skill
     {
       get { return _desc_skill; }
     }
   
     private int _mana = default(int);
+    [ProtoMember(17, IsRequired = false, Name=@"mana", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int mana
     {
@@ -746,6 +824,7 @@ namespace com.quareno.got.config {
       set { _mana = value; }
     }
     private int _second = default(int);
+    [ProtoMember(18, IsRequired = false, Name=@"second", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int second
     {
@@ -753,6 +832,7 @@ namespace com.quareno.got.config {
       set { _second = value; }
     }
     private int _child_skill_key = default(int);
+    [ProtoMember(19, IsRequired = false, Name=@"child_skill_key", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int child_skill_key
     {
@@ -760,6 +840,7 @@ namespace com.quareno.got.config {
       set { _child_skill_key = value; }
     }
     private int _type = default(int);
+    [ProtoMember(20, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int type
     {
@@ -767,6 +848,7 @@ namespace com.quareno.got.config {
       set { _type = value; }
     }
     private int _target_team = default(int);
+    [ProtoMember(21, IsRequired = false, Name=@"target_team", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int target_team
     {
@@ -774,6 +856,7 @@ namespace com.quareno.got.config {
       set { _target_team = value; }
     }
     private int _director_type = default(int);
+    [ProtoMember(22, IsRequired = false, Name=@"director_type", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int director_type
     {
@@ -781,24 +864,28 @@ namespace com.quareno.got.config {
       set { _director_type = value; }
     }
     private readonly List<KeyValuePairStrFloat> _director_parmData = new List<KeyValuePairStrFloat>();
+    [ProtoMember(23, Name=@"director_parmData", DataFormat = DataFormat.Default)]
     public List<KeyValuePairStrFloat> director_parmData
     {
       get { return _director_parmData; }
     }
   
     private readonly List<int> _element_delay = new List<int>();
+    [ProtoMember(24, Name=@"element_delay", DataFormat = DataFormat.TwosComplement)]
     public List<int> element_delay
     {
       get { return _element_delay; }
     }
   
     private readonly List<int> _element = new List<int>();
+    [ProtoMember(25, Name=@"element", DataFormat = DataFormat.TwosComplement)]
     public List<int> element
     {
       get { return _element; }
     }
   
     private int _area_id = default(int);
+    [ProtoMember(26, IsRequired = false, Name=@"area_id", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int area_id
     {
@@ -806,6 +893,7 @@ namespace com.quareno.got.config {
       set { _area_id = value; }
     }
     private string _skillI_icon = "";
+    [ProtoMember(27, IsRequired = false, Name=@"skillI_icon", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string skillI_icon
     {
@@ -813,12 +901,14 @@ namespace com.quareno.got.config {
       set { _skillI_icon = value; }
     }
     private readonly List<int> _value_function = new List<int>();
+    [ProtoMember(28, Name=@"value_function", DataFormat = DataFormat.TwosComplement)]
     public List<int> value_function
     {
       get { return _value_function; }
     }
   
     private Vector2Int _skill_effect_id = default(Vector2Int);
+    [ProtoMember(29, IsRequired = false, Name=@"skill_effect_id", DataFormat = DataFormat.Default)]
     [DefaultValue(null)]
     public Vector2Int skill_effect_id
     {
@@ -826,6 +916,7 @@ namespace com.quareno.got.config {
       set { _skill_effect_id = value; }
     }
     private Vector2Int _storage_effect_id = default(Vector2Int);
+    [ProtoMember(30, IsRequired = false, Name=@"storage_effect_id", DataFormat = DataFormat.Default)]
     [DefaultValue(null)]
     public Vector2Int storage_effect_id
     {

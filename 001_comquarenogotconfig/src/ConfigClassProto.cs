@@ -120,6 +120,7 @@ namespace com.quareno.got.config {
       set { _level = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"max", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint max
     {
@@ -127,6 +128,7 @@ namespace com.quareno.got.config {
       set { _max = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"official", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint official
     {
@@ -146,6 +148,7 @@ namespace com.quareno.got.config {
       set { _name = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"official_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint official_num
     {
@@ -165,6 +168,7 @@ namespace com.quareno.got.config {
       set { _icon = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"official_des", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int official_des
     {
@@ -172,6 +176,7 @@ namespace com.quareno.got.config {
       set { _official_des = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"glorywar_group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int glorywar_group
     {
@@ -179,6 +184,7 @@ namespace com.quareno.got.config {
       set { _glorywar_group = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"glorywar_sign", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int glorywar_sign
     {
@@ -186,6 +192,7 @@ namespace com.quareno.got.config {
       set { _glorywar_sign = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"alliance_secret_adjust", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_secret_adjust
     {
@@ -193,6 +200,7 @@ namespace com.quareno.got.config {
       set { _alliance_secret_adjust = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"alliancewar_attend_list", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliancewar_attend_list
     {
@@ -200,6 +208,7 @@ namespace com.quareno.got.config {
       set { _alliancewar_attend_list = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"alliance_grade_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_name
     {
@@ -207,6 +216,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_name = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"alliance_war_can_set_champion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_war_can_set_champion
     {
@@ -214,6 +224,7 @@ namespace com.quareno.got.config {
       set { _alliance_war_can_set_champion = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"alliance_war_can_set_difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_war_can_set_difficulty
     {
@@ -221,6 +232,7 @@ namespace com.quareno.got.config {
       set { _alliance_war_can_set_difficulty = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"alliance_grade_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_code
     {
@@ -228,6 +240,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_code = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"alliance_grade_badge", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_badge
     {
@@ -235,6 +248,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_badge = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"alliance_grade_slogan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_slogan
     {
@@ -242,6 +256,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_slogan = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"alliance_grade_langeuage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_langeuage
     {
@@ -249,6 +264,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_langeuage = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"alliance_grade_changeserver", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_changeserver
     {
@@ -256,6 +272,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_changeserver = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"alliance_grade_announcement", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_announcement
     {
@@ -263,6 +280,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_announcement = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"alliance_grade_declaration", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_declaration
     {
@@ -270,6 +288,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_declaration = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"alliance_grade_recruitmethod", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_recruitmethod
     {
@@ -277,6 +296,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_recruitmethod = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"alliance_grade_candidates", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_candidates
     {
@@ -284,6 +304,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_candidates = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"operate_black_list", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int operate_black_list
     {
@@ -291,6 +312,7 @@ namespace com.quareno.got.config {
       set { _operate_black_list = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"alliance_grade_invite", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_invite
     {
@@ -298,6 +320,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_invite = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"alliance_grade_change_grade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_change_grade
     {
@@ -305,6 +328,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_change_grade = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"alliance_grade_official", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_official
     {
@@ -312,6 +336,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_official = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"alliance_grade_delete_board", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_delete_board
     {
@@ -319,6 +344,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_delete_board = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"alliance_grade_delete_task", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_delete_task
     {
@@ -326,6 +352,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_delete_task = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"alliance_grade_summon_boss", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_summon_boss
     {
@@ -333,6 +360,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_summon_boss = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"alliance_grade_source_visible", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_source_visible
     {
@@ -340,6 +368,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_source_visible = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"alliance_grade_job_division", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_job_division
     {
@@ -347,6 +376,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_job_division = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"alliance_grade_dissolution", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_dissolution
     {
@@ -354,6 +384,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_dissolution = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"alliance_grade_seat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_seat
     {
@@ -361,6 +392,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_seat = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"alliance_grade_expel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_expel
     {
@@ -368,6 +400,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_expel = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"alliance_grade_exit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_exit
     {
@@ -375,6 +408,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_exit = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name=@"alliance_grade_recall", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_recall
     {
@@ -382,6 +416,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_recall = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"alliance_grade_source_changevisible", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_source_changevisible
     {
@@ -389,6 +424,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_source_changevisible = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(39, IsRequired = false, Name=@"alliance_grade_job_delete", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_job_delete
     {
@@ -396,6 +432,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_job_delete = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"alliance_grade_job_change", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_job_change
     {
@@ -403,6 +440,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_job_change = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"alliance_grade_offical_depose", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_offical_depose
     {
@@ -410,6 +448,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_offical_depose = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"alliance__grade_reply_message", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance__grade_reply_message
     {
@@ -417,6 +456,7 @@ namespace com.quareno.got.config {
       set { _alliance__grade_reply_message = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"alliance_grade_job_create", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_job_create
     {
@@ -424,6 +464,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_job_create = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"alliance_grade_customize_classname", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_customize_classname
     {
@@ -431,6 +472,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_customize_classname = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"alliance_grade_mail", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_mail
     {
@@ -438,6 +480,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_mail = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(46, IsRequired = false, Name=@"alliance_grade_memberlog", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_memberlog
     {
@@ -445,6 +488,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_memberlog = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(47, IsRequired = false, Name=@"alliance_grade_battlelog", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_battlelog
     {
@@ -452,6 +496,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_battlelog = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(48, IsRequired = false, Name=@"alliance_grade_leaderexpeditionlog", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_leaderexpeditionlog
     {
@@ -459,6 +504,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_leaderexpeditionlog = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(49, IsRequired = false, Name=@"alliance_grade_transportlog", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_transportlog
     {
@@ -466,6 +512,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_transportlog = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(50, IsRequired = false, Name=@"alliance_grade_promotion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_promotion
     {
@@ -473,6 +520,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_promotion = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(51, IsRequired = false, Name=@"alliance_grade_label", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_label
     {
@@ -480,6 +528,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_label = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"alliance_grade_distributed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_distributed
     {
@@ -487,6 +536,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_distributed = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(53, IsRequired = false, Name=@"alliance_grade_remind", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_grade_remind
     {
@@ -494,6 +544,7 @@ namespace com.quareno.got.config {
       set { _alliance_grade_remind = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(54, IsRequired = false, Name=@"alliance_war_can_signup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_war_can_signup
     {
@@ -501,6 +552,7 @@ namespace com.quareno.got.config {
       set { _alliance_war_can_signup = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(55, IsRequired = false, Name=@"alliance_war_can_buyitem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_war_can_buyitem
     {
@@ -508,6 +560,7 @@ namespace com.quareno.got.config {
       set { _alliance_war_can_buyitem = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(56, IsRequired = false, Name=@"alliance_war_can_worldchat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_war_can_worldchat
     {
@@ -515,6 +568,7 @@ namespace com.quareno.got.config {
       set { _alliance_war_can_worldchat = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"whitewalkers_can_signup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int whitewalkers_can_signup
     {
@@ -522,6 +576,7 @@ namespace com.quareno.got.config {
       set { _whitewalkers_can_signup = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(58, IsRequired = false, Name=@"whwk_can_buyitem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int whwk_can_buyitem
     {
@@ -529,6 +584,7 @@ namespace com.quareno.got.config {
       set { _whwk_can_buyitem = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(59, IsRequired = false, Name=@"winterfell_war_can_signup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int winterfell_war_can_signup
     {
@@ -536,6 +592,7 @@ namespace com.quareno.got.config {
       set { _winterfell_war_can_signup = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(60, IsRequired = false, Name=@"winterfell_war_can_buyitem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int winterfell_war_can_buyitem
     {
@@ -543,6 +600,7 @@ namespace com.quareno.got.config {
       set { _winterfell_war_can_buyitem = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(61, IsRequired = false, Name=@"winterfell_war_can_worldchat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int winterfell_war_can_worldchat
     {
@@ -550,6 +608,7 @@ namespace com.quareno.got.config {
       set { _winterfell_war_can_worldchat = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(62, IsRequired = false, Name=@"alliance_badge_build", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_badge_build
     {
@@ -557,6 +616,7 @@ namespace com.quareno.got.config {
       set { _alliance_badge_build = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(63, IsRequired = false, Name=@"alliance_war_skill_use", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_war_skill_use
     {
@@ -564,6 +624,7 @@ namespace com.quareno.got.config {
       set { _alliance_war_skill_use = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(64, IsRequired = false, Name=@"alliance_war_skill_on", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_war_skill_on
     {
@@ -571,6 +632,7 @@ namespace com.quareno.got.config {
       set { _alliance_war_skill_on = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(65, IsRequired = false, Name=@"lost_place_can_signup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int lost_place_can_signup
     {
@@ -578,6 +640,7 @@ namespace com.quareno.got.config {
       set { _lost_place_can_signup = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(66, IsRequired = false, Name=@"lost_place_can_buyitem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int lost_place_can_buyitem
     {
@@ -585,6 +648,7 @@ namespace com.quareno.got.config {
       set { _lost_place_can_buyitem = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(67, IsRequired = false, Name=@"alliance_camp_boss", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_camp_boss
     {
@@ -592,6 +656,7 @@ namespace com.quareno.got.config {
       set { _alliance_camp_boss = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(68, IsRequired = false, Name=@"server_skin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int server_skin
     {
@@ -599,6 +664,7 @@ namespace com.quareno.got.config {
       set { _server_skin = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(69, IsRequired = false, Name=@"nightking_battle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int nightking_battle
     {
@@ -606,6 +672,7 @@ namespace com.quareno.got.config {
       set { _nightking_battle = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(70, IsRequired = false, Name=@"alliance_secret_open", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_secret_open
     {
@@ -613,6 +680,7 @@ namespace com.quareno.got.config {
       set { _alliance_secret_open = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(71, IsRequired = false, Name=@"alliance_secret_label", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_secret_label
     {
@@ -620,6 +688,7 @@ namespace com.quareno.got.config {
       set { _alliance_secret_label = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(72, IsRequired = false, Name=@"alliance_pvp_target_select", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_pvp_target_select
     {
@@ -627,6 +696,7 @@ namespace com.quareno.got.config {
       set { _alliance_pvp_target_select = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(73, IsRequired = false, Name=@"alliance_free_folk_open", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_free_folk_open
     {
@@ -634,6 +704,7 @@ namespace com.quareno.got.config {
       set { _alliance_free_folk_open = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(74, IsRequired = false, Name=@"alliance_escortfunction_refresh", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_escortfunction_refresh
     {
@@ -641,6 +712,7 @@ namespace com.quareno.got.config {
       set { _alliance_escortfunction_refresh = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(75, IsRequired = false, Name=@"alliance_escortfunction_assign", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_escortfunction_assign
     {
@@ -648,6 +720,7 @@ namespace com.quareno.got.config {
       set { _alliance_escortfunction_assign = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(76, IsRequired = false, Name=@"alliance_castle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_castle
     {
@@ -655,6 +728,7 @@ namespace com.quareno.got.config {
       set { _alliance_castle = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(77, IsRequired = false, Name=@"GloryWar_ListOperation", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int GloryWar_ListOperation
     {
@@ -662,6 +736,7 @@ namespace com.quareno.got.config {
       set { _GloryWar_ListOperation = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(78, IsRequired = false, Name=@"alliance_votecreate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_votecreate
     {
@@ -669,6 +744,7 @@ namespace com.quareno.got.config {
       set { _alliance_votecreate = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(79, IsRequired = false, Name=@"alliance_chat_top", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int alliance_chat_top
     {
@@ -738,6 +814,7 @@ namespace com.quareno.got.config {
       set { _id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int time
     {
@@ -756,6 +833,7 @@ namespace com.quareno.got.config {
       set { _name = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"restriction_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int restriction_id
     {
@@ -763,6 +841,7 @@ namespace com.quareno.got.config {
       set { _restriction_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"restriction", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int restriction
     {
@@ -871,6 +950,7 @@ namespace com.quareno.got.config {
       set { _price = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"original_price", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Int original_price
     {
@@ -961,6 +1041,7 @@ namespace com.quareno.got.config {
     }
 
     // INFO 玩家ID
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"player_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string player_id
     {
@@ -969,6 +1050,7 @@ namespace com.quareno.got.config {
     }
 
     // INFO 头像图标
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"cs_head_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string cs_head_icon
     {
@@ -977,6 +1059,7 @@ namespace com.quareno.got.config {
     }
 
     // INFO 头像框图标
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"cs_head_frame", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string cs_head_frame
     {
@@ -985,6 +1068,7 @@ namespace com.quareno.got.config {
     }
 
     // INFO 客服名称文本ID
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"cs_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int cs_name
     {

@@ -820,5 +820,20 @@ namespace com.quareno.got.config
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Field_building_LIST_TOOL_RESERVED")]
+	public class Field_building_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<Field_building> _items = new global::System.Collections.Generic.List<Field_building>();
+		private global::ProtoBuf.IExtension extensionObject;
+
+		[global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<Field_building> items
+		{
+			get { return _items; }
+		}
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
 	
 }

@@ -1,6 +1,19 @@
 namespace com.quareno.got.config
 {
   /// <summary>
+  /// No field of this row is known, so it declares none: every field read is kept in the extension
+  /// object and written back unchanged.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Gloary_arena_rank")]
+  public class Gloary_arena_rank : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
+  /// <summary>
   /// Wrapper that lets a whole table of Gloary_arena_rank rows be read or written as one message,
   /// with the rows under tag 1.
   /// </summary>

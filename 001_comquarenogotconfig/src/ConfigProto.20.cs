@@ -319,6 +319,7 @@ namespace com.quareno.got.config
 			set { _ac_win = value; }
 		}
 		private string _ac_kill = "";
+		[global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"ac_kill", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string ac_kill
 		{
@@ -326,6 +327,7 @@ namespace com.quareno.got.config
 			set { _ac_kill = value; }
 		}
 		private string _ac_dead = "";
+		[global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"ac_dead", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string ac_dead
 		{
@@ -333,6 +335,7 @@ namespace com.quareno.got.config
 			set { _ac_dead = value; }
 		}
 		private int _sow_participate = default(int);
+		[global::ProtoBuf.ProtoMember(37, IsRequired = false, Name=@"sow_participate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int sow_participate
 		{
@@ -340,6 +343,7 @@ namespace com.quareno.got.config
 			set { _sow_participate = value; }
 		}
 		private int _sow_win = default(int);
+		[global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"sow_win", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int sow_win
 		{
@@ -347,6 +351,7 @@ namespace com.quareno.got.config
 			set { _sow_win = value; }
 		}
 		private string _sow_kill = "";
+		[global::ProtoBuf.ProtoMember(39, IsRequired = false, Name=@"sow_kill", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string sow_kill
 		{
@@ -354,6 +359,7 @@ namespace com.quareno.got.config
 			set { _sow_kill = value; }
 		}
 		private string _sow_dead = "";
+		[global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"sow_dead", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string sow_dead
 		{
@@ -361,6 +367,7 @@ namespace com.quareno.got.config
 			set { _sow_dead = value; }
 		}
 		private int _gb_times = default(int);
+		[global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"gb_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int gb_times
 		{
@@ -368,6 +375,7 @@ namespace com.quareno.got.config
 			set { _gb_times = value; }
 		}
 		private int _gb_win = default(int);
+		[global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"gb_win", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int gb_win
 		{
@@ -375,6 +383,7 @@ namespace com.quareno.got.config
 			set { _gb_win = value; }
 		}
 		private string _gb_kill = "";
+		[global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"gb_kill", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string gb_kill
 		{
@@ -382,6 +391,7 @@ namespace com.quareno.got.config
 			set { _gb_kill = value; }
 		}
 		private string _gb_dead = "";
+		[global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"gb_dead", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string gb_dead
 		{
@@ -389,6 +399,7 @@ namespace com.quareno.got.config
 			set { _gb_dead = value; }
 		}
 		private int _aoh_times = default(int);
+		[global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"aoh_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int aoh_times
 		{
@@ -396,6 +407,7 @@ namespace com.quareno.got.config
 			set { _aoh_times = value; }
 		}
 		private string _aoh_friend = "";
+		[global::ProtoBuf.ProtoMember(46, IsRequired = false, Name=@"aoh_friend", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string aoh_friend
 		{
@@ -403,6 +415,7 @@ namespace com.quareno.got.config
 			set { _aoh_friend = value; }
 		}
 		private int _aoh_friend_times = default(int);
+		[global::ProtoBuf.ProtoMember(47, IsRequired = false, Name=@"aoh_friend_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int aoh_friend_times
 		{
@@ -410,6 +423,7 @@ namespace com.quareno.got.config
 			set { _aoh_friend_times = value; }
 		}
 		private string _alltask = "";
+		[global::ProtoBuf.ProtoMember(48, IsRequired = false, Name=@"alltask", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string alltask
 		{
@@ -417,6 +431,7 @@ namespace com.quareno.got.config
 			set { _alltask = value; }
 		}
 		private int _task_roportion = default(int);
+		[global::ProtoBuf.ProtoMember(49, IsRequired = false, Name=@"task_roportion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int task_roportion
 		{
@@ -424,6 +439,7 @@ namespace com.quareno.got.config
 			set { _task_roportion = value; }
 		}
 		private string _daytask = "";
+		[global::ProtoBuf.ProtoMember(50, IsRequired = false, Name=@"daytask", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string daytask
 		{
@@ -431,6 +447,7 @@ namespace com.quareno.got.config
 			set { _daytask = value; }
 		}
 		private int _soldier_data = default(int);
+		[global::ProtoBuf.ProtoMember(51, IsRequired = false, Name=@"soldier_data", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int soldier_data
 		{
@@ -438,6 +455,7 @@ namespace com.quareno.got.config
 			set { _soldier_data = value; }
 		}
 		private string _soldier_num = "";
+		[global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"soldier_num", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string soldier_num
 		{
@@ -445,6 +463,7 @@ namespace com.quareno.got.config
 			set { _soldier_num = value; }
 		}
 		private int _kill_data = default(int);
+		[global::ProtoBuf.ProtoMember(53, IsRequired = false, Name=@"kill_data", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int kill_data
 		{
@@ -452,6 +471,7 @@ namespace com.quareno.got.config
 			set { _kill_data = value; }
 		}
 		private string _kill_num2 = "";
+		[global::ProtoBuf.ProtoMember(54, IsRequired = false, Name=@"kill_num2", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string kill_num2
 		{
@@ -459,6 +479,7 @@ namespace com.quareno.got.config
 			set { _kill_num2 = value; }
 		}
 		private int _dead_data = default(int);
+		[global::ProtoBuf.ProtoMember(55, IsRequired = false, Name=@"dead_data", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int dead_data
 		{
@@ -466,6 +487,7 @@ namespace com.quareno.got.config
 			set { _dead_data = value; }
 		}
 		private string _dead_num = "";
+		[global::ProtoBuf.ProtoMember(56, IsRequired = false, Name=@"dead_num", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string dead_num
 		{
@@ -473,6 +495,7 @@ namespace com.quareno.got.config
 			set { _dead_num = value; }
 		}
 		private int _rating_1 = default(int);
+		[global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"rating_1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_1
 		{
@@ -480,6 +503,7 @@ namespace com.quareno.got.config
 			set { _rating_1 = value; }
 		}
 		private int _rating_1_roportion = default(int);
+		[global::ProtoBuf.ProtoMember(58, IsRequired = false, Name=@"rating_1_roportion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_1_roportion
 		{
@@ -487,6 +511,7 @@ namespace com.quareno.got.config
 			set { _rating_1_roportion = value; }
 		}
 		private int _rating_2 = default(int);
+		[global::ProtoBuf.ProtoMember(59, IsRequired = false, Name=@"rating_2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_2
 		{
@@ -494,6 +519,7 @@ namespace com.quareno.got.config
 			set { _rating_2 = value; }
 		}
 		private int _rating_2_roportion = default(int);
+		[global::ProtoBuf.ProtoMember(60, IsRequired = false, Name=@"rating_2_roportion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_2_roportion
 		{
@@ -501,6 +527,7 @@ namespace com.quareno.got.config
 			set { _rating_2_roportion = value; }
 		}
 		private int _rating_3 = default(int);
+		[global::ProtoBuf.ProtoMember(61, IsRequired = false, Name=@"rating_3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_3
 		{
@@ -508,6 +535,7 @@ namespace com.quareno.got.config
 			set { _rating_3 = value; }
 		}
 		private int _rating_3_roportion = default(int);
+		[global::ProtoBuf.ProtoMember(62, IsRequired = false, Name=@"rating_3_roportion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_3_roportion
 		{
@@ -515,6 +543,7 @@ namespace com.quareno.got.config
 			set { _rating_3_roportion = value; }
 		}
 		private int _rating_4 = default(int);
+		[global::ProtoBuf.ProtoMember(63, IsRequired = false, Name=@"rating_4", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_4
 		{
@@ -522,6 +551,7 @@ namespace com.quareno.got.config
 			set { _rating_4 = value; }
 		}
 		private int _rating_4_roportion = default(int);
+		[global::ProtoBuf.ProtoMember(64, IsRequired = false, Name=@"rating_4_roportion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_4_roportion
 		{
@@ -529,6 +559,7 @@ namespace com.quareno.got.config
 			set { _rating_4_roportion = value; }
 		}
 		private int _rating_5 = default(int);
+		[global::ProtoBuf.ProtoMember(65, IsRequired = false, Name=@"rating_5", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_5
 		{
@@ -536,6 +567,7 @@ namespace com.quareno.got.config
 			set { _rating_5 = value; }
 		}
 		private int _rating_5_roportion = default(int);
+		[global::ProtoBuf.ProtoMember(66, IsRequired = false, Name=@"rating_5_roportion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_5_roportion
 		{
@@ -543,6 +575,7 @@ namespace com.quareno.got.config
 			set { _rating_5_roportion = value; }
 		}
 		private int _rating_6 = default(int);
+		[global::ProtoBuf.ProtoMember(67, IsRequired = false, Name=@"rating_6", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_6
 		{
@@ -550,6 +583,7 @@ namespace com.quareno.got.config
 			set { _rating_6 = value; }
 		}
 		private int _rating_6_roportion = default(int);
+		[global::ProtoBuf.ProtoMember(68, IsRequired = false, Name=@"rating_6_roportion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rating_6_roportion
 		{
@@ -557,6 +591,7 @@ namespace com.quareno.got.config
 			set { _rating_6_roportion = value; }
 		}
 		private string _join_alliance_time = "";
+		[global::ProtoBuf.ProtoMember(69, IsRequired = false, Name=@"join_alliance_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string join_alliance_time
 		{
@@ -564,6 +599,7 @@ namespace com.quareno.got.config
 			set { _join_alliance_time = value; }
 		}
 		private string _alliance_name = "";
+		[global::ProtoBuf.ProtoMember(70, IsRequired = false, Name=@"alliance_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string alliance_name
 		{
@@ -571,6 +607,7 @@ namespace com.quareno.got.config
 			set { _alliance_name = value; }
 		}
 		private int _alliance_days = default(int);
+		[global::ProtoBuf.ProtoMember(71, IsRequired = false, Name=@"alliance_days", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_days
 		{
@@ -578,6 +615,7 @@ namespace com.quareno.got.config
 			set { _alliance_days = value; }
 		}
 		private int _alliance_contribution = default(int);
+		[global::ProtoBuf.ProtoMember(72, IsRequired = false, Name=@"alliance_contribution", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_contribution
 		{
@@ -585,6 +623,7 @@ namespace com.quareno.got.config
 			set { _alliance_contribution = value; }
 		}
 		private int _alliance_activity1_times = default(int);
+		[global::ProtoBuf.ProtoMember(73, IsRequired = false, Name=@"alliance_activity1_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_activity1_times
 		{
@@ -592,6 +631,7 @@ namespace com.quareno.got.config
 			set { _alliance_activity1_times = value; }
 		}
 		private int _alliance_activity1_difficulty = default(int);
+		[global::ProtoBuf.ProtoMember(74, IsRequired = false, Name=@"alliance_activity1_difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_activity1_difficulty
 		{
@@ -599,6 +639,7 @@ namespace com.quareno.got.config
 			set { _alliance_activity1_difficulty = value; }
 		}
 		private int _alliance_activity1_score = default(int);
+		[global::ProtoBuf.ProtoMember(75, IsRequired = false, Name=@"alliance_activity1_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_activity1_score
 		{
@@ -606,6 +647,7 @@ namespace com.quareno.got.config
 			set { _alliance_activity1_score = value; }
 		}
 		private int _alliance_activity2_times = default(int);
+		[global::ProtoBuf.ProtoMember(76, IsRequired = false, Name=@"alliance_activity2_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_activity2_times
 		{
@@ -613,6 +655,7 @@ namespace com.quareno.got.config
 			set { _alliance_activity2_times = value; }
 		}
 		private int _alliance_activity2_difficulty = default(int);
+		[global::ProtoBuf.ProtoMember(77, IsRequired = false, Name=@"alliance_activity2_difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_activity2_difficulty
 		{
@@ -620,6 +663,7 @@ namespace com.quareno.got.config
 			set { _alliance_activity2_difficulty = value; }
 		}
 		private int _alliance_activity2_score = default(int);
+		[global::ProtoBuf.ProtoMember(78, IsRequired = false, Name=@"alliance_activity2_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_activity2_score
 		{
@@ -627,6 +671,7 @@ namespace com.quareno.got.config
 			set { _alliance_activity2_score = value; }
 		}
 		private int _alliance_activity3_times = default(int);
+		[global::ProtoBuf.ProtoMember(79, IsRequired = false, Name=@"alliance_activity3_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_activity3_times
 		{
@@ -634,6 +679,7 @@ namespace com.quareno.got.config
 			set { _alliance_activity3_times = value; }
 		}
 		private int _alliance_activity3_difficulty = default(int);
+		[global::ProtoBuf.ProtoMember(80, IsRequired = false, Name=@"alliance_activity3_difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int alliance_activity3_difficulty
 		{
@@ -641,6 +687,7 @@ namespace com.quareno.got.config
 			set { _alliance_activity3_difficulty = value; }
 		}
 		private string _married_id = "";
+		[global::ProtoBuf.ProtoMember(81, IsRequired = false, Name=@"married_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string married_id
 		{
@@ -648,6 +695,7 @@ namespace com.quareno.got.config
 			set { _married_id = value; }
 		}
 		private int _married_data = default(int);
+		[global::ProtoBuf.ProtoMember(82, IsRequired = false, Name=@"married_data", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int married_data
 		{
@@ -655,6 +703,7 @@ namespace com.quareno.got.config
 			set { _married_data = value; }
 		}
 		private int _married_days = default(int);
+		[global::ProtoBuf.ProtoMember(83, IsRequired = false, Name=@"married_days", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int married_days
 		{
@@ -662,6 +711,7 @@ namespace com.quareno.got.config
 			set { _married_days = value; }
 		}
 		private int _married_days2 = default(int);
+		[global::ProtoBuf.ProtoMember(84, IsRequired = false, Name=@"married_days2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int married_days2
 		{
@@ -720,6 +770,7 @@ namespace com.quareno.got.config
 		/// sticker_pic is the only string and starts as "".
 		/// </summary>
 		private int _sticker_id = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sticker_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int sticker_id
 		{
@@ -727,6 +778,7 @@ namespace com.quareno.got.config
 			set { _sticker_id = value; }
 		}
 		private int _sticker_type = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sticker_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int sticker_type
 		{
@@ -734,6 +786,7 @@ namespace com.quareno.got.config
 			set { _sticker_type = value; }
 		}
 		private string _sticker_pic = "";
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"sticker_pic", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string sticker_pic
 		{
@@ -741,6 +794,7 @@ namespace com.quareno.got.config
 			set { _sticker_pic = value; }
 		}
 		private int _sticker_name = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"sticker_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int sticker_name
 		{
@@ -748,6 +802,7 @@ namespace com.quareno.got.config
 			set { _sticker_name = value; }
 		}
 		private int _sticker_string = default(int);
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"sticker_string", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int sticker_string
 		{
@@ -813,6 +868,7 @@ namespace com.quareno.got.config
 			set { _son_id = value; }
 		}
 		private int _pre_time = default(int);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pre_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int pre_time
 		{
@@ -820,6 +876,7 @@ namespace com.quareno.got.config
 			set { _pre_time = value; }
 		}
 		private uint _mine_id = default(uint);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"mine_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint mine_id
 		{
@@ -839,6 +896,7 @@ namespace com.quareno.got.config
 			set { _rank = value; }
 		}
 		private int _weapon_id = default(int);
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"weapon_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int weapon_id
 		{
@@ -893,6 +951,7 @@ namespace com.quareno.got.config
 			set { _id = value; }
 		}
 		private int _show_drop_ID = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"show_drop_ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int show_drop_ID
 		{
@@ -900,6 +959,7 @@ namespace com.quareno.got.config
 			set { _show_drop_ID = value; }
 		}
 		private uint _son_id = default(uint);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"son_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint son_id
 		{
@@ -907,6 +967,7 @@ namespace com.quareno.got.config
 			set { _son_id = value; }
 		}
 		private int _drop_ID = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"drop_ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int drop_ID
 		{

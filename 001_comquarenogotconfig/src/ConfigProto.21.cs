@@ -5,6 +5,19 @@ using System.Collections.Generic;
 namespace com.quareno.got.config
 {
     /// <summary>
+    /// No field of this row is known, so it declares none: every field read is kept in the extension
+    /// object and written back unchanged.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Overload_rule_msg")]
+    public class Overload_rule_msg : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    /// <summary>
     /// Wrapper that lets a whole table travel as one message: protobuf has no bare repeated root,
     /// so the rows sit in repeated field 1. Every *_LIST_TOOL_RESERVED class below follows the same
     /// shape.
@@ -72,18 +85,21 @@ namespace com.quareno.got.config
             get { return _id; }
             set { _id = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"point_content", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string point_content
         {
             get { return _point_content; }
             set { _point_content = value; }
         }
+        [ProtoMember(3, IsRequired = false, Name = @"point", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint point
         {
             get { return _point; }
             set { _point = value; }
         }
+        [ProtoMember(4, IsRequired = false, Name = @"activity_content", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint activity_content
         {
@@ -137,24 +153,28 @@ namespace com.quareno.got.config
             get { return _awardbox_id; }
             set { _awardbox_id = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"awardbox_name", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string awardbox_name
         {
             get { return _awardbox_name; }
             set { _awardbox_name = value; }
         }
+        [ProtoMember(3, IsRequired = false, Name = @"awardbox_num", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string awardbox_num
         {
             get { return _awardbox_num; }
             set { _awardbox_num = value; }
         }
+        [ProtoMember(4, IsRequired = false, Name = @"awardbox_dec", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string awardbox_dec
         {
             get { return _awardbox_dec; }
             set { _awardbox_dec = value; }
         }
+        [ProtoMember(5, IsRequired = false, Name = @"awardbox_icon", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string awardbox_icon
         {
@@ -188,8 +208,8 @@ namespace com.quareno.got.config
     }
 
     /// <summary>
-    /// One row of the war event table, tagged with fields 1, 3, 4 and 8. Keep those numbers stable,
-    /// because stored tables are matched by number only.
+    /// One row of the war event table, with fields 1 to 12. Keep those numbers stable, because
+    /// stored tables are matched by number only.
     /// </summary>
     [Serializable, ProtoContract(Name = @"Overlord_war_main")]
     public class Overlord_war_main : IExtensible
@@ -219,6 +239,7 @@ namespace com.quareno.got.config
             get { return _season_id; }
             set { _season_id = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"ol_war_starttime", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string ol_war_starttime
         {
@@ -239,18 +260,21 @@ namespace com.quareno.got.config
             get { return _activity_icon; }
             set { _activity_icon = value; }
         }
+        [ProtoMember(5, IsRequired = false, Name = @"activity_main_pic", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string activity_main_pic
         {
             get { return _activity_main_pic; }
             set { _activity_main_pic = value; }
         }
+        [ProtoMember(6, IsRequired = false, Name = @"activity_reward_pic", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string activity_reward_pic
         {
             get { return _activity_reward_pic; }
             set { _activity_reward_pic = value; }
         }
+        [ProtoMember(7, IsRequired = false, Name = @"activity_dec", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string activity_dec
         {
@@ -264,6 +288,7 @@ namespace com.quareno.got.config
             get { return _round_id; }
             set { _round_id = value; }
         }
+        [ProtoMember(9, IsRequired = false, Name = @"ol_war_name", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int ol_war_name
         {
@@ -274,18 +299,21 @@ namespace com.quareno.got.config
         /// DefaultValue(null) pairs with the missing initializer above. A value equal to null is
         /// treated as "not present" and is not written.
         /// </summary>
+        [ProtoMember(10, IsRequired = false, Name = @"ol_war_stage_time", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public Vector3Int ol_war_stage_time
         {
             get { return _ol_war_stage_time; }
             set { _ol_war_stage_time = value; }
         }
+        [ProtoMember(11, IsRequired = false, Name = @"overlord_rewards", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint overlord_rewards
         {
             get { return _overlord_rewards; }
             set { _overlord_rewards = value; }
         }
+        [ProtoMember(12, IsRequired = false, Name = @"special_rewards_id", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint special_rewards_id
         {
@@ -329,12 +357,14 @@ namespace com.quareno.got.config
         private readonly List<uint> _group_member_S1 = new List<uint>();
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"ol_war_groupid", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint ol_war_groupid
         {
             get { return _ol_war_groupid; }
             set { _ol_war_groupid = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"ol_war_stageid", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint ol_war_stageid
         {
@@ -398,6 +428,7 @@ namespace com.quareno.got.config
         private int _shop_item_dec;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"position", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint position
         {
@@ -420,6 +451,7 @@ namespace com.quareno.got.config
         {
             get { return _commodity; }
         }
+        [ProtoMember(4, IsRequired = false, Name = @"cost", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public Vector3Int cost
         {
@@ -436,18 +468,21 @@ namespace com.quareno.got.config
             get { return _use_yn; }
             set { _use_yn = value; }
         }
+        [ProtoMember(6, IsRequired = false, Name = @"use_continuous_yn", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int use_continuous_yn
         {
             get { return _use_continuous_yn; }
             set { _use_continuous_yn = value; }
         }
+        [ProtoMember(7, IsRequired = false, Name = @"limit_times", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint limit_times
         {
             get { return _limit_times; }
             set { _limit_times = value; }
         }
+        [ProtoMember(8, IsRequired = false, Name = @"shop_item_dec", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int shop_item_dec
         {
@@ -473,8 +508,7 @@ namespace com.quareno.got.config
     }
 
     /// <summary>
-    /// One top-up price tier row. Only id carries a ProtoMember tag, and the rest are plain CLR
-    /// properties with their own initial values.
+    /// One top-up price tier row, with fields 1 to 9 in declaration order.
     /// </summary>
     [Serializable, ProtoContract(Name = @"Overseas_recharge")]
     public class Overseas_recharge : IExtensible
@@ -501,48 +535,56 @@ namespace com.quareno.got.config
             get { return _id; }
             set { _id = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"currency", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string currency
         {
             get { return _currency; }
             set { _currency = value; }
         }
+        [ProtoMember(3, IsRequired = false, Name = @"rmb_num", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint rmb_num
         {
             get { return _rmb_num; }
             set { _rmb_num = value; }
         }
+        [ProtoMember(4, IsRequired = false, Name = @"diamond_num", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint diamond_num
         {
             get { return _diamond_num; }
             set { _diamond_num = value; }
         }
+        [ProtoMember(5, IsRequired = false, Name = @"product_name", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue("")]
         public string product_name
         {
             get { return _product_name; }
             set { _product_name = value; }
         }
+        [ProtoMember(6, IsRequired = false, Name = @"additional_diamond", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint additional_diamond
         {
             get { return _additional_diamond; }
             set { _additional_diamond = value; }
         }
+        [ProtoMember(7, IsRequired = false, Name = @"recharge_rebate", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint recharge_rebate
         {
             get { return _recharge_rebate; }
             set { _recharge_rebate = value; }
         }
+        [ProtoMember(8, IsRequired = false, Name = @"block_value", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int block_value
         {
             get { return _block_value; }
             set { _block_value = value; }
         }
+        [ProtoMember(9, IsRequired = false, Name = @"first_recharge_add_diamond", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint first_recharge_add_diamond
         {
@@ -569,8 +611,8 @@ namespace com.quareno.got.config
     }
 
     /// <summary>
-    /// One gift package row. The tagged members use numbers 1, 3, 4, 6 and 10 to 20, and each
-    /// number must stay unique within this class. Adding a member means taking a number no stored
+    /// One gift package row. The members use numbers 1 to 20, and each number must stay unique
+    /// within this class. Adding a member means taking a number no stored
     /// data uses for another meaning.
     /// </summary>
     [Serializable, ProtoContract(Name = @"Package_gift")]
@@ -613,6 +655,7 @@ namespace com.quareno.got.config
             get { return _type_id; }
             set { _type_id = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"gift_id", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint gift_id
         {
@@ -633,6 +676,7 @@ namespace com.quareno.got.config
             get { return _desc; }
             set { _desc = value; }
         }
+        [ProtoMember(5, IsRequired = false, Name = @"castle_lv", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint castle_lv
         {
@@ -646,18 +690,21 @@ namespace com.quareno.got.config
             get { return _icon; }
             set { _icon = value; }
         }
+        [ProtoMember(7, IsRequired = false, Name = @"money_cost", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint money_cost
         {
             get { return _money_cost; }
             set { _money_cost = value; }
         }
+        [ProtoMember(8, IsRequired = false, Name = @"crystal", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint crystal
         {
             get { return _crystal; }
             set { _crystal = value; }
         }
+        [ProtoMember(9, IsRequired = false, Name = @"first_desc", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int first_desc
         {

@@ -4,9 +4,8 @@ using ProtoBuf;
 namespace com.quareno.got.config
 {
     /// <summary>
-    /// One row of the passive-effect table. protobuf-net reads and writes only members that carry a
-    /// ProtoMember attribute, and several lists in this class have none. The binary holds tag
-    /// numbers, not names, so a new member must use a tag not already declared in this contract.
+    /// One row of the passive-effect table. The binary holds tag numbers, not names, so a new member
+    /// must use a tag not already declared in this contract.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Passive_effect_rts")]
     public class Passive_effect_rts : global::ProtoBuf.IExtensible
@@ -52,11 +51,8 @@ namespace com.quareno.got.config
         [global::ProtoBuf.ProtoMember(3, Name=@"params", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> @params { get { return _params; } }
         
-        /// <summary>
-        /// No ProtoMember attribute, so this list is neither written nor read. After a load it is
-        /// empty unless code fills it.
-        /// </summary>
         private readonly List<int> _params_del = new List<int>();
+        [global::ProtoBuf.ProtoMember(4, Name=@"params_del", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> params_del { get { return _params_del; } }
         private int _target_team = default(int);
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"target_team", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -99,19 +95,18 @@ namespace com.quareno.got.config
             set { _director_type = value; }
         }
         
-        /// <summary>
-        /// No ProtoMember attribute here or on the two lists below, so none of the three reaches
-        /// the binary. Each starts empty on every new row.
-        /// </summary>
         private readonly List<KeyValuePairStrFloat> _director_parmData = new List<KeyValuePairStrFloat>();
+        [global::ProtoBuf.ProtoMember(10, Name=@"director_parmData", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<KeyValuePairStrFloat> director_parmData { get { return _director_parmData; } }
         
         // data struct list
         private readonly List<Vector2Int> _buff_param = new List<Vector2Int>();
+        [global::ProtoBuf.ProtoMember(11, Name=@"buff_param", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Vector2Int> buff_param { get { return _buff_param; } }
         
         // number list
         private readonly List<int> _buff_param_show = new List<int>();
+        [global::ProtoBuf.ProtoMember(12, Name=@"buff_param_show", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> buff_param_show { get { return _buff_param_show; } }
         
         private int _effect_param1 = default(int);
@@ -169,9 +164,7 @@ namespace com.quareno.got.config
         
         // number list
         private readonly List<int> _element = new List<int>();
-        /// <summary>
-        /// No ProtoMember attribute, so this list is not serialized. It is empty after every load.
-        /// </summary>
+        [global::ProtoBuf.ProtoMember(23, Name=@"element", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> element { get { return _element; } }
         
         private int _name = default(int);
@@ -358,7 +351,7 @@ namespace com.quareno.got.config
     }
     
     /// <summary>
-    /// One row of the photo score table. Only tags 1 and 3 are declared; tag 2 has no member.
+    /// One row of the photo score table, with tags 1 to 3.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Photo_score")]
     public class Photo_score : global::ProtoBuf.IExtensible
@@ -373,10 +366,8 @@ namespace com.quareno.got.config
             get { return _id; }
             set { _id = value; }
         }
-        /// <summary>
-        /// No ProtoMember attribute, so this list is not serialized and is empty after every load.
-        /// </summary>
         private readonly List<int> _score_limits = new List<int>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"score_limits", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> score_limits { get { return _score_limits; } }
         
         /// <summary>
@@ -513,7 +504,7 @@ namespace com.quareno.got.config
         /// A value of exactly 0 equals the default, so it is omitted on write and reads back as 0.
         /// </summary>
         private float _zoom = default(float);
-        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"zoom", DataFormat = global::ProtoBuf.DataFormat.FloatFence)]
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"zoom", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValue(default(float))]
         public float zoom
         {
@@ -521,7 +512,7 @@ namespace com.quareno.got.config
             set { _zoom = value; }
         }
         private float _rotate = default(float);
-        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"rotate", DataFormat = global::ProtoBuf.DataFormat.FloatFence)]
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"rotate", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValue(default(float))]
         public float rotate
         {
@@ -537,7 +528,7 @@ namespace com.quareno.got.config
             set { _color = value; }
         }
         private float _brightness = default(float);
-        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"brightness", DataFormat = global::ProtoBuf.DataFormat.FloatFence)]
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"brightness", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValue(default(float))]
         public float brightness
         {
@@ -659,9 +650,9 @@ namespace com.quareno.got.config
     }
     
     /// <summary>
-    /// One avatar row. Members are declared out of tag order (17 and 18 before 13 to 15).
-    /// protobuf-net writes by tag number, not by declaration order, so moving these declarations
-    /// does not change the bytes. Tags 5 to 10 and 16 are not declared in this contract.
+    /// One avatar row. Members are declared out of tag order (11 and 12 before 7 to 10, 17 and 18
+    /// before 13 to 16). protobuf-net writes by tag number, not by declaration order, so moving
+    /// these declarations does not change the bytes. Tags 5 and 6 are not declared in this contract.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Player_avatar")]
     public class Player_avatar : global::ProtoBuf.IExtensible
@@ -702,7 +693,7 @@ namespace com.quareno.got.config
         }
         private uint _range_particle_id = default(uint);
         /// <summary>
-        /// Tag 11 follows tag 4 directly; the gap carries no member here.
+        /// Tag 11 follows tag 4 here; tags 7 to 10 are the lists declared after range.
         /// </summary>
         [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"range_particle_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
@@ -722,22 +713,22 @@ namespace com.quareno.got.config
         
         // data struct list
         private readonly List<Vector2Int> _equip_property = new List<Vector2Int>();
-        /// <summary>
-        /// No ProtoMember attribute on this list or on the three that follow, so none of the four
-        /// is serialized. Each is empty after every load.
-        /// </summary>
+        [global::ProtoBuf.ProtoMember(7, Name=@"equip_property", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Vector2Int> equip_property { get { return _equip_property; } }
         
         // data struct list
         private readonly List<Vector2Int> _equip_property_friend = new List<Vector2Int>();
+        [global::ProtoBuf.ProtoMember(8, Name=@"equip_property_friend", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Vector2Int> equip_property_friend { get { return _equip_property_friend; } }
         
         // data struct list
         private readonly List<Vector2Int> _equip_property_enemy = new List<Vector2Int>();
+        [global::ProtoBuf.ProtoMember(9, Name=@"equip_property_enemy", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Vector2Int> equip_property_enemy { get { return _equip_property_enemy; } }
         
         // data struct list
         private readonly List<Vector2Int> _get_property = new List<Vector2Int>();
+        [global::ProtoBuf.ProtoMember(10, Name=@"get_property", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Vector2Int> get_property { get { return _get_property; } }
         
         private uint _open_channel = default(uint);
@@ -789,10 +780,7 @@ namespace com.quareno.got.config
         
         // data struct list
         private readonly List<Vector3Int> _exchange_item = new List<Vector3Int>();
-        /// <summary>
-        /// No ProtoMember attribute, so these entries are not read or written. The list stays empty
-        /// after every load.
-        /// </summary>
+        [global::ProtoBuf.ProtoMember(16, Name=@"exchange_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Vector3Int> exchange_item { get { return _exchange_item; } }
         
         private int _can_buy = default(int);
@@ -826,9 +814,7 @@ namespace com.quareno.got.config
         
         // number list
         private readonly List<int> _slg_skill_id = new List<int>();
-        /// <summary>
-        /// No ProtoMember attribute, so this list is not serialized and is empty after every load.
-        /// </summary>
+        [global::ProtoBuf.ProtoMember(22, Name=@"slg_skill_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> slg_skill_id { get { return _slg_skill_id; } }
         
         private global::ProtoBuf.IExtension extensionObject;

@@ -1,11 +1,23 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using com.quareno.got.message;
 
 namespace com.quareno.got.config
 {
 	#region Class "Ring_robotics_LIST_TOOL_RESERVED"
+
+	/// <summary>
+	/// No field of this row is known, so it declares none: every field read is kept in the extension
+	/// object and written back unchanged.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Ring_robotics")]
+	public class Ring_robotics : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject;
+
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
 
 	/// <summary>
 	/// Wraps the whole Ring_robotics table so it loads as one message. Each row is one element of
@@ -81,6 +93,7 @@ namespace com.quareno.got.config
 			get { return _reward; }
 		}
 
+		[global::ProtoBuf.ProtoMember(6, Name="main_reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> main_reward
 		{
 			// Never null. It starts empty, so a row with no main rewards shows Count 0 rather than
@@ -103,6 +116,7 @@ namespace com.quareno.got.config
 		private uint _stage_ID;
 		private int _task_text;
 
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="league_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint league_level
 		{
@@ -110,6 +124,7 @@ namespace com.quareno.got.config
 			set { _league_level = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="stage_ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint stage_ID
 		{
@@ -117,6 +132,7 @@ namespace com.quareno.got.config
 			set { _stage_ID = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="task_text", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int task_text
 		{
@@ -125,6 +141,7 @@ namespace com.quareno.got.config
 		}
 		private uint _ranking;
 
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="ranking", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ranking
 		{
@@ -190,6 +207,7 @@ namespace com.quareno.got.config
 			set { _id = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name="point_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Vector2Int point_range
 		{
@@ -202,6 +220,7 @@ namespace com.quareno.got.config
 		/// </summary>
 		private int _Integral_factor;
 
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name="Integral_factor", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int Integral_factor
 		{
@@ -277,6 +296,7 @@ namespace com.quareno.got.config
 			set { _score_id = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name="battlescore_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Vector2Int battlescore_range
 		{
@@ -288,6 +308,7 @@ namespace com.quareno.got.config
 		/// Both win_score and lose_score are signed ints, so a row can hold negative values. Their
 		/// default is 0.
 		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name="win_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int win_score
 		{
@@ -295,6 +316,7 @@ namespace com.quareno.got.config
 			set { _win_score = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name="lose_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int lose_score
 		{
@@ -385,6 +407,7 @@ namespace com.quareno.got.config
 		/// Both coefficients are signed ints with a default of 0. Negative values are
 		/// representable.
 		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name="positive_coefficient", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int positive_coefficient
 		{
@@ -392,6 +415,7 @@ namespace com.quareno.got.config
 			set { _positive_coefficient = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name="negative_coefficient", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int negative_coefficient
 		{
@@ -463,6 +487,7 @@ namespace com.quareno.got.config
 			set { _id = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name="win_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Vector2Int win_range
 		{
@@ -474,6 +499,7 @@ namespace com.quareno.got.config
 		/// The factor is a float, so it holds fractions such as 1.5 that the int fields in the
 		/// other tables cannot.
 		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name="win_factor", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 		[global::System.ComponentModel.DefaultValue(default(float))]
 		public float win_factor
         {
@@ -567,6 +593,7 @@ namespace com.quareno.got.config
 			set { _type = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name="strength_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Vector2Int strength_range
 		{
@@ -574,6 +601,7 @@ namespace com.quareno.got.config
 			set { _strength_range = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name="kill_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Vector2Int kill_range
 		{
@@ -581,6 +609,7 @@ namespace com.quareno.got.config
 			set { _kill_range = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name="viplv_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Vector2Int viplv_range
 		{
@@ -588,6 +617,7 @@ namespace com.quareno.got.config
 			set { _viplv_range = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name="playerlv_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Vector2Int playerlv_range
 		{
@@ -598,6 +628,7 @@ namespace com.quareno.got.config
 		/// <summary>
 		/// Never null. An opponent with no gear sets has an empty list here.
 		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(7, Name="gearset", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> gearset
 		{
 			get { return _gearset; }
@@ -606,6 +637,7 @@ namespace com.quareno.got.config
 		/// <summary>
 		/// Never null. It starts empty.
 		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(8, Name="lord", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> lord
 		{
 			get { return _lord; }
@@ -614,6 +646,7 @@ namespace com.quareno.got.config
 		/// <summary>
 		/// Never null. It starts empty and any number of entries can be added.
 		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(9, Name="heroset", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> heroset
 		{
 			get { return _heroset; }
@@ -806,6 +839,7 @@ namespace com.quareno.got.config
 			set { _id = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name="position1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint position1
 		{
@@ -813,6 +847,7 @@ namespace com.quareno.got.config
 			set { _position1 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name="position2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint position2
 		{
@@ -820,6 +855,7 @@ namespace com.quareno.got.config
 			set { _position2 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name="position3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint position3
 		{
@@ -827,6 +863,7 @@ namespace com.quareno.got.config
 			set { _position3 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name="position4", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint position4
 		{
@@ -834,6 +871,7 @@ namespace com.quareno.got.config
 			set { _position4 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name="position5", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint position5
 		{
@@ -841,6 +879,7 @@ namespace com.quareno.got.config
 			set { _position5 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(7, IsRequired=false, Name="position6", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint position6
 		{
@@ -848,6 +887,7 @@ namespace com.quareno.got.config
 			set { _position6 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(8, IsRequired=false, Name="position7", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint position7
 		{
@@ -946,41 +986,49 @@ namespace com.quareno.got.config
 		/// Every slot list below is readonly and never null. Callers add to it rather than assign a
 		/// new list.
 		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(2, Name="weapon_main", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> weapon_main
 		{
 			get { return _weapon_main; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(3, Name="weapon_sub", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> weapon_sub
 		{
 			get { return _weapon_sub; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(4, Name="head", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> head
 		{
 			get { return _head; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(5, Name="body", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> body
 		{
 			get { return _body; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(6, Name="shoe", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> shoe
 		{
 			get { return _shoe; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(7, Name="jewelry1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> jewelry1
 		{
 			get { return _jewelry1; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(8, Name="jewelry2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> jewelry2
 		{
 			get { return _jewelry2; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(9, Name="jewelry3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> jewelry3
 		{
 			get { return _jewelry3; }
@@ -1056,6 +1104,7 @@ namespace com.quareno.got.config
 			set { _id = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired=false, Name="commander", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint commander
 		{
@@ -1063,6 +1112,7 @@ namespace com.quareno.got.config
 			set { _commander = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name="strength", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint strength
 		{
@@ -1070,6 +1120,7 @@ namespace com.quareno.got.config
 			set { _strength = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name="rare", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint rare
 		{
@@ -1078,8 +1129,7 @@ namespace com.quareno.got.config
 		}
 
 		/// <summary>
-		/// Level carries tag 5, and tags 2 to 4 do not appear in this class. Tags need not be
-		/// contiguous, but once data exists tag 5 must stay bound to level.
+		/// Level carries tag 5. Once data exists tag 5 must stay bound to level.
 		/// </summary>
 		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name="level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint level
@@ -1088,6 +1138,7 @@ namespace com.quareno.got.config
 			set { _level = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name="label", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint label
 		{
@@ -1095,6 +1146,7 @@ namespace com.quareno.got.config
 			set { _label = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(7, IsRequired=false, Name="star", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint star
 		{
@@ -1177,6 +1229,7 @@ namespace com.quareno.got.config
 			set { _area_id = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name="avatar_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint avatar_type
 		{
@@ -1184,6 +1237,7 @@ namespace com.quareno.got.config
 			set { _avatar_type = value; }
 		}
 
+		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name="robot_lv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint robot_lv
 		{
@@ -1194,6 +1248,7 @@ namespace com.quareno.got.config
 		/// <summary>
 		/// Robot_name is a signed int that defaults to 0. No string is stored in this field.
 		/// </summary>
+		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name="robot_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int robot_name
 		{

@@ -34,6 +34,7 @@ namespace com.quareno.got.config {
         /// and everyone holding this record sees the same contents.
         /// </summary>
         private readonly global::System.Collections.Generic.List<int> _attribute = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"attribute", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> attribute {
             get { return _attribute; }
         }
@@ -182,11 +183,13 @@ namespace com.quareno.got.config {
         /// only its contents.
         /// </summary>
         private readonly global::System.Collections.Generic.List<Vector2Int> _cast_event = new global::System.Collections.Generic.List<Vector2Int>();
+        [global::ProtoBuf.ProtoMember(18, Name=@"cast_event", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector2Int> cast_event {
             get { return _cast_event; }
         }
 
         private readonly global::System.Collections.Generic.List<int> _element = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(19, Name=@"element", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> element {
             get { return _element; }
         }
@@ -220,21 +223,25 @@ namespace com.quareno.got.config {
         }
 
         private readonly global::System.Collections.Generic.List<int> _trigger_type = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(23, Name=@"trigger_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> trigger_type {
             get { return _trigger_type; }
         }
 
         private readonly global::System.Collections.Generic.List<int> _trigger_value = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(24, Name=@"trigger_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> trigger_value {
             get { return _trigger_value; }
         }
 
         private readonly global::System.Collections.Generic.List<int> _skill_rejection = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(25, Name=@"skill_rejection", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> skill_rejection {
             get { return _skill_rejection; }
         }
 
         private readonly global::System.Collections.Generic.List<int> _attack_type = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(26, Name=@"attack_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> attack_type {
             get { return _attack_type; }
         }
@@ -338,18 +345,20 @@ namespace com.quareno.got.config {
         }
   
         private readonly global::System.Collections.Generic.List<Vector3Int> _cast_effect = new global::System.Collections.Generic.List<Vector3Int>();
+        [global::ProtoBuf.ProtoMember(4, Name=@"cast_effect", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector3Int> cast_effect {
             get { return _cast_effect; }
         }
   
         private readonly global::System.Collections.Generic.List<Vector3Int> _cast_sound = new global::System.Collections.Generic.List<Vector3Int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"cast_sound", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector3Int> cast_sound {
             get { return _cast_sound; }
         }
 
         private int _cast_sound_square;
         /// <summary>
-        /// Tag 11 follows tag 3 in this contract. A new member must take a number not already used
+        /// Tag 11 follows tag 5 in this contract. A new member must take a number not already used
         /// here, or older data would be read into the wrong member.
         /// </summary>
         [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"cast_sound_square", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -532,6 +541,7 @@ namespace com.quareno.got.config {
         }
 
         private readonly global::System.Collections.Generic.List<int> _value_function = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"value_function", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> value_function {
             get { return _value_function; }
         }
@@ -641,6 +651,7 @@ namespace com.quareno.got.config {
         /// entries.
         /// </summary>
         private readonly global::System.Collections.Generic.List<Vector3Int> _storage_effect = new global::System.Collections.Generic.List<Vector3Int>();
+        [global::ProtoBuf.ProtoMember(19, Name=@"storage_effect", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector3Int> storage_effect {
             get { return _storage_effect; }
         }
@@ -654,6 +665,7 @@ namespace com.quareno.got.config {
         }
   
         private readonly global::System.Collections.Generic.List<Vector3Int> _storage_sound = new global::System.Collections.Generic.List<Vector3Int>();
+        [global::ProtoBuf.ProtoMember(21, Name=@"storage_sound", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector3Int> storage_sound {
             get { return _storage_sound; }
         }
@@ -775,6 +787,7 @@ namespace com.quareno.got.config {
         /// entry from appearing twice.
         /// </summary>
         private readonly global::System.Collections.Generic.List<KeyValuePairStrFloat> _director_parmData = new global::System.Collections.Generic.List<KeyValuePairStrFloat>();
+        [global::ProtoBuf.ProtoMember(34, Name=@"director_parmData", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<KeyValuePairStrFloat> director_parmData {
             get { return _director_parmData; }
         }
@@ -860,11 +873,13 @@ namespace com.quareno.got.config {
         }
   
         private readonly global::System.Collections.Generic.List<Vector3Int> _cast_effect = new global::System.Collections.Generic.List<Vector3Int>();
+        [global::ProtoBuf.ProtoMember(44, Name=@"cast_effect", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector3Int> cast_effect {
             get { return _cast_effect; }
         }
   
         private readonly global::System.Collections.Generic.List<Vector3Int> _cast_sound = new global::System.Collections.Generic.List<Vector3Int>();
+        [global::ProtoBuf.ProtoMember(45, Name=@"cast_sound", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector3Int> cast_sound {
             get { return _cast_sound; }
         }
@@ -878,11 +893,13 @@ namespace com.quareno.got.config {
         }
   
         private readonly global::System.Collections.Generic.List<Vector2Int> _cast_event = new global::System.Collections.Generic.List<Vector2Int>();
+        [global::ProtoBuf.ProtoMember(47, Name=@"cast_event", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector2Int> cast_event {
             get { return _cast_event; }
         }
   
         private readonly global::System.Collections.Generic.List<int> _element = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(48, Name=@"element", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> element {
             get { return _element; }
         }
@@ -920,6 +937,7 @@ namespace com.quareno.got.config {
         }
   
         private readonly global::System.Collections.Generic.List<int> _rim_audio = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(53, Name=@"rim_audio", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> rim_audio {
             get { return _rim_audio; }
         }
@@ -1003,6 +1021,7 @@ namespace com.quareno.got.config {
         /// a new list.
         /// </summary>
         private readonly global::System.Collections.Generic.List<int> _element = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"element", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> element {
             get { return _element; }
         }
@@ -1084,6 +1103,7 @@ namespace com.quareno.got.config {
         }
 
         private readonly global::System.Collections.Generic.List<int> _value_function = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"value_function", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> value_function {
             get { return _value_function; }
         }
@@ -1097,6 +1117,7 @@ namespace com.quareno.got.config {
         }
 
         private readonly global::System.Collections.Generic.List<int> _element = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(7, Name=@"element", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> element {
             get { return _element; }
         }

@@ -719,6 +719,21 @@ namespace com.quareno.got.config {
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }  
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Commander_weapon_retrieval_LIST_TOOL_RESERVED")]
+  public class Commander_weapon_retrieval_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+  {
+    private readonly global::System.Collections.Generic.List<Commander_weapon_retrieval> _items = new global::System.Collections.Generic.List<Commander_weapon_retrieval>();
+    private global::ProtoBuf.IExtension extensionObject;
+    
+    [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<Commander_weapon_retrieval> items
+    {
+      get { return _items; }
+    }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
 }
 
 #endregion

@@ -367,6 +367,210 @@ public class ConfigStrIntHeader : IExtensible {
     => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 }
 
+[Serializable, ProtoContract(Name = @"IndexIntUint")]
+public class IndexIntUint : IExtensible {
+  private int _id;
+
+  [ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(int))]
+  public int id {
+    get { return _id; }
+    set { _id = value; }
+  }
+
+  private uint _subId;
+
+  [ProtoMember(2, IsRequired = false, Name = @"subId", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint subId {
+    get { return _subId; }
+    set { _subId = value; }
+  }
+
+  private int _offset;
+
+  [ProtoMember(3, IsRequired = false, Name = @"offset", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(int))]
+  public int offset {
+    get { return _offset; }
+    set { _offset = value; }
+  }
+
+  private IExtension extensionObject;
+
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
+[Serializable, ProtoContract(Name = @"IndexUintUint")]
+public class IndexUintUint : IExtensible {
+  private uint _id;
+
+  [ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint id {
+    get { return _id; }
+    set { _id = value; }
+  }
+
+  private uint _subId;
+
+  [ProtoMember(2, IsRequired = false, Name = @"subId", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint subId {
+    get { return _subId; }
+    set { _subId = value; }
+  }
+
+  private int _offset;
+
+  [ProtoMember(3, IsRequired = false, Name = @"offset", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(int))]
+  public int offset {
+    get { return _offset; }
+    set { _offset = value; }
+  }
+
+  private IExtension extensionObject;
+
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
+[Serializable, ProtoContract(Name = @"ConfigUintUintHeader")]
+public class ConfigUintUintHeader : IExtensible {
+  private readonly List<IndexUintUint> _headers = new List<IndexUintUint>();
+  [ProtoMember(1, Name = @"headers", DataFormat = DataFormat.Default)]
+  public List<IndexUintUint> headers {
+    get { return _headers; }
+  }
+
+  private IExtension extensionObject;
+
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
+[Serializable, ProtoContract(Name = @"IndexInt")]
+public class IndexInt : IExtensible {
+  private int _id;
+
+  [ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(int))]
+  public int id {
+    get { return _id; }
+    set { _id = value; }
+  }
+
+  private int _offset;
+
+  [ProtoMember(2, IsRequired = false, Name = @"offset", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(int))]
+  public int offset {
+    get { return _offset; }
+    set { _offset = value; }
+  }
+
+  private IExtension extensionObject;
+
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
+[Serializable, ProtoContract(Name = @"ConfigIntHeader")]
+public class ConfigIntHeader : IExtensible {
+  private readonly List<IndexInt> _headers = new List<IndexInt>();
+  [ProtoMember(1, Name = @"headers", DataFormat = DataFormat.Default)]
+  public List<IndexInt> headers {
+    get { return _headers; }
+  }
+
+  private IExtension extensionObject;
+
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
+[Serializable, ProtoContract(Name = @"IndexStr")]
+public class IndexStr : IExtensible {
+  private string _id = "";
+
+  [ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.Default)]
+  [DefaultValue("")]
+  public string id {
+    get { return _id; }
+    set { _id = value; }
+  }
+
+  private int _offset;
+
+  [ProtoMember(2, IsRequired = false, Name = @"offset", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(int))]
+  public int offset {
+    get { return _offset; }
+    set { _offset = value; }
+  }
+
+  private IExtension extensionObject;
+
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
+[Serializable, ProtoContract(Name = @"ConfigStringHeader")]
+public class ConfigStringHeader : IExtensible {
+  private readonly List<IndexStr> _headers = new List<IndexStr>();
+  [ProtoMember(1, Name = @"headers", DataFormat = DataFormat.Default)]
+  public List<IndexStr> headers {
+    get { return _headers; }
+  }
+
+  private IExtension extensionObject;
+
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
+[Serializable, ProtoContract(Name = @"IndexUint")]
+public class IndexUint : IExtensible {
+  private uint _id;
+
+  [ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(uint))]
+  public uint id {
+    get { return _id; }
+    set { _id = value; }
+  }
+
+  private int _offset;
+
+  [ProtoMember(2, IsRequired = false, Name = @"offset", DataFormat = DataFormat.TwosComplement)]
+  [DefaultValue(default(int))]
+  public int offset {
+    get { return _offset; }
+    set { _offset = value; }
+  }
+
+  private IExtension extensionObject;
+
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
+[Serializable, ProtoContract(Name = @"ConfigUintHeader")]
+public class ConfigUintHeader : IExtensible {
+  private readonly List<IndexUint> _headers = new List<IndexUint>();
+  [ProtoMember(1, Name = @"headers", DataFormat = DataFormat.Default)]
+  public List<IndexUint> headers {
+    get { return _headers; }
+  }
+
+  private IExtension extensionObject;
+
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+}
+
 /// <summary>
 /// One advisor row. Scalar fields left at their defaults cost no bytes, so sparse rows stay small.
 /// </summary>

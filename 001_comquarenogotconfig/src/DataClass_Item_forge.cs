@@ -71,13 +71,13 @@ namespace com.quareno.got.config
         /// that already holds entries appends to them rather than replacing them. An empty list
         /// writes nothing.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::Vector3Int> _item_cost = new global::System.Collections.Generic.List<global::Vector3Int>();
+        private readonly global::System.Collections.Generic.List<Vector3Int> _item_cost = new global::System.Collections.Generic.List<Vector3Int>();
         /// <summary>
         /// Without IsPacked, each Vector3Int is written as its own entry under key 6 in list order,
         /// and is read back in the same order.
         /// </summary>
         [global::ProtoBuf.ProtoMember(6, Name=@"item_cost", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector3Int> item_cost
+        public global::System.Collections.Generic.List<Vector3Int> item_cost
         {
             get { return _item_cost; }
         }
@@ -86,18 +86,18 @@ namespace com.quareno.got.config
         /// equip_cost and res_cost have no initializer. If key 7 or 8 is absent from the data, the
         /// member keeps the default of Vector3Int.
         /// </summary>
-        private global::Vector3Int _equip_cost;
+        private Vector3Int _equip_cost;
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"equip_cost", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public global::Vector3Int equip_cost
+        public Vector3Int equip_cost
         {
             get { return _equip_cost; }
             set { _equip_cost = value; }
         }
-        private global::Vector3Int _res_cost;
+        private Vector3Int _res_cost;
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"res_cost", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public global::Vector3Int res_cost
+        public Vector3Int res_cost
         {
             get { return _res_cost; }
             set { _res_cost = value; }
@@ -218,9 +218,9 @@ namespace com.quareno.got.config
         /// Entries in wear_attribute keep their list order on write and read. Nothing here ties the
         /// length of this list to wear_equipment_id.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::Vector3Int> _wear_attribute = new global::System.Collections.Generic.List<global::Vector3Int>();
+        private readonly global::System.Collections.Generic.List<Vector3Int> _wear_attribute = new global::System.Collections.Generic.List<Vector3Int>();
         [global::ProtoBuf.ProtoMember(8, Name=@"wear_attribute", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector3Int> wear_attribute
+        public global::System.Collections.Generic.List<Vector3Int> wear_attribute
         {
             get { return _wear_attribute; }
         }
@@ -238,72 +238,72 @@ namespace com.quareno.got.config
         /// collection_attribute_7 is key 16. Keys 20 to 23 are already used by the members that
         /// follow, so any new member needs a key above 23.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_1 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_1 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(10, Name=@"collection_attribute_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_1
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_1
         {
             get { return _collection_attribute_1; }
         }
       
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_2 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_2 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(11, Name=@"collection_attribute_2", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_2
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_2
         {
             get { return _collection_attribute_2; }
         }
       
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_3 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_3 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(12, Name=@"collection_attribute_3", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_3
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_3
         {
             get { return _collection_attribute_3; }
         }
       
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_4 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_4 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(13, Name=@"collection_attribute_4", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_4
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_4
         {
             get { return _collection_attribute_4; }
         }
       
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_5 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_5 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(14, Name=@"collection_attribute_5", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_5
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_5
         {
             get { return _collection_attribute_5; }
         }
       
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_6 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_6 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(15, Name=@"collection_attribute_6", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_6
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_6
         {
             get { return _collection_attribute_6; }
         }
       
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_7 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_7 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(16, Name=@"collection_attribute_7", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_7
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_7
         {
             get { return _collection_attribute_7; }
         }
       
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_8 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_8 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(17, Name=@"collection_attribute_8", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_8
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_8
         {
             get { return _collection_attribute_8; }
         }
       
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_9 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_9 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(18, Name=@"collection_attribute_9", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_9
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_9
         {
             get { return _collection_attribute_9; }
         }
       
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _collection_attribute_10 = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _collection_attribute_10 = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(19, Name=@"collection_attribute_10", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> collection_attribute_10
+        public global::System.Collections.Generic.List<Vector2Int> collection_attribute_10
         {
             get { return _collection_attribute_10; }
         }
@@ -331,9 +331,9 @@ namespace com.quareno.got.config
         /// The data uses key 22, not the property name, so the capital S in Source_type only
         /// matters to code that uses the name.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _Source_type = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _Source_type = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(22, Name=@"Source_type", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> Source_type
+        public global::System.Collections.Generic.List<Vector2Int> Source_type
         {
             get { return _Source_type; }
         }

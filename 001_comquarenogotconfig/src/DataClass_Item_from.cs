@@ -141,9 +141,9 @@ namespace com.quareno.got.config
         /// Each Vector2Int in gem_porperty_addition is written as its own entry under key 5, in
         /// list order. The list is never null, and reading appends to whatever it already holds.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::Vector2Int> _gem_porperty_addition = new global::System.Collections.Generic.List<global::Vector2Int>();
+        private readonly global::System.Collections.Generic.List<Vector2Int> _gem_porperty_addition = new global::System.Collections.Generic.List<Vector2Int>();
         [global::ProtoBuf.ProtoMember(5, Name=@"gem_porperty_addition", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector2Int> gem_porperty_addition
+        public global::System.Collections.Generic.List<Vector2Int> gem_porperty_addition
         {
             get { return _gem_porperty_addition; }
         }

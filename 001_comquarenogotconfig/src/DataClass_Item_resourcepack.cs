@@ -33,9 +33,9 @@ namespace com.quareno.got.config
         /// Each Vector3Int in inclusion is written as its own entry under key 3, in list order. The
         /// list is never null, and reading appends to it.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::Vector3Int> _inclusion = new global::System.Collections.Generic.List<global::Vector3Int>();
+        private readonly global::System.Collections.Generic.List<Vector3Int> _inclusion = new global::System.Collections.Generic.List<Vector3Int>();
         [global::ProtoBuf.ProtoMember(3, Name=@"inclusion", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::Vector3Int> inclusion
+        public global::System.Collections.Generic.List<Vector3Int> inclusion
         {
             get { return _inclusion; }
         }

@@ -44,6 +44,7 @@ namespace com.quareno.got.config
     /// </summary>
     private readonly global::System.Collections.Generic.List<int> _resource_level = new global::System.Collections.Generic.List<int>();
     private int _config_name_chs = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"config_name_chs", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int config_name_chs
     {
@@ -51,6 +52,7 @@ namespace com.quareno.got.config
       set { _config_name_chs = value; }
     }
     private int _config_name_spe = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"config_name_spe", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int config_name_spe
     {
@@ -68,6 +70,7 @@ namespace com.quareno.got.config
     }
 
     private uint _value;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint value
     {
@@ -79,6 +82,7 @@ namespace com.quareno.got.config
     private readonly global::System.Collections.Generic.List<int> _buff_source = new global::System.Collections.Generic.List<int>();
     private readonly global::System.Collections.Generic.List<uint> _soldier_type = new global::System.Collections.Generic.List<uint>();
     private uint _show_type = default(uint);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"show_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint show_type
     {
@@ -139,6 +143,7 @@ namespace com.quareno.got.config
     }
 
     private uint _weight = default(uint);
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"weight", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint weight
     {
@@ -147,6 +152,7 @@ namespace com.quareno.got.config
     }
 
     private uint _attr_type = default(uint);
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"attr_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint attr_type
     {
@@ -302,6 +308,7 @@ namespace com.quareno.got.config
   public class Player_vip : global::ProtoBuf.IExtensible
   {
     private uint _VIPLevel = default(uint);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"VIPLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint VIPLevel
     {
@@ -310,6 +317,7 @@ namespace com.quareno.got.config
     }
 
     private uint _taskvip_amount = default(uint);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"taskvip_amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint taskvip_amount
     {
@@ -318,6 +326,7 @@ namespace com.quareno.got.config
     }
 
     private uint _task_amount1 = default(uint);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"task_amount1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint task_amount1
     {
@@ -326,6 +335,7 @@ namespace com.quareno.got.config
     }
 
     private uint _task_amount2 = default(uint);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"task_amount2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint task_amount2
     {
@@ -334,6 +344,7 @@ namespace com.quareno.got.config
     }
 
     private uint _physical_item_amount = default(uint);
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"physical_item_amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint physical_item_amount
     {
@@ -342,6 +353,7 @@ namespace com.quareno.got.config
     }
 
     private uint _pve_hard_amount = default(uint);
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"pve_hard_amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pve_hard_amount
     {
@@ -350,6 +362,7 @@ namespace com.quareno.got.config
     }
 
     private uint _VIPTotalPoint = default(uint);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"VIPTotalPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint VIPTotalPoint
     {
@@ -358,6 +371,7 @@ namespace com.quareno.got.config
     }
 
     private uint _loginPoint = default(uint);
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"loginPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint loginPoint
     {
@@ -366,6 +380,7 @@ namespace com.quareno.got.config
     }
 
     private uint _dailyAdd = default(uint);
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"dailyAdd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint dailyAdd
     {
@@ -374,6 +389,7 @@ namespace com.quareno.got.config
     }
 
     private uint _QuickCompleteMin = default(uint);
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"QuickCompleteMin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint QuickCompleteMin
     {
@@ -382,6 +398,7 @@ namespace com.quareno.got.config
     }
 
     private int _auto_daily_mission = default(int);
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"auto_daily_mission", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int auto_daily_mission
     {
@@ -390,6 +407,7 @@ namespace com.quareno.got.config
     }
 
     private int _auto_daily_alli_mission = default(int);
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"auto_daily_alli_mission", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int auto_daily_alli_mission
     {
@@ -398,6 +416,7 @@ namespace com.quareno.got.config
     }
 
     private int _auto_mission_reward = default(int);
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"auto_mission_reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int auto_mission_reward
     {
@@ -406,6 +425,7 @@ namespace com.quareno.got.config
     }
 
     private int _auto_receive_alliance_gift = default(int);
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"auto_receive_alliance_gift", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int auto_receive_alliance_gift
     {
@@ -414,6 +434,7 @@ namespace com.quareno.got.config
     }
 
     private int _AutoFightMission = default(int);
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"AutoFightMission", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int AutoFightMission
     {
@@ -425,18 +446,21 @@ namespace com.quareno.got.config
     /// no setter.
     /// </summary>
     private readonly global::System.Collections.Generic.List<Vector2Int> _Effects = new global::System.Collections.Generic.List<Vector2Int>();
+    [global::ProtoBuf.ProtoMember(16, Name = @"Effects", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector2Int> Effects
     {
       get { return _Effects; }
     }
 
     private readonly global::System.Collections.Generic.List<Vector3Int> _VIPDailyGift = new global::System.Collections.Generic.List<Vector3Int>();
+    [global::ProtoBuf.ProtoMember(18, Name = @"VIPDailyGift", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> VIPDailyGift
     {
       get { return _VIPDailyGift; }
     }
 
     private uint _VIPDailyGiftPrice = default(uint);
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"VIPDailyGiftPrice", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint VIPDailyGiftPrice
     {
@@ -457,6 +481,7 @@ namespace com.quareno.got.config
       set { _VIPDailyGiftIcon = value; }
     }
     private readonly global::System.Collections.Generic.List<Vector3Int> _VIPLimitBuyGift = new global::System.Collections.Generic.List<Vector3Int>();
+    [global::ProtoBuf.ProtoMember(21, Name = @"VIPLimitBuyGift", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> VIPLimitBuyGift
     {
       get { return _VIPLimitBuyGift; }
@@ -468,6 +493,7 @@ namespace com.quareno.got.config
     /// VIPLimitOriginalGiftPrice and VIPLimitRMBGiftPrice.
     /// </summary>
     private Vector3Int _VIPLimitBuyGiftPrice = null;
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name = @"VIPLimitBuyGiftPrice", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector3Int VIPLimitBuyGiftPrice
     {
@@ -489,6 +515,7 @@ namespace com.quareno.got.config
     }
 
     private uint _DiplomaticTaskNum = default(uint);
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name = @"DiplomaticTaskNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint DiplomaticTaskNum
     {
@@ -497,6 +524,7 @@ namespace com.quareno.got.config
     }
 
     private Vector3Int _VIPLimitOriginalGiftPrice = null;
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name = @"VIPLimitOriginalGiftPrice", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector3Int VIPLimitOriginalGiftPrice
     {
@@ -505,6 +533,7 @@ namespace com.quareno.got.config
     }
 
     private Vector2Int _VIPLimitRMBGiftPrice = null;
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name = @"VIPLimitRMBGiftPrice", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector2Int VIPLimitRMBGiftPrice
     {
@@ -513,6 +542,7 @@ namespace com.quareno.got.config
     }
 
     private int _max_equip_page = default(int);
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name = @"max_equip_page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int max_equip_page
     {
@@ -521,6 +551,7 @@ namespace com.quareno.got.config
     }
 
     private uint _power_up = default(uint);
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name = @"power_up", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint power_up
     {
@@ -529,6 +560,7 @@ namespace com.quareno.got.config
     }
 
     private uint _score = default(uint);
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint score
     {
@@ -537,6 +569,7 @@ namespace com.quareno.got.config
     }
 
     private int _gold_lottery_times = default(int);
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name = @"gold_lottery_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int gold_lottery_times
     {
@@ -545,6 +578,7 @@ namespace com.quareno.got.config
     }
 
     private uint _item_lottery_times = default(uint);
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name = @"item_lottery_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint item_lottery_times
     {
@@ -566,6 +600,7 @@ namespace com.quareno.got.config
     }
 
     private uint _treasure_plan_num = default(uint);
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name = @"treasure_plan_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint treasure_plan_num
     {
@@ -574,6 +609,7 @@ namespace com.quareno.got.config
     }
 
     private uint _max_total_switching_page = default(uint);
+    [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name = @"max_total_switching_page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint max_total_switching_page
     {
@@ -620,6 +656,7 @@ namespace com.quareno.got.config
     }
 
     private uint _cartoon_order = default(uint);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"cartoon_order", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint cartoon_order
     {
@@ -628,6 +665,7 @@ namespace com.quareno.got.config
     }
 
     private uint _cartoon_base = default(uint);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"cartoon_base", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint cartoon_base
     {
@@ -636,6 +674,7 @@ namespace com.quareno.got.config
     }
 
     private uint _cartoon_base2 = default(uint);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"cartoon_base2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint cartoon_base2
     {
@@ -670,6 +709,7 @@ namespace com.quareno.got.config
     }
 
     private int _text2 = default(int);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"text2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int text2
     {
@@ -678,6 +718,7 @@ namespace com.quareno.got.config
     }
 
     private int _name = default(int);
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int name
     {
@@ -834,6 +875,7 @@ namespace com.quareno.got.config
   public class Publicity_activity : global::ProtoBuf.IExtensible
   {
     private int _publicity_id = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"publicity_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int publicity_id
     {
@@ -842,6 +884,7 @@ namespace com.quareno.got.config
     }
 
     private int _publicity_title = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"publicity_title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int publicity_title
     {
@@ -850,6 +893,7 @@ namespace com.quareno.got.config
     }
 
     private int _publicity_text_1 = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"publicity_text_1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int publicity_text_1
     {
@@ -858,6 +902,7 @@ namespace com.quareno.got.config
     }
 
     private int _publicity_text_2 = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"publicity_text_2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int publicity_text_2
     {
@@ -869,12 +914,14 @@ namespace com.quareno.got.config
     /// are meant to change.
     /// </summary>
     private readonly global::System.Collections.Generic.List<Vector3Int> _publicity_reward = new global::System.Collections.Generic.List<Vector3Int>();
+    [global::ProtoBuf.ProtoMember(5, Name = @"publicity_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> publicity_reward
     {
       get { return _publicity_reward; }
     }
 
     private uint _publicity_sub_id = default(uint);
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"publicity_sub_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint publicity_sub_id
     {
@@ -896,6 +943,7 @@ namespace com.quareno.got.config
     }
 
     private int _publicity_sub_name = default(int);
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"publicity_sub_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int publicity_sub_name
     {
@@ -916,12 +964,14 @@ namespace com.quareno.got.config
       set { _publicity_sub_icon = value; }
     }
     private readonly global::System.Collections.Generic.List<Vector3Int> _publicity_sub_item = new global::System.Collections.Generic.List<Vector3Int>();
+    [global::ProtoBuf.ProtoMember(10, Name = @"publicity_sub_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> publicity_sub_item
     {
       get { return _publicity_sub_item; }
     }
 
     private uint _publicity_sub_jump1 = default(uint);
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"publicity_sub_jump1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint publicity_sub_jump1
     {
@@ -930,6 +980,7 @@ namespace com.quareno.got.config
     }
 
     private uint _publicity_sub_jump2 = default(uint);
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"publicity_sub_jump2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint publicity_sub_jump2
     {
@@ -942,6 +993,7 @@ namespace com.quareno.got.config
     /// which must check before reading its components.
     /// </summary>
     private Vector2Int _castle_param = null;
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"castle_param", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector2Int castle_param
     {
@@ -950,6 +1002,7 @@ namespace com.quareno.got.config
     }
 
     private Vector2Int _open_param = null;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"open_param", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector2Int open_param
     {
@@ -958,6 +1011,7 @@ namespace com.quareno.got.config
     }
 
     private int _extra_unlock_text = default(int);
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"extra_unlock_text", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int extra_unlock_text
     {
@@ -979,6 +1033,7 @@ namespace com.quareno.got.config
     }
 
     private int _left_name = default(int);
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name = @"left_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int left_name
     {
@@ -987,6 +1042,7 @@ namespace com.quareno.got.config
     }
 
     private int _label = default(int);
+    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name = @"label", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int label
     {
@@ -995,6 +1051,7 @@ namespace com.quareno.got.config
     }
 
     private int _right_text1 = default(int);
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name = @"right_text1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int right_text1
     {
@@ -1003,6 +1060,7 @@ namespace com.quareno.got.config
     }
 
     private int _right_text2 = default(int);
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name = @"right_text2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int right_text2
     {
@@ -1011,6 +1069,7 @@ namespace com.quareno.got.config
     }
 
     private int _right_text3 = default(int);
+    [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name = @"right_text3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int right_text3
     {
@@ -1019,6 +1078,7 @@ namespace com.quareno.got.config
     }
 
     private int _extra_parameter = default(int);
+    [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name = @"extra_parameter", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int extra_parameter
     {

@@ -4,6 +4,19 @@ using System.Collections.Generic;
 
 namespace com.quareno.got.config
 {
+    /// <summary>
+    /// No field of this row is known, so it declares none: every field read is kept in the extension
+    /// object and written back unchanged.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Equipment_reresources")]
+    public class Equipment_reresources : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name ="Equipment_reresources_LIST_TOOL_RESERVED")]
     public class Equipment_reresources_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
     {

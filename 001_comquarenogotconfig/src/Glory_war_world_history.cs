@@ -1,9 +1,6 @@
 using pb = global::ProtoBuf;
 using System;
 using System.Collections.Generic;
-using com.quareno.got.component;
-using com.quareno.got.io;
-using com.quareno.got.constant;
 using com.quareno.got.config;
 
 namespace com.quareno.got.config

@@ -23,4 +23,19 @@ namespace com.quareno.got.config {
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Lostplace_manual_match_LIST_TOOL_RESERVED")]
+    public class Lostplace_manual_match_LIST_TOOL_RESERVED : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<Lostplace_manual_match> _items = new global::System.Collections.Generic.List<Lostplace_manual_match>();
+        private global::ProtoBuf.IExtension extensionObject;
+
+        [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<Lostplace_manual_match> items
+        {
+            get { return _items; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
 }

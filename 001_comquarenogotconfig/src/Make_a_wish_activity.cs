@@ -5,6 +5,19 @@ namespace com.quareno.got.config {
   using ProtoBuf;
 
   /// <summary>
+  /// No field of this row is known, so it declares none: every field read is kept in the extension
+  /// object and written back unchanged.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Make_a_wish_activity")]
+  public class Make_a_wish_activity : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
+  /// <summary>
   /// Wrapper that stores a whole table as one message whose field 1 repeats Make_a_wish_activity
   /// entries. Contract names are not written into the binary data, so renaming a class leaves
   /// stored tables readable.

@@ -15,6 +15,7 @@ namespace com.quareno.got.config
         /// Keeps wire fields with no member here so they survive a round trip.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint grid
         {
@@ -32,6 +33,7 @@ namespace com.quareno.got.config
             get { return _area_id; }
             set { _area_id = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"camp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint camp
         {
@@ -45,6 +47,7 @@ namespace com.quareno.got.config
             get { return _type; }
             set { _type = value; }
         }
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"association", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint association
         {

@@ -22,24 +22,28 @@ namespace com.quareno.got.config
             get { return _id; }
             set { _id = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint score
         {
             get { return _score; }
             set { _score = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"barren_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint barren_score
         {
             get { return _barren_score; }
             set { _barren_score = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"huangwu_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint huangwu_score
         {
             get { return _huangwu_score; }
             set { _huangwu_score = value; }
         }
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"huagnwu_arren_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint huagnwu_arren_score
         {

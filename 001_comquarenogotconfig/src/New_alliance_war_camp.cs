@@ -15,6 +15,7 @@ namespace com.quareno.got.config
         /// Keeps unknown wire fields so a read-then-write does not drop them.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"camp_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint camp_id
         {
@@ -28,18 +29,21 @@ namespace com.quareno.got.config
             get { return _name; }
             set { _name = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pos_x", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int pos_x
         {
             get { return _pos_x; }
             set { _pos_x = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"pos_y", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int pos_y
         {
             get { return _pos_y; }
             set { _pos_y = value; }
         }
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"locate_castle_area", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int locate_castle_area
         {

@@ -26,30 +26,35 @@ namespace com.quareno.got.config
         /// read-and-write round trip instead of being dropped.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"newplayer_unlockday", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint newplayer_unlockday
         {
             get { return _newplayer_unlockday; }
             set { _newplayer_unlockday = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"activity_childid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint activity_childid
         {
             get { return _activity_childid; }
             set { _activity_childid = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"activity_content", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int activity_content
         {
             get { return _activity_content; }
             set { _activity_content = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"page_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint page_id
         {
             get { return _page_id; }
             set { _page_id = value; }
         }
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"page_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int page_name
         {
@@ -67,23 +72,27 @@ namespace com.quareno.got.config
             get { return _task_id; }
             set { _task_id = value; }
         }
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"activity_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int activity_score
         {
             get { return _activity_score; }
             set { _activity_score = value; }
         }
+        [global::ProtoBuf.ProtoMember(8, Name=@"activity_goods", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int> activity_goods
         {
             get { return _activity_goods; }
         }
   
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"activity_DailyGoods_OriginalPrice", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint activity_DailyGoods_OriginalPrice
         {
             get { return _activity_DailyGoods_OriginalPrice; }
             set { _activity_DailyGoods_OriginalPrice = value; }
         }
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"activity_DailyGoods_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint activity_DailyGoods_price
         {

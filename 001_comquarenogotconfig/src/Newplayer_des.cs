@@ -18,24 +18,28 @@ namespace com.quareno.got.config
         /// Stores fields read from the wire that have no member here, so they survive a round trip.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"newplayer_icon_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint newplayer_icon_id
         {
             get { return _newplayer_icon_id; }
             set { _newplayer_icon_id = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"newplayer_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string newplayer_icon
         {
             get { return _newplayer_icon; }
             set { _newplayer_icon = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"newplayer_condition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int newplayer_condition
         {
             get { return _newplayer_condition; }
             set { _newplayer_condition = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"newplayer_des", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int newplayer_des
         {

@@ -17,18 +17,21 @@ namespace com.quareno.got.config
         /// Holds unknown wire fields so a read-then-write keeps them.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"newplayer_reward_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint newplayer_reward_id
         {
             get { return _newplayer_reward_id; }
             set { _newplayer_reward_id = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"newplayer_totalscore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint newplayer_totalscore
         {
             get { return _newplayer_totalscore; }
             set { _newplayer_totalscore = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, Name=@"newplayer_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int> newplayer_reward
         {
             get { return _newplayer_reward; }

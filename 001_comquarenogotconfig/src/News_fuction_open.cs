@@ -29,16 +29,19 @@ namespace com.quareno.got.config
             get { return _id; }
             set { _id = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, Name=@"news_channel_open", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> news_channel_open
         {
             get { return _news_channel_open; }
         }
   
+        [global::ProtoBuf.ProtoMember(3, Name=@"strategy_channel_open", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> strategy_channel_open
         {
             get { return _strategy_channel_open; }
         }
   
+        [global::ProtoBuf.ProtoMember(4, Name=@"more_role_open", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> more_role_open
         {
             get { return _more_role_open; }

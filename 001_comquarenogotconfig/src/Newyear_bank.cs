@@ -65,95 +65,111 @@ namespace com.quareno.got.config
             get { return _type; }
             set { _type = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"bank_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int bank_name
         {
             get { return _bank_name; }
             set { _bank_name = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, Name=@"bank_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<com.quareno.got.config.Vector3Int> bank_reward
         {
             get { return _bank_reward; }
         }
   
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"buytime_begin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int buytime_begin
         {
             get { return _buytime_begin; }
             set { _buytime_begin = value; }
         }
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"buytime_end", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int buytime_end
         {
             get { return _buytime_end; }
             set { _buytime_end = value; }
         }
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"rewardclaim_begin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int rewardclaim_begin
         {
             get { return _rewardclaim_begin; }
             set { _rewardclaim_begin = value; }
         }
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"price_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(com.quareno.got.config.Vector3Int))]
         public com.quareno.got.config.Vector3Int price_1
         {
             get { return _price_1; }
             set { _price_1 = value; }
         }
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"price_2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(com.quareno.got.config.Vector3Int))]
         public com.quareno.got.config.Vector3Int price_2
         {
             get { return _price_2; }
             set { _price_2 = value; }
         }
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"signin_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string signin_icon
         {
             get { return _signin_icon; }
             set { _signin_icon = value; }
         }
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"signin_banner", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string signin_banner
         {
             get { return _signin_banner; }
             set { _signin_banner = value; }
         }
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"signin_pic", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string signin_pic
         {
             get { return _signin_pic; }
             set { _signin_pic = value; }
         }
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"bankbuy_instruction", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int bankbuy_instruction
         {
             get { return _bankbuy_instruction; }
             set { _bankbuy_instruction = value; }
         }
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"bankreward_instruction", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int bankreward_instruction
         {
             get { return _bankreward_instruction; }
             set { _bankreward_instruction = value; }
         }
+        [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"bankclaim_instruction", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int bankclaim_instruction
         {
             get { return _bankclaim_instruction; }
             set { _bankclaim_instruction = value; }
         }
+        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"bank_style", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int bank_style
         {
             get { return _bank_style; }
             set { _bank_style = value; }
         }
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"pic_offset", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(com.quareno.got.config.Vector2Int))]
         public com.quareno.got.config.Vector2Int pic_offset
         {
             get { return _pic_offset; }
             set { _pic_offset = value; }
         }
+        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint position
         {

@@ -94,7 +94,7 @@ namespace com.quareno.got.config
         private IExtension extensionObject;
 
         /// <summary>
-        /// Tag numbers 1, 4 and 6 fix where each value sits in the binary data and must stay as
+        /// Tag numbers 1 to 79 fix where each value sits in the binary data and must stay as
         /// they are. If a tag changes, values stored under the old number no longer reach this
         /// property and end up in the extension object instead.
         /// </summary>
@@ -106,6 +106,7 @@ namespace com.quareno.got.config
             set { _level = value; }
         }
 
+        [ProtoMember(2, IsRequired = false, Name = @"max", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(uint))]
         public uint max
         {
@@ -113,6 +114,7 @@ namespace com.quareno.got.config
             set { _max = value; }
         }
 
+        [ProtoMember(3, IsRequired = false, Name = @"official", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(uint))]
         public uint official
         {
@@ -133,6 +135,7 @@ namespace com.quareno.got.config
             set { _name = value; }
         }
 
+        [ProtoMember(5, IsRequired = false, Name = @"official_num", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(uint))]
         public uint official_num
         {
@@ -154,6 +157,7 @@ namespace com.quareno.got.config
             set { _icon = value; }
         }
 
+        [ProtoMember(7, IsRequired = false, Name = @"official_des", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int official_des
         {
@@ -161,6 +165,7 @@ namespace com.quareno.got.config
             set { _official_des = value; }
         }
 
+        [ProtoMember(8, IsRequired = false, Name = @"glorywar_group", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int glorywar_group
         {
@@ -168,6 +173,7 @@ namespace com.quareno.got.config
             set { _glorywar_group = value; }
         }
 
+        [ProtoMember(9, IsRequired = false, Name = @"glorywar_sign", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int glorywar_sign
         {
@@ -175,6 +181,7 @@ namespace com.quareno.got.config
             set { _glorywar_sign = value; }
         }
 
+        [ProtoMember(10, IsRequired = false, Name = @"alliance_secret_adjust", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_secret_adjust
         {
@@ -182,6 +189,7 @@ namespace com.quareno.got.config
             set { _alliance_secret_adjust = value; }
         }
 
+        [ProtoMember(11, IsRequired = false, Name = @"alliancewar_attend_list", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliancewar_attend_list
         {
@@ -189,6 +197,7 @@ namespace com.quareno.got.config
             set { _alliancewar_attend_list = value; }
         }
 
+        [ProtoMember(12, IsRequired = false, Name = @"alliance_war_can_set_champion", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_war_can_set_champion
         {
@@ -196,6 +205,7 @@ namespace com.quareno.got.config
             set { _alliance_war_can_set_champion = value; }
         }
 
+        [ProtoMember(13, IsRequired = false, Name = @"alliance_war_can_set_difficulty", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_war_can_set_difficulty
         {
@@ -203,6 +213,7 @@ namespace com.quareno.got.config
             set { _alliance_war_can_set_difficulty = value; }
         }
 
+        [ProtoMember(14, IsRequired = false, Name = @"alliance_grade_name", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_name
         {
@@ -210,6 +221,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_name = value; }
         }
 
+        [ProtoMember(15, IsRequired = false, Name = @"alliance_grade_code", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_code
         {
@@ -217,6 +229,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_code = value; }
         }
 
+        [ProtoMember(16, IsRequired = false, Name = @"alliance_grade_badge", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_badge
         {
@@ -224,6 +237,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_badge = value; }
         }
 
+        [ProtoMember(17, IsRequired = false, Name = @"alliance_grade_slogan", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_slogan
         {
@@ -231,6 +245,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_slogan = value; }
         }
 
+        [ProtoMember(18, IsRequired = false, Name = @"alliance_grade_langeuage", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_langeuage
         {
@@ -238,6 +253,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_langeuage = value; }
         }
 
+        [ProtoMember(19, IsRequired = false, Name = @"alliance_grade_changeserver", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_changeserver
         {
@@ -245,6 +261,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_changeserver = value; }
         }
 
+        [ProtoMember(20, IsRequired = false, Name = @"alliance_grade_announcement", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_announcement
         {
@@ -252,6 +269,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_announcement = value; }
         }
 
+        [ProtoMember(21, IsRequired = false, Name = @"alliance_grade_declaration", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_declaration
         {
@@ -259,6 +277,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_declaration = value; }
         }
 
+        [ProtoMember(22, IsRequired = false, Name = @"alliance_grade_recruitmethod", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_recruitmethod
         {
@@ -266,6 +285,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_recruitmethod = value; }
         }
 
+        [ProtoMember(23, IsRequired = false, Name = @"alliance_grade_candidates", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_candidates
         {
@@ -273,6 +293,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_candidates = value; }
         }
 
+        [ProtoMember(24, IsRequired = false, Name = @"operate_black_list", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int operate_black_list
         {
@@ -280,6 +301,7 @@ namespace com.quareno.got.config
             set { _operate_black_list = value; }
         }
 
+        [ProtoMember(25, IsRequired = false, Name = @"alliance_grade_invite", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_invite
         {
@@ -287,6 +309,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_invite = value; }
         }
 
+        [ProtoMember(26, IsRequired = false, Name = @"alliance_grade_change_grade", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_change_grade
         {
@@ -294,6 +317,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_change_grade = value; }
         }
 
+        [ProtoMember(27, IsRequired = false, Name = @"alliance_grade_official", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_official
         {
@@ -301,6 +325,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_official = value; }
         }
 
+        [ProtoMember(28, IsRequired = false, Name = @"alliance_grade_delete_board", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_delete_board
         {
@@ -308,6 +333,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_delete_board = value; }
         }
 
+        [ProtoMember(29, IsRequired = false, Name = @"alliance_grade_delete_task", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_delete_task
         {
@@ -315,6 +341,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_delete_task = value; }
         }
 
+        [ProtoMember(30, IsRequired = false, Name = @"alliance_grade_summon_boss", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_summon_boss
         {
@@ -322,6 +349,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_summon_boss = value; }
         }
 
+        [ProtoMember(31, IsRequired = false, Name = @"alliance_grade_source_visible", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_source_visible
         {
@@ -329,6 +357,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_source_visible = value; }
         }
 
+        [ProtoMember(32, IsRequired = false, Name = @"alliance_grade_job_division", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_job_division
         {
@@ -336,6 +365,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_job_division = value; }
         }
 
+        [ProtoMember(33, IsRequired = false, Name = @"alliance_grade_dissolution", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_dissolution
         {
@@ -343,6 +373,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_dissolution = value; }
         }
 
+        [ProtoMember(34, IsRequired = false, Name = @"alliance_grade_seat", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_seat
         {
@@ -350,6 +381,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_seat = value; }
         }
 
+        [ProtoMember(35, IsRequired = false, Name = @"alliance_grade_expel", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_expel
         {
@@ -357,6 +389,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_expel = value; }
         }
 
+        [ProtoMember(36, IsRequired = false, Name = @"alliance_grade_exit", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_exit
         {
@@ -364,6 +397,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_exit = value; }
         }
 
+        [ProtoMember(37, IsRequired = false, Name = @"alliance_grade_recall", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_recall
         {
@@ -371,6 +405,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_recall = value; }
         }
 
+        [ProtoMember(38, IsRequired = false, Name = @"alliance_grade_source_changevisible", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_source_changevisible
         {
@@ -378,6 +413,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_source_changevisible = value; }
         }
 
+        [ProtoMember(39, IsRequired = false, Name = @"alliance_grade_job_delete", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_job_delete
         {
@@ -385,6 +421,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_job_delete = value; }
         }
 
+        [ProtoMember(40, IsRequired = false, Name = @"alliance_grade_job_change", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_job_change
         {
@@ -392,6 +429,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_job_change = value; }
         }
 
+        [ProtoMember(41, IsRequired = false, Name = @"alliance_grade_offical_depose", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_offical_depose
         {
@@ -399,6 +437,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_offical_depose = value; }
         }
 
+        [ProtoMember(42, IsRequired = false, Name = @"alliance__grade_reply_message", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance__grade_reply_message
         {
@@ -406,6 +445,7 @@ namespace com.quareno.got.config
             set { _alliance__grade_reply_message = value; }
         }
 
+        [ProtoMember(43, IsRequired = false, Name = @"alliance_grade_job_create", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_job_create
         {
@@ -413,6 +453,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_job_create = value; }
         }
 
+        [ProtoMember(44, IsRequired = false, Name = @"alliance_grade_customize_classname", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_customize_classname
         {
@@ -420,6 +461,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_customize_classname = value; }
         }
 
+        [ProtoMember(45, IsRequired = false, Name = @"alliance_grade_mail", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_mail
         {
@@ -427,6 +469,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_mail = value; }
         }
 
+        [ProtoMember(46, IsRequired = false, Name = @"alliance_grade_memberlog", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_memberlog
         {
@@ -434,6 +477,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_memberlog = value; }
         }
 
+        [ProtoMember(47, IsRequired = false, Name = @"alliance_grade_battlelog", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_battlelog
         {
@@ -441,6 +485,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_battlelog = value; }
         }
 
+        [ProtoMember(48, IsRequired = false, Name = @"alliance_grade_leaderexpeditionlog", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_leaderexpeditionlog
         {
@@ -448,6 +493,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_leaderexpeditionlog = value; }
         }
 
+        [ProtoMember(49, IsRequired = false, Name = @"alliance_grade_transportlog", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_transportlog
         {
@@ -455,6 +501,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_transportlog = value; }
         }
 
+        [ProtoMember(50, IsRequired = false, Name = @"alliance_grade_promotion", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_promotion
         {
@@ -462,6 +509,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_promotion = value; }
         }
 
+        [ProtoMember(51, IsRequired = false, Name = @"alliance_grade_label", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_label
         {
@@ -469,6 +517,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_label = value; }
         }
 
+        [ProtoMember(52, IsRequired = false, Name = @"alliance_grade_distributed", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_grade_distributed
         {
@@ -476,6 +525,7 @@ namespace com.quareno.got.config
             set { _alliance_grade_distributed = value; }
         }
 
+        [ProtoMember(53, IsRequired = false, Name = @"alliance_war_can_signup", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_war_can_signup
         {
@@ -483,6 +533,7 @@ namespace com.quareno.got.config
             set { _alliance_war_can_signup = value; }
         }
 
+        [ProtoMember(54, IsRequired = false, Name = @"alliance_war_can_buyitem", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_war_can_buyitem
         {
@@ -490,6 +541,7 @@ namespace com.quareno.got.config
             set { _alliance_war_can_buyitem = value; }
         }
 
+        [ProtoMember(55, IsRequired = false, Name = @"alliance_war_can_worldchat", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_war_can_worldchat
         {
@@ -497,6 +549,7 @@ namespace com.quareno.got.config
             set { _alliance_war_can_worldchat = value; }
         }
 
+        [ProtoMember(56, IsRequired = false, Name = @"whitewalkers_can_signup", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int whitewalkers_can_signup
         {
@@ -504,6 +557,7 @@ namespace com.quareno.got.config
             set { _whitewalkers_can_signup = value; }
         }
 
+        [ProtoMember(57, IsRequired = false, Name = @"whwk_can_buyitem", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int whwk_can_buyitem
         {
@@ -511,6 +565,7 @@ namespace com.quareno.got.config
             set { _whwk_can_buyitem = value; }
         }
 
+        [ProtoMember(58, IsRequired = false, Name = @"winterfell_war_can_signup", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int winterfell_war_can_signup
         {
@@ -518,6 +573,7 @@ namespace com.quareno.got.config
             set { _winterfell_war_can_signup = value; }
         }
 
+        [ProtoMember(59, IsRequired = false, Name = @"winterfell_war_can_buyitem", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int winterfell_war_can_buyitem
         {
@@ -525,6 +581,7 @@ namespace com.quareno.got.config
             set { _winterfell_war_can_buyitem = value; }
         }
 
+        [ProtoMember(60, IsRequired = false, Name = @"winterfell_war_can_worldchat", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int winterfell_war_can_worldchat
         {
@@ -532,6 +589,7 @@ namespace com.quareno.got.config
             set { _winterfell_war_can_worldchat = value; }
         }
 
+        [ProtoMember(61, IsRequired = false, Name = @"alliance_badge_build", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_badge_build
         {
@@ -539,6 +597,7 @@ namespace com.quareno.got.config
             set { _alliance_badge_build = value; }
         }
 
+        [ProtoMember(62, IsRequired = false, Name = @"alliance_war_skill_use", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_war_skill_use
         {
@@ -546,6 +605,7 @@ namespace com.quareno.got.config
             set { _alliance_war_skill_use = value; }
         }
 
+        [ProtoMember(63, IsRequired = false, Name = @"alliance_war_skill_on", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_war_skill_on
         {
@@ -553,6 +613,7 @@ namespace com.quareno.got.config
             set { _alliance_war_skill_on = value; }
         }
 
+        [ProtoMember(64, IsRequired = false, Name = @"lost_place_can_signup", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int lost_place_can_signup
         {
@@ -560,6 +621,7 @@ namespace com.quareno.got.config
             set { _lost_place_can_signup = value; }
         }
 
+        [ProtoMember(65, IsRequired = false, Name = @"lost_place_can_buyitem", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int lost_place_can_buyitem
         {
@@ -567,6 +629,7 @@ namespace com.quareno.got.config
             set { _lost_place_can_buyitem = value; }
         }
 
+        [ProtoMember(66, IsRequired = false, Name = @"alliance_camp_boss", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_camp_boss
         {
@@ -574,6 +637,7 @@ namespace com.quareno.got.config
             set { _alliance_camp_boss = value; }
         }
 
+        [ProtoMember(67, IsRequired = false, Name = @"server_skin", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int server_skin
         {
@@ -581,6 +645,7 @@ namespace com.quareno.got.config
             set { _server_skin = value; }
         }
 
+        [ProtoMember(68, IsRequired = false, Name = @"nightking_battle", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int nightking_battle
         {
@@ -588,6 +653,7 @@ namespace com.quareno.got.config
             set { _nightking_battle = value; }
         }
 
+        [ProtoMember(69, IsRequired = false, Name = @"alliance_secret_open", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_secret_open
         {
@@ -595,6 +661,7 @@ namespace com.quareno.got.config
             set { _alliance_secret_open = value; }
         }
 
+        [ProtoMember(70, IsRequired = false, Name = @"alliance_secret_label", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_secret_label
         {
@@ -602,6 +669,7 @@ namespace com.quareno.got.config
             set { _alliance_secret_label = value; }
         }
 
+        [ProtoMember(71, IsRequired = false, Name = @"alliance_pvp_target_select", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_pvp_target_select
         {
@@ -609,6 +677,7 @@ namespace com.quareno.got.config
             set { _alliance_pvp_target_select = value; }
         }
 
+        [ProtoMember(72, IsRequired = false, Name = @"alliance_free_folk_open", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_free_folk_open
         {
@@ -616,6 +685,7 @@ namespace com.quareno.got.config
             set { _alliance_free_folk_open = value; }
         }
 
+        [ProtoMember(73, IsRequired = false, Name = @"alliance_escortfunction_refresh", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_escortfunction_refresh
         {
@@ -623,6 +693,7 @@ namespace com.quareno.got.config
             set { _alliance_escortfunction_refresh = value; }
         }
 
+        [ProtoMember(74, IsRequired = false, Name = @"alliance_escortfunction_assign", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_escortfunction_assign
         {
@@ -630,6 +701,7 @@ namespace com.quareno.got.config
             set { _alliance_escortfunction_assign = value; }
         }
 
+        [ProtoMember(75, IsRequired = false, Name = @"alliance_castle", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_castle
         {
@@ -637,6 +709,7 @@ namespace com.quareno.got.config
             set { _alliance_castle = value; }
         }
 
+        [ProtoMember(76, IsRequired = false, Name = @"GloryWar_ListOperation", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int GloryWar_ListOperation
         {
@@ -644,6 +717,7 @@ namespace com.quareno.got.config
             set { _GloryWar_ListOperation = value; }
         }
 
+        [ProtoMember(77, IsRequired = false, Name = @"alliance_votecreate", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_votecreate
         {
@@ -651,6 +725,7 @@ namespace com.quareno.got.config
             set { _alliance_votecreate = value; }
         }
 
+        [ProtoMember(78, IsRequired = false, Name = @"alliance_chat_top", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int alliance_chat_top
         {
@@ -658,6 +733,7 @@ namespace com.quareno.got.config
             set { _alliance_chat_top = value; }
         }
 
+        [ProtoMember(79, IsRequired = false, Name = @"WinterfellTrial_Boss_Open", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int WinterfellTrial_Boss_Open
         {

@@ -78,6 +78,7 @@ namespace com.quareno.got.config {
       set { _pve_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"battle_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int battle_id
     {
@@ -96,6 +97,7 @@ namespace com.quareno.got.config {
       set { _type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"mon_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint mon_type
     {
@@ -103,6 +105,7 @@ namespace com.quareno.got.config {
       set { _mon_type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"power_cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint power_cost
     {
@@ -110,6 +113,7 @@ namespace com.quareno.got.config {
       set { _power_cost = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"prev_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint prev_id
     {
@@ -140,6 +144,7 @@ namespace com.quareno.got.config {
       set { _level = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"size_x", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint size_x
     {
@@ -147,6 +152,7 @@ namespace com.quareno.got.config {
       set { _size_x = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"size_y", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint size_y
     {
@@ -154,6 +160,7 @@ namespace com.quareno.got.config {
       set { _size_y = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint group
     {
@@ -161,6 +168,7 @@ namespace com.quareno.got.config {
       set { _group = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"lord_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint lord_exp
     {
@@ -168,6 +176,7 @@ namespace com.quareno.got.config {
       set { _lord_exp = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"hero_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint hero_exp
     {
@@ -175,6 +184,7 @@ namespace com.quareno.got.config {
       set { _hero_exp = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"soldier_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint soldier_exp
     {
@@ -182,11 +192,13 @@ namespace com.quareno.got.config {
       set { _soldier_exp = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(15, Name=@"resource", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> resource
     {
       get { return _resource; }
     }
 
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"firstkill_drop", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint firstkill_drop
     {
@@ -206,6 +218,7 @@ namespace com.quareno.got.config {
       set { _drop_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"pve_text", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int pve_text
     {
@@ -213,6 +226,7 @@ namespace com.quareno.got.config {
       set { _pve_text = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"mon_pic", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint mon_pic
     {
@@ -302,6 +316,7 @@ namespace com.quareno.got.config {
       set { _background_pic = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"chapter_line", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int chapter_line
     {
@@ -309,6 +324,7 @@ namespace com.quareno.got.config {
       set { _chapter_line = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"chapter_bg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string chapter_bg
     {
@@ -316,6 +332,7 @@ namespace com.quareno.got.config {
       set { _chapter_bg = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"chapter_story_bg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string chapter_story_bg
     {
@@ -323,6 +340,7 @@ namespace com.quareno.got.config {
       set { _chapter_story_bg = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"chapter_story_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string chapter_story_id
     {
@@ -330,6 +348,7 @@ namespace com.quareno.got.config {
       set { _chapter_story_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(8, Name=@"chapter_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector2Int> chapter_reward
     {
       get { return _chapter_reward; }
@@ -346,6 +365,7 @@ namespace com.quareno.got.config {
       set { _order = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"pve_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pve_id
     {
@@ -353,6 +373,7 @@ namespace com.quareno.got.config {
       set { _pve_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"line_unlock", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int line_unlock
     {
@@ -360,6 +381,7 @@ namespace com.quareno.got.config {
       set { _line_unlock = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"background_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string background_icon
     {
@@ -418,6 +440,7 @@ namespace com.quareno.got.config {
       set { _group_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"battle_res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint battle_res
     {
@@ -425,6 +448,7 @@ namespace com.quareno.got.config {
       set { _battle_res = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"npc_commander", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint npc_commander
     {
@@ -432,6 +456,7 @@ namespace com.quareno.got.config {
       set { _npc_commander = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"pos_6_1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pos_6_1
     {
@@ -439,6 +464,7 @@ namespace com.quareno.got.config {
       set { _pos_6_1 = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"pos_6_2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pos_6_2
     {
@@ -446,6 +472,7 @@ namespace com.quareno.got.config {
       set { _pos_6_2 = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"pos_6_3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pos_6_3
     {
@@ -453,6 +480,7 @@ namespace com.quareno.got.config {
       set { _pos_6_3 = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"pos_7_1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pos_7_1
     {
@@ -460,6 +488,7 @@ namespace com.quareno.got.config {
       set { _pos_7_1 = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"pos_7_2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pos_7_2
     {
@@ -467,6 +496,7 @@ namespace com.quareno.got.config {
       set { _pos_7_2 = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"pos_7_3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pos_7_3
     {
@@ -596,6 +626,7 @@ namespace com.quareno.got.config {
       set { _pve_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"order", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string order
     {
@@ -603,6 +634,7 @@ namespace com.quareno.got.config {
       set { _order = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pre_pve_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pre_pve_id
     {
@@ -644,6 +676,7 @@ namespace com.quareno.got.config {
       set { _pve_story_des = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"pve_level_model", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int pve_level_model
     {
@@ -651,6 +684,7 @@ namespace com.quareno.got.config {
       set { _pve_level_model = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"sweep_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string sweep_icon
     {
@@ -658,6 +692,7 @@ namespace com.quareno.got.config {
       set { _sweep_icon = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"onhook_correspondence", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint onhook_correspondence
     {
@@ -665,6 +700,7 @@ namespace com.quareno.got.config {
       set { _onhook_correspondence = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"mode_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint mode_type
     {
@@ -672,6 +708,7 @@ namespace com.quareno.got.config {
       set { _mode_type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"quick_challege_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint quick_challege_limit
     {
@@ -679,6 +716,7 @@ namespace com.quareno.got.config {
       set { _quick_challege_limit = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"chapter_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint chapter_id
     {
@@ -686,6 +724,7 @@ namespace com.quareno.got.config {
       set { _chapter_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"pve_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pve_type
     {
@@ -693,6 +732,7 @@ namespace com.quareno.got.config {
       set { _pve_type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"copy_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint copy_type
     {
@@ -700,6 +740,7 @@ namespace com.quareno.got.config {
       set { _copy_type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"fight_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint fight_type
     {
@@ -707,26 +748,31 @@ namespace com.quareno.got.config {
       set { _fight_type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(16, Name=@"award_output", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> award_output
     {
       get { return _award_output; }
     }
 
+    [global::ProtoBuf.ProtoMember(17, Name=@"onhook_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> onhook_reward
     {
       get { return _onhook_reward; }
     }
 
+    [global::ProtoBuf.ProtoMember(18, Name=@"onhook_reward_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> onhook_reward_time
     {
       get { return _onhook_reward_time; }
     }
 
+    [global::ProtoBuf.ProtoMember(19, Name=@"onhook_reward_change", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> onhook_reward_change
     {
       get { return _onhook_reward_change; }
     }
 
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"onhook_reward_change_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint onhook_reward_change_time
     {
@@ -734,6 +780,7 @@ namespace com.quareno.got.config {
       set { _onhook_reward_change_time = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"sound_bgm", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sound_bgm
     {
@@ -741,6 +788,7 @@ namespace com.quareno.got.config {
       set { _sound_bgm = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"sound_victory", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sound_victory
     {
@@ -748,6 +796,7 @@ namespace com.quareno.got.config {
       set { _sound_victory = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"sound_defeat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sound_defeat
     {
@@ -755,6 +804,7 @@ namespace com.quareno.got.config {
       set { _sound_defeat = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"unlock_hero_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int unlock_hero_level
     {
@@ -762,6 +812,7 @@ namespace com.quareno.got.config {
       set { _unlock_hero_level = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"formation_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int formation_id
     {
@@ -769,11 +820,13 @@ namespace com.quareno.got.config {
       set { _formation_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(26, Name=@"ban_hero", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<uint> ban_hero
     {
       get { return _ban_hero; }
     }
 
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"physical_strength_consume", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint physical_strength_consume
     {
@@ -781,6 +834,7 @@ namespace com.quareno.got.config {
       set { _physical_strength_consume = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"castle_limit_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint castle_limit_level
     {
@@ -788,6 +842,7 @@ namespace com.quareno.got.config {
       set { _castle_limit_level = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"clear_condition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint clear_condition
     {
@@ -795,6 +850,7 @@ namespace com.quareno.got.config {
       set { _clear_condition = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"swep_open", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int swep_open
     {
@@ -802,31 +858,37 @@ namespace com.quareno.got.config {
       set { _swep_open = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(31, Name=@"reward_display", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> reward_display
     {
       get { return _reward_display; }
     }
 
+    [global::ProtoBuf.ProtoMember(32, Name=@"highlight_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> highlight_item
     {
       get { return _highlight_item; }
     }
 
+    [global::ProtoBuf.ProtoMember(33, Name=@"first_win_reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> first_win_reward
     {
       get { return _first_win_reward; }
     }
 
+    [global::ProtoBuf.ProtoMember(34, Name=@"win_reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> win_reward
     {
       get { return _win_reward; }
     }
 
+    [global::ProtoBuf.ProtoMember(35, Name=@"swep_reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> swep_reward
     {
       get { return _swep_reward; }
     }
 
+    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"special_drop_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint special_drop_time
     {
@@ -834,11 +896,13 @@ namespace com.quareno.got.config {
       set { _special_drop_time = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(37, Name=@"special_drop_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> special_drop_item
     {
       get { return _special_drop_item; }
     }
 
+    [global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"pve_npc_table", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pve_npc_table
     {
@@ -846,6 +910,7 @@ namespace com.quareno.got.config {
       set { _pve_npc_table = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(39, IsRequired = false, Name=@"hero_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint hero_exp
     {
@@ -853,11 +918,13 @@ namespace com.quareno.got.config {
       set { _hero_exp = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(40, Name=@"sweep_exp", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> sweep_exp
     {
       get { return _sweep_exp; }
     }
 
+    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"laird_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint laird_exp
     {
@@ -865,6 +932,7 @@ namespace com.quareno.got.config {
       set { _laird_exp = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"laird_gold", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint laird_gold
     {
@@ -872,11 +940,13 @@ namespace com.quareno.got.config {
       set { _laird_gold = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(43, Name=@"boss_img", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector2Int> boss_img
     {
       get { return _boss_img; }
     }
 
+    [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"spine_cg", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int spine_cg
     {
@@ -884,6 +954,7 @@ namespace com.quareno.got.config {
       set { _spine_cg = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"Wmemories_power_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint Wmemories_power_limit
     {
@@ -891,6 +962,7 @@ namespace com.quareno.got.config {
       set { _Wmemories_power_limit = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(46, IsRequired = false, Name=@"Wmemories_lastlevel_sign", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint Wmemories_lastlevel_sign
     {
@@ -898,31 +970,37 @@ namespace com.quareno.got.config {
       set { _Wmemories_lastlevel_sign = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(47, Name=@"fighting_story_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> fighting_story_id
     {
       get { return _fighting_story_id; }
     }
 
+    [global::ProtoBuf.ProtoMember(48, Name=@"trigger_round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> trigger_round
     {
       get { return _trigger_round; }
     }
 
+    [global::ProtoBuf.ProtoMember(49, Name=@"trigger_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> trigger_type
     {
       get { return _trigger_type; }
     }
 
+    [global::ProtoBuf.ProtoMember(50, Name=@"trigger_para", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> trigger_para
     {
       get { return _trigger_para; }
     }
 
+    [global::ProtoBuf.ProtoMember(51, Name=@"trigger_repeat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> trigger_repeat
     {
       get { return _trigger_repeat; }
     }
 
+    [global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"first_victory_dialog", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int first_victory_dialog
     {
@@ -930,6 +1008,7 @@ namespace com.quareno.got.config {
       set { _first_victory_dialog = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(53, IsRequired = false, Name=@"collect_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string collect_item
     {
@@ -937,6 +1016,7 @@ namespace com.quareno.got.config {
       set { _collect_item = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(54, IsRequired = false, Name=@"item_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int item_name
     {
@@ -944,6 +1024,7 @@ namespace com.quareno.got.config {
       set { _item_name = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(55, IsRequired = false, Name=@"item_instruction", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int item_instruction
     {
@@ -951,6 +1032,7 @@ namespace com.quareno.got.config {
       set { _item_instruction = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(56, IsRequired = false, Name=@"item_desc", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int item_desc
     {
@@ -958,6 +1040,7 @@ namespace com.quareno.got.config {
       set { _item_desc = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"cutscenes_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint cutscenes_id
     {
@@ -965,6 +1048,7 @@ namespace com.quareno.got.config {
       set { _cutscenes_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(58, IsRequired = false, Name=@"cutscenes_text", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int cutscenes_text
     {
@@ -972,21 +1056,25 @@ namespace com.quareno.got.config {
       set { _cutscenes_text = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(59, Name=@"weather_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> weather_id
     {
       get { return _weather_id; }
     }
 
+    [global::ProtoBuf.ProtoMember(60, Name=@"chapter_reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> chapter_reward
     {
       get { return _chapter_reward; }
     }
 
+    [global::ProtoBuf.ProtoMember(61, Name=@"hero_show_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Vector3Int> hero_show_item
     {
       get { return _hero_show_item; }
     }
 
+    [global::ProtoBuf.ProtoMember(62, IsRequired = false, Name=@"hero_show_model", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint hero_show_model
     {
@@ -994,6 +1082,7 @@ namespace com.quareno.got.config {
       set { _hero_show_model = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(63, IsRequired = false, Name=@"boss_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint boss_id
     {
@@ -1004,6 +1093,7 @@ namespace com.quareno.got.config {
     /// <summary>
     /// Defaults to null, so a row that carries no position keeps it null.
     /// </summary>
+    [global::ProtoBuf.ProtoMember(64, IsRequired = false, Name=@"position", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float position
     {
@@ -1011,6 +1101,7 @@ namespace com.quareno.got.config {
       set { _position = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(65, IsRequired = false, Name=@"rotation", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float rotation
     {
@@ -1018,6 +1109,7 @@ namespace com.quareno.got.config {
       set { _rotation = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(66, IsRequired = false, Name=@"scale", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float scale
     {
@@ -1025,6 +1117,7 @@ namespace com.quareno.got.config {
       set { _scale = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(67, IsRequired = false, Name=@"fighting_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint fighting_time
     {

@@ -21,6 +21,7 @@ namespace com.quareno.got.config
             set { _item_id = value; }
         }
         private uint _currency_item_id;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"currency_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint currency_item_id
         {
@@ -28,6 +29,7 @@ namespace com.quareno.got.config
             set { _currency_item_id = value; }
         }
         private Vector2Int _exchange;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"exchange", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector2Int exchange
         {

@@ -9,6 +9,7 @@ namespace com.quareno.got.config
     public partial class Soldier_skin_collection : IExtensible
     {
         private uint _combine_id;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"combine_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint combine_id
         {
@@ -16,6 +17,7 @@ namespace com.quareno.got.config
             set { _combine_id = value; }
         }
         private int _combine_name;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"combine_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int combine_name
         {
@@ -40,6 +42,7 @@ namespace com.quareno.got.config
         /// anything is added.
         /// </summary>
         private readonly List<int> _combine_cost = new List<int>();
+        [global::ProtoBuf.ProtoMember(4, Name=@"combine_cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> combine_cost
         {
             get { return _combine_cost; }
@@ -49,12 +52,14 @@ namespace com.quareno.got.config
         /// Like combine_cost, this list is never null, and callers fill it in place.
         /// </summary>
         private readonly List<Vector2Int> _combine_attribute = new List<Vector2Int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"combine_attribute", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Vector2Int> combine_attribute
         {
             get { return _combine_attribute; }
         }
 
         private uint _combine_power;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"combine_power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint combine_power
         {

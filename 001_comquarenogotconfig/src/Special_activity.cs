@@ -13,6 +13,7 @@ namespace com.quareno.got.config
         /// values.
         /// </summary>
         private int _activityId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int activityId
         {
@@ -20,6 +21,7 @@ namespace com.quareno.got.config
             set { _activityId = value; }
         }
         private int _entrance;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"entrance", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int entrance
         {
@@ -41,6 +43,7 @@ namespace com.quareno.got.config
             set { _priority = value; }
         }
         private int _joinCastleLevel;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"joinCastleLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int joinCastleLevel
         {
@@ -48,6 +51,7 @@ namespace com.quareno.got.config
             set { _joinCastleLevel = value; }
         }
         private int _haveNotice;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"haveNotice", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int haveNotice
         {
@@ -60,6 +64,7 @@ namespace com.quareno.got.config
         /// </summary>
         private string _noticePng1 = "";
 
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"noticePng1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string noticePng1
         {
@@ -68,6 +73,7 @@ namespace com.quareno.got.config
         }
         private string _noticePng2 = "";
 
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"noticePng2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string noticePng2
         {
@@ -76,6 +82,7 @@ namespace com.quareno.got.config
         }
         private string _noticeIcon = "";
 
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"noticeIcon", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string noticeIcon
         {
@@ -83,6 +90,7 @@ namespace com.quareno.got.config
             set { _noticeIcon = value; }
         }
         private int _noticeTxt;
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"noticeTxt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int noticeTxt
         {
@@ -90,6 +98,7 @@ namespace com.quareno.got.config
             set { _noticeTxt = value; }
         }
         private int _noticeLastTime;
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"noticeLastTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int noticeLastTime
         {
@@ -97,6 +106,7 @@ namespace com.quareno.got.config
             set { _noticeLastTime = value; }
         }
         private int _noticeHaveBullet;
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"noticeHaveBullet", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int noticeHaveBullet
         {
@@ -105,6 +115,7 @@ namespace com.quareno.got.config
         }
         private string _noticeBulletPng1 = "";
 
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"noticeBulletPng1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string noticeBulletPng1
         {
@@ -113,6 +124,7 @@ namespace com.quareno.got.config
         }
         private string _noticeBulletPng2 = "";
 
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"noticeBulletPng2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string noticeBulletPng2
         {
@@ -121,6 +133,7 @@ namespace com.quareno.got.config
         }
         private string _noticeBulletTxt = "";
 
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"noticeBulletTxt", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string noticeBulletTxt
         {
@@ -128,6 +141,7 @@ namespace com.quareno.got.config
             set { _noticeBulletTxt = value; }
         }
         private int _noticeBulletPriority;
+        [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"noticeBulletPriority", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int noticeBulletPriority
         {
@@ -135,6 +149,7 @@ namespace com.quareno.got.config
             set { _noticeBulletPriority = value; }
         }
         private int _activityHaveBullet;
+        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"activityHaveBullet", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int activityHaveBullet
         {
@@ -143,6 +158,7 @@ namespace com.quareno.got.config
         }
         private string _activityBulletPng1 = "";
 
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"activityBulletPng1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string activityBulletPng1
         {
@@ -151,6 +167,7 @@ namespace com.quareno.got.config
         }
         private string _activityBulletPng2 = "";
 
+        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"activityBulletPng2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string activityBulletPng2
         {
@@ -158,6 +175,7 @@ namespace com.quareno.got.config
             set { _activityBulletPng2 = value; }
         }
         private int _activityBulletTxt;
+        [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"activityBulletTxt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int activityBulletTxt
         {
@@ -165,6 +183,7 @@ namespace com.quareno.got.config
             set { _activityBulletTxt = value; }
         }
         private int _activityBulletPriority;
+        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"activityBulletPriority", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int activityBulletPriority
         {

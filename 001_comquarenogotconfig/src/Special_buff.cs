@@ -30,6 +30,7 @@ namespace com.quareno.got.config
             set { _type = value; }
         }
         private int _variables_id;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"variables_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int variables_id
         {
@@ -48,6 +49,7 @@ namespace com.quareno.got.config
         /// This list is created with the object and filled in place, so it is never null.
         /// </summary>
         private readonly List<Vector2Int> _buff_desc2_params = new List<Vector2Int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"buff_desc2_params", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Vector2Int> buff_desc2_params
         {
             get { return _buff_desc2_params; }
@@ -58,12 +60,14 @@ namespace com.quareno.got.config
         /// see the name as plain "params".
         /// </summary>
         private readonly List<int> _params = new List<int>();
+        [global::ProtoBuf.ProtoMember(6, Name=@"params", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> @params
         {
             get { return _params; }
         }
 
         private readonly List<int> _params_del = new List<int>();
+        [global::ProtoBuf.ProtoMember(7, Name=@"params_del", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> params_del
         {
             get { return _params_del; }

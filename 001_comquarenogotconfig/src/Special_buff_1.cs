@@ -55,12 +55,14 @@ namespace com.quareno.got.config
         /// This list is created with the object, so it is empty rather than null until filled.
         /// </summary>
         private readonly List<int> _buff_dec2_type = new List<int>();
+        [global::ProtoBuf.ProtoMember(5, Name = @"buff_dec2_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> buff_dec2_type
         {
             get { return _buff_dec2_type; }
         }
 
         private int _if_mail_scan;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"if_mail_scan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int if_mail_scan
         {
@@ -68,6 +70,7 @@ namespace com.quareno.got.config
             set { _if_mail_scan = value; }
         }
         private uint _player_variable_id;
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"player_variable_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint player_variable_id
         {

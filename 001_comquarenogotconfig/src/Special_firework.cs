@@ -22,6 +22,7 @@ namespace com.quareno.got.config
             set { _firework_activity_id = value; }
         }
         private uint _firework_time;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"firework_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint firework_time
         {
@@ -37,6 +38,7 @@ namespace com.quareno.got.config
             set { _castle_id = value; }
         }
         private Vector3Int _bonus_open;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"bonus_open", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector3Int bonus_open
         {
@@ -48,12 +50,14 @@ namespace com.quareno.got.config
         /// same instance.
         /// </summary>
         private readonly List<int> _bonous_time = new List<int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"bonous_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> bonous_time
         {
             get { return _bonous_time; }
         }
 
         private Vector3Int _point_enable;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"point_enable", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector3Int point_enable
         {
@@ -61,6 +65,7 @@ namespace com.quareno.got.config
             set { _point_enable = value; }
         }
         private Vector3Int _point_reward;
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"point_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector3Int point_reward
         {
@@ -68,6 +73,7 @@ namespace com.quareno.got.config
             set { _point_reward = value; }
         }
         private int _firework_start_time;
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"firework_start_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int firework_start_time
         {
@@ -75,6 +81,7 @@ namespace com.quareno.got.config
             set { _firework_start_time = value; }
         }
         private int _firework_end_time;
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"firework_end_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int firework_end_time
         {
@@ -85,12 +92,14 @@ namespace com.quareno.got.config
         /// Like bonous_time, this list starts empty rather than null.
         /// </summary>
         private readonly List<int> _horse_time = new List<int>();
+        [global::ProtoBuf.ProtoMember(10, Name=@"horse_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> horse_time
         {
             get { return _horse_time; }
         }
 
         private Vector3Int _box_time;
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"box_time", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector3Int box_time
         {
@@ -98,6 +107,7 @@ namespace com.quareno.got.config
             set { _box_time = value; }
         }
         private int _rank_id;
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"rank_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int rank_id
         {
@@ -105,6 +115,7 @@ namespace com.quareno.got.config
             set { _rank_id = value; }
         }
         private int _drop_show;
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"drop_show", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int drop_show
         {
@@ -112,6 +123,7 @@ namespace com.quareno.got.config
             set { _drop_show = value; }
         }
         private Vector3Int _point_value;
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"point_value", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector3Int point_value
         {

@@ -21,6 +21,7 @@ namespace com.quareno.got.config
             set { _firework_activity_id = value; }
         }
         private int _firework_name;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"firework_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int firework_name
         {
@@ -28,6 +29,7 @@ namespace com.quareno.got.config
             set { _firework_name = value; }
         }
         private int _firework_activity_type;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"firework_activity_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int firework_activity_type
         {
@@ -35,6 +37,7 @@ namespace com.quareno.got.config
             set { _firework_activity_type = value; }
         }
         private int _description;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"description", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int description
         {
@@ -59,6 +62,7 @@ namespace com.quareno.got.config
         /// </summary>
         private string _picture = "";
 
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"picture", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string picture
         {
@@ -66,6 +70,7 @@ namespace com.quareno.got.config
             set { _picture = value; }
         }
         private int _firework_item;
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"firework_item", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int firework_item
         {
@@ -73,6 +78,7 @@ namespace com.quareno.got.config
             set { _firework_item = value; }
         }
         private uint _drop_activity_id;
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"drop_activity_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint drop_activity_id
         {

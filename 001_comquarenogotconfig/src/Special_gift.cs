@@ -28,6 +28,7 @@ namespace com.quareno.got.config
             set { _content = value; }
         }
         private uint _original_price;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"original_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint original_price
         {

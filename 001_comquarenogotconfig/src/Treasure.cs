@@ -75,6 +75,7 @@ namespace com.quareno.got.config
       set { _type_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"parent_folder", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string parent_folder
     {
@@ -82,6 +83,7 @@ namespace com.quareno.got.config
       set { _parent_folder = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"casting_path", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint casting_path
     {
@@ -89,6 +91,7 @@ namespace com.quareno.got.config
       set { _casting_path = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"casting_handle_path", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint casting_handle_path
     {
@@ -96,6 +99,7 @@ namespace com.quareno.got.config
       set { _casting_handle_path = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"casting_material_path", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint casting_material_path
     {
@@ -103,6 +107,7 @@ namespace com.quareno.got.config
       set { _casting_material_path = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"treasure_effect_path", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint treasure_effect_path
     {
@@ -110,6 +115,7 @@ namespace com.quareno.got.config
       set { _treasure_effect_path = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"casting_blade_thickness", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float casting_blade_thickness
     {
@@ -117,6 +123,7 @@ namespace com.quareno.got.config
       set { _casting_blade_thickness = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"casting_start_position", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_start_position
     {
@@ -124,6 +131,7 @@ namespace com.quareno.got.config
       set { _casting_start_position = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"casting_cutcomplete_position", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_cutcomplete_position
     {
@@ -131,6 +139,7 @@ namespace com.quareno.got.config
       set { _casting_cutcomplete_position = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"casting_cutcomplete_rotate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_cutcomplete_rotate
     {
@@ -138,6 +147,7 @@ namespace com.quareno.got.config
       set { _casting_cutcomplete_rotate = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"casting_handle_position_start", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_handle_position_start
     {
@@ -145,6 +155,7 @@ namespace com.quareno.got.config
       set { _casting_handle_position_start = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"casting_handle_position_end", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_handle_position_end
     {
@@ -152,6 +163,7 @@ namespace com.quareno.got.config
       set { _casting_handle_position_end = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"casting_handle_rotate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_handle_rotate
     {
@@ -159,6 +171,7 @@ namespace com.quareno.got.config
       set { _casting_handle_rotate = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"casting_handle_complete_position", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_handle_complete_position
     {
@@ -166,6 +179,7 @@ namespace com.quareno.got.config
       set { _casting_handle_complete_position = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"casting_final_position", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_final_position
     {
@@ -173,6 +187,7 @@ namespace com.quareno.got.config
       set { _casting_final_position = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"after_blade_scale", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float after_blade_scale
     {
@@ -180,6 +195,7 @@ namespace com.quareno.got.config
       set { _after_blade_scale = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"casting_uv_change", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_uv_change
     {
@@ -190,16 +206,19 @@ namespace com.quareno.got.config
     /// Only a getter is exposed, so callers fill the list in place with Add or Clear. The same
     /// holds for default_right_vertex_x, left_vertex and right_vertex.
     /// </summary>
+    [global::ProtoBuf.ProtoMember(18, Name=@"default_left_vertex_x", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     public global::System.Collections.Generic.List<float> default_left_vertex_x
     {
       get { return _default_left_vertex_x; }
     }
   
+    [global::ProtoBuf.ProtoMember(19, Name=@"default_right_vertex_x", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     public global::System.Collections.Generic.List<float> default_right_vertex_x
     {
       get { return _default_right_vertex_x; }
     }
 
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"casting_phase", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint casting_phase
     {
@@ -207,6 +226,7 @@ namespace com.quareno.got.config
       set { _casting_phase = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"casting_tool", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint casting_tool
     {
@@ -214,6 +234,7 @@ namespace com.quareno.got.config
       set { _casting_tool = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"casting_tool_position_start", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_tool_position_start
     {
@@ -221,6 +242,7 @@ namespace com.quareno.got.config
       set { _casting_tool_position_start = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"casting_tool_position_show", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_tool_position_show
     {
@@ -228,6 +250,7 @@ namespace com.quareno.got.config
       set { _casting_tool_position_show = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"casting_tool_position_hide", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_tool_position_hide
     {
@@ -235,6 +258,7 @@ namespace com.quareno.got.config
       set { _casting_tool_position_hide = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"casting_tool_rotate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_tool_rotate
     {
@@ -242,22 +266,26 @@ namespace com.quareno.got.config
       set { _casting_tool_rotate = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"casting_tool_self_rotate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_tool_self_rotate
     {
       get { return _casting_tool_self_rotate; }
       set { _casting_tool_self_rotate = value; }
     }
+    [global::ProtoBuf.ProtoMember(27, Name=@"left_vertex", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Float> left_vertex
     {
       get { return _left_vertex; }
     }
   
+    [global::ProtoBuf.ProtoMember(28, Name=@"right_vertex", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Float> right_vertex
     {
       get { return _right_vertex; }
     }
 
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"casting_position", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_position
     {
@@ -265,6 +293,7 @@ namespace com.quareno.got.config
       set { _casting_position = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"casting_rotate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.config.Vector3Float casting_rotate
     {
@@ -272,6 +301,7 @@ namespace com.quareno.got.config
       set { _casting_rotate = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"move_xmin", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float move_xmin
     {
@@ -279,6 +309,7 @@ namespace com.quareno.got.config
       set { _move_xmin = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"move_xmax", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float move_xmax
     {
@@ -286,6 +317,7 @@ namespace com.quareno.got.config
       set { _move_xmax = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"move_ymin", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float move_ymin
     {
@@ -293,6 +325,7 @@ namespace com.quareno.got.config
       set { _move_ymin = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"move_ymax", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float move_ymax
     {
@@ -366,6 +399,7 @@ namespace com.quareno.got.config
       set { _shop_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"goods_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint goods_id
     {
@@ -384,6 +418,7 @@ namespace com.quareno.got.config
       set { _item_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"sorting", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint sorting
     {
@@ -403,6 +438,7 @@ namespace com.quareno.got.config
       set { _cost = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"buy_limited", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int buy_limited
     {
@@ -495,6 +531,7 @@ namespace com.quareno.got.config
     private int _upgrade_id = default(int);
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"drawing_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int drawing_id
     {
@@ -502,6 +539,7 @@ namespace com.quareno.got.config
       set { _drawing_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"drawing_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int drawing_type
     {
@@ -509,6 +547,7 @@ namespace com.quareno.got.config
       set { _drawing_type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"drawing_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string drawing_icon
     {
@@ -516,6 +555,7 @@ namespace com.quareno.got.config
       set { _drawing_icon = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"drawing_quality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int drawing_quality
     {
@@ -525,11 +565,13 @@ namespace com.quareno.got.config
     /// <summary>
     /// No setter. Replace the contents with Clear and AddRange instead of assigning a new list.
     /// </summary>
+    [global::ProtoBuf.ProtoMember(5, Name=@"cost", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Int> cost
     {
       get { return _cost; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"upgrade_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int upgrade_id
     {
@@ -577,6 +619,7 @@ namespace com.quareno.got.config
     private uint _power = default(uint);
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"entry_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int entry_id
     {
@@ -584,6 +627,7 @@ namespace com.quareno.got.config
       set { _entry_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"entry_group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint entry_group
     {
@@ -591,6 +635,7 @@ namespace com.quareno.got.config
       set { _entry_group = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"entry_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int entry_type
     {
@@ -598,6 +643,7 @@ namespace com.quareno.got.config
       set { _entry_type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"entry_variables", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int entry_variables
     {
@@ -605,6 +651,7 @@ namespace com.quareno.got.config
       set { _entry_variables = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"entry_quality", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int entry_quality
     {
@@ -612,6 +659,7 @@ namespace com.quareno.got.config
       set { _entry_quality = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"entry_min", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int entry_min
     {
@@ -619,6 +667,7 @@ namespace com.quareno.got.config
       set { _entry_min = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"entry_max", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int entry_max
     {
@@ -638,6 +687,7 @@ namespace com.quareno.got.config
       set { _score = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint power
     {
@@ -678,6 +728,7 @@ namespace com.quareno.got.config
     private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Int> _cost = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector3Int>();
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times
     {
@@ -685,6 +736,7 @@ namespace com.quareno.got.config
       set { _times = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"inc_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int inc_num
     {
@@ -736,6 +788,7 @@ namespace com.quareno.got.config
     private uint _treasure_open = default(uint);
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"treasure_type_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint treasure_type_id
     {
@@ -743,6 +796,7 @@ namespace com.quareno.got.config
       set { _treasure_type_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"treasure_typename", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int treasure_typename
     {
@@ -750,6 +804,7 @@ namespace com.quareno.got.config
       set { _treasure_typename = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"treasure_model", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string treasure_model
     {
@@ -757,6 +812,7 @@ namespace com.quareno.got.config
       set { _treasure_model = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"treasure_open", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint treasure_open
     {
@@ -799,6 +855,7 @@ namespace com.quareno.got.config
     private uint _security_max = default(uint);
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"security_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint security_id
     {
@@ -806,6 +863,7 @@ namespace com.quareno.got.config
       set { _security_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"security_q", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int security_q
     {
@@ -813,6 +871,7 @@ namespace com.quareno.got.config
       set { _security_q = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"security_min", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint security_min
     {
@@ -820,6 +879,7 @@ namespace com.quareno.got.config
       set { _security_min = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"security_max", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint security_max
     {
@@ -885,6 +945,7 @@ namespace com.quareno.got.config
       set { _num = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"treasury_item", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int treasury_item
     {
@@ -942,6 +1003,7 @@ namespace com.quareno.got.config
       set { _id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"m_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint m_id
     {
@@ -972,6 +1034,7 @@ namespace com.quareno.got.config
       set { _icon = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"Condition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int Condition
     {
@@ -979,6 +1042,7 @@ namespace com.quareno.got.config
       set { _Condition = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"button_name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int button_name
     {
@@ -998,6 +1062,7 @@ namespace com.quareno.got.config
       set { _type_id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"content", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int content
     {

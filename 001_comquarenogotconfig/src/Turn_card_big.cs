@@ -31,6 +31,7 @@ namespace com.quareno.got.config
         /// Null until assigned, so readers must check it before reading its parts.
         /// </summary>
         private Vector2Int _ss_reward = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"ss_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector2Int ss_reward
         {

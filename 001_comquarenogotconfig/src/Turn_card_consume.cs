@@ -32,6 +32,7 @@ namespace com.quareno.got.config
             set { _child_id = value; }
         }
         private Vector3Int _turn_consume = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"turn_consume", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector3Int turn_consume
         {
@@ -43,6 +44,7 @@ namespace com.quareno.got.config
         /// null check.
         /// </summary>
         private Vector3Int _reset_consume = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"reset_consume", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector3Int reset_consume
         {

@@ -37,6 +37,7 @@ namespace com.quareno.got.config
             set { _name = value; }
         }
         private int _max_round = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"max_round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int max_round
         {
@@ -44,6 +45,7 @@ namespace com.quareno.got.config
             set { _max_round = value; }
         }
         private int _box_id = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"box_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int box_id
         {
@@ -51,6 +53,7 @@ namespace com.quareno.got.config
             set { _box_id = value; }
         }
         private int _child_id = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"child_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int child_id
         {
@@ -61,6 +64,7 @@ namespace com.quareno.got.config
         /// Null until assigned, so callers must check it before reading its components.
         /// </summary>
         private Vector2Int _round_range = null;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"round_range", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector2Int round_range
         {
@@ -68,6 +72,7 @@ namespace com.quareno.got.config
             set { _round_range = value; }
         }
         private int _b_reward_id = default(int);
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"b_reward_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int b_reward_id
         {
@@ -75,6 +80,7 @@ namespace com.quareno.got.config
             set { _b_reward_id = value; }
         }
         private int _s_pool_id = default(int);
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"s_pool_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int s_pool_id
         {
@@ -82,6 +88,7 @@ namespace com.quareno.got.config
             set { _s_pool_id = value; }
         }
         private int _multiplier_id = default(int);
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"multiplier_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int multiplier_id
         {
@@ -89,6 +96,7 @@ namespace com.quareno.got.config
             set { _multiplier_id = value; }
         }
         private int _card_consume_type_id = default(int);
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"card_consume_type_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int card_consume_type_id
         {
@@ -99,6 +107,7 @@ namespace com.quareno.got.config
         /// Readonly list, never null. Entries are added in place, and an empty list means no pairs.
         /// </summary>
         private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> _double_combine = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int>();
+        [global::ProtoBuf.ProtoMember(11, Name=@"double_combine", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> double_combine
         {
             get { return _double_combine; }

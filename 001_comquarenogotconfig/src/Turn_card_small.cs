@@ -34,6 +34,7 @@ namespace com.quareno.got.config
         /// Starts null and no constructor fills it, so check it before use.
         /// </summary>
         private Vector2Int _s_reward = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"s_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector2Int s_reward
         {

@@ -16,6 +16,7 @@ namespace com.quareno.got.config
         /// Starts at 0, like type_id; a 0 here is indistinguishable from a row that never set it.
         /// </summary>
         private int _multiplier_id = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"multiplier_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int multiplier_id
         {
@@ -23,6 +24,7 @@ namespace com.quareno.got.config
             set { _multiplier_id = value; }
         }
         private int _type_id = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int type_id
         {
@@ -34,16 +36,19 @@ namespace com.quareno.got.config
         /// its contents are changed in place.
         /// </summary>
         private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> _ss_chance = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"ss_chance", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> ss_chance
         {
             get { return _ss_chance; }
         }
         private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> _s_chance = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int>();
+        [global::ProtoBuf.ProtoMember(4, Name=@"s_chance", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> s_chance
         {
             get { return _s_chance; }
         }
         private readonly global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> _double_chance = new global::System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"double_chance", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<global::com.quareno.got.config.Vector2Int> double_chance
         {
             get { return _double_chance; }

@@ -11,6 +11,7 @@ namespace com.quareno.got.config
     public class Turntable_reward : global::ProtoBuf.IExtensible
     {
         private uint _search_id = default(uint);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"search_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint search_id
         {
@@ -33,6 +34,7 @@ namespace com.quareno.got.config
         /// Starts null, so readers must handle a row with no reward_res before touching its parts.
         /// </summary>
         private Vector3Int _reward_res = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"reward_res", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public Vector3Int reward_res
         {
@@ -40,6 +42,7 @@ namespace com.quareno.got.config
             set { _reward_res = value; }
         }
         private int _show = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"show", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int show
         {
@@ -47,6 +50,7 @@ namespace com.quareno.got.config
             set { _show = value; }
         }
         private int _chest_show = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"chest_show", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int chest_show
         {

@@ -24,6 +24,7 @@ namespace com.quareno.got.config
             set { _type = value; }
         }
         private uint _unlocknum = default(uint);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"unlocknum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint unlocknum
         {
@@ -35,6 +36,7 @@ namespace com.quareno.got.config
         /// duplicates.
         /// </summary>
         private uint _ID = default(uint);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint ID
         {
@@ -42,6 +44,7 @@ namespace com.quareno.got.config
             set { _ID = value; }
         }
         private int _UI_Type = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"UI_Type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int UI_Type
         {
@@ -49,6 +52,7 @@ namespace com.quareno.got.config
             set { _UI_Type = value; }
         }
         private int _flag_title = default(int);
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"flag_title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int flag_title
         {
@@ -72,6 +76,7 @@ namespace com.quareno.got.config
         /// interchangeable.
         /// </summary>
         private string _path = "";
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"path", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string path
         {
@@ -79,6 +84,7 @@ namespace com.quareno.got.config
             set { _path = value; }
         }
         private uint _get_way = default(uint);
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"get_way", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint get_way
         {
@@ -86,6 +92,7 @@ namespace com.quareno.got.config
             set { _get_way = value; }
         }
         private uint _show = default(uint);
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"show", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint show
         {
@@ -97,6 +104,7 @@ namespace com.quareno.got.config
         /// since there is no setter.
         /// </summary>
         private readonly global::System.Collections.Generic.List<int> _frame_color = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(10, Name=@"frame_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public System.Collections.Generic.List<int> frame_color
         {
             get { return _frame_color; }
@@ -106,6 +114,7 @@ namespace com.quareno.got.config
         /// value.
         /// </summary>
         private int _time_limit = default(int);
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"time_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int time_limit
         {
@@ -113,6 +122,7 @@ namespace com.quareno.got.config
             set { _time_limit = value; }
         }
         private uint _Countdown = default(uint);
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"Countdown", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint Countdown
         {
@@ -120,6 +130,7 @@ namespace com.quareno.got.config
             set { _Countdown = value; }
         }
         private int _conditionde_des = default(int);
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"conditionde_des", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int conditionde_des
         {
@@ -127,6 +138,7 @@ namespace com.quareno.got.config
             set { _conditionde_des = value; }
         }
         private int _badge_buff = default(int);
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"badge_buff", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int badge_buff
         {
@@ -134,6 +146,7 @@ namespace com.quareno.got.config
             set { _badge_buff = value; }
         }
         private int _badge_time = default(int);
+        [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"badge_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int badge_time
         {
@@ -141,6 +154,7 @@ namespace com.quareno.got.config
             set { _badge_time = value; }
         }
         private int _badge_cost = default(int);
+        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"badge_cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int badge_cost
         {
@@ -148,6 +162,7 @@ namespace com.quareno.got.config
             set { _badge_cost = value; }
         }
         private int _badge_bottom_path = default(int);
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"badge_bottom_path", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int badge_bottom_path
         {
@@ -155,6 +170,7 @@ namespace com.quareno.got.config
             set { _badge_bottom_path = value; }
         }
         private int _badge_path = default(int);
+        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"badge_path", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int badge_path
         {

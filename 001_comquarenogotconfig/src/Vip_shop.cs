@@ -109,6 +109,7 @@ namespace com.quareno.got.config
             set { _restriction_type = value; }
         }
         private readonly global::System.Collections.Generic.List<int> _restriction_effect = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(11, Name=@"restriction_effect", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> restriction_effect
         {
             get { return _restriction_effect; }

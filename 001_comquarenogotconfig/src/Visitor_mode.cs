@@ -60,6 +60,7 @@ namespace com.quareno.got.config
             set { _icon = value; }
         }
         private readonly global::System.Collections.Generic.List<uint> _visitor_reward = new global::System.Collections.Generic.List<uint>();
+        [global::ProtoBuf.ProtoMember(7, Name=@"visitor_reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> visitor_reward
         {
             get { return _visitor_reward; }

@@ -43,6 +43,7 @@ namespace com.quareno.got.config
             set { _voice_enum_name = value; }
         }
         private readonly global::System.Collections.Generic.List<int> _audio_id = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"audio_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> audio_id
         {
             get { return _audio_id; }

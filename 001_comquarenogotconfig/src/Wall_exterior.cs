@@ -51,12 +51,14 @@ namespace com.quareno.got.config
             set { _model = value; }
         }
         private readonly global::System.Collections.Generic.List<int> _tower_model = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"tower_model", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> tower_model
         {
             get { return _tower_model; }
         }
 
         private readonly global::System.Collections.Generic.List<int> _soldier_offset = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(6, Name=@"soldier_offset", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> soldier_offset
         {
             get { return _soldier_offset; }
@@ -99,6 +101,7 @@ namespace com.quareno.got.config
             set { _broken_effect = value; }
         }
         private readonly global::System.Collections.Generic.List<Vector2Int> _collapse_effect = new global::System.Collections.Generic.List<Vector2Int>();
+        [global::ProtoBuf.ProtoMember(11, Name=@"collapse_effect", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector2Int> collapse_effect
         {
             get { return _collapse_effect; }

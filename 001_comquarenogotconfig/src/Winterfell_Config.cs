@@ -10,7 +10,7 @@ namespace com.quareno.got.config {
     /// Readonly and created up front so protobuf-net can fill it through Add. A row with no score
     /// entries keeps an empty list, never null.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<global::Vector2Int> _score = new global::System.Collections.Generic.List<global::Vector2Int>();
+    private readonly global::System.Collections.Generic.List<Vector2Int> _score = new global::System.Collections.Generic.List<Vector2Int>();
     /// <summary>
     /// TwosComplement on a uint is a plain varint with no zigzag step. Values 0 to 127 take one
     /// byte and 300 takes two.
@@ -19,6 +19,7 @@ namespace com.quareno.got.config {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint id { get; set; }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint time { get; set; }
 
@@ -28,10 +29,11 @@ namespace com.quareno.got.config {
     /// appends rather than replaces, so merging the same data twice doubles the list.
     /// </summary>
     [global::ProtoBuf.ProtoMember(3, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector2Int> score {
+    public global::System.Collections.Generic.List<Vector2Int> score {
       get { return _score; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"base_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint base_score { get; set; }
     /// <summary>
@@ -80,7 +82,7 @@ namespace com.quareno.got.config {
     /// </summary>
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"cost", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::Vector3Int cost { get; set; }
+    public Vector3Int cost { get; set; }
 
     /// <summary>
     /// Tags need not follow declaration order: monster_star is tag 4 and monster_rank is tag 3.
@@ -140,7 +142,7 @@ namespace com.quareno.got.config {
     private readonly global::System.Collections.Generic.List<int> _single_rank_id = new global::System.Collections.Generic.List<int>();
     private readonly global::System.Collections.Generic.List<int> _alliance_leader_rank_id = new global::System.Collections.Generic.List<int>();
     private readonly global::System.Collections.Generic.List<int> _alliance_person_kill_rank_id = new global::System.Collections.Generic.List<int>();
-    private readonly global::System.Collections.Generic.List<global::Vector3Int> _reward_preview = new global::System.Collections.Generic.List<global::Vector3Int>();
+    private readonly global::System.Collections.Generic.List<Vector3Int> _reward_preview = new global::System.Collections.Generic.List<Vector3Int>();
     private readonly global::System.Collections.Generic.List<int> _show_building = new global::System.Collections.Generic.List<int>();
     /// <summary>
     /// A value equal to the DefaultValue, here 0, is skipped on write. A season_id of 0 and an
@@ -232,7 +234,7 @@ namespace com.quareno.got.config {
     /// as an empty list.
     /// </summary>
     [global::ProtoBuf.ProtoMember(15, Name=@"reward_preview", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector3Int> reward_preview {
+    public global::System.Collections.Generic.List<Vector3Int> reward_preview {
       get { return _reward_preview; }
     }
 
@@ -264,6 +266,7 @@ namespace com.quareno.got.config {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint id { get; set; }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint time { get; set; }
     private global::ProtoBuf.IExtension extensionObject;
@@ -359,8 +362,8 @@ namespace com.quareno.got.config {
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"Winterfell_target")]
   public class Winterfell_target : global::ProtoBuf.IExtensible {
-    private readonly global::System.Collections.Generic.List<global::Vector3Int> _activity_content = new global::System.Collections.Generic.List<global::Vector3Int>();
-    private readonly global::System.Collections.Generic.List<global::Vector3Int> _activity_content_loser = new global::System.Collections.Generic.List<global::Vector3Int>();
+    private readonly global::System.Collections.Generic.List<Vector3Int> _activity_content = new global::System.Collections.Generic.List<Vector3Int>();
+    private readonly global::System.Collections.Generic.List<Vector3Int> _activity_content_loser = new global::System.Collections.Generic.List<Vector3Int>();
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"season_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint season_type { get; set; }
@@ -370,12 +373,12 @@ namespace com.quareno.got.config {
     public uint group_type { get; set; }
 
     [global::ProtoBuf.ProtoMember(3, Name=@"activity_content", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector3Int> activity_content {
+    public global::System.Collections.Generic.List<Vector3Int> activity_content {
       get { return _activity_content; }
     }
 
     [global::ProtoBuf.ProtoMember(4, Name=@"activity_content_loser", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector3Int> activity_content_loser {
+    public global::System.Collections.Generic.List<Vector3Int> activity_content_loser {
       get { return _activity_content_loser; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -398,7 +401,7 @@ namespace com.quareno.got.config {
 
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"Winterfell_teach_reward")]
   public class Winterfell_teach_reward : global::ProtoBuf.IExtensible {
-    private readonly global::System.Collections.Generic.List<global::Vector3Int> _reward = new global::System.Collections.Generic.List<global::Vector3Int>();
+    private readonly global::System.Collections.Generic.List<Vector3Int> _reward = new global::System.Collections.Generic.List<Vector3Int>();
     private string _url = "";
     private string _title = "";
     private string _caption = "";
@@ -415,22 +418,25 @@ namespace com.quareno.got.config {
     /// null.
     /// </summary>
     [global::ProtoBuf.ProtoMember(3, Name=@"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector3Int> reward {
+    public global::System.Collections.Generic.List<Vector3Int> reward {
       get { return _reward; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"url", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string url {
       get { return _url; }
       set { _url = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"title", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string title {
       get { return _title; }
       set { _title = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"caption", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string caption {
       get { return _caption; }
@@ -495,9 +501,9 @@ namespace com.quareno.got.config {
     /// create_location1 and create_location2 are independent lists, and this type does not check
     /// that they have equal length.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<global::Vector2Float> _create_location1 = new global::System.Collections.Generic.List<global::Vector2Float>();
-    private readonly global::System.Collections.Generic.List<global::Vector2Float> _create_location2 = new global::System.Collections.Generic.List<global::Vector2Float>();
-    private readonly global::System.Collections.Generic.List<global::Vector2Int> _create_model = new global::System.Collections.Generic.List<global::Vector2Int>();
+    private readonly global::System.Collections.Generic.List<Vector2Float> _create_location1 = new global::System.Collections.Generic.List<Vector2Float>();
+    private readonly global::System.Collections.Generic.List<Vector2Float> _create_location2 = new global::System.Collections.Generic.List<Vector2Float>();
+    private readonly global::System.Collections.Generic.List<Vector2Int> _create_model = new global::System.Collections.Generic.List<Vector2Int>();
     private string _create_pic1 = "";
     private string _create_pic2 = "";
     private readonly global::System.Collections.Generic.List<int> _bless_score = new global::System.Collections.Generic.List<int>();
@@ -506,51 +512,60 @@ namespace com.quareno.got.config {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint id { get; set; }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"preview_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint preview_time { get; set; }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"create_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint create_time { get; set; }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"create_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint create_num { get; set; }
 
     [global::ProtoBuf.ProtoMember(5, Name=@"create_location1", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector2Float> create_location1 {
+    public global::System.Collections.Generic.List<Vector2Float> create_location1 {
       get { return _create_location1; }
     }
 
     [global::ProtoBuf.ProtoMember(6, Name=@"create_location2", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector2Float> create_location2 {
+    public global::System.Collections.Generic.List<Vector2Float> create_location2 {
       get { return _create_location2; }
     }
 
     [global::ProtoBuf.ProtoMember(7, Name=@"create_model", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Vector2Int> create_model {
+    public global::System.Collections.Generic.List<Vector2Int> create_model {
       get { return _create_model; }
     }
 
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"create_pic1", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string create_pic1 {
       get { return _create_pic1; }
       set { _create_pic1 = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"create_pic2", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string create_pic2 {
       get { return _create_pic2; }
       set { _create_pic2 = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"model_range", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float model_range { get; set; }
 
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"size_X", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float size_X { get; set; }
 
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"size_Y", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
     public float size_Y { get; set; }
 
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"pick_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint pick_time { get; set; }
 

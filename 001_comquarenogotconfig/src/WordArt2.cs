@@ -43,6 +43,7 @@ namespace com.quareno.got.config
         /// Initialised to 0 to match DefaultValue(0).
         /// </summary>
         private int _sub_ID;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = "sub_ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(0)]
         public int sub_ID
         {
@@ -76,6 +77,7 @@ namespace com.quareno.got.config
         /// a caller assigns one.
         /// </summary>
         private string _path_1 = "";
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = "path_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string path_1
         {
@@ -90,6 +92,7 @@ namespace com.quareno.got.config
         }
 
         private string _path_2 = "";
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = "path_2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string path_2
         {
@@ -104,6 +107,7 @@ namespace com.quareno.got.config
         }
 
         private string _path_3 = "";
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = "path_3", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string path_3
         {
@@ -118,6 +122,7 @@ namespace com.quareno.got.config
         }
 
         private string _texture_name = "";
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = "texture_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string texture_name
         {
@@ -196,6 +201,7 @@ namespace com.quareno.got.config
         }
 
         private int _sub_ID;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = "sub_ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(0)]
         public int sub_ID
         {
@@ -227,6 +233,7 @@ namespace com.quareno.got.config
         }
 
         private string _path_1 = "";
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = "path_1", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string path_1
         {
@@ -241,6 +248,7 @@ namespace com.quareno.got.config
         }
 
         private string _path_2 = "";
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = "path_2", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string path_2
         {
@@ -255,6 +263,7 @@ namespace com.quareno.got.config
         }
 
         private string _path_3 = "";
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = "path_3", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string path_3
         {
@@ -269,6 +278,7 @@ namespace com.quareno.got.config
         }
 
         private string _texture_name = "";
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = "texture_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string texture_name
         {
@@ -336,6 +346,7 @@ namespace com.quareno.got.config
         }
 
         private uint _cover;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = "cover", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint cover
         {
@@ -350,6 +361,7 @@ namespace com.quareno.got.config
         }
 
         private uint _animal;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = "animal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint animal
         {
@@ -364,6 +376,7 @@ namespace com.quareno.got.config
         }
 
         private uint _model;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = "model", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint model
         {
@@ -409,6 +422,7 @@ namespace com.quareno.got.config
     public class World_history : global::ProtoBuf.IExtensible
     {
         private uint _world_type;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = "world_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint world_type
         {
@@ -460,6 +474,7 @@ namespace com.quareno.got.config
         }
 
         private uint _target_id;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = "target_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint target_id
         {
@@ -520,6 +535,7 @@ namespace com.quareno.got.config
         }
 
         private uint _task_process;
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = "task_process", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint task_process
         {
@@ -534,6 +550,7 @@ namespace com.quareno.got.config
         }
 
         private string _function_icon = "";
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = "function_icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string function_icon
         {
@@ -548,6 +565,7 @@ namespace com.quareno.got.config
         }
 
         private int _function_title;
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = "function_title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int function_title
         {
@@ -580,6 +598,7 @@ namespace com.quareno.got.config
         }
 
         private int _task_personal_text;
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = "task_personal_text", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int task_personal_text
         {
@@ -594,6 +613,7 @@ namespace com.quareno.got.config
         }
 
         private uint _npc_type;
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = "npc_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint npc_type
         {
@@ -608,6 +628,7 @@ namespace com.quareno.got.config
         }
 
         private uint _npc_level_id;
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = "npc_level_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint npc_level_id
         {
@@ -622,6 +643,7 @@ namespace com.quareno.got.config
         }
 
         private readonly global::System.Collections.Generic.List<int> _cityopening_id = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(15, Name = "cityopening_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> cityopening_id
         {
             get { return _cityopening_id; }
@@ -629,18 +651,21 @@ namespace com.quareno.got.config
 
         private readonly global::System.Collections.Generic.List<int> _activities_id = new global::System.Collections.Generic.List<int>();
         
+        [global::ProtoBuf.ProtoMember(16, Name = "activities_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> activities_id
         {
             get { return _activities_id; }
         }
 
         private readonly global::System.Collections.Generic.List<Vector3Int> _activities_data = new global::System.Collections.Generic.List<Vector3Int>();
+        [global::ProtoBuf.ProtoMember(17, Name = "activities_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<Vector3Int> activities_data
         {
             get { return _activities_data; }
         }
 
         private uint _winner_list;
+        [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = "winner_list", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint winner_list
         {
@@ -671,6 +696,7 @@ namespace com.quareno.got.config
         }
 
         private uint _task_time;
+        [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = "task_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint task_time
         {
@@ -685,6 +711,7 @@ namespace com.quareno.got.config
         }
 
         private string _story_pic = "";
+        [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = "story_pic", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string story_pic
         {
@@ -699,6 +726,7 @@ namespace com.quareno.got.config
         }
 
         private int _story_text;
+        [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name = "story_text", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int story_text
         {
@@ -713,12 +741,14 @@ namespace com.quareno.got.config
         }
 
         private readonly global::System.Collections.Generic.List<int> _open_time = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(23, Name = "open_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> open_time
         {
             get { return _open_time; }
         }
 
         private int _incomplete_des;
+        [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name = "incomplete_des", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int incomplete_des
         {
@@ -839,6 +869,7 @@ namespace com.quareno.got.config
         }
 
         private float _scale;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = "scale", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValue(default(float))]
         public float scale
         {
@@ -902,6 +933,7 @@ namespace com.quareno.got.config
         }
 
         private uint _storyboardID;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = "storyboardID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint storyboardID
         {
@@ -916,6 +948,7 @@ namespace com.quareno.got.config
         }
 
         private uint _storyboardFrame;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = "storyboardFrame", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint storyboardFrame
         {
@@ -949,6 +982,7 @@ namespace com.quareno.got.config
         }
 
         private uint _param;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = "param", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint param
         {
@@ -1008,6 +1042,7 @@ namespace com.quareno.got.config
         }
 
         private uint _groupID;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = "groupID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint groupID
         {
@@ -1022,6 +1057,7 @@ namespace com.quareno.got.config
         }
 
         private uint _marchType;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = "marchType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint marchType
         {
@@ -1036,6 +1072,7 @@ namespace com.quareno.got.config
         }
 
         private uint _allianceID;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = "allianceID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint allianceID
         {
@@ -1050,6 +1087,7 @@ namespace com.quareno.got.config
         }
 
         private uint _startIdx;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = "startIdx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint startIdx
         {
@@ -1064,6 +1102,7 @@ namespace com.quareno.got.config
         }
 
         private uint _endIdx;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = "endIdx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint endIdx
         {
@@ -1097,6 +1136,7 @@ namespace com.quareno.got.config
         }
 
         private uint _isLoop;
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = "isLoop", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint isLoop
         {

@@ -68,6 +68,7 @@ public class Recall_pass_main : pb::IExtensible
         set { _consumption_level = value; }
     }
     private Vector3Int _price_supreme = default(Vector3Int);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"price_supreme", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector3Int price_supreme
     {
@@ -75,6 +76,7 @@ public class Recall_pass_main : pb::IExtensible
         set { _price_supreme = value; }
     }
     private Vector3Int _price_per_level = default(Vector3Int);
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"price_per_level", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector3Int price_per_level
     {
@@ -82,6 +84,7 @@ public class Recall_pass_main : pb::IExtensible
         set { _price_per_level = value; }
     }
     private string _reward_preview = "";
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"reward_preview", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string reward_preview
     {
@@ -89,6 +92,7 @@ public class Recall_pass_main : pb::IExtensible
         set { _reward_preview = value; }
     }
     private uint _battle_pass_reward = default(uint);
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"battle_pass_reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint battle_pass_reward
     {
@@ -96,6 +100,7 @@ public class Recall_pass_main : pb::IExtensible
         set { _battle_pass_reward = value; }
     }
     private readonly scg::List<Vector3Int> _level_unlimit_reward = new scg::List<Vector3Int>();
+    [global::ProtoBuf.ProtoMember(11, Name=@"level_unlimit_reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<Vector3Int> level_unlimit_reward
     {
         get { return _level_unlimit_reward; }
@@ -197,6 +202,7 @@ public class Recall_pass_reward : pb::IExtensible
     }
 
     private readonly scg::List<Vector3Int> _reward_supreme = new scg::List<Vector3Int>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"reward_supreme", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<Vector3Int> reward_supreme
     {
         get { return _reward_supreme; }
@@ -458,6 +464,7 @@ public class Recall_signin_pass : pb::IExtensible
         set { _id = value; }
     }
     private Vector3Int _price_a = default(Vector3Int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"price_a", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector3Int price_a
     {
@@ -465,6 +472,7 @@ public class Recall_signin_pass : pb::IExtensible
         set { _price_a = value; }
     }
     private Vector3Int _price_b = default(Vector3Int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"price_b", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector3Int price_b
     {
@@ -480,6 +488,7 @@ public class Recall_signin_pass : pb::IExtensible
         set { _signin_day = value; }
     }
     private Vector3Int _reward_id = default(Vector3Int);
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"reward_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector3Int reward_id
     {
@@ -487,6 +496,7 @@ public class Recall_signin_pass : pb::IExtensible
         set { _reward_id = value; }
     }
     private Vector3Int _reward_a = default(Vector3Int);
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"reward_a", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector3Int reward_a
     {
@@ -494,6 +504,7 @@ public class Recall_signin_pass : pb::IExtensible
         set { _reward_a = value; }
     }
     private Vector3Int _reward_b = default(Vector3Int);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"reward_b", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Vector3Int reward_b
     {
