@@ -629,8 +629,7 @@ public sealed partial class ConfigProtoSerializer : ProtoBuf.Meta.TypeModel
           case 579: return Read((global::com.quareno.got.config.Commercial_text_LIST_TOOL_RESERVED)value, source);
           case 580: return Read((global::com.quareno.got.config.Common_activity)value, source);
           case 581: return Read((global::com.quareno.got.config.Common_activity_LIST_TOOL_RESERVED)value, source);
-          // Keys 582 to 592 map to types in the ConfigProto namespace, not com.quareno.got.config.
-          // These are header types keyed by int, uint and string combinations. They have no
+          // Keys 582 to 592 are header types keyed by int, uint and string combinations. They have no
           // _LIST_TOOL_RESERVED companion.
           case 582: return Read((global::com.quareno.got.config.ConfigIntHeader)value, source);
           case 583: return Read((global::com.quareno.got.config.ConfigIntIntHeader)value, source);
@@ -1166,7 +1165,7 @@ public sealed partial class ConfigProtoSerializer : ProtoBuf.Meta.TypeModel
           case 1093: return Read((global::com.quareno.got.config.Immigrant)value, source);
           case 1094: return Read((global::com.quareno.got.config.Immigrant_LIST_TOOL_RESERVED)value, source);
           // Keys 1095 to 1105 are the Index types, one for each key-type combination. Like the
-          // ConfigProto headers, they have no list companions.
+          // Config*Header types, they have no list companions.
           case 1095: return Read((global::com.quareno.got.config.IndexInt)value, source);
           case 1096: return Read((global::com.quareno.got.config.IndexIntInt)value, source);
           case 1097: return Read((global::com.quareno.got.config.IndexIntUint)value, source);
@@ -1241,7 +1240,7 @@ public sealed partial class ConfigProtoSerializer : ProtoBuf.Meta.TypeModel
           case 1161: return Read((global::com.quareno.got.config.Item_shoplist_LIST_TOOL_RESERVED)value, source);
           case 1162: return Read((global::com.quareno.got.config.Item_shoplist_restrictions)value, source);
           case 1163: return Read((global::com.quareno.got.config.Item_shoplist_restrictions_LIST_TOOL_RESERVED)value, source);
-          // Keys 1164 and 1165 are ConfigProto key/value pair types, one with a float value and
+          // Keys 1164 and 1165 are key/value pair types, one with a float value and
           // one with an int value.
           case 1164: return Read((global::com.quareno.got.config.KeyValuePairStrFloat)value, source);
           case 1165: return Read((global::com.quareno.got.config.KeyValuePairStrInt)value, source);
@@ -2065,7 +2064,7 @@ public sealed partial class ConfigProtoSerializer : ProtoBuf.Meta.TypeModel
           case 1953: return Read((global::com.quareno.got.config.Union_official_LIST_TOOL_RESERVED)value, source);
           case 1954: return Read((global::com.quareno.got.config.Union_recruitment_setting)value, source);
           case 1955: return Read((global::com.quareno.got.config.Union_recruitment_setting_LIST_TOOL_RESERVED)value, source);
-          // Keys 1956 to 1960 are ConfigProto vector types with 2, 3 or 4 components. There is no
+          // Keys 1956 to 1960 are vector types with 2, 3 or 4 components. There is no
           // Vector4Int here.
           case 1956: return Read((global::com.quareno.got.config.Vector2Float)value, source);
           case 1957: return Read((global::com.quareno.got.config.Vector2Int)value, source);
