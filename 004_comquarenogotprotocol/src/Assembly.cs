@@ -1006,7 +1006,7 @@ namespace com.quareno.got.protocol {
     }
     private InfluenceCamp _camp;
     [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"camp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(InfluenceCamp.PLAYER_INFLUENCE)]
+    [global::System.ComponentModel.DefaultValue(InfluenceCamp.INVALIDCAMP)]
     public InfluenceCamp camp
     {
       get { return _camp; }

@@ -1,8 +1,6 @@
     using System.ComponentModel;
     using ProtoBuf;
-    using Base;
     #pragma warning disable 1591
-    using BigDataBuf;
 
     namespace com.quareno.got.protocol
     {

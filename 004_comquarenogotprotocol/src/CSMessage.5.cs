@@ -4,15 +4,6 @@ namespace com.quareno.got.protocol {
 
   public partial class CSMessage: IExtensible {
     /// <summary>
-    /// Each request slot follows one pattern: a private field that starts as null, and a property
-    /// carrying a ProtoMember tag. protobuf-net writes only the slots that are not null, so a
-    /// message carries just the requests that were assigned. The tag number is what goes on the
-    /// wire, not the property name, and the server reads slots by that number. Changing a tag, or
-    /// reusing one for another type, makes the two sides read the field as the wrong message or
-    /// skip it.
-    /// </summary>
-    private AssemblyInfoRequest _assemblyInfoRequest = null;
-    /// <summary>
     /// IsRequired = false together with DefaultValue(null) means an unset slot is left out of the
     /// encoded bytes altogether. On decode, a missing tag leaves the property at null. Handlers
     /// therefore need to test for null before using a slot.
@@ -24,13 +15,6 @@ namespace com.quareno.got.protocol {
       set { _assemblyInfoRequest = value; }
     }
 
-    /// <summary>
-    /// Tags in this range (20150 and up) are grouped by feature block, and the numbers are never
-    /// contiguous across blocks. Any new request needs a tag that is not used anywhere in the
-    /// partial class, including the other files of CSMessage. A duplicate tag fails when
-    /// protobuf-net builds the type model.
-    /// </summary>
-    private CreateAssemblyRequest _createAssemblyRequest = null;
     [ProtoMember(20151, IsRequired = false, Name=@"createAssemblyRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public CreateAssemblyRequest createAssemblyRequest
     {
@@ -38,7 +22,6 @@ namespace com.quareno.got.protocol {
       set { _createAssemblyRequest = value; }
     }
 
-    private CancelAssemblyRequest _cancelAssemblyRequest = null;
     [ProtoMember(20152, IsRequired = false, Name=@"cancelAssemblyRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public CancelAssemblyRequest cancelAssemblyRequest
     {
@@ -46,7 +29,6 @@ namespace com.quareno.got.protocol {
       set { _cancelAssemblyRequest = value; }
     }
 
-    private RepatriationAssemblyRequest _repatriationAssemblyRequest = null;
     [ProtoMember(20153, IsRequired = false, Name=@"repatriationAssemblyRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public RepatriationAssemblyRequest repatriationAssemblyRequest
     {
@@ -54,7 +36,6 @@ namespace com.quareno.got.protocol {
       set { _repatriationAssemblyRequest = value; }
     }
 
-    private GetGarrisonMembersRequest _getGarrisonMembersRequest = null;
     [ProtoMember(20154, IsRequired = false, Name=@"getGarrisonMembersRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GetGarrisonMembersRequest getGarrisonMembersRequest
     {
@@ -62,7 +43,6 @@ namespace com.quareno.got.protocol {
       set { _getGarrisonMembersRequest = value; }
     }
 
-    private MyGarrisonRequest _myGarrisonRequest = null;
     [ProtoMember(20155, IsRequired = false, Name=@"myGarrisonRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public MyGarrisonRequest myGarrisonRequest
     {
@@ -70,7 +50,6 @@ namespace com.quareno.got.protocol {
       set { _myGarrisonRequest = value; }
     }
 
-    private RepatriateGarrisonRequest _repatriateGarrisonRequest = null;
     [ProtoMember(20156, IsRequired = false, Name=@"repatriateGarrisonRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public RepatriateGarrisonRequest repatriateGarrisonRequest
     {
@@ -78,12 +57,6 @@ namespace com.quareno.got.protocol {
       set { _repatriateGarrisonRequest = value; }
     }
 
-    /// <summary>
-    /// Tag 20157 is skipped here, and 20159 and 20162 are skipped further down. Those numbers
-    /// should stay unused unless the server assigns them, because a peer may still give them
-    /// another meaning.
-    /// </summary>
-    private GetGarrisonInfoRequest _getGarrisonInfoRequest = null;
     [ProtoMember(20158, IsRequired = false, Name=@"getGarrisonInfoRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GetGarrisonInfoRequest getGarrisonInfoRequest
     {
@@ -91,7 +64,6 @@ namespace com.quareno.got.protocol {
       set { _getGarrisonInfoRequest = value; }
     }
 
-    private MiracleDefenseAssemblyRequest _miracleDefenseAssemblyRequest = null;
     [ProtoMember(20160, IsRequired = false, Name=@"miracleDefenseAssemblyRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public MiracleDefenseAssemblyRequest miracleDefenseAssemblyRequest
     {
@@ -99,7 +71,6 @@ namespace com.quareno.got.protocol {
       set { _miracleDefenseAssemblyRequest = value; }
     }
 
-    private AssemblyMemberInfoRequest _assemblyMemberInfoRequest = null;
     [ProtoMember(20161, IsRequired = false, Name=@"assemblyMemberInfoRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public AssemblyMemberInfoRequest assemblyMemberInfoRequest
     {
@@ -107,7 +78,6 @@ namespace com.quareno.got.protocol {
       set { _assemblyMemberInfoRequest = value; }
     }
 
-    private HelpMarchUpSpeedRequest _helpMarchUpSpeedRequest = null;
     [ProtoMember(20163, IsRequired = false, Name=@"helpMarchUpSpeedRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public HelpMarchUpSpeedRequest helpMarchUpSpeedRequest
     {
@@ -115,7 +85,6 @@ namespace com.quareno.got.protocol {
       set { _helpMarchUpSpeedRequest = value; }
     }
 
-    private ChangeAssemblyDeclarationRequest _changeAssemblyDeclarationRequest = null;
     [ProtoMember(20164, IsRequired = false, Name=@"changeAssemblyDeclarationRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public ChangeAssemblyDeclarationRequest changeAssemblyDeclarationRequest
     {
@@ -123,11 +92,6 @@ namespace com.quareno.got.protocol {
       set { _changeAssemblyDeclarationRequest = value; }
     }
 
-    /// <summary>
-    /// The jump to 20169 leaves 20165 through 20168 unused in this part of the class. Tags 20170 to
-    /// 20173 form the bank block that follows.
-    /// </summary>
-    private GiftRequest _giftRequest = null;
     [ProtoMember(20169, IsRequired = false, Name=@"giftRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GiftRequest giftRequest
     {
@@ -135,7 +99,6 @@ namespace com.quareno.got.protocol {
       set { _giftRequest = value; }
     }
 
-    private GetBankInfoRequest _getBankInfoRequest = null;
     [ProtoMember(20170, IsRequired = false, Name=@"getBankInfoRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GetBankInfoRequest getBankInfoRequest
     {
@@ -143,7 +106,6 @@ namespace com.quareno.got.protocol {
       set { _getBankInfoRequest = value; }
     }
 
-    private BankStartRequest _bankStartRequest = null;
     [ProtoMember(20171, IsRequired = false, Name=@"bankStartRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public BankStartRequest bankStartRequest
     {
@@ -151,7 +113,6 @@ namespace com.quareno.got.protocol {
       set { _bankStartRequest = value; }
     }
 
-    private BankCancelRequest _bankCancelRequest = null;
     [ProtoMember(20172, IsRequired = false, Name=@"bankCancelRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public BankCancelRequest bankCancelRequest
     {
@@ -159,7 +120,6 @@ namespace com.quareno.got.protocol {
       set { _bankCancelRequest = value; }
     }
 
-    private BankAwardRequest _bankAwardRequest = null;
     [ProtoMember(20173, IsRequired = false, Name=@"bankAwardRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public BankAwardRequest bankAwardRequest
     {
@@ -167,12 +127,6 @@ namespace com.quareno.got.protocol {
       set { _bankAwardRequest = value; }
     }
 
-    /// <summary>
-    /// The property name lordGetRequrest has to match the generated type LordGetRequrest and the
-    /// wire Name as written. Renaming only one of them breaks compilation, or breaks name-based
-    /// tooling such as JSON or proto export, even though the tag alone drives binary encoding.
-    /// </summary>
-    private LordGetRequrest _lordGetRequrest = null;
     [ProtoMember(20201, IsRequired = false, Name=@"lordGetRequrest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public LordGetRequrest lordGetRequrest
     {
@@ -180,10 +134,6 @@ namespace com.quareno.got.protocol {
       set { _lordGetRequrest = value; }
     }
 
-    /// <summary>
-    /// Lord requests start at 20201 and use odd gaps: 20202, 20204, 20210 and 20218 do not appear.
-    /// </summary>
-    private ChangeNameRequest _changeNameRequest = null;
     [ProtoMember(20203, IsRequired = false, Name=@"changeNameRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public ChangeNameRequest changeNameRequest
     {
@@ -191,7 +141,6 @@ namespace com.quareno.got.protocol {
       set { _changeNameRequest = value; }
     }
 
-    private ChangeLordRequest _changeLordRequest = null;
     [ProtoMember(20205, IsRequired = false, Name=@"changeLordRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public ChangeLordRequest changeLordRequest
     {
@@ -199,7 +148,6 @@ namespace com.quareno.got.protocol {
       set { _changeLordRequest = value; }
     }
 
-    private PutOnEquipRequest _putOnEquipRequest = null;
     [ProtoMember(20206, IsRequired = false, Name=@"putOnEquipRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PutOnEquipRequest putOnEquipRequest
     {
@@ -207,7 +155,6 @@ namespace com.quareno.got.protocol {
       set { _putOnEquipRequest = value; }
     }
 
-    private PutDownEquipRequest _putDownEquipRequest = null;
     [ProtoMember(20207, IsRequired = false, Name=@"putDownEquipRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PutDownEquipRequest putDownEquipRequest
     {
@@ -215,7 +162,6 @@ namespace com.quareno.got.protocol {
       set { _putDownEquipRequest = value; }
     }
 
-    private EquipAssembleGetRequest _equipAssembleGetRequest = null;
     [ProtoMember(20208, IsRequired = false, Name=@"equipAssembleGetRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public EquipAssembleGetRequest equipAssembleGetRequest
     {
@@ -223,7 +169,6 @@ namespace com.quareno.got.protocol {
       set { _equipAssembleGetRequest = value; }
     }
 
-    private EquipAssembleEditRequest _equipAssembleEditRequest = null;
     [ProtoMember(20209, IsRequired = false, Name=@"equipAssembleEditRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public EquipAssembleEditRequest equipAssembleEditRequest
     {
@@ -231,10 +176,6 @@ namespace com.quareno.got.protocol {
       set { _equipAssembleEditRequest = value; }
     }
 
-    /// <summary>
-    /// 20210 is skipped between the equip-assemble edit and use requests.
-    /// </summary>
-    private EquipAssembleUseRequest _equipAssembleUseRequest = null;
     [ProtoMember(20211, IsRequired = false, Name=@"equipAssembleUseRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public EquipAssembleUseRequest equipAssembleUseRequest
     {
@@ -242,7 +183,6 @@ namespace com.quareno.got.protocol {
       set { _equipAssembleUseRequest = value; }
     }
 
-    private LordLookRequest _lordLookRequest = null;
     [ProtoMember(20212, IsRequired = false, Name=@"lordLookRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public LordLookRequest lordLookRequest
     {
@@ -250,7 +190,6 @@ namespace com.quareno.got.protocol {
       set { _lordLookRequest = value; }
     }
 
-    private LordPublicInfoGetRequest _lordPublicInfoGetRequest = null;
     [ProtoMember(20213, IsRequired = false, Name=@"lordPublicInfoGetRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public LordPublicInfoGetRequest lordPublicInfoGetRequest
     {
@@ -258,7 +197,6 @@ namespace com.quareno.got.protocol {
       set { _lordPublicInfoGetRequest = value; }
     }
 
-    private AntiAddictionVerifyRequest _antiAddictionVerifyRequest = null;
     [ProtoMember(20214, IsRequired = false, Name=@"antiAddictionVerifyRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public AntiAddictionVerifyRequest antiAddictionVerifyRequest
     {
@@ -266,7 +204,6 @@ namespace com.quareno.got.protocol {
       set { _antiAddictionVerifyRequest = value; }
     }
 
-    private GetCatcherRequest _getCatcherRequest = null;
     [ProtoMember(20215, IsRequired = false, Name=@"getCatcherRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GetCatcherRequest getCatcherRequest
     {
@@ -274,7 +211,6 @@ namespace com.quareno.got.protocol {
       set { _getCatcherRequest = value; }
     }
 
-    private LordAddParamValueRequest _lordAddParamValueRequest = null;
     [ProtoMember(20216, IsRequired = false, Name=@"lordAddParamValueRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public LordAddParamValueRequest lordAddParamValueRequest
     {
@@ -282,7 +218,6 @@ namespace com.quareno.got.protocol {
       set { _lordAddParamValueRequest = value; }
     }
 
-    private CheckNameRequest _checkNameRequest = null;
     [ProtoMember(20217, IsRequired = false, Name=@"checkNameRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public CheckNameRequest checkNameRequest
     {
@@ -290,10 +225,6 @@ namespace com.quareno.got.protocol {
       set { _checkNameRequest = value; }
     }
 
-    /// <summary>
-    /// 20218 is skipped before the default photo request.
-    /// </summary>
-    private DefaultPhotoRequest _defaultPhotoRequest = null;
     [ProtoMember(20219, IsRequired = false, Name=@"defaultPhotoRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public DefaultPhotoRequest defaultPhotoRequest
     {
@@ -301,7 +232,6 @@ namespace com.quareno.got.protocol {
       set { _defaultPhotoRequest = value; }
     }
 
-    private CheckPlayerNameRequest _checkPlayerNameRequest = null;
     [ProtoMember(20220, IsRequired = false, Name=@"checkPlayerNameRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public CheckPlayerNameRequest checkPlayerNameRequest
     {
@@ -309,7 +239,6 @@ namespace com.quareno.got.protocol {
       set { _checkPlayerNameRequest = value; }
     }
 
-    private SetShowHeroRequest _setShowHeroRequest = null;
     [ProtoMember(20221, IsRequired = false, Name=@"setShowHeroRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public SetShowHeroRequest setShowHeroRequest
     {
@@ -317,11 +246,6 @@ namespace com.quareno.got.protocol {
       set { _setShowHeroRequest = value; }
     }
 
-    /// <summary>
-    /// The formation block starts at 20251. Only two tags are used, so 20253 through 20300 remain
-    /// free.
-    /// </summary>
-    private SquareFormationRequest _squareFormationRequest = null;
     [ProtoMember(20251, IsRequired = false, Name=@"squareFormationRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public SquareFormationRequest squareFormationRequest
     {
@@ -329,7 +253,6 @@ namespace com.quareno.got.protocol {
       set { _squareFormationRequest = value; }
     }
 
-    private SquareFormationUseRequest _squareFormationUseRequest = null;
     [ProtoMember(20252, IsRequired = false, Name=@"squareFormationUseRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public SquareFormationUseRequest squareFormationUseRequest
     {
@@ -337,12 +260,6 @@ namespace com.quareno.got.protocol {
       set { _squareFormationUseRequest = value; }
     }
 
-    /// <summary>
-    /// The PVE campaign block covers 20301 to 20308 with no gaps. The start, fight, sweep and story
-    /// slots are separate fields, so one envelope could hold several of them at once. How the
-    /// server orders or rejects multiple filled slots is not decided here.
-    /// </summary>
-    private PveGetRequest _pveGetRequest = null;
     [ProtoMember(20301, IsRequired = false, Name=@"pveGetRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PveGetRequest pveGetRequest
     {
@@ -350,7 +267,6 @@ namespace com.quareno.got.protocol {
       set { _pveGetRequest = value; }
     }
 
-    private PveFightStartRequest _pveFightStartRequest = null;
     [ProtoMember(20302, IsRequired = false, Name=@"pveFightStartRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PveFightStartRequest pveFightStartRequest
     {
@@ -358,7 +274,6 @@ namespace com.quareno.got.protocol {
       set { _pveFightStartRequest = value; }
     }
 
-    private PveFightRequest _pveFightRequest = null;
     [ProtoMember(20303, IsRequired = false, Name=@"pveFightRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PveFightRequest pveFightRequest
     {
@@ -366,7 +281,6 @@ namespace com.quareno.got.protocol {
       set { _pveFightRequest = value; }
     }
 
-    private PveSweepRequest _pveSweepRequest = null;
     [ProtoMember(20304, IsRequired = false, Name=@"pveSweepRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PveSweepRequest pveSweepRequest
     {
@@ -374,7 +288,6 @@ namespace com.quareno.got.protocol {
       set { _pveSweepRequest = value; }
     }
 
-    private PveStoryRequest _pveStoryRequest = null;
     [ProtoMember(20305, IsRequired = false, Name=@"pveStoryRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PveStoryRequest pveStoryRequest
     {
@@ -382,7 +295,6 @@ namespace com.quareno.got.protocol {
       set { _pveStoryRequest = value; }
     }
 
-    private PveStoryReadRequest _pveStoryReadRequest = null;
     [ProtoMember(20306, IsRequired = false, Name=@"pveStoryReadRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PveStoryReadRequest pveStoryReadRequest
     {
@@ -390,7 +302,6 @@ namespace com.quareno.got.protocol {
       set { _pveStoryReadRequest = value; }
     }
 
-    private PveChapterPrizeReceiveRequest _pveChapterPrizeReceiveRequest = null;
     [ProtoMember(20307, IsRequired = false, Name=@"pveChapterPrizeReceiveRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PveChapterPrizeReceiveRequest pveChapterPrizeReceiveRequest
     {
@@ -398,7 +309,6 @@ namespace com.quareno.got.protocol {
       set { _pveChapterPrizeReceiveRequest = value; }
     }
 
-    private PveStoryItemReceiveRequest _pveStoryItemReceiveRequest = null;
     [ProtoMember(20308, IsRequired = false, Name=@"pveStoryItemReceiveRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public PveStoryItemReceiveRequest pveStoryItemReceiveRequest
     {
@@ -406,10 +316,6 @@ namespace com.quareno.got.protocol {
       set { _pveStoryItemReceiveRequest = value; }
     }
 
-    /// <summary>
-    /// The SRPG formation get and edit requests use 20351 and 20352.
-    /// </summary>
-    private SrpgFormationGetRequest _srpgFormationGetRequest = null;
     [ProtoMember(20351, IsRequired = false, Name=@"srpgFormationGetRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public SrpgFormationGetRequest srpgFormationGetRequest
     {
@@ -417,7 +323,6 @@ namespace com.quareno.got.protocol {
       set { _srpgFormationGetRequest = value; }
     }
 
-    private SrpgFormationEditRequest _srpgFormationEditRequest = null;
     [ProtoMember(20352, IsRequired = false, Name=@"srpgFormationEditRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public SrpgFormationEditRequest srpgFormationEditRequest
     {
@@ -425,10 +330,6 @@ namespace com.quareno.got.protocol {
       set { _srpgFormationEditRequest = value; }
     }
 
-    /// <summary>
-    /// The ranking block starts at 20401.
-    /// </summary>
-    private WorldRankTopRequest _worldRankTopRequest = null;
     [ProtoMember(20401, IsRequired = false, Name=@"worldRankTopRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public WorldRankTopRequest worldRankTopRequest
     {
@@ -436,7 +337,6 @@ namespace com.quareno.got.protocol {
       set { _worldRankTopRequest = value; }
     }
 
-    private GlobalRankTopRequest _globalRankTopRequest = null;
     [ProtoMember(20402, IsRequired = false, Name=@"globalRankTopRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GlobalRankTopRequest globalRankTopRequest
     {
@@ -444,7 +344,6 @@ namespace com.quareno.got.protocol {
       set { _globalRankTopRequest = value; }
     }
 
-    private RankDetailInfoRequest _rankDetailInfoRequest = null;
     [ProtoMember(20403, IsRequired = false, Name=@"rankDetailInfoRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public RankDetailInfoRequest rankDetailInfoRequest
     {
@@ -452,10 +351,6 @@ namespace com.quareno.got.protocol {
       set { _rankDetailInfoRequest = value; }
     }
 
-    /// <summary>
-    /// Guide requests start at 20500, and 20502 is not used.
-    /// </summary>
-    private GetAllGuideRequest _getAllGuideRequest = null;
     [ProtoMember(20500, IsRequired = false, Name=@"getAllGuideRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GetAllGuideRequest getAllGuideRequest
     {
@@ -463,7 +358,6 @@ namespace com.quareno.got.protocol {
       set { _getAllGuideRequest = value; }
     }
 
-    private SaveGuideRequest _saveGuideRequest = null;
     [ProtoMember(20501, IsRequired = false, Name=@"saveGuideRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public SaveGuideRequest saveGuideRequest
     {
@@ -471,13 +365,6 @@ namespace com.quareno.got.protocol {
       set { _saveGuideRequest = value; }
     }
 
-    /// <summary>
-    /// This property breaks the lowercase naming of its siblings: both the property and its wire
-    /// Name are SaveGuideStepRequest, the same spelling as its type. Any code or reflection that
-    /// looks it up by name must use that exact casing. The binary encoding depends only on tag
-    /// 20503.
-    /// </summary>
-    private SaveGuideStepRequest _SaveGuideStepRequest = null;
     [ProtoMember(20503, IsRequired = false, Name=@"SaveGuideStepRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public SaveGuideStepRequest SaveGuideStepRequest
     {
@@ -485,7 +372,6 @@ namespace com.quareno.got.protocol {
       set { _SaveGuideStepRequest = value; }
     }
 
-    private SaveDialoguePlayInfoRequest _saveDialoguePlayInfoRequest = null;
     [ProtoMember(20504, IsRequired = false, Name=@"saveDialoguePlayInfoRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public SaveDialoguePlayInfoRequest saveDialoguePlayInfoRequest
     {
@@ -493,7 +379,6 @@ namespace com.quareno.got.protocol {
       set { _saveDialoguePlayInfoRequest = value; }
     }
 
-    private SaveUnlockIdRequest _saveUnlockIdRequest = null;
     [ProtoMember(20505, IsRequired = false, Name=@"saveUnlockIdRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public SaveUnlockIdRequest saveUnlockIdRequest
     {
@@ -501,10 +386,6 @@ namespace com.quareno.got.protocol {
       set { _saveUnlockIdRequest = value; }
     }
 
-    /// <summary>
-    /// The activity block starts at 20550, and 20551 is not used.
-    /// </summary>
-    private GetAllActivitiesRequest _getAllActivitiesRequest = null;
     [ProtoMember(20550, IsRequired = false, Name=@"getAllActivitiesRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GetAllActivitiesRequest getAllActivitiesRequest
     {
@@ -512,7 +393,6 @@ namespace com.quareno.got.protocol {
       set { _getAllActivitiesRequest = value; }
     }
 
-    private FlushActivityRequest _flushActivityRequest = null;
     [ProtoMember(20552, IsRequired = false, Name=@"flushActivityRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public FlushActivityRequest flushActivityRequest
     {
@@ -520,7 +400,6 @@ namespace com.quareno.got.protocol {
       set { _flushActivityRequest = value; }
     }
 
-    private ReadActivityRequest _readActivityRequest = null;
     [ProtoMember(20553, IsRequired = false, Name=@"readActivityRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public ReadActivityRequest readActivityRequest
     {
@@ -528,12 +407,6 @@ namespace com.quareno.got.protocol {
       set { _readActivityRequest = value; }
     }
 
-    /// <summary>
-    /// The mobilization block runs from 20601 to 20612 with no gaps. Moblization is spelled this
-    /// way in every type and property name, and these names must stay in step with the generated
-    /// types.
-    /// </summary>
-    private AllianceMoblizationRequest _allianceMoblizationRequest = null;
     [ProtoMember(20601, IsRequired = false, Name=@"allianceMoblizationRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public AllianceMoblizationRequest allianceMoblizationRequest
     {
@@ -541,7 +414,6 @@ namespace com.quareno.got.protocol {
       set { _allianceMoblizationRequest = value; }
     }
 
-    private ReceiveMoblizationTaskRequest _receiveMoblizationTaskRequest = null;
     [ProtoMember(20602, IsRequired = false, Name=@"receiveMoblizationTaskRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public ReceiveMoblizationTaskRequest receiveMoblizationTaskRequest
     {
@@ -549,7 +421,6 @@ namespace com.quareno.got.protocol {
       set { _receiveMoblizationTaskRequest = value; }
     }
 
-    private GiveupMoblizationTaskRequest _giveupMoblizationTaskRequest = null;
     [ProtoMember(20603, IsRequired = false, Name=@"giveupMoblizationTaskRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GiveupMoblizationTaskRequest giveupMoblizationTaskRequest
     {
@@ -557,7 +428,6 @@ namespace com.quareno.got.protocol {
       set { _giveupMoblizationTaskRequest = value; }
     }
 
-    private DeleteMoblizationTaskRequest _deleteMoblizationTaskRequest = null;
     [ProtoMember(20604, IsRequired = false, Name=@"deleteMoblizationTaskRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public DeleteMoblizationTaskRequest deleteMoblizationTaskRequest
     {
@@ -565,7 +435,6 @@ namespace com.quareno.got.protocol {
       set { _deleteMoblizationTaskRequest = value; }
     }
 
-    private MoblizationEndInfoRequest _moblizationEndInfoRequest = null;
     [ProtoMember(20605, IsRequired = false, Name=@"moblizationEndInfoRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public MoblizationEndInfoRequest moblizationEndInfoRequest
     {
@@ -573,7 +442,6 @@ namespace com.quareno.got.protocol {
       set { _moblizationEndInfoRequest = value; }
     }
 
-    private MoblizationRewardsRequest _moblizationRewardsRequest = null;
     [ProtoMember(20606, IsRequired = false, Name=@"moblizationRewardsRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public MoblizationRewardsRequest moblizationRewardsRequest
     {
@@ -581,7 +449,6 @@ namespace com.quareno.got.protocol {
       set { _moblizationRewardsRequest = value; }
     }
 
-    private GainMoblizationRewardRequest _gainMoblizationRewardRequest = null;
     [ProtoMember(20607, IsRequired = false, Name=@"gainMoblizationRewardRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GainMoblizationRewardRequest gainMoblizationRewardRequest
     {
@@ -589,7 +456,6 @@ namespace com.quareno.got.protocol {
       set { _gainMoblizationRewardRequest = value; }
     }
 
-    private BuyMoblizationMissionTimeRequest _buyMoblizationMissionTimeRequest = null;
     [ProtoMember(20608, IsRequired = false, Name=@"buyMoblizationMissionTimeRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public BuyMoblizationMissionTimeRequest buyMoblizationMissionTimeRequest
     {
@@ -597,7 +463,6 @@ namespace com.quareno.got.protocol {
       set { _buyMoblizationMissionTimeRequest = value; }
     }
 
-    private GetMoblizationCdoutMissionRequest _getMoblizationCdoutMissionRequest = null;
     [ProtoMember(20609, IsRequired = false, Name=@"getMoblizationCdoutMissionRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public GetMoblizationCdoutMissionRequest getMoblizationCdoutMissionRequest
     {
@@ -605,7 +470,6 @@ namespace com.quareno.got.protocol {
       set { _getMoblizationCdoutMissionRequest = value; }
     }
 
-    private MoblizationPlayerRankRequest _moblizationPlayerRankRequest = null;
     [ProtoMember(20610, IsRequired = false, Name=@"moblizationPlayerRankRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public MoblizationPlayerRankRequest moblizationPlayerRankRequest
     {
@@ -613,7 +477,6 @@ namespace com.quareno.got.protocol {
       set { _moblizationPlayerRankRequest = value; }
     }
 
-    private MoblizationAllianceRankRequest _moblizationAllianceRankRequest = null;
     [ProtoMember(20611, IsRequired = false, Name=@"moblizationAllianceRankRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public MoblizationAllianceRankRequest moblizationAllianceRankRequest
     {
@@ -621,7 +484,6 @@ namespace com.quareno.got.protocol {
       set { _moblizationAllianceRankRequest = value; }
     }
 
-    private MoblizationCommitTaskRequest _moblizationCommitTaskRequest = null;
     [ProtoMember(20612, IsRequired = false, Name=@"moblizationCommitTaskRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public MoblizationCommitTaskRequest moblizationCommitTaskRequest
     {
@@ -629,11 +491,6 @@ namespace com.quareno.got.protocol {
       set { _moblizationCommitTaskRequest = value; }
     }
 
-    /// <summary>
-    /// The integral rank and alliance log slots use 20651 to 20657. The appoint post request shares
-    /// that block even though it is not a log request.
-    /// </summary>
-    private DailyIntegralRankRequest _dailyIntegralRankRequest = null;
     [ProtoMember(20651, IsRequired = false, Name=@"dailyIntegralRankRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public DailyIntegralRankRequest dailyIntegralRankRequest
     {
@@ -641,7 +498,6 @@ namespace com.quareno.got.protocol {
       set { _dailyIntegralRankRequest = value; }
     }
 
-    private WeeklyIntegralRankRequest _weeklyIntegralRankRequest = null;
     [ProtoMember(20652, IsRequired = false, Name=@"weeklyIntegralRankRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public WeeklyIntegralRankRequest weeklyIntegralRankRequest
     {
@@ -649,7 +505,6 @@ namespace com.quareno.got.protocol {
       set { _weeklyIntegralRankRequest = value; }
     }
 
-    private AlliancePvpLogRequest _alliancePvpLogRequest = null;
     [ProtoMember(20653, IsRequired = false, Name=@"alliancePvpLogRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public AlliancePvpLogRequest alliancePvpLogRequest
     {
@@ -657,7 +512,6 @@ namespace com.quareno.got.protocol {
       set { _alliancePvpLogRequest = value; }
     }
 
-    private AlliancePveLogRequest _alliancePveLogRequest = null;
     [ProtoMember(20654, IsRequired = false, Name=@"alliancePveLogRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public AlliancePveLogRequest alliancePveLogRequest
     {
@@ -665,7 +519,6 @@ namespace com.quareno.got.protocol {
       set { _alliancePveLogRequest = value; }
     }
 
-    private AllianceManagementLogRequest _allianceManagementLogRequest = null;
     [ProtoMember(20655, IsRequired = false, Name=@"allianceManagementLogRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public AllianceManagementLogRequest allianceManagementLogRequest
     {
@@ -673,11 +526,6 @@ namespace com.quareno.got.protocol {
       set { _allianceManagementLogRequest = value; }
     }
 
-    /// <summary>
-    /// The property name allianceTranspotLogRequest matches its type name
-    /// AllianceTranspotLogRequest letter for letter, and the two must be kept the same.
-    /// </summary>
-    private AllianceTranspotLogRequest _allianceTranspotLogRequest = null;
     [ProtoMember(20656, IsRequired = false, Name=@"allianceTranspotLogRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public AllianceTranspotLogRequest allianceTranspotLogRequest
     {
@@ -685,7 +533,6 @@ namespace com.quareno.got.protocol {
       set { _allianceTranspotLogRequest = value; }
     }
 
-    private AppointPostRequest _appointPostRequest = null;
     [ProtoMember(20657, IsRequired = false, Name=@"appointPostRequest", DataFormat = DataFormat.Default), global::System.ComponentModel.DefaultValue(null)]
     public AppointPostRequest appointPostRequest
     {

@@ -1,15 +1,7 @@
 namespace com.quareno.got.protocol
 {
-  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSMessage")]
   public partial class CSMessage : global::ProtoBuf.IExtensible
   {
-    /// <summary>
-    /// Each request slot pairs a private backing field with a ProtoMember number. protobuf-net
-    /// writes a slot only when its value is non-null, so a message normally carries just the slots
-    /// the sender filled in. Every backing field starts as null, so a new CSMessage holds no
-    /// requests.
-    /// </summary>
-    private GetZoneInfoRequest _getZoneInfoRequest = null;
     /// <summary>
     /// The field number 21201 is what identifies this slot on the wire, not the property name.
     /// Changing it, or reusing it for another type, breaks decoding against any peer that still
@@ -30,11 +22,6 @@ namespace com.quareno.got.protocol
       // stops several slots from being filled in the same message.
       set { _getZoneInfoRequest = value; }
     }
-    /// <summary>
-    /// Fields 21201 to 21203 form a consecutive block. New members should take numbers that no slot
-    /// already uses. A number shared by two members cannot be read back unambiguously.
-    /// </summary>
-    private AttackZoneRequest _attackZoneRequest = null;
     [global::ProtoBuf.ProtoMember(21202, IsRequired = false, Name=@"attackZoneRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AttackZoneRequest attackZoneRequest
@@ -42,7 +29,6 @@ namespace com.quareno.got.protocol
       get { return _attackZoneRequest; }
       set { _attackZoneRequest = value; }
     }
-    private UnlockZoneInfoRequest _unlockZoneInfoRequest = null;
     [global::ProtoBuf.ProtoMember(21203, IsRequired = false, Name=@"unlockZoneInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public UnlockZoneInfoRequest unlockZoneInfoRequest
@@ -50,7 +36,6 @@ namespace com.quareno.got.protocol
       get { return _unlockZoneInfoRequest; }
       set { _unlockZoneInfoRequest = value; }
     }
-    private GetSeekInfoRequest _getSeekInfoRequest = null;
     /// <summary>
     /// The numbering jumps from 21203 to 21301, and later blocks leave gaps too. Unused numbers are
     /// unclaimed, and any of them can be given to a new slot as long as no existing slot already
@@ -63,7 +48,6 @@ namespace com.quareno.got.protocol
       get { return _getSeekInfoRequest; }
       set { _getSeekInfoRequest = value; }
     }
-    private GetStageInfoRequest _getStageInfoRequest = null;
     [global::ProtoBuf.ProtoMember(21302, IsRequired = false, Name=@"getStageInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GetStageInfoRequest getStageInfoRequest
@@ -71,7 +55,6 @@ namespace com.quareno.got.protocol
       get { return _getStageInfoRequest; }
       set { _getStageInfoRequest = value; }
     }
-    private AwardStageSeekRequest _awardStageSeekRequest = null;
     [global::ProtoBuf.ProtoMember(21303, IsRequired = false, Name=@"awardStageSeekRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AwardStageSeekRequest awardStageSeekRequest
@@ -79,7 +62,6 @@ namespace com.quareno.got.protocol
       get { return _awardStageSeekRequest; }
       set { _awardStageSeekRequest = value; }
     }
-    private UpgradePackageInfoRequest _upgradePackageInfoRequest = null;
     [global::ProtoBuf.ProtoMember(21331, IsRequired = false, Name=@"upgradePackageInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public UpgradePackageInfoRequest upgradePackageInfoRequest
@@ -87,7 +69,6 @@ namespace com.quareno.got.protocol
       get { return _upgradePackageInfoRequest; }
       set { _upgradePackageInfoRequest = value; }
     }
-    private UpgradePackageRewardRequest _upgradePackageRewardRequest = null;
     [global::ProtoBuf.ProtoMember(21332, IsRequired = false, Name=@"upgradePackageRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public UpgradePackageRewardRequest upgradePackageRewardRequest
@@ -95,7 +76,6 @@ namespace com.quareno.got.protocol
       get { return _upgradePackageRewardRequest; }
       set { _upgradePackageRewardRequest = value; }
     }
-    private AllianceRecomNotiRequest _allianceRecomNotiRequest = null;
     [global::ProtoBuf.ProtoMember(21341, IsRequired = false, Name=@"allianceRecomNotiRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AllianceRecomNotiRequest allianceRecomNotiRequest
@@ -103,7 +83,6 @@ namespace com.quareno.got.protocol
       get { return _allianceRecomNotiRequest; }
       set { _allianceRecomNotiRequest = value; }
     }
-    private GmActivityDetailRequest _gmActivityDetailRequest = null;
     [global::ProtoBuf.ProtoMember(21351, IsRequired = false, Name=@"gmActivityDetailRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GmActivityDetailRequest gmActivityDetailRequest
@@ -111,7 +90,6 @@ namespace com.quareno.got.protocol
       get { return _gmActivityDetailRequest; }
       set { _gmActivityDetailRequest = value; }
     }
-    private SuperGiftBuyRequest _superGiftBuyRequest = null;
     /// <summary>
     /// Field numbers need not follow declaration order. protobuf-net keys reading and writing on
     /// the number alone, so moving this property elsewhere in the class does not change the wire
@@ -124,7 +102,6 @@ namespace com.quareno.got.protocol
       get { return _superGiftBuyRequest; }
       set { _superGiftBuyRequest = value; }
     }
-    private ActivityLogRequest _activityLogRequest = null;
     [global::ProtoBuf.ProtoMember(21356, IsRequired = false, Name=@"activityLogRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ActivityLogRequest activityLogRequest
@@ -132,7 +109,6 @@ namespace com.quareno.got.protocol
       get { return _activityLogRequest; }
       set { _activityLogRequest = value; }
     }
-    private GetAllCouponRequest _getAllCouponRequest = null;
     [global::ProtoBuf.ProtoMember(21357, IsRequired = false, Name=@"getAllCouponRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GetAllCouponRequest getAllCouponRequest
@@ -140,7 +116,6 @@ namespace com.quareno.got.protocol
       get { return _getAllCouponRequest; }
       set { _getAllCouponRequest = value; }
     }
-    private ConsumeActivityGotRequest _consumeActivityGotRequest = null;
     [global::ProtoBuf.ProtoMember(21370, IsRequired = false, Name=@"consumeActivityGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ConsumeActivityGotRequest consumeActivityGotRequest
@@ -148,7 +123,6 @@ namespace com.quareno.got.protocol
       get { return _consumeActivityGotRequest; }
       set { _consumeActivityGotRequest = value; }
     }
-    private SuperVipInfoRequest _superVipInfoRequest = null;
     /// <summary>
     /// This slot's number, 34552, lies far outside the 21xxx range the other slots use, and it sits
     /// between 21370 and 21551 in declaration order. Its tag, (34552 &lt;&lt; 3) | 2 = 276418,
@@ -161,7 +135,6 @@ namespace com.quareno.got.protocol
       get { return _superVipInfoRequest; }
       set { _superVipInfoRequest = value; }
     }
-    private ChangeLanguageRequest _changeLanguageRequest = null;
     /// <summary>
     /// Fields 21551 and 21556 to 21574 are not consecutive: 21552 to 21555, 21558, 21559, 21572 and
     /// 21573 are not used by any slot here. Do not assume a missing number is free without checking
@@ -174,7 +147,6 @@ namespace com.quareno.got.protocol
       get { return _changeLanguageRequest; }
       set { _changeLanguageRequest = value; }
     }
-    private GotCompensationRequest _gotCompensationRequest = null;
     [global::ProtoBuf.ProtoMember(21556, IsRequired = false, Name=@"gotCompensationRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GotCompensationRequest gotCompensationRequest
@@ -182,7 +154,6 @@ namespace com.quareno.got.protocol
       get { return _gotCompensationRequest; }
       set { _gotCompensationRequest = value; }
     }
-    private CompensateInfoRequest _compensateInfoRequest = null;
     [global::ProtoBuf.ProtoMember(21557, IsRequired = false, Name=@"compensateInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public CompensateInfoRequest compensateInfoRequest
@@ -190,7 +161,6 @@ namespace com.quareno.got.protocol
       get { return _compensateInfoRequest; }
       set { _compensateInfoRequest = value; }
     }
-    private AllianceSpreadRequest _allianceSpreadRequest = null;
     [global::ProtoBuf.ProtoMember(21560, IsRequired = false, Name=@"allianceSpreadRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AllianceSpreadRequest allianceSpreadRequest
@@ -198,7 +168,6 @@ namespace com.quareno.got.protocol
       get { return _allianceSpreadRequest; }
       set { _allianceSpreadRequest = value; }
     }
-    private ShareWorldEventRequest _shareWorldEventRequest = null;
     [global::ProtoBuf.ProtoMember(21561, IsRequired = false, Name=@"shareWorldEventRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ShareWorldEventRequest shareWorldEventRequest
@@ -206,7 +175,6 @@ namespace com.quareno.got.protocol
       get { return _shareWorldEventRequest; }
       set { _shareWorldEventRequest = value; }
     }
-    private ChatGroupDismissRequest _chatGroupDismissRequest = null;
     [global::ProtoBuf.ProtoMember(21562, IsRequired = false, Name=@"chatGroupDismissRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupDismissRequest chatGroupDismissRequest
@@ -214,7 +182,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupDismissRequest; }
       set { _chatGroupDismissRequest = value; }
     }
-    private ChatGroupRemoveMemberRequest _chatGroupRemoveMemberRequest = null;
     [global::ProtoBuf.ProtoMember(21563, IsRequired = false, Name=@"chatGroupRemoveMemberRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupRemoveMemberRequest chatGroupRemoveMemberRequest
@@ -222,7 +189,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupRemoveMemberRequest; }
       set { _chatGroupRemoveMemberRequest = value; }
     }
-    private ChatGroupDetailRequest _chatGroupDetailRequest = null;
     [global::ProtoBuf.ProtoMember(21564, IsRequired = false, Name=@"chatGroupDetailRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupDetailRequest chatGroupDetailRequest
@@ -230,7 +196,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupDetailRequest; }
       set { _chatGroupDetailRequest = value; }
     }
-    private ChatGroupMsgRequest _chatGroupMsgRequest = null;
     [global::ProtoBuf.ProtoMember(21565, IsRequired = false, Name=@"chatGroupMsgRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupMsgRequest chatGroupMsgRequest
@@ -238,7 +203,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupMsgRequest; }
       set { _chatGroupMsgRequest = value; }
     }
-    private ChatGroupCreateRequest _chatGroupCreateRequest = null;
     [global::ProtoBuf.ProtoMember(21566, IsRequired = false, Name=@"chatGroupCreateRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupCreateRequest chatGroupCreateRequest
@@ -246,7 +210,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupCreateRequest; }
       set { _chatGroupCreateRequest = value; }
     }
-    private ChatGroupInviteRequest _chatGroupInviteRequest = null;
     [global::ProtoBuf.ProtoMember(21567, IsRequired = false, Name=@"chatGroupInviteRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupInviteRequest chatGroupInviteRequest
@@ -254,7 +217,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupInviteRequest; }
       set { _chatGroupInviteRequest = value; }
     }
-    private ChatGroupChangeNameRequest _chatGroupChangeNameRequest = null;
     [global::ProtoBuf.ProtoMember(21568, IsRequired = false, Name=@"chatGroupChangeNameRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupChangeNameRequest chatGroupChangeNameRequest
@@ -262,7 +224,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupChangeNameRequest; }
       set { _chatGroupChangeNameRequest = value; }
     }
-    private ChatGroupTransferManagerRequest _chatGroupTransferManagerRequest = null;
     [global::ProtoBuf.ProtoMember(21569, IsRequired = false, Name=@"chatGroupTransferManagerRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupTransferManagerRequest chatGroupTransferManagerRequest
@@ -270,7 +231,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupTransferManagerRequest; }
       set { _chatGroupTransferManagerRequest = value; }
     }
-    private ChatGroupQuitRequest _chatGroupQuitRequest = null;
     [global::ProtoBuf.ProtoMember(21570, IsRequired = false, Name=@"chatGroupQuitRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupQuitRequest chatGroupQuitRequest
@@ -278,7 +238,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupQuitRequest; }
       set { _chatGroupQuitRequest = value; }
     }
-    private ChatGroupSetIgnoreRequest _chatGroupSetIgnoreRequest = null;
     [global::ProtoBuf.ProtoMember(21571, IsRequired = false, Name=@"chatGroupSetIgnoreRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatGroupSetIgnoreRequest chatGroupSetIgnoreRequest
@@ -286,7 +245,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupSetIgnoreRequest; }
       set { _chatGroupSetIgnoreRequest = value; }
     }
-    private ChatGroupSetClosedRequest _chatGroupSetClosedRequest = null;
     /// <summary>
     /// The chat-group slots run 21562 to 21571 and then jump to 21574. Keep the number as written
     /// even though the run looks like it should continue.
@@ -298,7 +256,6 @@ namespace com.quareno.got.protocol
       get { return _chatGroupSetClosedRequest; }
       set { _chatGroupSetClosedRequest = value; }
     }
-    private FacebookBindGtaRequest _FacebookBindGtaRequest = null;
     /// <summary>
     /// Unlike its neighbours, this member's Name starts with a capital letter, and the field does
     /// the same. The Name string is what protobuf-net uses for this member in schema output, so
@@ -311,7 +268,6 @@ namespace com.quareno.got.protocol
       get { return _FacebookBindGtaRequest; }
       set { _FacebookBindGtaRequest = value; }
     }
-    private GetAllianceOfficialInfoRequest _getAllianceOfficialInfoRequest = null;
     /// <summary>
     /// The field numbers in this run rise by the tens (21631, 21641, 21651, ...), with related
     /// requests kept under the same leading digits. 21655 is not used by any of the alliance-label
@@ -324,7 +280,6 @@ namespace com.quareno.got.protocol
       get { return _getAllianceOfficialInfoRequest; }
       set { _getAllianceOfficialInfoRequest = value; }
     }
-    private ChangeAllianceOfficialRequest _changeAllianceOfficialRequest = null;
     [global::ProtoBuf.ProtoMember(21632, IsRequired = false, Name=@"changeAllianceOfficialRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChangeAllianceOfficialRequest changeAllianceOfficialRequest
@@ -332,7 +287,6 @@ namespace com.quareno.got.protocol
       get { return _changeAllianceOfficialRequest; }
       set { _changeAllianceOfficialRequest = value; }
     }
-    private ReplyPlayerRequest _replyPlayerRequest = null;
     [global::ProtoBuf.ProtoMember(21641, IsRequired = false, Name=@"replyPlayerRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ReplyPlayerRequest replyPlayerRequest
@@ -340,7 +294,6 @@ namespace com.quareno.got.protocol
       get { return _replyPlayerRequest; }
       set { _replyPlayerRequest = value; }
     }
-    private GetAllianceLabelInfoRequest _getAllianceLabelInfoRequest = null;
     [global::ProtoBuf.ProtoMember(21651, IsRequired = false, Name=@"getAllianceLabelInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GetAllianceLabelInfoRequest getAllianceLabelInfoRequest
@@ -348,7 +301,6 @@ namespace com.quareno.got.protocol
       get { return _getAllianceLabelInfoRequest; }
       set { _getAllianceLabelInfoRequest = value; }
     }
-    private CreateAllianceLabelRequest _createAllianceLabelRequest = null;
     [global::ProtoBuf.ProtoMember(21652, IsRequired = false, Name=@"createAllianceLabelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public CreateAllianceLabelRequest createAllianceLabelRequest
@@ -356,7 +308,6 @@ namespace com.quareno.got.protocol
       get { return _createAllianceLabelRequest; }
       set { _createAllianceLabelRequest = value; }
     }
-    private DeleteAllianceLabelRequest _deleteAllianceLabelRequest = null;
     [global::ProtoBuf.ProtoMember(21653, IsRequired = false, Name=@"deleteAllianceLabelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public DeleteAllianceLabelRequest deleteAllianceLabelRequest
@@ -364,7 +315,6 @@ namespace com.quareno.got.protocol
       get { return _deleteAllianceLabelRequest; }
       set { _deleteAllianceLabelRequest = value; }
     }
-    private AllianceLabelSetDescriptionRequest _allianceLabelSetDescriptionRequest = null;
     [global::ProtoBuf.ProtoMember(21654, IsRequired = false, Name=@"allianceLabelSetDescriptionRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AllianceLabelSetDescriptionRequest allianceLabelSetDescriptionRequest
@@ -372,7 +322,6 @@ namespace com.quareno.got.protocol
       get { return _allianceLabelSetDescriptionRequest; }
       set { _allianceLabelSetDescriptionRequest = value; }
     }
-    private ChangeAllianceLabelRequest _changeAllianceLabelRequest = null;
     [global::ProtoBuf.ProtoMember(21656, IsRequired = false, Name=@"changeAllianceLabelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChangeAllianceLabelRequest changeAllianceLabelRequest
@@ -380,7 +329,6 @@ namespace com.quareno.got.protocol
       get { return _changeAllianceLabelRequest; }
       set { _changeAllianceLabelRequest = value; }
     }
-    private ShareAllianceLabelRequest _shareAllianceLabelRequest = null;
     [global::ProtoBuf.ProtoMember(21657, IsRequired = false, Name=@"shareAllianceLabelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ShareAllianceLabelRequest shareAllianceLabelRequest
@@ -388,7 +336,6 @@ namespace com.quareno.got.protocol
       get { return _shareAllianceLabelRequest; }
       set { _shareAllianceLabelRequest = value; }
     }
-    private RebelCampInfoRequest _rebelCampInfoRequest = null;
     [global::ProtoBuf.ProtoMember(21661, IsRequired = false, Name=@"rebelCampInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public RebelCampInfoRequest rebelCampInfoRequest
@@ -396,7 +343,6 @@ namespace com.quareno.got.protocol
       get { return _rebelCampInfoRequest; }
       set { _rebelCampInfoRequest = value; }
     }
-    private RebelCampEliteInfoRequest _rebelCampEliteInfoRequest = null;
     [global::ProtoBuf.ProtoMember(21662, IsRequired = false, Name=@"rebelCampEliteInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public RebelCampEliteInfoRequest rebelCampEliteInfoRequest
@@ -404,7 +350,6 @@ namespace com.quareno.got.protocol
       get { return _rebelCampEliteInfoRequest; }
       set { _rebelCampEliteInfoRequest = value; }
     }
-    private TriggerAdventureRequest _triggerAdventureRequest = null;
     [global::ProtoBuf.ProtoMember(21671, IsRequired = false, Name=@"triggerAdventureRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public TriggerAdventureRequest triggerAdventureRequest
@@ -412,7 +357,6 @@ namespace com.quareno.got.protocol
       get { return _triggerAdventureRequest; }
       set { _triggerAdventureRequest = value; }
     }
-    private PurchaseAdventureGiftRequest _purchaseAdventureGift = null;
     /// <summary>
     /// The member name purchaseAdventureGift does not match its type name
     /// PurchaseAdventureGiftRequest. Serialization depends only on the field number 21672, and
@@ -426,7 +370,6 @@ namespace com.quareno.got.protocol
       get { return _purchaseAdventureGift; }
       set { _purchaseAdventureGift = value; }
     }
-    private TriggerAdventureEventRequest _triggerAdventureEvent = null;
     /// <summary>
     /// The same applies here: the member is triggerAdventureEvent while its type is
     /// TriggerAdventureEventRequest.
@@ -438,7 +381,6 @@ namespace com.quareno.got.protocol
       get { return _triggerAdventureEvent; }
       set { _triggerAdventureEvent = value; }
     }
-    private ReceiveAwardAdventureRequest _receiveAwardAdventureRequest = null;
     /// <summary>
     /// 21674 is skipped between triggerAdventureEvent and this slot.
     /// </summary>
@@ -449,7 +391,6 @@ namespace com.quareno.got.protocol
       get { return _receiveAwardAdventureRequest; }
       set { _receiveAwardAdventureRequest = value; }
     }
-    private WesterosRequest _westerosRequest = null;
     [global::ProtoBuf.ProtoMember(21681, IsRequired = false, Name=@"westerosRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public WesterosRequest westerosRequest
@@ -457,7 +398,6 @@ namespace com.quareno.got.protocol
       get { return _westerosRequest; }
       set { _westerosRequest = value; }
     }
-    private WesterosRankRequest _westerosRankRequest = null;
     [global::ProtoBuf.ProtoMember(21682, IsRequired = false, Name=@"westerosRankRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public WesterosRankRequest westerosRankRequest
@@ -465,7 +405,6 @@ namespace com.quareno.got.protocol
       get { return _westerosRankRequest; }
       set { _westerosRankRequest = value; }
     }
-    private WesterosReceiveAwardRequest _westerosReceiveAwardRequest = null;
     [global::ProtoBuf.ProtoMember(21683, IsRequired = false, Name=@"westerosReceiveAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public WesterosReceiveAwardRequest westerosReceiveAwardRequest
@@ -473,7 +412,6 @@ namespace com.quareno.got.protocol
       get { return _westerosReceiveAwardRequest; }
       set { _westerosReceiveAwardRequest = value; }
     }
-    private GetEggInfoRequest _getEggInfoRequest = null;
     /// <summary>
     /// 21690 begins a block of consecutive numbers running to 21696. Each one belongs to a
     /// different request type, and none of them share a type with another slot.
@@ -485,7 +423,6 @@ namespace com.quareno.got.protocol
       get { return _getEggInfoRequest; }
       set { _getEggInfoRequest = value; }
     }
-    private BindingRequest _bindingRequest = null;
     [global::ProtoBuf.ProtoMember(21691, IsRequired = false, Name=@"bindingRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public BindingRequest bindingRequest
@@ -493,7 +430,6 @@ namespace com.quareno.got.protocol
       get { return _bindingRequest; }
       set { _bindingRequest = value; }
     }
-    private GetBindingRequest _getBindingRequest = null;
     [global::ProtoBuf.ProtoMember(21692, IsRequired = false, Name=@"getBindingRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GetBindingRequest getBindingRequest
@@ -501,7 +437,6 @@ namespace com.quareno.got.protocol
       get { return _getBindingRequest; }
       set { _getBindingRequest = value; }
     }
-    private GetEarningRequest _getEarningRequest = null;
     [global::ProtoBuf.ProtoMember(21693, IsRequired = false, Name=@"getEarningRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GetEarningRequest getEarningRequest
@@ -509,7 +444,6 @@ namespace com.quareno.got.protocol
       get { return _getEarningRequest; }
       set { _getEarningRequest = value; }
     }
-    private HatchRequest _hatchRequest = null;
     [global::ProtoBuf.ProtoMember(21694, IsRequired = false, Name=@"hatchRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public HatchRequest hatchRequest
@@ -517,7 +451,6 @@ namespace com.quareno.got.protocol
       get { return _hatchRequest; }
       set { _hatchRequest = value; }
     }
-    private SpreadAwardRequest _spreadAwardRequest = null;
     [global::ProtoBuf.ProtoMember(21695, IsRequired = false, Name=@"spreadAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SpreadAwardRequest spreadAwardRequest
@@ -525,7 +458,6 @@ namespace com.quareno.got.protocol
       get { return _spreadAwardRequest; }
       set { _spreadAwardRequest = value; }
     }
-    private QueryBindingRequest _queryBindingRequest = null;
     [global::ProtoBuf.ProtoMember(21696, IsRequired = false, Name=@"queryBindingRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public QueryBindingRequest queryBindingRequest
@@ -533,7 +465,6 @@ namespace com.quareno.got.protocol
       get { return _queryBindingRequest; }
       set { _queryBindingRequest = value; }
     }
-    private SoldierSkinRequest _soldierSkinRequest = null;
     [global::ProtoBuf.ProtoMember(21701, IsRequired = false, Name=@"soldierSkinRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SoldierSkinRequest soldierSkinRequest
@@ -541,7 +472,6 @@ namespace com.quareno.got.protocol
       get { return _soldierSkinRequest; }
       set { _soldierSkinRequest = value; }
     }
-    private ChangeSkinRequest _changeSkinRequest = null;
     [global::ProtoBuf.ProtoMember(21702, IsRequired = false, Name=@"changeSkinRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChangeSkinRequest changeSkinRequest
@@ -549,7 +479,6 @@ namespace com.quareno.got.protocol
       get { return _changeSkinRequest; }
       set { _changeSkinRequest = value; }
     }
-    private SkinUpgradeRequest _skinUpgradeRequest = null;
     [global::ProtoBuf.ProtoMember(21703, IsRequired = false, Name=@"skinUpgradeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SkinUpgradeRequest skinUpgradeRequest
@@ -557,7 +486,6 @@ namespace com.quareno.got.protocol
       get { return _skinUpgradeRequest; }
       set { _skinUpgradeRequest = value; }
     }
-    private SkinCollectionRequest _skinCollectionRequest = null;
     [global::ProtoBuf.ProtoMember(21704, IsRequired = false, Name=@"skinCollectionRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SkinCollectionRequest skinCollectionRequest
@@ -565,7 +493,6 @@ namespace com.quareno.got.protocol
       get { return _skinCollectionRequest; }
       set { _skinCollectionRequest = value; }
     }
-    private SkinActivateRequest _skinActivateRequest = null;
     [global::ProtoBuf.ProtoMember(21705, IsRequired = false, Name=@"skinActivateRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SkinActivateRequest skinActivateRequest
@@ -573,7 +500,6 @@ namespace com.quareno.got.protocol
       get { return _skinActivateRequest; }
       set { _skinActivateRequest = value; }
     }
-    private GiveSuperGiftRequest _giveSuperGiftRequest = null;
     /// <summary>
     /// 21800 and 21801 are the only slots in the 218xx range. Like every other member, they are
     /// independent optional slots. Filling one does not clear the other.
@@ -585,7 +511,6 @@ namespace com.quareno.got.protocol
       get { return _giveSuperGiftRequest; }
       set { _giveSuperGiftRequest = value; }
     }
-    private RequestGiftRequest _requestGiftRequest = null;
     [global::ProtoBuf.ProtoMember(21801, IsRequired = false, Name=@"requestGiftRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public RequestGiftRequest requestGiftRequest
@@ -593,7 +518,6 @@ namespace com.quareno.got.protocol
       get { return _requestGiftRequest; }
       set { _requestGiftRequest = value; }
     }
-    private AllianceDiscordRequest _allianceDiscordRequest = null;
     [global::ProtoBuf.ProtoMember(21901, IsRequired = false, Name=@"allianceDiscordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AllianceDiscordRequest allianceDiscordRequest
@@ -601,7 +525,6 @@ namespace com.quareno.got.protocol
       get { return _allianceDiscordRequest; }
       set { _allianceDiscordRequest = value; }
     }
-    private ExchangeRequest _exchangeRequest = null;
     /// <summary>
     /// Numbers from 21900 upward continue the same scheme. All of them stay well below the 19000 to
     /// 19999 range that protobuf reserves, and below the maximum field number of 536870911.
@@ -613,7 +536,6 @@ namespace com.quareno.got.protocol
       get { return _exchangeRequest; }
       set { _exchangeRequest = value; }
     }
-    private GotScoreBoxRequest _gotScoreBoxRequest = null;
     [global::ProtoBuf.ProtoMember(21912, IsRequired = false, Name=@"gotScoreBoxRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GotScoreBoxRequest gotScoreBoxRequest
@@ -621,7 +543,6 @@ namespace com.quareno.got.protocol
       get { return _gotScoreBoxRequest; }
       set { _gotScoreBoxRequest = value; }
     }
-    private GotLimitTimeRewardRequest _gotLimitTimeRewardRequest = null;
     [global::ProtoBuf.ProtoMember(21951, IsRequired = false, Name=@"gotLimitTimeRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GotLimitTimeRewardRequest gotLimitTimeRewardRequest
@@ -629,7 +550,6 @@ namespace com.quareno.got.protocol
       get { return _gotLimitTimeRewardRequest; }
       set { _gotLimitTimeRewardRequest = value; }
     }
-    private UpgradeAccountRequest _upgradeAccountRequest = null;
     /// <summary>
     /// 21956 and 21958 are both used, and 21957 is not. 21958 keeps its own number and is not
     /// derived from 21956.
@@ -641,7 +561,6 @@ namespace com.quareno.got.protocol
       get { return _upgradeAccountRequest; }
       set { _upgradeAccountRequest = value; }
     }
-    private MicroEndUpgradeAccountRequest _microEndUpgradeAccountRequest = null;
     [global::ProtoBuf.ProtoMember(21958, IsRequired = false, Name=@"microEndUpgradeAccountRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public MicroEndUpgradeAccountRequest microEndUpgradeAccountRequest
@@ -649,7 +568,6 @@ namespace com.quareno.got.protocol
       get { return _microEndUpgradeAccountRequest; }
       set { _microEndUpgradeAccountRequest = value; }
     }
-    private InitiateGiftCodeActivityRequest _initiateGiftCodeActivityRequest = null;
     /// <summary>
     /// The gift-code slots 21961 to 21963 are separate members. A message can carry any combination
     /// of them, including none.
@@ -661,7 +579,6 @@ namespace com.quareno.got.protocol
       get { return _initiateGiftCodeActivityRequest; }
       set { _initiateGiftCodeActivityRequest = value; }
     }
-    private ResendGiftCodeRequest _resendGiftCodeRequest = null;
     [global::ProtoBuf.ProtoMember(21962, IsRequired = false, Name=@"resendGiftCodeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ResendGiftCodeRequest resendGiftCodeRequest
@@ -669,7 +586,6 @@ namespace com.quareno.got.protocol
       get { return _resendGiftCodeRequest; }
       set { _resendGiftCodeRequest = value; }
     }
-    private UseGiftCodeRequest _useGiftCodeRequest = null;
     [global::ProtoBuf.ProtoMember(21963, IsRequired = false, Name=@"useGiftCodeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public UseGiftCodeRequest useGiftCodeRequest
@@ -677,7 +593,6 @@ namespace com.quareno.got.protocol
       get { return _useGiftCodeRequest; }
       set { _useGiftCodeRequest = value; }
     }
-    private PeerageRequest _peerageRequest = null;
     /// <summary>
     /// The peerage slots 21971 to 21973 are the last members of the class. Adding a slot after them
     /// needs a number that is not in use, not merely one higher than 21973. Slot 34552 already
@@ -690,7 +605,6 @@ namespace com.quareno.got.protocol
       get { return _peerageRequest; }
       set { _peerageRequest = value; }
     }
-    private UpgradePeerageRequest _upgradePeerageRequest = null;
     /// <summary>
     /// Like every slot, this defaults to null and is left out of the output until it is assigned.
     /// </summary>
@@ -701,7 +615,6 @@ namespace com.quareno.got.protocol
       get { return _upgradePeerageRequest; }
       set { _upgradePeerageRequest = value; }
     }
-    private PeerageGotRequest _peerageGotRequest = null;
     /// <summary>
     /// The type name PeerageGotRequest and the member name peerageGotRequest match except for the
     /// first letter's case. protobuf-net reads the Name string exactly as given, so it must stay

@@ -2,12 +2,6 @@ namespace com.quareno.got.protocol
 {
     public partial class CSMessage_1 : global::ProtoBuf.IExtensible
     {
-        /// <summary>
-        /// Every slot in this class follows the same pattern. The private field starts as null, and
-        /// protobuf-net treats a null member as absent. A message where nothing was assigned
-        /// therefore serializes with none of these fields on the wire.
-        /// </summary>
-        private com.quareno.got.protocol.DragonStoneImplantRequest _dragonStoneImplantRequest = null;
 		/// <summary>
 		/// The number 23144 is the wire identity of this slot, and the server matches on it, not on
 		/// the property name. Renumbering or swapping two tags makes the server read the payload as
@@ -27,7 +21,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneImplantRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneRemoveRequest _dragonStoneRemoveRequest = null;
 		/// <summary>
 		/// The tags run consecutively from 23144 to 23151 for the dragon stone group. The next
 		/// shown tag is 23153, so 23152 is not used by this class. The attributes require no
@@ -43,7 +36,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneRemoveRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneConsumeRequest _dragonStoneConsumeRequest = null;
 		/// <summary>
 		/// The Name string in the attribute does not appear in the binary encoding. Only the number
 		/// 23146 and the nested bytes are written, so renaming the property alone keeps the wire
@@ -57,7 +49,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneConsumeRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneLockRequest _dragonStoneLockRequest = null;
 		/// <summary>
 		/// DataFormat.Default for a message-typed member means the nested request is written as a
 		/// length-prefixed embedded message under this tag.
@@ -70,7 +61,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneLockRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneLotteryRequest _dragonStoneLotteryRequest = null;
 		/// <summary>
 		/// IsRequired = false together with DefaultValue(null) means a null value is skipped on
 		/// write and a missing tag leaves the field null on read. Neither case raises an error.
@@ -83,7 +73,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneLotteryRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneStorePurchaseRequest _dragonStoneStorePurchaseRequest = null;
 		[global::ProtoBuf.ProtoMember(23149, IsRequired = false, Name=@"dragonStoneStorePurchaseRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.DragonStoneStorePurchaseRequest dragonStoneStorePurchaseRequest
@@ -92,7 +81,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneStorePurchaseRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneLotteryRefreshRequest _dragonStoneLotteryRefreshRequest = null;
 		/// <summary>
 		/// Tag 23150 is the highest number in the run that begins at 23144. The numbers stay
 		/// contiguous only up to this point, because 23152 is skipped before the next shown member.
@@ -105,7 +93,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneLotteryRefreshRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonTravelEndRequest _dragonTravelEndRequest = null;
 		/// <summary>
 		/// The type name groups this slot with the dragon members, but the tag alone decides how it
 		/// is decoded. Moving the property elsewhere in the file does not change its encoding,
@@ -119,7 +106,6 @@ namespace com.quareno.got.protocol
             set { _dragonTravelEndRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneExchangeInfoRequest _dragonStoneExchangeInfoRequest = null;
 		/// <summary>
 		/// Tags 23152 and 23155 are skipped around this member. Any new member needs a number that
 		/// does not collide with one already declared on this class, because two members with the
@@ -133,7 +119,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneExchangeInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonScoreBoxClaimRequest _dragonScoreBoxClaimRequest = null;
 		[global::ProtoBuf.ProtoMember(23154, IsRequired = false, Name=@"dragonScoreBoxClaimRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.DragonScoreBoxClaimRequest dragonScoreBoxClaimRequest
@@ -142,7 +127,6 @@ namespace com.quareno.got.protocol
             set { _dragonScoreBoxClaimRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonEffectTargetCDTimeRequest _dragonEffectTargetCDTimeRequest = null;
 		/// <summary>
 		/// As with every slot here, assigning null removes this request from the next
 		/// serialization. Clearing a slot after sending is therefore enough to keep a reused
@@ -156,7 +140,6 @@ namespace com.quareno.got.protocol
             set { _dragonEffectTargetCDTimeRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneAwakeRequest _dragonStoneAwakeRequest = null;
 		[global::ProtoBuf.ProtoMember(23157, IsRequired = false, Name=@"dragonStoneAwakeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.DragonStoneAwakeRequest dragonStoneAwakeRequest
@@ -165,7 +148,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneAwakeRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneResetLevelRequest _dragonStoneResetLevelRequest = null;
 		[global::ProtoBuf.ProtoMember(23158, IsRequired = false, Name=@"dragonStoneResetLevelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.DragonStoneResetLevelRequest dragonStoneResetLevelRequest
@@ -174,7 +156,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneResetLevelRequest = value; }
         }
 
-        private com.quareno.got.protocol.DragonStoneDecomposeRequest _dragonStoneDecomposeRequest = null;
 		[global::ProtoBuf.ProtoMember(23159, IsRequired = false, Name=@"dragonStoneDecomposeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.DragonStoneDecomposeRequest dragonStoneDecomposeRequest
@@ -183,7 +164,6 @@ namespace com.quareno.got.protocol
             set { _dragonStoneDecomposeRequest = value; }
         }
 
-        private com.quareno.got.protocol.SpecialGiftInfoRequest _specialGiftInfoRequest = null;
 		/// <summary>
 		/// The gift slots start at 23161, after a jump from 23159. Keys in this range still encode
 		/// in three varint bytes. For example, (23161 &lt;&lt; 3) | 2 = 185290 lies between 16384
@@ -197,7 +177,6 @@ namespace com.quareno.got.protocol
             set { _specialGiftInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.BuySpecialGiftRequest _buySpecialGiftRequest = null;
 		[global::ProtoBuf.ProtoMember(23162, IsRequired = false, Name=@"buySpecialGiftRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.BuySpecialGiftRequest buySpecialGiftRequest
@@ -206,7 +185,6 @@ namespace com.quareno.got.protocol
             set { _buySpecialGiftRequest = value; }
         }
 
-        private com.quareno.got.protocol.ShowDisplayWallRequest _showDisplayWallRequest = null;
 		/// <summary>
 		/// The numbering jumps from 23162 to 23171 here. The class places no meaning on the size of
 		/// a jump; only uniqueness of each tag within the message matters to the serializer.
@@ -219,7 +197,6 @@ namespace com.quareno.got.protocol
             set { _showDisplayWallRequest = value; }
         }
 
-        private com.quareno.got.protocol.ChangeDisplayInfoRequest _changeDisplayInfoRequest = null;
 		[global::ProtoBuf.ProtoMember(23172, IsRequired = false, Name=@"changeDisplayInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.ChangeDisplayInfoRequest changeDisplayInfoRequest
@@ -228,7 +205,6 @@ namespace com.quareno.got.protocol
             set { _changeDisplayInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.FirstTimeClickRequest _firstTimeClickRequest = null;
 		/// <summary>
 		/// This slot has no special handling. It gets the same null default and optional flag as
 		/// the neighbouring members, so an unset click request costs zero bytes on the wire.
@@ -241,7 +217,6 @@ namespace com.quareno.got.protocol
             set { _firstTimeClickRequest = value; }
         }
 
-        private com.quareno.got.protocol.ProductionCalendarRequest _productionCalendarRequest = null;
 		[global::ProtoBuf.ProtoMember(23176, IsRequired = false, Name=@"productionCalendarRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.ProductionCalendarRequest productionCalendarRequest
@@ -250,7 +225,6 @@ namespace com.quareno.got.protocol
             set { _productionCalendarRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetAppearanceInfoRequest _getAppearanceInfoRequest = null;
 		/// <summary>
 		/// The appearance slots use 23181, 23182, 23184 and 23185. Tag 23183 is not declared on
 		/// this class, and a payload carrying it matches none of the members shown here.
@@ -263,7 +237,6 @@ namespace com.quareno.got.protocol
             set { _getAppearanceInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.AppearanceUseRequest _appearanceUseRequest = null;
 		[global::ProtoBuf.ProtoMember(23182, IsRequired = false, Name=@"appearanceUseRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AppearanceUseRequest appearanceUseRequest
@@ -272,7 +245,6 @@ namespace com.quareno.got.protocol
             set { _appearanceUseRequest = value; }
         }
 
-        private com.quareno.got.protocol.AppearanceUnloadRequest _appearanceUnloadRequest = null;
 		/// <summary>
 		/// Assigning a new instance replaces the previous reference without copying it. Later
 		/// mutation of the same object before sending changes what gets serialized.
@@ -285,7 +257,6 @@ namespace com.quareno.got.protocol
             set { _appearanceUnloadRequest = value; }
         }
 
-        private com.quareno.got.protocol.AppearanceRedPointCancelRequest _appearanceRedPointCancelRequest = null;
 		[global::ProtoBuf.ProtoMember(23185, IsRequired = false, Name=@"appearanceRedPointCancelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AppearanceRedPointCancelRequest appearanceRedPointCancelRequest
@@ -294,7 +265,6 @@ namespace com.quareno.got.protocol
             set { _appearanceRedPointCancelRequest = value; }
         }
 
-        private com.quareno.got.protocol.HeroRelationImproveRequest _heroRelationImproveRequest = null;
 		/// <summary>
 		/// The hero relation slots occupy 23201 through 23205 contiguously. Inserting a member
 		/// between them means choosing a number outside that run, not shifting the existing ones.
@@ -307,7 +277,6 @@ namespace com.quareno.got.protocol
             set { _heroRelationImproveRequest = value; }
         }
 
-        private com.quareno.got.protocol.HeroRelationUpgradeRequest _heroRelationUpgradeRequest = null;
 		[global::ProtoBuf.ProtoMember(23202, IsRequired = false, Name=@"heroRelationUpgradeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.HeroRelationUpgradeRequest heroRelationUpgradeRequest
@@ -316,7 +285,6 @@ namespace com.quareno.got.protocol
             set { _heroRelationUpgradeRequest = value; }
         }
 
-        private com.quareno.got.protocol.HeroRelationQueueRequest _heroRelationQueueRequest = null;
 		/// <summary>
 		/// Like the other slots, this one holds a single request object, not a list. Setting it
 		/// twice before sending keeps only the last value.
@@ -329,7 +297,6 @@ namespace com.quareno.got.protocol
             set { _heroRelationQueueRequest = value; }
         }
 
-        private com.quareno.got.protocol.HeroRelationOperateRequest _heroRelationOperateRequest = null;
 		[global::ProtoBuf.ProtoMember(23204, IsRequired = false, Name=@"heroRelationOperateRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.HeroRelationOperateRequest heroRelationOperateRequest
@@ -338,7 +305,6 @@ namespace com.quareno.got.protocol
             set { _heroRelationOperateRequest = value; }
         }
 
-        private com.quareno.got.protocol.HeroRelationInfoRequest _heroRelationInfoRequest = null;
 		/// <summary>
 		/// Tag 23205 closes the hero relation run. The next member starts at 23211, leaving 23206
 		/// to 23210 undeclared here.
@@ -351,7 +317,6 @@ namespace com.quareno.got.protocol
             set { _heroRelationInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceChallengeRequest _allianceChallengeRequest = null;
 		/// <summary>
 		/// The challenge slots run 23211 to 23217, then jump to 23219. Tag 23218 is not declared on
 		/// this class.
@@ -364,7 +329,6 @@ namespace com.quareno.got.protocol
             set { _allianceChallengeRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceChallengePlayerRankRequest _allianceChallengePlayerRankRequest = null;
 		[global::ProtoBuf.ProtoMember(23212, IsRequired = false, Name=@"allianceChallengePlayerRankRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceChallengePlayerRankRequest allianceChallengePlayerRankRequest
@@ -373,7 +337,6 @@ namespace com.quareno.got.protocol
             set { _allianceChallengePlayerRankRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceChallengeAllianceRankRequest _allianceChallengeAllianceRankRequest = null;
 		/// <summary>
 		/// The player-rank and alliance-rank requests are distinct types on adjacent tags, 23212
 		/// and 23213. Swapping their numbers would make each one decode as the other's type on the
@@ -387,7 +350,6 @@ namespace com.quareno.got.protocol
             set { _allianceChallengeAllianceRankRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceChallengeEndInfoRequest _allianceChallengeEndInfoRequest = null;
 		[global::ProtoBuf.ProtoMember(23214, IsRequired = false, Name=@"allianceChallengeEndInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceChallengeEndInfoRequest allianceChallengeEndInfoRequest
@@ -396,7 +358,6 @@ namespace com.quareno.got.protocol
             set { _allianceChallengeEndInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceChallengePveBuffInfoRequest _allianceChallengePveBuffInfoRequest = null;
 		[global::ProtoBuf.ProtoMember(23215, IsRequired = false, Name=@"allianceChallengePveBuffInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceChallengePveBuffInfoRequest allianceChallengePveBuffInfoRequest
@@ -405,7 +366,6 @@ namespace com.quareno.got.protocol
             set { _allianceChallengePveBuffInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceChallengePveBuffPickRequest _allianceChallengePveBuffPickRequest = null;
 		/// <summary>
 		/// Nothing here links the buff info slot 23215 to the buff pick slot 23216. Any required
 		/// order between querying and picking is not enforced by this envelope.
@@ -418,7 +378,6 @@ namespace com.quareno.got.protocol
             set { _allianceChallengePveBuffPickRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceChallengeBossBattleRequest _allianceChallengeBossBattleRequest = null;
 		[global::ProtoBuf.ProtoMember(23217, IsRequired = false, Name=@"allianceChallengeBossBattleRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceChallengeBossBattleRequest allianceChallengeBossBattleRequest
@@ -427,7 +386,6 @@ namespace com.quareno.got.protocol
             set { _allianceChallengeBossBattleRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceChallengeOnceFightRequest _allianceChallengeOnceFightRequest = null;
 		/// <summary>
 		/// Tag 23219 follows 23217 directly in this file. An encoder emitting this member writes
 		/// key (23219 &lt;&lt; 3) | 2 = 185754.
@@ -440,7 +398,6 @@ namespace com.quareno.got.protocol
             set { _allianceChallengeOnceFightRequest = value; }
         }
 
-        private com.quareno.got.protocol.NewsSharingRequest _newsSharingRequest = null;
 		/// <summary>
 		/// The numbering jumps to 23251. From here the slots fall in scattered small runs: 23251,
 		/// 23256 to 23258, 23266 to 23267, and 23269 to 23271.
@@ -453,7 +410,6 @@ namespace com.quareno.got.protocol
             set { _newsSharingRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetDragonPhotoListRequest _getDragonPhotoListRequest = null;
 		[global::ProtoBuf.ProtoMember(23256, IsRequired = false, Name=@"getDragonPhotoListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.GetDragonPhotoListRequest getDragonPhotoListRequest
@@ -462,7 +418,6 @@ namespace com.quareno.got.protocol
             set { _getDragonPhotoListRequest = value; }
         }
 
-        private com.quareno.got.protocol.DeleteDragonPhotoRequest _deleteDragonPhotoRequest = null;
 		[global::ProtoBuf.ProtoMember(23257, IsRequired = false, Name=@"deleteDragonPhotoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.DeleteDragonPhotoRequest deleteDragonPhotoRequest
@@ -471,7 +426,6 @@ namespace com.quareno.got.protocol
             set { _deleteDragonPhotoRequest = value; }
         }
 
-        private com.quareno.got.protocol.BuyBoxRequest _buyBoxRequest = null;
 		/// <summary>
 		/// This purchase slot is optional like all others. Leaving it null means no purchase
 		/// payload is serialized at all; it does not mean a purchase with default values.
@@ -484,7 +438,6 @@ namespace com.quareno.got.protocol
             set { _buyBoxRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetVIPShopInfoRequest _getVIPShopInfoRequest = null;
 		/// <summary>
 		/// The shop slots share no base type in this file. Each is a separate member with its own
 		/// tag, so adding a shop request means adding a new member and number, not extending an
@@ -498,7 +451,6 @@ namespace com.quareno.got.protocol
             set { _getVIPShopInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.VipShopBuyItemRequest _vipShopBuyItemRequest = null;
 		[global::ProtoBuf.ProtoMember(23267, IsRequired = false, Name=@"vipShopBuyItemRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.VipShopBuyItemRequest vipShopBuyItemRequest
@@ -507,7 +459,6 @@ namespace com.quareno.got.protocol
             set { _vipShopBuyItemRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetVipFreeGiftRequest _getVipFreeGiftRequest = null;
 		[global::ProtoBuf.ProtoMember(23269, IsRequired = false, Name=@"getVipFreeGiftRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.GetVipFreeGiftRequest getVipFreeGiftRequest
@@ -516,7 +467,6 @@ namespace com.quareno.got.protocol
             set { _getVipFreeGiftRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetFreeVipPointRequest _getFreeVipPointRequest = null;
 		/// <summary>
 		/// Tag 23270 sits between 23269 and 23271. All three remain independent optional members
 		/// despite their adjacent numbers.
@@ -529,7 +479,6 @@ namespace com.quareno.got.protocol
             set { _getFreeVipPointRequest = value; }
         }
 
-        private com.quareno.got.protocol.ShoppingCartChangeRequest _shoppingCartChangeRequest = null;
 		/// <summary>
 		/// Tag 23271 is the last tag below 23501 in this class. Everything after it belongs to the
 		/// guild war range.
@@ -542,7 +491,6 @@ namespace com.quareno.got.protocol
             set { _shoppingCartChangeRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarApplyRequest _allianceWarApplyRequest = null;
 		/// <summary>
 		/// The guild war slots begin at 23501 and run contiguously through 23515. Keys here are
 		/// still three bytes: (23501 &lt;&lt; 3) | 2 = 188010.
@@ -555,7 +503,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarApplyRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarWinnersRequest _allianceWarWinnersRequest = null;
 		[global::ProtoBuf.ProtoMember(23502, IsRequired = false, Name=@"allianceWarWinnersRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarWinnersRequest allianceWarWinnersRequest
@@ -564,7 +511,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarWinnersRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarHistoryPointRequest _allianceWarHistoryPointRequest = null;
 		[global::ProtoBuf.ProtoMember(23503, IsRequired = false, Name=@"allianceWarHistoryPointRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarHistoryPointRequest allianceWarHistoryPointRequest
@@ -573,7 +519,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarHistoryPointRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarShopInfoRequest _allianceWarShopInfoRequest = null;
 		[global::ProtoBuf.ProtoMember(23504, IsRequired = false, Name=@"allianceWarShopInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarShopInfoRequest allianceWarShopInfoRequest
@@ -582,7 +527,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarShopInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarShopBuyRequest _allianceWarShopBuyRequest = null;
 		[global::ProtoBuf.ProtoMember(23505, IsRequired = false, Name=@"allianceWarShopBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarShopBuyRequest allianceWarShopBuyRequest
@@ -591,7 +535,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarShopBuyRequest = value; }
         }
 
-        private com.quareno.got.protocol.AlliancePlayerRankRequest _alliancePlayerRankRequest = null;
 		/// <summary>
 		/// This member sits inside the guild war run at 23506 even though its name lacks the war
 		/// prefix. Its number, not its name, places it there for the serializer.
@@ -604,7 +547,6 @@ namespace com.quareno.got.protocol
             set { _alliancePlayerRankRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarGroupRequest _allianceWarGroupRequest = null;
 		[global::ProtoBuf.ProtoMember(23507, IsRequired = false, Name=@"allianceWarGroupRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarGroupRequest allianceWarGroupRequest
@@ -613,7 +555,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarGroupRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarEnterRequest _allianceWarEnterRequest = null;
 		[global::ProtoBuf.ProtoMember(23508, IsRequired = false, Name=@"allianceWarEnterRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarEnterRequest allianceWarEnterRequest
@@ -622,7 +563,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarEnterRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarReportRequest _allianceWarReportRequest = null;
 		[global::ProtoBuf.ProtoMember(23509, IsRequired = false, Name=@"allianceWarReportRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarReportRequest allianceWarReportRequest
@@ -631,7 +571,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarReportRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarReportShareRequest _allianceWarReportShareRequest = null;
 		[global::ProtoBuf.ProtoMember(23510, IsRequired = false, Name=@"allianceWarReportShareRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarReportShareRequest allianceWarReportShareRequest
@@ -640,7 +579,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarReportShareRequest = value; }
         }
 
-        private com.quareno.got.protocol.WarMiracleGarrisonRequest _warMiracleGarrisonRequest = null;
 		/// <summary>
 		/// The name prefix differs from its neighbours, but tag 23511 continues the contiguous war
 		/// run. Renaming it to match would not affect the wire, while renumbering would.
@@ -653,7 +591,6 @@ namespace com.quareno.got.protocol
             set { _warMiracleGarrisonRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarMiracleReturnMyselfRequest _allianceWarMiracleReturnMyselfRequest = null;
 		[global::ProtoBuf.ProtoMember(23512, IsRequired = false, Name=@"allianceWarMiracleReturnMyselfRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarMiracleReturnMyselfRequest allianceWarMiracleReturnMyselfRequest
@@ -662,7 +599,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarMiracleReturnMyselfRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarMiracleOwnerReturnRequest _allianceWarMiracleOwnerReturnRequest = null;
 		[global::ProtoBuf.ProtoMember(23513, IsRequired = false, Name=@"allianceWarMiracleOwnerReturnRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarMiracleOwnerReturnRequest allianceWarMiracleOwnerReturnRequest
@@ -671,7 +607,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarMiracleOwnerReturnRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarMiracleReinforceRequest _allianceWarMiracleReinforceRequest = null;
 		[global::ProtoBuf.ProtoMember(23514, IsRequired = false, Name=@"allianceWarMiracleReinforceRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarMiracleReinforceRequest allianceWarMiracleReinforceRequest
@@ -680,7 +615,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarMiracleReinforceRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarRecallMarchRequest _allianceWarRecallMarchRequest = null;
 		/// <summary>
 		/// Tag 23515 ends the contiguous war run. The next member uses 23524, so 23516 to 23523 are
 		/// not declared in this class.
@@ -693,7 +627,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarRecallMarchRequest = value; }
         }
 
-        private com.quareno.got.protocol.SetCastleGridRequest _setCastleGridRequest = null;
 		/// <summary>
 		/// This castle grid slot lies in the war number range at 23524. Decoding depends only on
 		/// the tag mapping to SetCastleGridRequest.
@@ -706,7 +639,6 @@ namespace com.quareno.got.protocol
             set { _setCastleGridRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetAllianceWarQueueInfoRequest _getAllianceWarQueueInfoRequest = null;
 		[global::ProtoBuf.ProtoMember(23525, IsRequired = false, Name=@"getAllianceWarQueueInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.GetAllianceWarQueueInfoRequest getAllianceWarQueueInfoRequest
@@ -715,7 +647,6 @@ namespace com.quareno.got.protocol
             set { _getAllianceWarQueueInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarPlayerMapInfoRequest _allianceWarPlayerMapInfoRequest = null;
 		[global::ProtoBuf.ProtoMember(23526, IsRequired = false, Name=@"allianceWarPlayerMapInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarPlayerMapInfoRequest allianceWarPlayerMapInfoRequest
@@ -724,7 +655,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarPlayerMapInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarRankRecordRequest _allianceWarRankRecordRequest = null;
 		/// <summary>
 		/// The numbering skips from 23526 to 23531 and then to 23536. Each member here still
 		/// decodes independently of whether its neighbours are present.
@@ -737,7 +667,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarRankRecordRequest = value; }
         }
 
-        private com.quareno.got.protocol.SpeedupAllianceWarQueueRequest _speedupAllianceWarQueueRequest = null;
 		[global::ProtoBuf.ProtoMember(23536, IsRequired = false, Name=@"speedupAllianceWarQueueRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.SpeedupAllianceWarQueueRequest speedupAllianceWarQueueRequest
@@ -746,7 +675,6 @@ namespace com.quareno.got.protocol
             set { _speedupAllianceWarQueueRequest = value; }
         }
 
-        private com.quareno.got.protocol.AssemblyImmediatelyStartRequest _assemblyImmediatelyStartRequest = null;
 		/// <summary>
 		/// An envelope may carry this request alongside other war requests. The class does not
 		/// reject combinations, so any exclusivity must be kept by whoever fills the slots.
@@ -759,7 +687,6 @@ namespace com.quareno.got.protocol
             set { _assemblyImmediatelyStartRequest = value; }
         }
 
-        private com.quareno.got.protocol.EnemyCampScoreRequest _enemyCampScoreRequest = null;
 		[global::ProtoBuf.ProtoMember(23538, IsRequired = false, Name=@"enemyCampScoreRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.EnemyCampScoreRequest enemyCampScoreRequest
@@ -768,7 +695,6 @@ namespace com.quareno.got.protocol
             set { _enemyCampScoreRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest _allianceWarQueueMarchInfoRequest = null;
 		[global::ProtoBuf.ProtoMember(23539, IsRequired = false, Name=@"allianceWarQueueMarchInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest allianceWarQueueMarchInfoRequest
@@ -777,7 +703,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarQueueMarchInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarWoundedSoldiersRequest _allianceWarWoundedSoldiersRequest = null;
 		[global::ProtoBuf.ProtoMember(23540, IsRequired = false, Name=@"allianceWarWoundedSoldiersRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public com.quareno.got.protocol.AllianceWarWoundedSoldiersRequest allianceWarWoundedSoldiersRequest
@@ -786,7 +711,6 @@ namespace com.quareno.got.protocol
             set { _allianceWarWoundedSoldiersRequest = value; }
         }
 
-        private com.quareno.got.protocol.AllianceWarCureSoldiersRequest _allianceWarCureSoldiersRequest = null;
 		/// <summary>
 		/// Tag 23541 is the highest number in this class. Its key (23541 &lt;&lt; 3) | 2 = 188330
 		/// still fits in three varint bytes, as would every tag up to 262143.

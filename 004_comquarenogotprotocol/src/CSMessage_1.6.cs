@@ -4,11 +4,6 @@ namespace com.quareno.got.protocol
   {
     
     /// <summary>
-    /// Null is the "not sent" state for every request slot in this class. Code that reads an
-    /// incoming message should null-check each property before using it.
-    /// </summary>
-    private com.quareno.got.protocol.HistorianReportRequest _historianReportRequest = null;
-    /// <summary>
     /// The tag 24515 is what goes on the wire, not the property name. Renumbering it breaks
     /// decoding with any peer still using the old number. Leaving the field null means it is not
     /// written at all, so a receiver sees it as absent.
@@ -21,7 +16,6 @@ namespace com.quareno.got.protocol
       set { _historianReportRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetHistorianBulletinRequest _getHistorianBulletinRequest = null;
     /// <summary>
     /// The tag 24516 follows the previous one, but neighbours are not required to be consecutive.
     /// Several numbers in this class are skipped, for example 24517 to 24519.
@@ -34,7 +28,6 @@ namespace com.quareno.got.protocol
       set { _getHistorianBulletinRequest = value; }
     }
 
-    private com.quareno.got.protocol.CancelPostLikeRequest _cancelPostLikeRequest = null;
     /// <summary>
     /// The tag 24520 follows a gap after 24516. Adding a new request under any number that already
     /// appears in this class, in any of its parts, makes serialization fail.
@@ -47,7 +40,6 @@ namespace com.quareno.got.protocol
       set { _cancelPostLikeRequest = value; }
     }
 
-    private com.quareno.got.protocol.ClearPriorPostRequest _clearPriorPostRequest = null;
     [global::ProtoBuf.ProtoMember(24521, IsRequired = false, Name=@"clearPriorPostRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ClearPriorPostRequest clearPriorPostRequest
@@ -56,7 +48,6 @@ namespace com.quareno.got.protocol
       set { _clearPriorPostRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetHistorianRequest _getHistorianRequest = null;
     /// <summary>
     /// This property holds only a reference. Assigning the same request object to two envelopes
     /// shares it, so a later change to it shows up in both.
@@ -69,7 +60,6 @@ namespace com.quareno.got.protocol
       set { _getHistorianRequest = value; }
     }
 
-    private com.quareno.got.protocol.PostSubReplyRequest _postSubReplyRequest = null;
     /// <summary>
     /// The sub-reply requests use tags 24523 to 24525 and 24528. A message may set several of these
     /// slots at once. Nothing in this class enforces that only one is set.
@@ -82,7 +72,6 @@ namespace com.quareno.got.protocol
       set { _postSubReplyRequest = value; }
     }
 
-    private com.quareno.got.protocol.DelPostSubReplyRequest _delPostSubReplyRequest = null;
     [global::ProtoBuf.ProtoMember(24524, IsRequired = false, Name=@"delPostSubReplyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.DelPostSubReplyRequest delPostSubReplyRequest
@@ -91,7 +80,6 @@ namespace com.quareno.got.protocol
       set { _delPostSubReplyRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetHistorianPostSubReplyRequest _getHistorianPostSubReplyRequest = null;
     [global::ProtoBuf.ProtoMember(24525, IsRequired = false, Name=@"getHistorianPostSubReplyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetHistorianPostSubReplyRequest getHistorianPostSubReplyRequest
@@ -100,7 +88,6 @@ namespace com.quareno.got.protocol
       set { _getHistorianPostSubReplyRequest = value; }
     }
 
-    private com.quareno.got.protocol.PostReplyLikeRequest _postReplyLikeRequest = null;
     [global::ProtoBuf.ProtoMember(24526, IsRequired = false, Name=@"postReplyLikeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.PostReplyLikeRequest postReplyLikeRequest
@@ -109,7 +96,6 @@ namespace com.quareno.got.protocol
       set { _postReplyLikeRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetHistorianSubReplyByNewMsgRequest _getHistorianSubReplyByNewMsgRequest = null;
     /// <summary>
     /// The tag 24528 comes after a gap at 24527. Decoding a tag that no member declares does not
     /// fail; protobuf-net passes it to the IExtensible extension storage.
@@ -122,7 +108,6 @@ namespace com.quareno.got.protocol
       set { _getHistorianSubReplyByNewMsgRequest = value; }
     }
 
-    private com.quareno.got.protocol.RemoveHistorianNewMsgRequest _removeHistorianNewMsgRequest = null;
     [global::ProtoBuf.ProtoMember(24530, IsRequired = false, Name=@"removeHistorianNewMsgRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RemoveHistorianNewMsgRequest removeHistorianNewMsgRequest
@@ -131,7 +116,6 @@ namespace com.quareno.got.protocol
       set { _removeHistorianNewMsgRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetSingleHistorianPostRequest _getSingleHistorianPostRequest = null;
     [global::ProtoBuf.ProtoMember(24531, IsRequired = false, Name=@"getSingleHistorianPostRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetSingleHistorianPostRequest getSingleHistorianPostRequest
@@ -140,7 +124,6 @@ namespace com.quareno.got.protocol
       set { _getSingleHistorianPostRequest = value; }
     }
 
-    private com.quareno.got.protocol.NewPveGetRequest _newPveGetRequest = null;
     /// <summary>
     /// The new campaign mode requests start at tag 24552 and skip 24553 and 24559. A new member
     /// must pick a free number rather than fill a gap by guesswork, because a number the other side
@@ -154,7 +137,6 @@ namespace com.quareno.got.protocol
       set { _newPveGetRequest = value; }
     }
 
-    private com.quareno.got.protocol.NewPveFightStartRequest _newPveFightStartRequest = null;
     [global::ProtoBuf.ProtoMember(24554, IsRequired = false, Name=@"newPveFightStartRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NewPveFightStartRequest newPveFightStartRequest
@@ -163,7 +145,6 @@ namespace com.quareno.got.protocol
       set { _newPveFightStartRequest = value; }
     }
 
-    private com.quareno.got.protocol.NewPveFightRequest _newPveFightRequest = null;
     [global::ProtoBuf.ProtoMember(24555, IsRequired = false, Name=@"newPveFightRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NewPveFightRequest newPveFightRequest
@@ -172,7 +153,6 @@ namespace com.quareno.got.protocol
       set { _newPveFightRequest = value; }
     }
 
-    private com.quareno.got.protocol.NewPveSweepRequest _newPveSweepRequest = null;
     [global::ProtoBuf.ProtoMember(24556, IsRequired = false, Name=@"newPveSweepRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NewPveSweepRequest newPveSweepRequest
@@ -181,7 +161,6 @@ namespace com.quareno.got.protocol
       set { _newPveSweepRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetNewPveTaskRequest _getNewPveTaskRequest = null;
     /// <summary>
     /// The getter and setter add no checks, so any object, or null, can be stored. Validating the
     /// content of the request is left to the code that builds or handles it.
@@ -194,7 +173,6 @@ namespace com.quareno.got.protocol
       set { _getNewPveTaskRequest = value; }
     }
 
-    private com.quareno.got.protocol.NewPveTaskAwardRequest _newPveTaskAwardRequest = null;
     [global::ProtoBuf.ProtoMember(24558, IsRequired = false, Name=@"newPveTaskAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NewPveTaskAwardRequest newPveTaskAwardRequest
@@ -203,7 +181,6 @@ namespace com.quareno.got.protocol
       set { _newPveTaskAwardRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetNewPveRankRequest _getNewPveRankRequest = null;
     [global::ProtoBuf.ProtoMember(24560, IsRequired = false, Name=@"getNewPveRankRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetNewPveRankRequest getNewPveRankRequest
@@ -212,7 +189,6 @@ namespace com.quareno.got.protocol
       set { _getNewPveRankRequest = value; }
     }
 
-    private com.quareno.got.protocol.BuyTimeLimitPrivilegeRequest _buyTimeLimitPrivilegeRequest = null;
     /// <summary>
     /// The purchase request rides in the same envelope as the social and campaign requests. Only
     /// its tag 24561 tells the receiver which handler applies.
@@ -225,7 +201,6 @@ namespace com.quareno.got.protocol
       set { _buyTimeLimitPrivilegeRequest = value; }
     }
 
-    private com.quareno.got.protocol.AllAtMeMessagesRequest _allAtMeMessagesRequest = null;
     /// <summary>
     /// The tags 24566 and 24567 carry the mention list and mark-as-read requests. Changing either
     /// number silently routes old clients' messages into a different field or into extension data.
@@ -238,7 +213,6 @@ namespace com.quareno.got.protocol
       set { _allAtMeMessagesRequest = value; }
     }
 
-    private com.quareno.got.protocol.ReadMessageAtMeRequest _readMessageAtMeRequest = null;
     [global::ProtoBuf.ProtoMember(24567, IsRequired = false, Name=@"readMessageAtMeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReadMessageAtMeRequest readMessageAtMeRequest
@@ -247,7 +221,6 @@ namespace com.quareno.got.protocol
       set { _readMessageAtMeRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetLuckRebateTaskRequest _getLuckRebateTaskRequest = null;
     /// <summary>
     /// The rebate requests occupy tags 24581 to 24584 with no gaps. Their order on the wire follows
     /// the tag, not the order in this file.
@@ -260,7 +233,6 @@ namespace com.quareno.got.protocol
       set { _getLuckRebateTaskRequest = value; }
     }
 
-    private com.quareno.got.protocol.RefreshLuckRebateRequest _refreshLuckRebateRequest = null;
     [global::ProtoBuf.ProtoMember(24582, IsRequired = false, Name=@"refreshLuckRebateRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RefreshLuckRebateRequest refreshLuckRebateRequest
@@ -269,7 +241,6 @@ namespace com.quareno.got.protocol
       set { _refreshLuckRebateRequest = value; }
     }
 
-    private com.quareno.got.protocol.BuyRebateItemRequest _buyRebateItemRequest = null;
     [global::ProtoBuf.ProtoMember(24583, IsRequired = false, Name=@"buyRebateItemRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.BuyRebateItemRequest buyRebateItemRequest
@@ -278,7 +249,6 @@ namespace com.quareno.got.protocol
       set { _buyRebateItemRequest = value; }
     }
 
-    private com.quareno.got.protocol.ExchangeRebateCoinRequest _exchangeRebateCoinRequest = null;
     [global::ProtoBuf.ProtoMember(24584, IsRequired = false, Name=@"exchangeRebateCoinRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ExchangeRebateCoinRequest exchangeRebateCoinRequest
@@ -287,7 +257,6 @@ namespace com.quareno.got.protocol
       set { _exchangeRebateCoinRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetCommanderGuideActivityInfoRequest _getCommanderGuideActivityInfoRequest = null;
     /// <summary>
     /// The commander guide activity is split across two tag ranges, 24591 to 24593 here and 40516
     /// to 40518 at the end. Both ranges must be kept when changing the activity.
@@ -300,7 +269,6 @@ namespace com.quareno.got.protocol
       set { _getCommanderGuideActivityInfoRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderGuideActivityGotRequest _commanderGuideActivityGotRequest = null;
     [global::ProtoBuf.ProtoMember(24592, IsRequired = false, Name=@"commanderGuideActivityGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CommanderGuideActivityGotRequest commanderGuideActivityGotRequest
@@ -309,7 +277,6 @@ namespace com.quareno.got.protocol
       set { _commanderGuideActivityGotRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderGuideActivityShopRequest _commanderGuideActivityShopRequest = null;
     [global::ProtoBuf.ProtoMember(24593, IsRequired = false, Name=@"commanderGuideActivityShopRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CommanderGuideActivityShopRequest commanderGuideActivityShopRequest
@@ -318,7 +285,6 @@ namespace com.quareno.got.protocol
       set { _commanderGuideActivityShopRequest = value; }
     }
 
-    private com.quareno.got.protocol.UpgradeHeroWakeLevelRequest _upgradeHeroWakeLevelRequest = null;
     /// <summary>
     /// The hero awakening block uses tags 24600 to 24605, then 24607. The Name string matters for
     /// text output and for code that looks members up by name. Binary decoding uses only the
@@ -332,7 +298,6 @@ namespace com.quareno.got.protocol
       set { _upgradeHeroWakeLevelRequest = value; }
     }
 
-    private com.quareno.got.protocol.ChangeSoulRequest _changeSoulRequest = null;
     /// <summary>
     /// IsRequired = false lets a message omit this field without a decode error. That is what
     /// allows each envelope to carry just the requests it needs.
@@ -345,7 +310,6 @@ namespace com.quareno.got.protocol
       set { _changeSoulRequest = value; }
     }
 
-    private com.quareno.got.protocol.ActiveHeroPotentialRequest _activeHeroPotentialRequest = null;
     [global::ProtoBuf.ProtoMember(24602, IsRequired = false, Name=@"activeHeroPotentialRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ActiveHeroPotentialRequest activeHeroPotentialRequest
@@ -354,7 +318,6 @@ namespace com.quareno.got.protocol
       set { _activeHeroPotentialRequest = value; }
     }
 
-    private com.quareno.got.protocol.BuyHeroPotentialItemRequest _buyHeroPotentialItemRequest = null;
     [global::ProtoBuf.ProtoMember(24603, IsRequired = false, Name=@"buyHeroPotentialItemRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.BuyHeroPotentialItemRequest buyHeroPotentialItemRequest
@@ -363,7 +326,6 @@ namespace com.quareno.got.protocol
       set { _buyHeroPotentialItemRequest = value; }
     }
 
-    private com.quareno.got.protocol.ChangeHeroFragmentRequest _changeHeroFragmentRequest = null;
     [global::ProtoBuf.ProtoMember(24604, IsRequired = false, Name=@"changeHeroFragmentRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ChangeHeroFragmentRequest changeHeroFragmentRequest
@@ -372,7 +334,6 @@ namespace com.quareno.got.protocol
       set { _changeHeroFragmentRequest = value; }
     }
 
-    private com.quareno.got.protocol.HeroShareRequest _heroShareRequest = null;
     [global::ProtoBuf.ProtoMember(24605, IsRequired = false, Name=@"heroShareRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.HeroShareRequest heroShareRequest
@@ -381,7 +342,6 @@ namespace com.quareno.got.protocol
       set { _heroShareRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetAllHeroAwakeCfgRequest _getAllHeroAwakeCfgRequest = null;
     [global::ProtoBuf.ProtoMember(24607, IsRequired = false, Name=@"getAllHeroAwakeCfgRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetAllHeroAwakeCfgRequest getAllHeroAwakeCfgRequest
@@ -390,7 +350,6 @@ namespace com.quareno.got.protocol
       set { _getAllHeroAwakeCfgRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetTreasureHuntInfoRequest _getTreasureHuntInfoRequest = null;
     /// <summary>
     /// The treasure hunt tags are 24621, 24622 and 24625. The fireworks request follows at 24627
     /// with no shared prefix, so grouping is by number only.
@@ -403,7 +362,6 @@ namespace com.quareno.got.protocol
       set { _getTreasureHuntInfoRequest = value; }
     }
 
-    private com.quareno.got.protocol.TreasureHuntRequest _treasureHuntRequest = null;
     [global::ProtoBuf.ProtoMember(24622, IsRequired = false, Name=@"treasureHuntRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TreasureHuntRequest treasureHuntRequest
@@ -412,7 +370,6 @@ namespace com.quareno.got.protocol
       set { _treasureHuntRequest = value; }
     }
 
-    private com.quareno.got.protocol.TreasureHuntAccumulateRewardGotRequest _treasureHuntAccumulateRewardGotRequest = null;
     [global::ProtoBuf.ProtoMember(24625, IsRequired = false, Name=@"treasureHuntAccumulateRewardGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TreasureHuntAccumulateRewardGotRequest treasureHuntAccumulateRewardGotRequest
@@ -421,7 +378,6 @@ namespace com.quareno.got.protocol
       set { _treasureHuntAccumulateRewardGotRequest = value; }
     }
 
-    private com.quareno.got.protocol.SetOffSingleFireworksRequest _setOffSingleFireworksRequest = null;
     [global::ProtoBuf.ProtoMember(24627, IsRequired = false, Name=@"setOffSingleFireworksRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SetOffSingleFireworksRequest setOffSingleFireworksRequest
@@ -430,7 +386,6 @@ namespace com.quareno.got.protocol
       set { _setOffSingleFireworksRequest = value; }
     }
 
-    private com.quareno.got.protocol.SetEquipSlotRefineParamRequest _setEquipSlotRefineParamRequest = null;
     /// <summary>
     /// The equipment requests at 24630 and 24631 are sent as nested messages, because
     /// DataFormat.Default for a reference type means length-prefixed embedded bytes.
@@ -443,7 +398,6 @@ namespace com.quareno.got.protocol
       set { _setEquipSlotRefineParamRequest = value; }
     }
 
-    private com.quareno.got.protocol.ReceiveEquipRequest _receiveEquipRequest = null;
     [global::ProtoBuf.ProtoMember(24631, IsRequired = false, Name=@"receiveEquipRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReceiveEquipRequest receiveEquipRequest
@@ -452,7 +406,6 @@ namespace com.quareno.got.protocol
       set { _receiveEquipRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderPassInfoRequest _commanderPassInfoRequest = null;
     /// <summary>
     /// The commander pass requests use tags 24641 to 24644, 24646, 24648 and 24650. Each odd gap is
     /// simply a number this class does not map.
@@ -465,7 +418,6 @@ namespace com.quareno.got.protocol
       set { _commanderPassInfoRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderPassBuyRequest _commanderPassBuyRequest = null;
     [global::ProtoBuf.ProtoMember(24642, IsRequired = false, Name=@"commanderPassBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CommanderPassBuyRequest commanderPassBuyRequest
@@ -474,7 +426,6 @@ namespace com.quareno.got.protocol
       set { _commanderPassBuyRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderPassGotRequest _commanderPassGotRequest = null;
     [global::ProtoBuf.ProtoMember(24643, IsRequired = false, Name=@"commanderPassGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CommanderPassGotRequest commanderPassGotRequest
@@ -483,7 +434,6 @@ namespace com.quareno.got.protocol
       set { _commanderPassGotRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderPassChangeHeroRequest _commanderPassChangeHeroRequest = null;
     [global::ProtoBuf.ProtoMember(24644, IsRequired = false, Name=@"commanderPassChangeHeroRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CommanderPassChangeHeroRequest commanderPassChangeHeroRequest
@@ -492,7 +442,6 @@ namespace com.quareno.got.protocol
       set { _commanderPassChangeHeroRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderPassShopInfoRequest _commanderPassShopInfoRequest = null;
     [global::ProtoBuf.ProtoMember(24646, IsRequired = false, Name=@"commanderPassShopInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CommanderPassShopInfoRequest commanderPassShopInfoRequest
@@ -501,7 +450,6 @@ namespace com.quareno.got.protocol
       set { _commanderPassShopInfoRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderPassFinishTaskRequest _commanderPassFinishTaskRequest = null;
     [global::ProtoBuf.ProtoMember(24648, IsRequired = false, Name=@"commanderPassFinishTaskRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CommanderPassFinishTaskRequest commanderPassFinishTaskRequest
@@ -510,7 +458,6 @@ namespace com.quareno.got.protocol
       set { _commanderPassFinishTaskRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetCommanderPassExceedLevelRewardRequest _getCommanderPassExceedLevelRewardRequest = null;
     [global::ProtoBuf.ProtoMember(24650, IsRequired = false, Name=@"getCommanderPassExceedLevelRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetCommanderPassExceedLevelRewardRequest getCommanderPassExceedLevelRewardRequest
@@ -519,7 +466,6 @@ namespace com.quareno.got.protocol
       set { _getCommanderPassExceedLevelRewardRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsCreateTroopRequest _rtsCreateTroopRequest = null;
     /// <summary>
     /// The tags jump from the 24xxx range to 40000 here. Every tag in this class must stay unique,
     /// including tags declared in other parts of this partial class. protobuf-net rejects a type
@@ -533,7 +479,6 @@ namespace com.quareno.got.protocol
       set { _rtsCreateTroopRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsDragTroopRequest _rtsDragTroopRequest = null;
     /// <summary>
     /// In the real-time map requests, each troop action is its own optional slot. A sender that
     /// sets both create and drag in one envelope transmits both.
@@ -546,7 +491,6 @@ namespace com.quareno.got.protocol
       set { _rtsDragTroopRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsGameJoinRequest _rtsGameJoinRequest = null;
     [global::ProtoBuf.ProtoMember(40002, IsRequired = false, Name=@"rtsGameJoinRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsGameJoinRequest rtsGameJoinRequest
@@ -555,7 +499,6 @@ namespace com.quareno.got.protocol
       set { _rtsGameJoinRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsMapViewRequest _rtsMapViewRequest = null;
     [global::ProtoBuf.ProtoMember(40003, IsRequired = false, Name=@"rtsMapViewRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsMapViewRequest rtsMapViewRequest
@@ -564,7 +507,6 @@ namespace com.quareno.got.protocol
       set { _rtsMapViewRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsTestAoeSkillRangeRequest _rtsTestAoeSkillRangeRequest = null;
     /// <summary>
     /// The tag 40009 follows 40003 and is in turn followed by 40010 to 40014. The receiver routes
     /// on the tag alone, so this test request travels like any other.
@@ -577,7 +519,6 @@ namespace com.quareno.got.protocol
       set { _rtsTestAoeSkillRangeRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsCastleMoveRequest _rtsCastleMoveRequest = null;
     [global::ProtoBuf.ProtoMember(40010, IsRequired = false, Name=@"rtsCastleMoveRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsCastleMoveRequest rtsCastleMoveRequest
@@ -586,7 +527,6 @@ namespace com.quareno.got.protocol
       set { _rtsCastleMoveRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsWorldEnterMapRequest _rtsWorldEnterMapRequest = null;
     [global::ProtoBuf.ProtoMember(40011, IsRequired = false, Name=@"rtsWorldEnterMapRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsWorldEnterMapRequest rtsWorldEnterMapRequest
@@ -595,7 +535,6 @@ namespace com.quareno.got.protocol
       set { _rtsWorldEnterMapRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsWorldLeaveMapRequest _rtsWorldLeaveMapRequest = null;
     [global::ProtoBuf.ProtoMember(40012, IsRequired = false, Name=@"rtsWorldLeaveMapRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsWorldLeaveMapRequest rtsWorldLeaveMapRequest
@@ -604,7 +543,6 @@ namespace com.quareno.got.protocol
       set { _rtsWorldLeaveMapRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsSetPlayerCastleRequest _rtsSetPlayerCastleRequest = null;
     [global::ProtoBuf.ProtoMember(40013, IsRequired = false, Name=@"rtsSetPlayerCastleRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsSetPlayerCastleRequest rtsSetPlayerCastleRequest
@@ -613,7 +551,6 @@ namespace com.quareno.got.protocol
       set { _rtsSetPlayerCastleRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsTroopHoldRequest _rtsTroopHoldRequest = null;
     [global::ProtoBuf.ProtoMember(40014, IsRequired = false, Name=@"rtsTroopHoldRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsTroopHoldRequest rtsTroopHoldRequest
@@ -622,7 +559,6 @@ namespace com.quareno.got.protocol
       set { _rtsTroopHoldRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsPlayerAllTroopInfoRequest _rtsPlayerAllTroopInfoRequest = null;
     [global::ProtoBuf.ProtoMember(40016, IsRequired = false, Name=@"rtsPlayerAllTroopInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsPlayerAllTroopInfoRequest rtsPlayerAllTroopInfoRequest
@@ -631,7 +567,6 @@ namespace com.quareno.got.protocol
       set { _rtsPlayerAllTroopInfoRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsGiveUpWinterFellItemRequest _rtsGiveUpWinterFellItemRequest = null;
     /// <summary>
     /// The tags 40020, 40023 to 40025 and 40027 to 40028 are spread out. Keep each number tied to
     /// its type whenever a member is renamed.
@@ -644,7 +579,6 @@ namespace com.quareno.got.protocol
       set { _rtsGiveUpWinterFellItemRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsEmployHeroRequest _rtsEmployHeroRequest = null;
     [global::ProtoBuf.ProtoMember(40023, IsRequired = false, Name=@"rtsEmployHeroRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsEmployHeroRequest rtsEmployHeroRequest
@@ -653,7 +587,6 @@ namespace com.quareno.got.protocol
       set { _rtsEmployHeroRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsEmployHeroListRequest _rtsEmployHeroListRequest = null;
     [global::ProtoBuf.ProtoMember(40024, IsRequired = false, Name=@"rtsEmployHeroListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsEmployHeroListRequest rtsEmployHeroListRequest
@@ -662,7 +595,6 @@ namespace com.quareno.got.protocol
       set { _rtsEmployHeroListRequest = value; }
     }
 
-    private com.quareno.got.protocol.RtsBoxRewardChooseRequest _rtsBoxRewardChooseRequest = null;
     [global::ProtoBuf.ProtoMember(40025, IsRequired = false, Name=@"rtsBoxRewardChooseRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RtsBoxRewardChooseRequest rtsBoxRewardChooseRequest
@@ -671,7 +603,6 @@ namespace com.quareno.got.protocol
       set { _rtsBoxRewardChooseRequest = value; }
     }
 
-    private com.quareno.got.protocol.HolderRequest _holderRequest = null;
     /// <summary>
     /// The member name holderRequest is tied to tag 40027 on the wire. A rename that keeps the tag
     /// does not affect binary peers. A changed Name string affects only name-based lookups.
@@ -684,7 +615,6 @@ namespace com.quareno.got.protocol
       set { _holderRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetRtsWinterFellItemRequest _getRtsWinterFellItemRequest = null;
     [global::ProtoBuf.ProtoMember(40028, IsRequired = false, Name=@"getRtsWinterFellItemRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetRtsWinterFellItemRequest getRtsWinterFellItemRequest
@@ -693,7 +623,6 @@ namespace com.quareno.got.protocol
       set { _getRtsWinterFellItemRequest = value; }
     }
 
-    private com.quareno.got.protocol.GetRtsArmyFormationRequest _getRtsArmyFormationRequest = null;
     /// <summary>
     /// The formation get and save requests use the adjacent tags 40030 and 40031. Keeping them
     /// paired makes no difference to the wire format; only the numbers do.
@@ -706,7 +635,6 @@ namespace com.quareno.got.protocol
       set { _getRtsArmyFormationRequest = value; }
     }
 
-    private com.quareno.got.protocol.SaveRtsArmyFormationRequest _saveRtsArmyFormationRequest = null;
     [global::ProtoBuf.ProtoMember(40031, IsRequired = false, Name=@"saveRtsArmyFormationRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SaveRtsArmyFormationRequest saveRtsArmyFormationRequest
@@ -715,7 +643,6 @@ namespace com.quareno.got.protocol
       set { _saveRtsArmyFormationRequest = value; }
     }
 
-    private com.quareno.got.protocol.RecycleItemRequest _recycleItemRequest = null;
     /// <summary>
     /// The tag 40510 starts a further range. Tags above 2047 take three bytes of key on the wire,
     /// so every field in this class costs at least that much overhead whenever it is set.
@@ -728,7 +655,6 @@ namespace com.quareno.got.protocol
       set { _recycleItemRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderGuideLotteryRequest _commanderGuideLotteryRequest = null;
     [global::ProtoBuf.ProtoMember(40516, IsRequired = false, Name=@"commanderGuideLotteryRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CommanderGuideLotteryRequest commanderGuideLotteryRequest
@@ -737,7 +663,6 @@ namespace com.quareno.got.protocol
       set { _commanderGuideLotteryRequest = value; }
     }
 
-    private com.quareno.got.protocol.BuyCommanderGuideLotteryCoinRequest _buyCommanderGuideLotteryCoinRequest = null;
     [global::ProtoBuf.ProtoMember(40517, IsRequired = false, Name=@"buyCommanderGuideLotteryCoinRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.BuyCommanderGuideLotteryCoinRequest buyCommanderGuideLotteryCoinRequest
@@ -746,7 +671,6 @@ namespace com.quareno.got.protocol
       set { _buyCommanderGuideLotteryCoinRequest = value; }
     }
 
-    private com.quareno.got.protocol.CommanderGuideActivityLotterySelectPollRequest _commanderGuideActivityLotterySelectPollRequest = null;
     /// <summary>
     /// This is the last member in this part of the class. A new request added after it still needs
     /// a tag that is unused in every part of the class, not just the next number after 40518.

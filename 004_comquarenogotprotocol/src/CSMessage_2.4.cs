@@ -4,12 +4,6 @@ namespace com.quareno.got.protocol {
     public partial class CSMessage_2 : IExtensible
     {
         /// <summary>
-        /// Tag numbers, not property names, identify each field on the wire. Changing a tag breaks
-        /// decoding between client and server builds that disagree on it. A property can be renamed
-        /// freely as long as its tag stays the same.
-        /// </summary>
-        private RingWarReadReportRequest _ringWarReadReportRequest = null;
-        /// <summary>
         /// IsRequired = false together with a null default means that leaving the property null
         /// sends nothing for this field. A receiver that finds the tag absent leaves the property
         /// null, so null is how "not present" is read.
@@ -22,11 +16,6 @@ namespace com.quareno.got.protocol {
             set { _ringWarReadReportRequest = value; }
         }
 
-        /// <summary>
-        /// Each property here holds one nested message type. A caller sets only the request it
-        /// wants to send, and readers check which properties are non-null.
-        /// </summary>
-        private RingWarGetBattleReportRequest _ringWarGetBattleReportRequest = null;
         [global::ProtoBuf.ProtoMember(41118, IsRequired = false, Name="ringWarGetBattleReportRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public RingWarGetBattleReportRequest ringWarGetBattleReportRequest
@@ -35,11 +24,6 @@ namespace com.quareno.got.protocol {
             set { _ringWarGetBattleReportRequest = value; }
         }
 
-        /// <summary>
-        /// Tags in this class do not have to be contiguous. Each new member needs a tag that no
-        /// other member of the class already uses.
-        /// </summary>
-        private RingWarTimesBuyRequest _ringWarTimesBuyRequest = null;
         [global::ProtoBuf.ProtoMember(41119, IsRequired = false, Name="ringWarTimesBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public RingWarTimesBuyRequest ringWarTimesBuyRequest
@@ -48,7 +32,6 @@ namespace com.quareno.got.protocol {
             set { _ringWarTimesBuyRequest = value; }
         }
 
-        private RingWarChallengeRequest _ringWarChallengeRequest = null;
         [global::ProtoBuf.ProtoMember(41120, IsRequired = false, Name="ringWarChallengeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public RingWarChallengeRequest ringWarChallengeRequest
@@ -57,7 +40,6 @@ namespace com.quareno.got.protocol {
             set { _ringWarChallengeRequest = value; }
         }
 
-        private RingWarRoundTimeRequest _ringWarRoundTimeRequest = null;
         /// <summary>
         /// Tags 41121 and 41122 are not consecutive in this file. This member keeps 41122 whatever
         /// order the properties are declared in.
@@ -70,7 +52,6 @@ namespace com.quareno.got.protocol {
             set { _ringWarRoundTimeRequest = value; }
         }
 
-        private RingWarPlayoffScheduleRequest _ringWarPlayoffScheduleRequest = null;
         [global::ProtoBuf.ProtoMember(41123, IsRequired = false, Name="ringWarPlayoffScheduleRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public RingWarPlayoffScheduleRequest ringWarPlayoffScheduleRequest
@@ -79,7 +60,6 @@ namespace com.quareno.got.protocol {
             set { _ringWarPlayoffScheduleRequest = value; }
         }
 
-        private RingWarPlayoffChampionInfoRequest _ringWarPlayoffChampionInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41124, IsRequired = false, Name="ringWarPlayoffChampionInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public RingWarPlayoffChampionInfoRequest ringWarPlayoffChampionInfoRequest
@@ -88,7 +68,6 @@ namespace com.quareno.got.protocol {
             set { _ringWarPlayoffChampionInfoRequest = value; }
         }
 
-        private RingWarReportShareRequest _ringWarReportShareRequest = null;
         [global::ProtoBuf.ProtoMember(41125, IsRequired = false, Name="ringWarReportShareRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public RingWarReportShareRequest ringWarReportShareRequest
@@ -97,7 +76,6 @@ namespace com.quareno.got.protocol {
             set { _ringWarReportShareRequest = value; }
         }
 
-        private RingWarRefreshFormationRequest _ringWarRefreshFormationRequest = null;
         [global::ProtoBuf.ProtoMember(41126, IsRequired = false, Name="ringWarRefreshFormationRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public RingWarRefreshFormationRequest ringWarRefreshFormationRequest
@@ -106,7 +84,6 @@ namespace com.quareno.got.protocol {
             set { _ringWarRefreshFormationRequest = value; }
         }
 
-        private RingWarFormationChangeRequest _ringWarFormationChangeRequest = null;
         [global::ProtoBuf.ProtoMember(41127, IsRequired = false, Name="ringWarFormationChangeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public RingWarFormationChangeRequest ringWarFormationChangeRequest
@@ -117,11 +94,6 @@ namespace com.quareno.got.protocol {
 
 
 
-        /// <summary>
-        /// Tags jump from 41127 to 41151 and then to 41200. Ordering in source does not affect
-        /// encoding, since protobuf-net orders output by tag.
-        /// </summary>
-        private NotifyRewardRequest _notifyRewardRequest = null;
         [global::ProtoBuf.ProtoMember(41151, IsRequired = false, Name="notifyRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public NotifyRewardRequest notifyRewardRequest
@@ -130,7 +102,6 @@ namespace com.quareno.got.protocol {
             set { _notifyRewardRequest = value; }
         }
 
-        private SeeMonthCardRequest _seeMonthCardRequest = null;
         [global::ProtoBuf.ProtoMember(41200, IsRequired = false, Name="seeMonthCardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public SeeMonthCardRequest seeMonthCardRequest
@@ -139,7 +110,6 @@ namespace com.quareno.got.protocol {
             set { _seeMonthCardRequest = value; }
         }
 
-        private GetMonthCardBaseInfoRequest _getMonthCardBaseInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41201, IsRequired = false, Name="getMonthCardBaseInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public GetMonthCardBaseInfoRequest getMonthCardBaseInfoRequest
@@ -148,7 +118,6 @@ namespace com.quareno.got.protocol {
             set { _getMonthCardBaseInfoRequest = value; }
         }
 
-        private SlotMachineLotteryRequest _slotMachineLotteryRequest = null;
         [global::ProtoBuf.ProtoMember(41211, IsRequired = false, Name="slotMachineLotteryRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public SlotMachineLotteryRequest slotMachineLotteryRequest
@@ -157,7 +126,6 @@ namespace com.quareno.got.protocol {
             set { _slotMachineLotteryRequest = value; }
         }
 
-        private SlotMachineRewardInfoRequest _slotMachineRewardInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41212, IsRequired = false, Name="slotMachineRewardInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public SlotMachineRewardInfoRequest slotMachineRewardInfoRequest
@@ -166,7 +134,6 @@ namespace com.quareno.got.protocol {
             set { _slotMachineRewardInfoRequest = value; }
         }
 
-        private SlotMachineTaskInfoRequest _slotMachineTaskInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41213, IsRequired = false, Name="slotMachineTaskInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public SlotMachineTaskInfoRequest slotMachineTaskInfoRequest
@@ -175,7 +142,6 @@ namespace com.quareno.got.protocol {
             set { _slotMachineTaskInfoRequest = value; }
         }
 
-        private SlotMachineTaskRewardRequest _slotMachineTaskRewardRequest = null;
         [global::ProtoBuf.ProtoMember(41214, IsRequired = false, Name="slotMachineTaskRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public SlotMachineTaskRewardRequest slotMachineTaskRewardRequest
@@ -184,7 +150,6 @@ namespace com.quareno.got.protocol {
             set { _slotMachineTaskRewardRequest = value; }
         }
 
-        private SlotMachineItemReceiveRequest _slotMachineItemReceiveRequest = null;
         [global::ProtoBuf.ProtoMember(41215, IsRequired = false, Name="slotMachineItemReceiveRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public SlotMachineItemReceiveRequest slotMachineItemReceiveRequest
@@ -193,7 +158,6 @@ namespace com.quareno.got.protocol {
             set { _slotMachineItemReceiveRequest = value; }
         }
 
-        private SlotMachineShopInfoRequest _slotMachineShopInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41216, IsRequired = false, Name="slotMachineShopInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public SlotMachineShopInfoRequest slotMachineShopInfoRequest
@@ -202,7 +166,6 @@ namespace com.quareno.got.protocol {
             set { _slotMachineShopInfoRequest = value; }
         }
 
-        private SlotMachineShopBuyRequest _slotMachineShopBuyRequest = null;
         [global::ProtoBuf.ProtoMember(41217, IsRequired = false, Name="slotMachineShopBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public SlotMachineShopBuyRequest slotMachineShopBuyRequest
@@ -212,11 +175,6 @@ namespace com.quareno.got.protocol {
         }
 
 
-        /// <summary>
-        /// Tags in the 41501 block are matched by number only. Moving a property within the file is
-        /// harmless, but editing its tag is not.
-        /// </summary>
-        private EnterNewDigTreasureWarRequest _enterNewDigTreasureWarRequest = null;
         [global::ProtoBuf.ProtoMember(41501, IsRequired = false, Name="enterNewDigTreasureWarRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public EnterNewDigTreasureWarRequest enterNewDigTreasureWarRequest
@@ -225,7 +183,6 @@ namespace com.quareno.got.protocol {
             set { _enterNewDigTreasureWarRequest = value; }
         }
 
-        private NewDigTreasurePageGetRequest _newDigTreasurePageGetRequest = null;
         [global::ProtoBuf.ProtoMember(41502, IsRequired = false, Name="newDigTreasurePageGetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public NewDigTreasurePageGetRequest newDigTreasurePageGetRequest
@@ -234,7 +191,6 @@ namespace com.quareno.got.protocol {
             set { _newDigTreasurePageGetRequest = value; }
         }
 
-        private GetDigTreasureActivityInfoRequest _getDigTreasureActivityInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41503, IsRequired = false, Name="getDigTreasureActivityInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public GetDigTreasureActivityInfoRequest getDigTreasureActivityInfoRequest
@@ -243,7 +199,6 @@ namespace com.quareno.got.protocol {
             set { _getDigTreasureActivityInfoRequest = value; }
         }
 
-        private DigTreasureBattleBriefRecordRequest _digTreasureBattleBriefRecordRequest = null;
         [global::ProtoBuf.ProtoMember(41504, IsRequired = false, Name="digTreasureBattleBriefRecordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public DigTreasureBattleBriefRecordRequest digTreasureBattleBriefRecordRequest
@@ -252,7 +207,6 @@ namespace com.quareno.got.protocol {
             set { _digTreasureBattleBriefRecordRequest = value; }
         }
 
-        private DigTreasureBattleReportRequest _digTreasureBattleReportRequest = null;
         [global::ProtoBuf.ProtoMember(41505, IsRequired = false, Name="digTreasureBattleReportRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public DigTreasureBattleReportRequest digTreasureBattleReportRequest
@@ -261,7 +215,6 @@ namespace com.quareno.got.protocol {
             set { _digTreasureBattleReportRequest = value; }
         }
 
-        private NewDigTreasureWarMapRequest _newDigTreasureWarMapRequest = null;
         [global::ProtoBuf.ProtoMember(41506, IsRequired = false, Name="newDigTreasureWarMapRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public NewDigTreasureWarMapRequest newDigTreasureWarMapRequest
@@ -270,7 +223,6 @@ namespace com.quareno.got.protocol {
             set { _newDigTreasureWarMapRequest = value; }
         }
 
-        private DigTreasureWarCreateMarchRequest _digTreasureWarCreateMarchRequest = null;
         [global::ProtoBuf.ProtoMember(41507, IsRequired = false, Name="digTreasureWarCreateMarchRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public DigTreasureWarCreateMarchRequest digTreasureWarCreateMarchRequest
@@ -279,7 +231,6 @@ namespace com.quareno.got.protocol {
             set { _digTreasureWarCreateMarchRequest = value; }
         }
 
-        private DigTreasureWarChangeDefenseRequest _digTreasureWarChangeDefenseRequest = null;
         [global::ProtoBuf.ProtoMember(41508, IsRequired = false, Name="digTreasureWarChangeDefenseRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public DigTreasureWarChangeDefenseRequest digTreasureWarChangeDefenseRequest
@@ -288,7 +239,6 @@ namespace com.quareno.got.protocol {
             set { _digTreasureWarChangeDefenseRequest = value; }
         }
 
-        private DigTreasureWarReturnMarchRequest _digTreasureWarReturnMarchRequest = null;
         [global::ProtoBuf.ProtoMember(41509, IsRequired = false, Name="digTreasureWarReturnMarchRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public DigTreasureWarReturnMarchRequest digTreasureWarReturnMarchRequest
@@ -297,7 +247,6 @@ namespace com.quareno.got.protocol {
             set { _digTreasureWarReturnMarchRequest = value; }
         }
 
-        private DigTreasureWarAddCollapseTimeRequest _digTreasureWarAddCollapseTimeRequest = null;
         [global::ProtoBuf.ProtoMember(41510, IsRequired = false, Name="digTreasureWarAddCollapseTimeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public DigTreasureWarAddCollapseTimeRequest digTreasureWarAddCollapseTimeRequest
@@ -306,7 +255,6 @@ namespace com.quareno.got.protocol {
             set { _digTreasureWarAddCollapseTimeRequest = value; }
         }
 
-        private DigTreasureWarReportShareRequest _digTreasureWarReportShareRequest = null;
         [global::ProtoBuf.ProtoMember(41511, IsRequired = false, Name="digTreasureWarReportShareRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public DigTreasureWarReportShareRequest digTreasureWarReportShareRequest
@@ -315,11 +263,6 @@ namespace com.quareno.got.protocol {
             set { _digTreasureWarReportShareRequest = value; }
         }
 
-        /// <summary>
-        /// The Name string is copied exactly from the property identifier, including its spelling.
-        /// Keep the two in step if either is edited.
-        /// </summary>
-        private GetTreasureDorpInfoRequest _getTreasureDorpInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41524, IsRequired = false, Name="getTreasureDorpInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public GetTreasureDorpInfoRequest getTreasureDorpInfoRequest
@@ -328,7 +271,6 @@ namespace com.quareno.got.protocol {
             set { _getTreasureDorpInfoRequest = value; }
         }
 
-        private GetTreasureLogRequest _getTreasureLogRequest = null;
         [global::ProtoBuf.ProtoMember(41525, IsRequired = false, Name="getTreasureLogRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public GetTreasureLogRequest getTreasureLogRequest
@@ -337,7 +279,6 @@ namespace com.quareno.got.protocol {
             set { _getTreasureLogRequest = value; }
         }
 
-        private NewDigTreasureInfoRequest _newDigTreasureInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41526, IsRequired = false, Name="newDigTreasureInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public NewDigTreasureInfoRequest newDigTreasureInfoRequest
@@ -346,11 +287,6 @@ namespace com.quareno.got.protocol {
             set { _newDigTreasureInfoRequest = value; }
         }
 
-        /// <summary>
-        /// The type, field and Name all use this spelling consistently. Correcting only one of them
-        /// would leave the attribute Name out of step with the property.
-        /// </summary>
-        private NewDigTreausreTaskRewardRequset _newDigTreausreTaskRewardRequset = null;
         [global::ProtoBuf.ProtoMember(41527, IsRequired = false, Name="newDigTreausreTaskRewardRequset", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public NewDigTreausreTaskRewardRequset newDigTreausreTaskRewardRequset
@@ -359,7 +295,6 @@ namespace com.quareno.got.protocol {
             set { _newDigTreausreTaskRewardRequset = value; }
         }
 
-        private NewDigTreasureSuperMineInfoRequest _newDigTreasureSuperMineInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41529, IsRequired = false, Name="newDigTreasureSuperMineInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public NewDigTreasureSuperMineInfoRequest newDigTreasureSuperMineInfoRequest
@@ -368,7 +303,6 @@ namespace com.quareno.got.protocol {
             set { _newDigTreasureSuperMineInfoRequest = value; }
         }
 
-        private NewDigTreasureSuperMineRankInfoRequest _newDigTreasureSuperMineRankInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41530, IsRequired = false, Name="newDigTreasureSuperMineRankInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public NewDigTreasureSuperMineRankInfoRequest newDigTreasureSuperMineRankInfoRequest
@@ -378,10 +312,6 @@ namespace com.quareno.got.protocol {
         }
 
 
-        /// <summary>
-        /// Tags jump from 41530 to 41555 here; the numbers only need to be unique, not consecutive.
-        /// </summary>
-        private CommanderRecallPassInfoRequest _commanderRecallPassInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41555, IsRequired = false, Name="commanderRecallPassInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public CommanderRecallPassInfoRequest commanderRecallPassInfoRequest
@@ -390,7 +320,6 @@ namespace com.quareno.got.protocol {
             set { _commanderRecallPassInfoRequest = value; }
         }
 
-        private CommanderRecallPassTaskInfoRequest _commanderRecallPassTaskInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41556, IsRequired = false, Name="commanderRecallPassTaskInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public CommanderRecallPassTaskInfoRequest commanderRecallPassTaskInfoRequest
@@ -399,7 +328,6 @@ namespace com.quareno.got.protocol {
             set { _commanderRecallPassTaskInfoRequest = value; }
         }
 
-        private CommanderRecallPassBuyRequest _commanderRecallPassBuyRequest = null;
         [global::ProtoBuf.ProtoMember(41557, IsRequired = false, Name="commanderRecallPassBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public CommanderRecallPassBuyRequest commanderRecallPassBuyRequest
@@ -408,7 +336,6 @@ namespace com.quareno.got.protocol {
             set { _commanderRecallPassBuyRequest = value; }
         }
 
-        private CommanderRecallPassGotRequest _commanderRecallPassGotRequest = null;
         [global::ProtoBuf.ProtoMember(41558, IsRequired = false, Name="commanderRecallPassGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public CommanderRecallPassGotRequest commanderRecallPassGotRequest
@@ -417,7 +344,6 @@ namespace com.quareno.got.protocol {
             set { _commanderRecallPassGotRequest = value; }
         }
 
-        private GetCommanderRecallPassExceedLevelRewardRequest _getCommanderRecallPassExceedLevelRewardRequest = null;
         [global::ProtoBuf.ProtoMember(41559, IsRequired = false, Name="getCommanderRecallPassExceedLevelRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public GetCommanderRecallPassExceedLevelRewardRequest getCommanderRecallPassExceedLevelRewardRequest
@@ -426,7 +352,6 @@ namespace com.quareno.got.protocol {
             set { _getCommanderRecallPassExceedLevelRewardRequest = value; }
         }
 
-        private CommanderRecallPassFinishTaskRequest _commanderRecallPassFinishTaskRequest = null;
         [global::ProtoBuf.ProtoMember(41560, IsRequired = false, Name="commanderRecallPassFinishTaskRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public CommanderRecallPassFinishTaskRequest commanderRecallPassFinishTaskRequest
@@ -437,7 +362,6 @@ namespace com.quareno.got.protocol {
 
 
 
-        private GetEssosWarChapterMissionRequest _getEssosWarChapterMissionRequest = null;
         [global::ProtoBuf.ProtoMember(41601, IsRequired = false, Name="getEssosWarChapterMissionRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public GetEssosWarChapterMissionRequest getEssosWarChapterMissionRequest
@@ -446,7 +370,6 @@ namespace com.quareno.got.protocol {
             set { _getEssosWarChapterMissionRequest = value; }
         }
 
-        private ReceiveScoreStageAwardRequest _receiveScoreStageAwardRequest = null;
         [global::ProtoBuf.ProtoMember(41603, IsRequired = false, Name="receiveScoreStageAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public ReceiveScoreStageAwardRequest receiveScoreStageAwardRequest
@@ -455,7 +378,6 @@ namespace com.quareno.got.protocol {
             set { _receiveScoreStageAwardRequest = value; }
         }
 
-        private GetEssosTalentInfoRequest _getEssosTalentInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41604, IsRequired = false, Name="getEssosTalentInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public GetEssosTalentInfoRequest getEssosTalentInfoRequest
@@ -464,7 +386,6 @@ namespace com.quareno.got.protocol {
             set { _getEssosTalentInfoRequest = value; }
         }
 
-        private ResetEssosTalentRequest _resetEssosTalentRequest = null;
         [global::ProtoBuf.ProtoMember(41605, IsRequired = false, Name="resetEssosTalentRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public ResetEssosTalentRequest resetEssosTalentRequest
@@ -473,7 +394,6 @@ namespace com.quareno.got.protocol {
             set { _resetEssosTalentRequest = value; }
         }
 
-        private UpgradeEssosTalentRequest _upgradeEssosTalentRequest = null;
         [global::ProtoBuf.ProtoMember(41606, IsRequired = false, Name="upgradeEssosTalentRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public UpgradeEssosTalentRequest upgradeEssosTalentRequest
@@ -482,7 +402,6 @@ namespace com.quareno.got.protocol {
             set { _upgradeEssosTalentRequest = value; }
         }
 
-        private EssosWarEnterRequest _essosWarEnterRequest = null;
         [global::ProtoBuf.ProtoMember(41607, IsRequired = false, Name="essosWarEnterRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public EssosWarEnterRequest essosWarEnterRequest
@@ -491,7 +410,6 @@ namespace com.quareno.got.protocol {
             set { _essosWarEnterRequest = value; }
         }
 
-        private EssosWarRobotGridInfoGetRequest _essosWarRobotGridInfoGetRequest = null;
         [global::ProtoBuf.ProtoMember(41608, IsRequired = false, Name="essosWarRobotGridInfoGetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public EssosWarRobotGridInfoGetRequest essosWarRobotGridInfoGetRequest
@@ -500,7 +418,6 @@ namespace com.quareno.got.protocol {
             set { _essosWarRobotGridInfoGetRequest = value; }
         }
 
-        private EssosWarInvadeEventRequest _essosWarInvadeEventRequest = null;
         [global::ProtoBuf.ProtoMember(41609, IsRequired = false, Name="essosWarInvadeEventRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public EssosWarInvadeEventRequest essosWarInvadeEventRequest
@@ -509,7 +426,6 @@ namespace com.quareno.got.protocol {
             set { _essosWarInvadeEventRequest = value; }
         }
 
-        private EssosWarInvadeAreaInfoRequest _essosWarInvadeAreaInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41610, IsRequired = false, Name="essosWarInvadeAreaInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public EssosWarInvadeAreaInfoRequest essosWarInvadeAreaInfoRequest
@@ -518,11 +434,6 @@ namespace com.quareno.got.protocol {
             set { _essosWarInvadeAreaInfoRequest = value; }
         }
 
-        /// <summary>
-        /// This member's property, field and Name all begin with an uppercase letter, unlike the
-        /// others. Any code that refers to it by Name must match that case.
-        /// </summary>
-        private EssosWarPlayerStageStatRequest _EssosWarPlayerStageStatRequest = null;
         [global::ProtoBuf.ProtoMember(41611, IsRequired = false, Name="EssosWarPlayerStageStatRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public EssosWarPlayerStageStatRequest EssosWarPlayerStageStatRequest
@@ -531,7 +442,6 @@ namespace com.quareno.got.protocol {
             set { _EssosWarPlayerStageStatRequest = value; }
         }
 
-        private GetOnceTaskActivityAwardRequest _getOnceTaskActivityAwardRequest = null;
         [global::ProtoBuf.ProtoMember(41700, IsRequired = false, Name="getOnceTaskActivityAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public GetOnceTaskActivityAwardRequest getOnceTaskActivityAwardRequest
@@ -540,7 +450,6 @@ namespace com.quareno.got.protocol {
             set { _getOnceTaskActivityAwardRequest = value; }
         }
 
-        private AllianceWarStrategyChooseRequest _allianceWarStrategyChooseRequest = null;
         [global::ProtoBuf.ProtoMember(41711, IsRequired = false, Name="allianceWarStrategyChooseRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public AllianceWarStrategyChooseRequest allianceWarStrategyChooseRequest
@@ -549,7 +458,6 @@ namespace com.quareno.got.protocol {
             set { _allianceWarStrategyChooseRequest = value; }
         }
 
-        private AllianceWarStrategyInfoRequest _allianceWarStrategyInfoRequest = null;
         [global::ProtoBuf.ProtoMember(41712, IsRequired = false, Name="allianceWarStrategyInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public AllianceWarStrategyInfoRequest allianceWarStrategyInfoRequest
@@ -558,7 +466,6 @@ namespace com.quareno.got.protocol {
             set { _allianceWarStrategyInfoRequest = value; }
         }
 
-        private AllianceWarStrategyUseRequest _allianceWarStrategyUseRequest = null;
         [global::ProtoBuf.ProtoMember(41713, IsRequired = false, Name="allianceWarStrategyUseRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public AllianceWarStrategyUseRequest allianceWarStrategyUseRequest
@@ -568,11 +475,6 @@ namespace com.quareno.got.protocol {
         }
 
 
-        /// <summary>
-        /// Every property is a plain field wrapper with no validation. Any value, including null,
-        /// is stored exactly as assigned.
-        /// </summary>
-        private WeaponUpgradeRequest _weaponUpgradeRequest = null;
         [global::ProtoBuf.ProtoMember(41730, IsRequired = false, Name="weaponUpgradeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponUpgradeRequest weaponUpgradeRequest
@@ -581,7 +483,6 @@ namespace com.quareno.got.protocol {
             set { _weaponUpgradeRequest = value; }
         }
 
-        private WeaponRefineRequest _weaponRefineRequest = null;
         [global::ProtoBuf.ProtoMember(41731, IsRequired = false, Name="weaponRefineRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponRefineRequest weaponRefineRequest
@@ -590,7 +491,6 @@ namespace com.quareno.got.protocol {
             set { _weaponRefineRequest = value; }
         }
 
-        private WeaponAttributeSaveRequest _weaponAttributeSaveRequest = null;
         [global::ProtoBuf.ProtoMember(41732, IsRequired = false, Name="weaponAttributeSaveRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponAttributeSaveRequest weaponAttributeSaveRequest
@@ -599,7 +499,6 @@ namespace com.quareno.got.protocol {
             set { _weaponAttributeSaveRequest = value; }
         }
 
-        private WeaponLockRequest _weaponLockRequest = null;
         [global::ProtoBuf.ProtoMember(41733, IsRequired = false, Name="weaponLockRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponLockRequest weaponLockRequest
@@ -608,7 +507,6 @@ namespace com.quareno.got.protocol {
             set { _weaponLockRequest = value; }
         }
 
-        private WeaponConsumeRequest _weaponConsumeRequest = null;
         [global::ProtoBuf.ProtoMember(41734, IsRequired = false, Name="weaponConsumeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponConsumeRequest weaponConsumeRequest
@@ -617,7 +515,6 @@ namespace com.quareno.got.protocol {
             set { _weaponConsumeRequest = value; }
         }
 
-        private WeaponWearedRequest _weaponWearedRequest = null;
         [global::ProtoBuf.ProtoMember(41735, IsRequired = false, Name="weaponWearedRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponWearedRequest weaponWearedRequest
@@ -626,7 +523,6 @@ namespace com.quareno.got.protocol {
             set { _weaponWearedRequest = value; }
         }
 
-        private WeaponDismantlingRequest _weaponDismantlingRequest = null;
         [global::ProtoBuf.ProtoMember(41736, IsRequired = false, Name="weaponDismantlingRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponDismantlingRequest weaponDismantlingRequest
@@ -635,10 +531,6 @@ namespace com.quareno.got.protocol {
             set { _weaponDismantlingRequest = value; }
         }
 
-        /// <summary>
-        /// Tags go from 41736 to 41739. The gap has no effect on encoding.
-        /// </summary>
-        private WeaponTakeOffRequest _weaponTakeOffRequest = null;
         [global::ProtoBuf.ProtoMember(41739, IsRequired = false, Name="weaponTakeOffRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponTakeOffRequest weaponTakeOffRequest
@@ -647,7 +539,6 @@ namespace com.quareno.got.protocol {
             set { _weaponTakeOffRequest = value; }
         }
 
-        private WeaponShareRequest _weaponShareRequest = null;
         [global::ProtoBuf.ProtoMember(41740, IsRequired = false, Name="weaponShareRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponShareRequest weaponShareRequest
@@ -656,7 +547,6 @@ namespace com.quareno.got.protocol {
             set { _weaponShareRequest = value; }
         }
 
-        private WeaponExchangeRequest _weaponExchangeRequest = null;
         [global::ProtoBuf.ProtoMember(41741, IsRequired = false, Name="weaponExchangeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponExchangeRequest weaponExchangeRequest
@@ -665,10 +555,6 @@ namespace com.quareno.got.protocol {
             set { _weaponExchangeRequest = value; }
         }
 
-        /// <summary>
-        /// The misspelled Name matches the property name and must be kept in step with it.
-        /// </summary>
-        private WeaponRefineFilterResquest _weaponRefineFilterResquest = null;
         [global::ProtoBuf.ProtoMember(41742, IsRequired = false, Name="weaponRefineFilterResquest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponRefineFilterResquest weaponRefineFilterResquest
@@ -677,7 +563,6 @@ namespace com.quareno.got.protocol {
             set { _weaponRefineFilterResquest = value; }
         }
 
-        private WeaponWholeArmyFilterRequest _weaponWholeArmyFilterRequest = null;
         [global::ProtoBuf.ProtoMember(41743, IsRequired = false, Name="weaponWholeArmyFilterRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponWholeArmyFilterRequest weaponWholeArmyFilterRequest
@@ -686,7 +571,6 @@ namespace com.quareno.got.protocol {
             set { _weaponWholeArmyFilterRequest = value; }
         }
 
-        private WeaponSellLockRequest _weaponSellLockRequest = null;
         [global::ProtoBuf.ProtoMember(41744, IsRequired = false, Name="weaponSellLockRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public WeaponSellLockRequest weaponSellLockRequest

@@ -6,13 +6,6 @@ namespace com.quareno.got.protocol
   public partial class CSMessage_2 : IExtensible
   {
     /// <summary>
-    /// The ProtoMember number, not the property name, identifies this field on the wire. Client and
-    /// server must agree on it, and renumbering breaks decoding of stored or in-flight messages.
-    /// Each field here is a length-delimited sub-message. Its key is (41745 &lt;&lt; 3) | 2 =
-    /// 333962, which takes a 3-byte varint because it is at least 16384 and below 2097152.
-    /// </summary>
-    private WeaponClearNewRequest _weaponClearNewRequest = null;
-    /// <summary>
     /// IsRequired = false together with DefaultValue(null) lets protobuf-net skip the field
     /// entirely when it is null. A message with only one request set carries just that one field.
     /// The Name string is used for schema output, not for binary encoding.
@@ -27,11 +20,6 @@ namespace com.quareno.got.protocol
       set { _weaponClearNewRequest = value; }
     }
 
-    /// <summary>
-    /// Set this field to null to leave the request out of the message. It has no other default
-    /// value, so an absent field always reads back as null after decoding.
-    /// </summary>
-    private RewardNewEightDayRequest _rewardNewEightDayRequest = null;
     [ProtoMember(41800, IsRequired = false, Name = @"rewardNewEightDayRequest")]
     [DefaultValue(null)]
     public RewardNewEightDayRequest rewardNewEightDayRequest
@@ -40,12 +28,6 @@ namespace com.quareno.got.protocol
       set { _rewardNewEightDayRequest = value; }
     }
 
-    /// <summary>
-    /// The archery lottery requests occupy consecutive numbers from 41811 to 41817, plus 41819. Any
-    /// new number must not collide with one already declared in this class, or protobuf-net rejects
-    /// the type at model build time.
-    /// </summary>
-    private ArcheryLotteryInfoRequest _archeryLotteryInfoRequest = null;
     [ProtoMember(41811, IsRequired = false, Name = @"archeryLotteryInfoRequest")]
     [DefaultValue(null)]
     public ArcheryLotteryInfoRequest archeryLotteryInfoRequest
@@ -54,7 +36,6 @@ namespace com.quareno.got.protocol
       set { _archeryLotteryInfoRequest = value; }
     }
 
-    private ArcheryLotteryShopRequest _archeryLotteryShopRequest = null;
     [ProtoMember(41812, IsRequired = false, Name = @"archeryLotteryShopRequest")]
     [DefaultValue(null)]
     public ArcheryLotteryShopRequest archeryLotteryShopRequest
@@ -63,7 +44,6 @@ namespace com.quareno.got.protocol
       set { _archeryLotteryShopRequest = value; }
     }
 
-    private ArcheryLotteryBuyArrowRequest _archeryLotteryBuyArrowRequest = null;
     [ProtoMember(41813, IsRequired = false, Name = @"archeryLotteryBuyArrowRequest")]
     [DefaultValue(null)]
     public ArcheryLotteryBuyArrowRequest archeryLotteryBuyArrowRequest
@@ -72,7 +52,6 @@ namespace com.quareno.got.protocol
       set { _archeryLotteryBuyArrowRequest = value; }
     }
 
-    private ArcheryLotteryRequest _archeryLotteryRequest = null;
     [ProtoMember(41814, IsRequired = false, Name = @"archeryLotteryRequest")]
     [DefaultValue(null)]
     public ArcheryLotteryRequest archeryLotteryRequest
@@ -81,7 +60,6 @@ namespace com.quareno.got.protocol
       set { _archeryLotteryRequest = value; }
     }
 
-    private ArcheryLotteryChooseRewardRequest _archeryLotteryChooseRewardRequest = null;
     [ProtoMember(41815, IsRequired = false, Name = @"archeryLotteryChooseRewardRequest")]
     [DefaultValue(null)]
     public ArcheryLotteryChooseRewardRequest archeryLotteryChooseRewardRequest
@@ -90,7 +68,6 @@ namespace com.quareno.got.protocol
       set { _archeryLotteryChooseRewardRequest = value; }
     }
 
-    private ArcheryLotteryRefreshRequest _archeryLotteryRefreshRequest = null;
     [ProtoMember(41816, IsRequired = false, Name = @"archeryLotteryRefreshRequest")]
     [DefaultValue(null)]
     public ArcheryLotteryRefreshRequest archeryLotteryRefreshRequest
@@ -99,7 +76,6 @@ namespace com.quareno.got.protocol
       set { _archeryLotteryRefreshRequest = value; }
     }
 
-    private ArcheryLotteryInitRequest _archeryLotteryInitRequest = null;
     [ProtoMember(41817, IsRequired = false, Name = @"archeryLotteryInitRequest")]
     [DefaultValue(null)]
     public ArcheryLotteryInitRequest archeryLotteryInitRequest
@@ -108,11 +84,6 @@ namespace com.quareno.got.protocol
       set { _archeryLotteryInitRequest = value; }
     }
 
-    /// <summary>
-    /// The number 41819 sits outside the run that precedes it. Numbers need not be contiguous; only
-    /// uniqueness and agreement with the server matter.
-    /// </summary>
-    private ArcheryLotteryAccumulateRewardGotRequest _archeryLotteryAccumulateRewardGotRequest = null;
     [ProtoMember(41819, IsRequired = false, Name = @"archeryLotteryAccumulateRewardGotRequest")]
     [DefaultValue(null)]
     public ArcheryLotteryAccumulateRewardGotRequest archeryLotteryAccumulateRewardGotRequest
@@ -121,7 +92,6 @@ namespace com.quareno.got.protocol
       set { _archeryLotteryAccumulateRewardGotRequest = value; }
     }
 
-    private EquipMaterialTransformRequest _equipMaterialTransformRequest = null;
     [ProtoMember(41830, IsRequired = false, Name = @"equipMaterialTransformRequest")]
     [DefaultValue(null)]
     public EquipMaterialTransformRequest equipMaterialTransformRequest
@@ -130,7 +100,6 @@ namespace com.quareno.got.protocol
       set { _equipMaterialTransformRequest = value; }
     }
 
-    private FortuneCatActivityInfoRequest _fortuneCatActivityInfoRequest = null;
     [ProtoMember(41836, IsRequired = false, Name = @"fortuneCatActivityInfoRequest")]
     [DefaultValue(null)]
     public FortuneCatActivityInfoRequest fortuneCatActivityInfoRequest
@@ -139,7 +108,6 @@ namespace com.quareno.got.protocol
       set { _fortuneCatActivityInfoRequest = value; }
     }
 
-    private FortuneCatActivityLotteryRequest _fortuneCatActivityLotteryRequest = null;
     [ProtoMember(41837, IsRequired = false, Name = @"fortuneCatActivityLotteryRequest")]
     [DefaultValue(null)]
     public FortuneCatActivityLotteryRequest fortuneCatActivityLotteryRequest
@@ -148,11 +116,6 @@ namespace com.quareno.got.protocol
       set { _fortuneCatActivityLotteryRequest = value; }
     }
 
-    /// <summary>
-    /// The naval requests run in sequence from 41901 to 41921. A decoder that meets a number it
-    /// does not know skips it, so an older peer ignores newer fields instead of failing.
-    /// </summary>
-    private NavalWarStageTaskGetRequest _navalWarStageTaskGetRequest = null;
     [ProtoMember(41901, IsRequired = false, Name = @"navalWarStageTaskGetRequest")]
     [DefaultValue(null)]
     public NavalWarStageTaskGetRequest navalWarStageTaskGetRequest
@@ -161,7 +124,6 @@ namespace com.quareno.got.protocol
       set { _navalWarStageTaskGetRequest = value; }
     }
 
-    private NavalWarPlayerTaskGetRequest _navalWarPlayerTaskGetRequest = null;
     [ProtoMember(41902, IsRequired = false, Name = @"navalWarPlayerTaskGetRequest")]
     [DefaultValue(null)]
     public NavalWarPlayerTaskGetRequest navalWarPlayerTaskGetRequest
@@ -170,7 +132,6 @@ namespace com.quareno.got.protocol
       set { _navalWarPlayerTaskGetRequest = value; }
     }
 
-    private NavalWarPlayerTaskGotRequest _navalWarPlayerTaskGotRequest = null;
     [ProtoMember(41903, IsRequired = false, Name = @"navalWarPlayerTaskGotRequest")]
     [DefaultValue(null)]
     public NavalWarPlayerTaskGotRequest navalWarPlayerTaskGotRequest
@@ -179,7 +140,6 @@ namespace com.quareno.got.protocol
       set { _navalWarPlayerTaskGotRequest = value; }
     }
 
-    private NavalWarEnterRequest _navalWarEnterRequest = null;
     [ProtoMember(41904, IsRequired = false, Name = @"navalWarEnterRequest")]
     [DefaultValue(null)]
     public NavalWarEnterRequest navalWarEnterRequest
@@ -188,7 +148,6 @@ namespace com.quareno.got.protocol
       set { _navalWarEnterRequest = value; }
     }
 
-    private GetNavalTalentInfoRequest _getNavalTalentInfoRequest = null;
     [ProtoMember(41905, IsRequired = false, Name = @"getNavalTalentInfoRequest")]
     [DefaultValue(null)]
     public GetNavalTalentInfoRequest getNavalTalentInfoRequest
@@ -197,7 +156,6 @@ namespace com.quareno.got.protocol
       set { _getNavalTalentInfoRequest = value; }
     }
 
-    private ResetNavalTalentRequest _resetNavalTalentRequest = null;
     [ProtoMember(41906, IsRequired = false, Name = @"resetNavalTalentRequest")]
     [DefaultValue(null)]
     public ResetNavalTalentRequest resetNavalTalentRequest
@@ -206,7 +164,6 @@ namespace com.quareno.got.protocol
       set { _resetNavalTalentRequest = value; }
     }
 
-    private UpgradeNavalTalentRequest _upgradeNavalTalentRequest = null;
     [ProtoMember(41907, IsRequired = false, Name = @"upgradeNavalTalentRequest")]
     [DefaultValue(null)]
     public UpgradeNavalTalentRequest upgradeNavalTalentRequest
@@ -215,7 +172,6 @@ namespace com.quareno.got.protocol
       set { _upgradeNavalTalentRequest = value; }
     }
 
-    private NavalSailRequest _navalSailRequest = null;
     [ProtoMember(41908, IsRequired = false, Name = @"navalSailRequest")]
     [DefaultValue(null)]
     public NavalSailRequest navalSailRequest
@@ -224,7 +180,6 @@ namespace com.quareno.got.protocol
       set { _navalSailRequest = value; }
     }
 
-    private NavalPickTreasureRequest _navalPickTreasureRequest = null;
     [ProtoMember(41909, IsRequired = false, Name = @"navalPickTreasureRequest")]
     [DefaultValue(null)]
     public NavalPickTreasureRequest navalPickTreasureRequest
@@ -233,7 +188,6 @@ namespace com.quareno.got.protocol
       set { _navalPickTreasureRequest = value; }
     }
 
-    private NavalTalentAwardTreasureRequest _navalTalentAwardTreasureRequest = null;
     [ProtoMember(41910, IsRequired = false, Name = @"navalTalentAwardTreasureRequest")]
     [DefaultValue(null)]
     public NavalTalentAwardTreasureRequest navalTalentAwardTreasureRequest
@@ -242,7 +196,6 @@ namespace com.quareno.got.protocol
       set { _navalTalentAwardTreasureRequest = value; }
     }
 
-    private SetNavalBirthPointRequest _setNavalBirthPointRequest = null;
     [ProtoMember(41911, IsRequired = false, Name = @"setNavalBirthPointRequest")]
     [DefaultValue(null)]
     public SetNavalBirthPointRequest setNavalBirthPointRequest
@@ -251,7 +204,6 @@ namespace com.quareno.got.protocol
       set { _setNavalBirthPointRequest = value; }
     }
 
-    private NavalMysteryMerchantBuyRequest _navalMysteryMerchantBuyRequest = null;
     [ProtoMember(41912, IsRequired = false, Name = @"navalMysteryMerchantBuyRequest")]
     [DefaultValue(null)]
     public NavalMysteryMerchantBuyRequest navalMysteryMerchantBuyRequest
@@ -260,7 +212,6 @@ namespace com.quareno.got.protocol
       set { _navalMysteryMerchantBuyRequest = value; }
     }
 
-    private NavalWarRobotGridInfoGetRequest _navalWarRobotGridInfoGetRequest = null;
     [ProtoMember(41913, IsRequired = false, Name = @"navalWarRobotGridInfoGetRequest")]
     [DefaultValue(null)]
     public NavalWarRobotGridInfoGetRequest navalWarRobotGridInfoGetRequest
@@ -269,7 +220,6 @@ namespace com.quareno.got.protocol
       set { _navalWarRobotGridInfoGetRequest = value; }
     }
 
-    private GetNavalTreasureMapInfoRequest _getNavalTreasureMapInfoRequest = null;
     [ProtoMember(41914, IsRequired = false, Name = @"getNavalTreasureMapInfoRequest")]
     [DefaultValue(null)]
     public GetNavalTreasureMapInfoRequest getNavalTreasureMapInfoRequest
@@ -278,11 +228,6 @@ namespace com.quareno.got.protocol
       set { _getNavalTreasureMapInfoRequest = value; }
     }
 
-    /// <summary>
-    /// Even though the name says "Push", this property travels in the client-to-server container
-    /// like every other property here. Its number is 41915.
-    /// </summary>
-    private NavalTreasureMapInfoPushRequest _navalTreasureMapInfoPushRequest = null;
     [ProtoMember(41915, IsRequired = false, Name = @"navalTreasureMapInfoPushRequest")]
     [DefaultValue(null)]
     public NavalTreasureMapInfoPushRequest navalTreasureMapInfoPushRequest
@@ -291,7 +236,6 @@ namespace com.quareno.got.protocol
       set { _navalTreasureMapInfoPushRequest = value; }
     }
 
-    private NavalTreasureMapExchangeRequest _navalTreasureMapExchangeRequest = null;
     [ProtoMember(41916, IsRequired = false, Name = @"navalTreasureMapExchangeRequest")]
     [DefaultValue(null)]
     public NavalTreasureMapExchangeRequest navalTreasureMapExchangeRequest
@@ -300,7 +244,6 @@ namespace com.quareno.got.protocol
       set { _navalTreasureMapExchangeRequest = value; }
     }
 
-    private NavalTreasureMapSalvageRequest _navalTreasureMapSalvageRequest = null;
     [ProtoMember(41917, IsRequired = false, Name = @"navalTreasureMapSalvageRequest")]
     [DefaultValue(null)]
     public NavalTreasureMapSalvageRequest navalTreasureMapSalvageRequest
@@ -309,7 +252,6 @@ namespace com.quareno.got.protocol
       set { _navalTreasureMapSalvageRequest = value; }
     }
 
-    private NavalTreasureMapInfoCancelRequest _navalTreasureMapInfoCancelRequest = null;
     [ProtoMember(41918, IsRequired = false, Name = @"navalTreasureMapInfoCancelRequest")]
     [DefaultValue(null)]
     public NavalTreasureMapInfoCancelRequest navalTreasureMapInfoCancelRequest
@@ -318,7 +260,6 @@ namespace com.quareno.got.protocol
       set { _navalTreasureMapInfoCancelRequest = value; }
     }
 
-    private NavalWarSalvageShipwreckRequest _navalWarSalvageShipwreckRequest = null;
     [ProtoMember(41919, IsRequired = false, Name = @"navalWarSalvageShipwreckRequest")]
     [DefaultValue(null)]
     public NavalWarSalvageShipwreckRequest navalWarSalvageShipwreckRequest
@@ -327,7 +268,6 @@ namespace com.quareno.got.protocol
       set { _navalWarSalvageShipwreckRequest = value; }
     }
 
-    private NavalWarStageBattleDataRequest _navalWarStageBattleDataRequest = null;
     [ProtoMember(41920, IsRequired = false, Name = @"navalWarStageBattleDataRequest")]
     [DefaultValue(null)]
     public NavalWarStageBattleDataRequest navalWarStageBattleDataRequest
@@ -336,7 +276,6 @@ namespace com.quareno.got.protocol
       set { _navalWarStageBattleDataRequest = value; }
     }
 
-    private ReceiveNavalSailStageAwardRequest _receiveNavalSailStageAwardRequest = null;
     [ProtoMember(41921, IsRequired = false, Name = @"receiveNavalSailStageAwardRequest")]
     [DefaultValue(null)]
     public ReceiveNavalSailStageAwardRequest receiveNavalSailStageAwardRequest
@@ -345,11 +284,6 @@ namespace com.quareno.got.protocol
       set { _receiveNavalSailStageAwardRequest = value; }
     }
 
-    /// <summary>
-    /// The ruins activity requests use numbers 42001 to 42004. This keeps them apart from the naval
-    /// block, so each group can grow without overlapping another.
-    /// </summary>
-    private RuinsActivityInfoRequest _ruinsActivityInfoRequest = null;
     [ProtoMember(42001, IsRequired = false, Name = @"ruinsActivityInfoRequest")]
     [DefaultValue(null)]
     public RuinsActivityInfoRequest ruinsActivityInfoRequest
@@ -358,7 +292,6 @@ namespace com.quareno.got.protocol
       set { _ruinsActivityInfoRequest = value; }
     }
 
-    private RuinsActivityLotteryRequest _ruinsActivityLotteryRequest = null;
     [ProtoMember(42002, IsRequired = false, Name = @"ruinsActivityLotteryRequest")]
     [DefaultValue(null)]
     public RuinsActivityLotteryRequest ruinsActivityLotteryRequest
@@ -367,7 +300,6 @@ namespace com.quareno.got.protocol
       set { _ruinsActivityLotteryRequest = value; }
     }
 
-    private RuinsActivityRefreshRequest _ruinsActivityRefreshRequest = null;
     [ProtoMember(42003, IsRequired = false, Name = @"ruinsActivityRefreshRequest")]
     [DefaultValue(null)]
     public RuinsActivityRefreshRequest ruinsActivityRefreshRequest
@@ -376,7 +308,6 @@ namespace com.quareno.got.protocol
       set { _ruinsActivityRefreshRequest = value; }
     }
 
-    private RuinsActivityAccumulateRewardGotRequest _ruinsActivityAccumulateRewardGotRequest = null;
     [ProtoMember(42004, IsRequired = false, Name = @"ruinsActivityAccumulateRewardGotRequest")]
     [DefaultValue(null)]
     public RuinsActivityAccumulateRewardGotRequest ruinsActivityAccumulateRewardGotRequest
@@ -385,11 +316,6 @@ namespace com.quareno.got.protocol
       set { _ruinsActivityAccumulateRewardGotRequest = value; }
     }
 
-    /// <summary>
-    /// The number 42015 is the only dragon talent entry in this class. It must stay distinct from
-    /// the ruins numbers next to it.
-    /// </summary>
-    private UpgradeDragonTalentLevelRequest _upgradeDragonTalentLevelRequest = null;
     [ProtoMember(42015, IsRequired = false, Name = @"upgradeDragonTalentLevelRequest")]
     [DefaultValue(null)]
     public UpgradeDragonTalentLevelRequest upgradeDragonTalentLevelRequest
@@ -398,12 +324,6 @@ namespace com.quareno.got.protocol
       set { _upgradeDragonTalentLevelRequest = value; }
     }
 
-    /// <summary>
-    /// The lost place and related RTS requests start at 43001 and mostly climb by one. A property's
-    /// position in the source file does not affect the wire order; protobuf-net writes fields in
-    /// ascending number order.
-    /// </summary>
-    private LostPlaceActivityApplyRequest _lostPlaceActivityApplyRequest = null;
     [ProtoMember(43001, IsRequired = false, Name = @"lostPlaceActivityApplyRequest")]
     [DefaultValue(null)]
     public LostPlaceActivityApplyRequest lostPlaceActivityApplyRequest
@@ -412,7 +332,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceActivityApplyRequest = value; }
     }
 
-    private LostPlaceActivityMatchCampSettingRequest _lostPlaceActivityMatchCampSettingRequest = null;
     [ProtoMember(43002, IsRequired = false, Name = @"lostPlaceActivityMatchCampSettingRequest")]
     [DefaultValue(null)]
     public LostPlaceActivityMatchCampSettingRequest lostPlaceActivityMatchCampSettingRequest
@@ -421,7 +340,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceActivityMatchCampSettingRequest = value; }
     }
 
-    private LostPlaceActivityMatchCampSettingGetRequest _lostPlaceActivityMatchCampSettingGetRequest = null;
     [ProtoMember(43003, IsRequired = false, Name = @"lostPlaceActivityMatchCampSettingGetRequest")]
     [DefaultValue(null)]
     public LostPlaceActivityMatchCampSettingGetRequest lostPlaceActivityMatchCampSettingGetRequest
@@ -430,7 +348,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceActivityMatchCampSettingGetRequest = value; }
     }
 
-    private LostPlaceActivityMatchCampSettingQuitRequest _lostPlaceActivityMatchCampSettingQuitRequest = null;
     [ProtoMember(43004, IsRequired = false, Name = @"lostPlaceActivityMatchCampSettingQuitRequest")]
     [DefaultValue(null)]
     public LostPlaceActivityMatchCampSettingQuitRequest lostPlaceActivityMatchCampSettingQuitRequest
@@ -439,7 +356,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceActivityMatchCampSettingQuitRequest = value; }
     }
 
-    private LostPlaceProgressGetRequest _lostPlaceProgressGetRequest = null;
     [ProtoMember(43005, IsRequired = false, Name = @"lostPlaceProgressGetRequest")]
     [DefaultValue(null)]
     public LostPlaceProgressGetRequest lostPlaceProgressGetRequest
@@ -448,7 +364,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceProgressGetRequest = value; }
     }
 
-    private LostPlaceProgressGotRequest _lostPlaceProgressGotRequest = null;
     [ProtoMember(43006, IsRequired = false, Name = @"lostPlaceProgressGotRequest")]
     [DefaultValue(null)]
     public LostPlaceProgressGotRequest lostPlaceProgressGotRequest
@@ -457,7 +372,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceProgressGotRequest = value; }
     }
 
-    private LostPlaceRankGetRequest _lostPlaceRankGetRequest = null;
     [ProtoMember(43007, IsRequired = false, Name = @"lostPlaceRankGetRequest")]
     [DefaultValue(null)]
     public LostPlaceRankGetRequest lostPlaceRankGetRequest
@@ -466,7 +380,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceRankGetRequest = value; }
     }
 
-    private GetLostPlaceActivitySettleTopRequest _getLostPlaceActivitySettleTopRequest = null;
     [ProtoMember(43008, IsRequired = false, Name = @"getLostPlaceActivitySettleTopRequest")]
     [DefaultValue(null)]
     public GetLostPlaceActivitySettleTopRequest getLostPlaceActivitySettleTopRequest
@@ -475,7 +388,6 @@ namespace com.quareno.got.protocol
       set { _getLostPlaceActivitySettleTopRequest = value; }
     }
 
-    private LostPlaceFireVillageRequest _lostPlaceFireVillageRequest = null;
     [ProtoMember(43009, IsRequired = false, Name = @"lostPlaceFireVillageRequest")]
     [DefaultValue(null)]
     public LostPlaceFireVillageRequest lostPlaceFireVillageRequest
@@ -484,7 +396,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceFireVillageRequest = value; }
     }
 
-    private LostPlaceDeclareWarRequest _lostPlaceDeclareWarRequest = null;
     [ProtoMember(43010, IsRequired = false, Name = @"lostPlaceDeclareWarRequest")]
     [DefaultValue(null)]
     public LostPlaceDeclareWarRequest lostPlaceDeclareWarRequest
@@ -493,7 +404,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceDeclareWarRequest = value; }
     }
 
-    private LostPlaceManagerVillageRequest _lostPlaceManagerVillageRequest = null;
     [ProtoMember(43011, IsRequired = false, Name = @"lostPlaceManagerVillageRequest")]
     [DefaultValue(null)]
     public LostPlaceManagerVillageRequest lostPlaceManagerVillageRequest
@@ -502,7 +412,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceManagerVillageRequest = value; }
     }
 
-    private LostPlaceAllCommanderRequest _lostPlaceAllCommanderRequest = null;
     [ProtoMember(43012, IsRequired = false, Name = @"lostPlaceAllCommanderRequest")]
     [DefaultValue(null)]
     public LostPlaceAllCommanderRequest lostPlaceAllCommanderRequest
@@ -511,7 +420,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceAllCommanderRequest = value; }
     }
 
-    private LostPlaceSearchPlayerRequest _lostPlaceSearchPlayerRequest = null;
     [ProtoMember(43013, IsRequired = false, Name = @"lostPlaceSearchPlayerRequest")]
     [DefaultValue(null)]
     public LostPlaceSearchPlayerRequest lostPlaceSearchPlayerRequest
@@ -520,11 +428,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceSearchPlayerRequest = value; }
     }
 
-    /// <summary>
-    /// The number 46014 falls outside the 43001 to 43028 run around it. Both sides decode this
-    /// property under 46014 only, so it must match the server's definition exactly as written.
-    /// </summary>
-    private LostPlaceAddAdjutantRequest _lostPlaceAddAdjutantRequest = null;
     [ProtoMember(46014, IsRequired = false, Name = @"lostPlaceAddAdjutantRequest")]
     [DefaultValue(null)]
     public LostPlaceAddAdjutantRequest lostPlaceAddAdjutantRequest
@@ -533,11 +436,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceAddAdjutantRequest = value; }
     }
 
-    /// <summary>
-    /// The number 43015 continues the main run, regardless of the 46014 used by the property above
-    /// it.
-    /// </summary>
-    private LostPlaceRemoveAdjutantRequest _lostPlaceRemoveAdjutantRequest = null;
     [ProtoMember(43015, IsRequired = false, Name = @"lostPlaceRemoveAdjutantRequest")]
     [DefaultValue(null)]
     public LostPlaceRemoveAdjutantRequest lostPlaceRemoveAdjutantRequest
@@ -546,7 +444,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceRemoveAdjutantRequest = value; }
     }
 
-    private LostPlaceImpeachStartRequest _lostPlaceImpeachStartRequest = null;
     [ProtoMember(43016, IsRequired = false, Name = @"lostPlaceImpeachStartRequest")]
     [DefaultValue(null)]
     public LostPlaceImpeachStartRequest lostPlaceImpeachStartRequest
@@ -555,7 +452,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceImpeachStartRequest = value; }
     }
 
-    private LostPlaceImpeachVoteRequest _lostPlaceImpeachVoteRequest = null;
     [ProtoMember(43017, IsRequired = false, Name = @"lostPlaceImpeachVoteRequest")]
     [DefaultValue(null)]
     public LostPlaceImpeachVoteRequest lostPlaceImpeachVoteRequest
@@ -564,7 +460,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceImpeachVoteRequest = value; }
     }
 
-    private LostPlaceBuildingUpgradeRequest _lostPlaceBuildingUpgradeRequest = null;
     [ProtoMember(43018, IsRequired = false, Name = @"lostPlaceBuildingUpgradeRequest")]
     [DefaultValue(null)]
     public LostPlaceBuildingUpgradeRequest lostPlaceBuildingUpgradeRequest
@@ -573,7 +468,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceBuildingUpgradeRequest = value; }
     }
 
-    private LostPlacePlayerTaskInfoRequest _lostPlacePlayerTaskInfoRequest = null;
     [ProtoMember(43019, IsRequired = false, Name = @"lostPlacePlayerTaskInfoRequest")]
     [DefaultValue(null)]
     public LostPlacePlayerTaskInfoRequest lostPlacePlayerTaskInfoRequest
@@ -582,7 +476,6 @@ namespace com.quareno.got.protocol
       set { _lostPlacePlayerTaskInfoRequest = value; }
     }
 
-    private LostPlacePlayerTaskGotRequest _lostPlacePlayerTaskGotRequest = null;
     [ProtoMember(43020, IsRequired = false, Name = @"lostPlacePlayerTaskGotRequest")]
     [DefaultValue(null)]
     public LostPlacePlayerTaskGotRequest lostPlacePlayerTaskGotRequest
@@ -591,7 +484,6 @@ namespace com.quareno.got.protocol
       set { _lostPlacePlayerTaskGotRequest = value; }
     }
 
-    private LostPlaceOperateMarchRequest _lostPlaceOperateMarchRequest = null;
     [ProtoMember(43021, IsRequired = false, Name = @"lostPlaceOperateMarchRequest")]
     [DefaultValue(null)]
     public LostPlaceOperateMarchRequest lostPlaceOperateMarchRequest
@@ -600,7 +492,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceOperateMarchRequest = value; }
     }
 
-    private LostPlaceCreateAssemblyRequest _lostPlaceCreateAssemblyRequest = null;
     [ProtoMember(43022, IsRequired = false, Name = @"lostPlaceCreateAssemblyRequest")]
     [DefaultValue(null)]
     public LostPlaceCreateAssemblyRequest lostPlaceCreateAssemblyRequest
@@ -609,7 +500,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceCreateAssemblyRequest = value; }
     }
 
-    private LostPlaceDismissAssemblyRequest _lostPlaceDismissAssemblyRequest = null;
     [ProtoMember(43023, IsRequired = false, Name = @"lostPlaceDismissAssemblyRequest")]
     [DefaultValue(null)]
     public LostPlaceDismissAssemblyRequest lostPlaceDismissAssemblyRequest
@@ -618,7 +508,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceDismissAssemblyRequest = value; }
     }
 
-    private LostPlaceFinishAssemblyRequest _lostPlaceFinishAssemblyRequest = null;
     [ProtoMember(43024, IsRequired = false, Name = @"lostPlaceFinishAssemblyRequest")]
     [DefaultValue(null)]
     public LostPlaceFinishAssemblyRequest lostPlaceFinishAssemblyRequest
@@ -627,11 +516,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceFinishAssemblyRequest = value; }
     }
 
-    /// <summary>
-    /// The Rts-prefixed requests share the 43000 range with the lost place requests. The number
-    /// range, not the name prefix, decides where a new entry must be placed to avoid collisions.
-    /// </summary>
-    private RtsAssemblyListRequest _rtsAssemblyListRequest = null;
     [ProtoMember(43025, IsRequired = false, Name = @"rtsAssemblyListRequest")]
     [DefaultValue(null)]
     public RtsAssemblyListRequest rtsAssemblyListRequest
@@ -640,7 +524,6 @@ namespace com.quareno.got.protocol
       set { _rtsAssemblyListRequest = value; }
     }
 
-    private RtsAssemblyDetailRequest _rtsAssemblyDetailRequest = null;
     [ProtoMember(43026, IsRequired = false, Name = @"rtsAssemblyDetailRequest")]
     [DefaultValue(null)]
     public RtsAssemblyDetailRequest rtsAssemblyDetailRequest
@@ -649,7 +532,6 @@ namespace com.quareno.got.protocol
       set { _rtsAssemblyDetailRequest = value; }
     }
 
-    private LostPlaceAdjustResourceRequest _lostPlaceAdjustResourceRequest = null;
     [ProtoMember(43027, IsRequired = false, Name = @"lostPlaceAdjustResourceRequest")]
     [DefaultValue(null)]
     public LostPlaceAdjustResourceRequest lostPlaceAdjustResourceRequest
@@ -658,11 +540,6 @@ namespace com.quareno.got.protocol
       set { _lostPlaceAdjustResourceRequest = value; }
     }
 
-    /// <summary>
-    /// This is the highest number in the 43000 run here, at 43028. Any field numbers used elsewhere
-    /// for this class must also be kept out of this range.
-    /// </summary>
-    private LostPlaceBuildMarchListRequest _lostPlaceBuildMarchListRequest = null;
     [ProtoMember(43028, IsRequired = false, Name = @"lostPlaceBuildMarchListRequest")]
     [DefaultValue(null)]
     public LostPlaceBuildMarchListRequest lostPlaceBuildMarchListRequest

@@ -5,14 +5,6 @@ namespace com.quareno.got.protocol
     public partial class CSMessage_2 : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// Every slot in this envelope is an optional nested message, and null means "not sent".
-        /// The protobuf-net serializer reads the ProtoMember tag, not the field or property name.
-        /// Renaming either one leaves the binary format unchanged, but changing a tag number breaks
-        /// the format. A peer built against the old tag drops the field as unknown or puts it into
-        /// a different slot.
-        /// </summary>
-        private LostPlaceCampCitiesRequest _lostPlaceCampCitiesRequest = null;
-        /// <summary>
         /// Tag 43029 with wire type 2 (length-delimited, used for nested messages) gives the key
         /// 43029 &lt;&lt; 3 | 2 = 344234. As a varint that takes three bytes, because it is at
         /// least 16384 and below 2097152. So each slot in this class costs three key bytes, then a
@@ -30,13 +22,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceCampCitiesRequest = value; }
         }
         /// <summary>
-        /// Tags from 43029 to 43080 run in a continuous block, one per property, in declaration
-        /// order. Declaration order does not affect the wire format, because protobuf-net orders
-        /// output by tag. Tags must stay unique within this class and within the other partial
-        /// parts that make up CSMessage_2.
-        /// </summary>
-        private LostPlaceBuildingOfCityRequest _lostPlaceBuildingOfCityRequest = null;
-        /// <summary>
         /// IsRequired = false together with DefaultValue(null) means a null property is skipped
         /// entirely on write. An empty envelope therefore serializes to zero bytes. On read, a
         /// missing tag leaves the property null, so callers must check for null before reading any
@@ -50,12 +35,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceBuildingOfCityRequest = value; }
         }
         /// <summary>
-        /// Nothing here stops more than one slot from being set at once. If several are non-null,
-        /// all of them are written, each under its own tag. Which slot the receiver acts on is
-        /// decided outside this class.
-        /// </summary>
-        private LostPlaceOccupyDetailRequest _lostPlaceOccupyDetailRequest = null;
-        /// <summary>
         /// If the same tag appears twice in one stream, protobuf-net merges the second sub-message
         /// into the first rather than replacing it. Repeated scalar fields inside the nested type
         /// are appended, and single fields are overwritten.
@@ -68,13 +47,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceOccupyDetailRequest = value; }
         }
         /// <summary>
-        /// Each slot follows the same pattern: a private backing field, a public property with a
-        /// plain getter and setter, and no checks or copying. Assigning a nested request stores the
-        /// reference itself, so later changes to that object show up when the envelope is
-        /// serialized.
-        /// </summary>
-        private LostPlaceWarStrategyMapRequest _lostPlaceWarStrategyMapRequest = null;
-        /// <summary>
         /// DataFormat.Default for a reference-type member makes protobuf-net write it as a
         /// length-prefixed sub-message. A different DataFormat, such as Group, would change the
         /// bytes, and a peer expecting the length-prefixed form would not read it.
@@ -86,12 +58,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceWarStrategyMapRequest; }
             set { _lostPlaceWarStrategyMapRequest = value; }
         }
-        /// <summary>
-        /// The Name value in the attribute is the field name used when a .proto schema is produced
-        /// from these types. It does not change the binary encoding, but keeping it equal to the
-        /// property name keeps generated schemas in step.
-        /// </summary>
-        private LostPlaceRemoveLabelRequest _lostPlaceRemoveLabelRequest = null;
         [global::ProtoBuf.ProtoMember(43033, IsRequired = false, Name = @"lostPlaceRemoveLabelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceRemoveLabelRequest lostPlaceRemoveLabelRequest
@@ -99,12 +65,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceRemoveLabelRequest; }
             set { _lostPlaceRemoveLabelRequest = value; }
         }
-        /// <summary>
-        /// Tag numbers above 16383 always need a multi-byte key. That is why these slots cost more
-        /// per message than low-numbered fields. The size stays fixed per tag, so a message's
-        /// length depends only on which slots are set and how large their bodies are.
-        /// </summary>
-        private LostPlaceWarStrategyMapCityRequest _lostPlaceWarStrategyMapCityRequest = null;
         [global::ProtoBuf.ProtoMember(43034, IsRequired = false, Name = @"lostPlaceWarStrategyMapCityRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceWarStrategyMapCityRequest lostPlaceWarStrategyMapCityRequest
@@ -112,7 +72,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceWarStrategyMapCityRequest; }
             set { _lostPlaceWarStrategyMapCityRequest = value; }
         }
-        private LostPlaceSetLabelRequest _lostPlaceSetLabelRequest = null;
         [global::ProtoBuf.ProtoMember(43035, IsRequired = false, Name = @"lostPlaceSetLabelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceSetLabelRequest lostPlaceSetLabelRequest
@@ -120,7 +79,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceSetLabelRequest; }
             set { _lostPlaceSetLabelRequest = value; }
         }
-        private LostPlaceSetArrowAttackRequest _lostPlaceSetArrowAttackRequest = null;
         [global::ProtoBuf.ProtoMember(43036, IsRequired = false, Name = @"lostPlaceSetArrowAttackRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceSetArrowAttackRequest lostPlaceSetArrowAttackRequest
@@ -128,7 +86,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceSetArrowAttackRequest; }
             set { _lostPlaceSetArrowAttackRequest = value; }
         }
-        private LostPlaceArrowAttackInfoRequest _lostPlaceArrowAttackInfoRequest = null;
         [global::ProtoBuf.ProtoMember(43037, IsRequired = false, Name = @"lostPlaceArrowAttackInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceArrowAttackInfoRequest lostPlaceArrowAttackInfoRequest
@@ -136,7 +93,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceArrowAttackInfoRequest; }
             set { _lostPlaceArrowAttackInfoRequest = value; }
         }
-        private LostPlaceFirstEnterMapRequest _lostPlaceFirstEnterMapRequest = null;
         [global::ProtoBuf.ProtoMember(43038, IsRequired = false, Name = @"lostPlaceFirstEnterMapRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceFirstEnterMapRequest lostPlaceFirstEnterMapRequest
@@ -144,7 +100,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceFirstEnterMapRequest; }
             set { _lostPlaceFirstEnterMapRequest = value; }
         }
-        private LostPlaceIntelligenceRequest _lostPlaceIntelligenceRequest = null;
         [global::ProtoBuf.ProtoMember(43039, IsRequired = false, Name = @"lostPlaceIntelligenceRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceIntelligenceRequest lostPlaceIntelligenceRequest
@@ -152,12 +107,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceIntelligenceRequest; }
             set { _lostPlaceIntelligenceRequest = value; }
         }
-        /// <summary>
-        /// From tag 43040 onward the block covers garage and vehicle requests. The tags are still
-        /// consecutive, so inserting a new member between two existing ones needs a tag taken from
-        /// outside the used range, not a renumbering.
-        /// </summary>
-        private LostPlacePersonalGarageRequest _lostPlacePersonalGarageRequest = null;
         [global::ProtoBuf.ProtoMember(43040, IsRequired = false, Name = @"lostPlacePersonalGarageRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlacePersonalGarageRequest lostPlacePersonalGarageRequest
@@ -165,7 +114,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlacePersonalGarageRequest; }
             set { _lostPlacePersonalGarageRequest = value; }
         }
-        private LostPlacePersonalGarageApplicationRecordRequest _lostPlacePersonalGarageApplicationRecordRequest = null;
         [global::ProtoBuf.ProtoMember(43041, IsRequired = false, Name = @"lostPlacePersonalGarageApplicationRecordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlacePersonalGarageApplicationRecordRequest lostPlacePersonalGarageApplicationRecordRequest
@@ -173,7 +121,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlacePersonalGarageApplicationRecordRequest; }
             set { _lostPlacePersonalGarageApplicationRecordRequest = value; }
         }
-        private LostPlaceApplyCarRequest _lostPlaceApplyCarRequest = null;
         [global::ProtoBuf.ProtoMember(43042, IsRequired = false, Name = @"lostPlaceApplyCarRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceApplyCarRequest lostPlaceApplyCarRequest
@@ -181,7 +128,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceApplyCarRequest; }
             set { _lostPlaceApplyCarRequest = value; }
         }
-        private LostPlacePersonalCarDestroyRequest _lostPlacePersonalCarDestroyRequest = null;
         [global::ProtoBuf.ProtoMember(43043, IsRequired = false, Name = @"lostPlacePersonalCarDestroyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlacePersonalCarDestroyRequest lostPlacePersonalCarDestroyRequest
@@ -189,7 +135,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlacePersonalCarDestroyRequest; }
             set { _lostPlacePersonalCarDestroyRequest = value; }
         }
-        private LostPlaceCampGarageRequest _lostPlaceCampGarageRequest = null;
         [global::ProtoBuf.ProtoMember(43044, IsRequired = false, Name = @"lostPlaceCampGarageRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageRequest lostPlaceCampGarageRequest
@@ -197,7 +142,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageRequest; }
             set { _lostPlaceCampGarageRequest = value; }
         }
-        private LostPlaceCampGarageProductionRequest _lostPlaceCampGarageProductionRequest = null;
         [global::ProtoBuf.ProtoMember(43045, IsRequired = false, Name = @"lostPlaceCampGarageProductionRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageProductionRequest lostPlaceCampGarageProductionRequest
@@ -205,7 +149,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageProductionRequest; }
             set { _lostPlaceCampGarageProductionRequest = value; }
         }
-        private LostPlaceCampGarageDestroyRequest _lostPlaceCampGarageDestroyRequest = null;
         [global::ProtoBuf.ProtoMember(43046, IsRequired = false, Name = @"lostPlaceCampGarageDestroyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageDestroyRequest lostPlaceCampGarageDestroyRequest
@@ -213,7 +156,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageDestroyRequest; }
             set { _lostPlaceCampGarageDestroyRequest = value; }
         }
-        private LostPlaceDistributionCarRequest _lostPlaceDistributionCarRequest = null;
         [global::ProtoBuf.ProtoMember(43047, IsRequired = false, Name = @"lostPlaceDistributionCarRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceDistributionCarRequest lostPlaceDistributionCarRequest
@@ -221,7 +163,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceDistributionCarRequest; }
             set { _lostPlaceDistributionCarRequest = value; }
         }
-        private LostPlaceCampGarageViewApplicationRequest _lostPlaceCampGarageViewApplicationRequest = null;
         [global::ProtoBuf.ProtoMember(43048, IsRequired = false, Name = @"lostPlaceCampGarageViewApplicationRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageViewApplicationRequest lostPlaceCampGarageViewApplicationRequest
@@ -229,7 +170,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageViewApplicationRequest; }
             set { _lostPlaceCampGarageViewApplicationRequest = value; }
         }
-        private LostPlaceCampGarageApplicationReplyRequest _lostPlaceCampGarageApplicationReplyRequest = null;
         [global::ProtoBuf.ProtoMember(43049, IsRequired = false, Name = @"lostPlaceCampGarageApplicationReplyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageApplicationReplyRequest lostPlaceCampGarageApplicationReplyRequest
@@ -237,7 +177,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageApplicationReplyRequest; }
             set { _lostPlaceCampGarageApplicationReplyRequest = value; }
         }
-        private LostPlaceCampGarageDistributionCarRecordRequest _lostPlaceCampGarageDistributionCarRecordRequest = null;
         [global::ProtoBuf.ProtoMember(43050, IsRequired = false, Name = @"lostPlaceCampGarageDistributionCarRecordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageDistributionCarRecordRequest lostPlaceCampGarageDistributionCarRecordRequest
@@ -245,7 +184,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageDistributionCarRecordRequest; }
             set { _lostPlaceCampGarageDistributionCarRecordRequest = value; }
         }
-        private LostPlaceCampGarageDestroyRecordRequest _lostPlaceCampGarageDestroyRecordRequest = null;
         [global::ProtoBuf.ProtoMember(43051, IsRequired = false, Name = @"lostPlaceCampGarageDestroyRecordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageDestroyRecordRequest lostPlaceCampGarageDestroyRecordRequest
@@ -253,7 +191,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageDestroyRecordRequest; }
             set { _lostPlaceCampGarageDestroyRecordRequest = value; }
         }
-        private LostPlaceCampGarageDestroyedInfoRequest _lostPlaceCampGarageDestroyedInfoRequest = null;
         [global::ProtoBuf.ProtoMember(43052, IsRequired = false, Name = @"lostPlaceCampGarageDestroyedInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageDestroyedInfoRequest lostPlaceCampGarageDestroyedInfoRequest
@@ -261,7 +198,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageDestroyedInfoRequest; }
             set { _lostPlaceCampGarageDestroyedInfoRequest = value; }
         }
-        private LostPlaceCampGarageDestroyCancelRequest _lostPlaceCampGarageDestroyCancelRequest = null;
         [global::ProtoBuf.ProtoMember(43053, IsRequired = false, Name = @"lostPlaceCampGarageDestroyCancelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageDestroyCancelRequest lostPlaceCampGarageDestroyCancelRequest
@@ -269,7 +205,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageDestroyCancelRequest; }
             set { _lostPlaceCampGarageDestroyCancelRequest = value; }
         }
-        private LostPlaceApplyCarCancelRequest _lostPlaceApplyCarCancelRequest = null;
         [global::ProtoBuf.ProtoMember(43054, IsRequired = false, Name = @"lostPlaceApplyCarCancelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceApplyCarCancelRequest lostPlaceApplyCarCancelRequest
@@ -277,7 +212,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceApplyCarCancelRequest; }
             set { _lostPlaceApplyCarCancelRequest = value; }
         }
-        private LostPlaceCampGarageGetProductionListRequest _lostPlaceCampGarageGetProductionListRequest = null;
         [global::ProtoBuf.ProtoMember(43055, IsRequired = false, Name = @"lostPlaceCampGarageGetProductionListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageGetProductionListRequest lostPlaceCampGarageGetProductionListRequest
@@ -285,7 +219,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageGetProductionListRequest; }
             set { _lostPlaceCampGarageGetProductionListRequest = value; }
         }
-        private LostPlaceCampGarageProductionMarchListRequest _lostPlaceCampGarageProductionMarchListRequest = null;
         [global::ProtoBuf.ProtoMember(43056, IsRequired = false, Name = @"lostPlaceCampGarageProductionMarchListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampGarageProductionMarchListRequest lostPlaceCampGarageProductionMarchListRequest
@@ -293,7 +226,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampGarageProductionMarchListRequest; }
             set { _lostPlaceCampGarageProductionMarchListRequest = value; }
         }
-        private LostPlaceUseMarchCarSkillRequest _lostPlaceUseMarchCarSkillRequest = null;
         [global::ProtoBuf.ProtoMember(43057, IsRequired = false, Name = @"lostPlaceUseMarchCarSkillRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceUseMarchCarSkillRequest lostPlaceUseMarchCarSkillRequest
@@ -301,12 +233,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceUseMarchCarSkillRequest; }
             set { _lostPlaceUseMarchCarSkillRequest = value; }
         }
-        /// <summary>
-        /// This slot's type name has no shared prefix with its neighbours, yet it sits inside the
-        /// consecutive block at 43058. Tag allocation follows this numbering, not type naming, so a
-        /// type's prefix says nothing about which tags are free.
-        /// </summary>
-        private ShareRtsMarchRequest _shareRtsMarchRequest = null;
         [global::ProtoBuf.ProtoMember(43058, IsRequired = false, Name = @"shareRtsMarchRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public ShareRtsMarchRequest shareRtsMarchRequest
@@ -314,7 +240,6 @@ namespace com.quareno.got.protocol
             get { return _shareRtsMarchRequest; }
             set { _shareRtsMarchRequest = value; }
         }
-        private LostPlaceTaskListRequest _lostPlaceTaskListRequest = null;
         [global::ProtoBuf.ProtoMember(43059, IsRequired = false, Name = @"lostPlaceTaskListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceTaskListRequest lostPlaceTaskListRequest
@@ -322,7 +247,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceTaskListRequest; }
             set { _lostPlaceTaskListRequest = value; }
         }
-        private LostPlacePostCampTaskRequest _lostPlacePostCampTaskRequest = null;
         [global::ProtoBuf.ProtoMember(43060, IsRequired = false, Name = @"lostPlacePostCampTaskRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlacePostCampTaskRequest lostPlacePostCampTaskRequest
@@ -330,7 +254,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlacePostCampTaskRequest; }
             set { _lostPlacePostCampTaskRequest = value; }
         }
-        private LostPlaceCampListRequest _lostPlaceCampListRequest = null;
         [global::ProtoBuf.ProtoMember(43061, IsRequired = false, Name = @"lostPlaceCampListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampListRequest lostPlaceCampListRequest
@@ -338,11 +261,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampListRequest; }
             set { _lostPlaceCampListRequest = value; }
         }
-        /// <summary>
-        /// Tags 43062 to 43064 hold request types with a different prefix inside the same block.
-        /// The same rules apply: null is omitted, and the tag alone decides where the bytes land.
-        /// </summary>
-        private RtsCureHeroRequest _rtsCureHeroRequest = null;
         [global::ProtoBuf.ProtoMember(43062, IsRequired = false, Name = @"rtsCureHeroRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public RtsCureHeroRequest rtsCureHeroRequest
@@ -350,7 +268,6 @@ namespace com.quareno.got.protocol
             get { return _rtsCureHeroRequest; }
             set { _rtsCureHeroRequest = value; }
         }
-        private RtsActivelyPropertiesSkillInfoGetRequest _rtsActivelyPropertiesSkillInfoGetRequest = null;
         [global::ProtoBuf.ProtoMember(43063, IsRequired = false, Name = @"rtsActivelyPropertiesSkillInfoGetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public RtsActivelyPropertiesSkillInfoGetRequest rtsActivelyPropertiesSkillInfoGetRequest
@@ -358,7 +275,6 @@ namespace com.quareno.got.protocol
             get { return _rtsActivelyPropertiesSkillInfoGetRequest; }
             set { _rtsActivelyPropertiesSkillInfoGetRequest = value; }
         }
-        private RtsActivelyPropertiesSkillUseRequest _rtsActivelyPropertiesSkillUseRequest = null;
         [global::ProtoBuf.ProtoMember(43064, IsRequired = false, Name = @"rtsActivelyPropertiesSkillUseRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public RtsActivelyPropertiesSkillUseRequest rtsActivelyPropertiesSkillUseRequest
@@ -366,11 +282,6 @@ namespace com.quareno.got.protocol
             get { return _rtsActivelyPropertiesSkillUseRequest; }
             set { _rtsActivelyPropertiesSkillUseRequest = value; }
         }
-        /// <summary>
-        /// Tags 43065 to 43067 come as Get, Got and Buy variants. Each is a separate slot with its
-        /// own tag, so sending one never implies or clears another.
-        /// </summary>
-        private LostPlaceSeasonCardGetRequest _lostPlaceSeasonCardGetRequest = null;
         [global::ProtoBuf.ProtoMember(43065, IsRequired = false, Name = @"lostPlaceSeasonCardGetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceSeasonCardGetRequest lostPlaceSeasonCardGetRequest
@@ -378,7 +289,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceSeasonCardGetRequest; }
             set { _lostPlaceSeasonCardGetRequest = value; }
         }
-        private LostPlaceSeasonCardGotRequest _lostPlaceSeasonCardGotRequest = null;
         [global::ProtoBuf.ProtoMember(43066, IsRequired = false, Name = @"lostPlaceSeasonCardGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceSeasonCardGotRequest lostPlaceSeasonCardGotRequest
@@ -386,7 +296,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceSeasonCardGotRequest; }
             set { _lostPlaceSeasonCardGotRequest = value; }
         }
-        private LostPlaceSeasonCardBuyRequest _lostPlaceSeasonCardBuyRequest = null;
         [global::ProtoBuf.ProtoMember(43067, IsRequired = false, Name = @"lostPlaceSeasonCardBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceSeasonCardBuyRequest lostPlaceSeasonCardBuyRequest
@@ -394,7 +303,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceSeasonCardBuyRequest; }
             set { _lostPlaceSeasonCardBuyRequest = value; }
         }
-        private LostPlaceCampTaskGetRequest _lostPlaceCampTaskGetRequest = null;
         [global::ProtoBuf.ProtoMember(43068, IsRequired = false, Name = @"lostPlaceCampTaskGetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampTaskGetRequest lostPlaceCampTaskGetRequest
@@ -402,7 +310,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampTaskGetRequest; }
             set { _lostPlaceCampTaskGetRequest = value; }
         }
-        private LostPlaceCampTaskGotRequest _lostPlaceCampTaskGotRequest = null;
         [global::ProtoBuf.ProtoMember(43069, IsRequired = false, Name = @"lostPlaceCampTaskGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampTaskGotRequest lostPlaceCampTaskGotRequest
@@ -410,7 +317,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampTaskGotRequest; }
             set { _lostPlaceCampTaskGotRequest = value; }
         }
-        private LostPlaceMarchSpecialInfoRequest _lostPlaceMarchSpecialInfoRequest = null;
         [global::ProtoBuf.ProtoMember(43070, IsRequired = false, Name = @"lostPlaceMarchSpecialInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceMarchSpecialInfoRequest lostPlaceMarchSpecialInfoRequest
@@ -418,7 +324,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceMarchSpecialInfoRequest; }
             set { _lostPlaceMarchSpecialInfoRequest = value; }
         }
-        private LostPlacePersonalGoalsRequest _lostPlacePersonalGoalsRequest = null;
         [global::ProtoBuf.ProtoMember(43071, IsRequired = false, Name = @"lostPlacePersonalGoalsRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlacePersonalGoalsRequest lostPlacePersonalGoalsRequest
@@ -426,7 +331,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlacePersonalGoalsRequest; }
             set { _lostPlacePersonalGoalsRequest = value; }
         }
-        private LostPlacePersonalGoalsGotRequest _lostPlacePersonalGoalsGotRequest = null;
         [global::ProtoBuf.ProtoMember(43072, IsRequired = false, Name = @"lostPlacePersonalGoalsGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlacePersonalGoalsGotRequest lostPlacePersonalGoalsGotRequest
@@ -434,7 +338,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlacePersonalGoalsGotRequest; }
             set { _lostPlacePersonalGoalsGotRequest = value; }
         }
-        private LostPlaceLabelOpRecordRequest _lostPlaceLabelOpRecordRequest = null;
         [global::ProtoBuf.ProtoMember(43073, IsRequired = false, Name = @"lostPlaceLabelOpRecordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceLabelOpRecordRequest lostPlaceLabelOpRecordRequest
@@ -442,7 +345,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceLabelOpRecordRequest; }
             set { _lostPlaceLabelOpRecordRequest = value; }
         }
-        private RtsPlayerParamWithLordRequest _rtsPlayerParamWithLordRequest = null;
         [global::ProtoBuf.ProtoMember(43074, IsRequired = false, Name = @"rtsPlayerParamWithLordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public RtsPlayerParamWithLordRequest rtsPlayerParamWithLordRequest
@@ -450,7 +352,6 @@ namespace com.quareno.got.protocol
             get { return _rtsPlayerParamWithLordRequest; }
             set { _rtsPlayerParamWithLordRequest = value; }
         }
-        private LostPlaceShareBuildingRequest _lostPlaceShareBuildingRequest = null;
         [global::ProtoBuf.ProtoMember(43075, IsRequired = false, Name = @"lostPlaceShareBuildingRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceShareBuildingRequest lostPlaceShareBuildingRequest
@@ -458,7 +359,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceShareBuildingRequest; }
             set { _lostPlaceShareBuildingRequest = value; }
         }
-        private LostPlaceCollectProcessRequest _lostPlaceCollectProcessRequest = null;
         [global::ProtoBuf.ProtoMember(43076, IsRequired = false, Name = @"lostPlaceCollectProcessRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCollectProcessRequest lostPlaceCollectProcessRequest
@@ -466,7 +366,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCollectProcessRequest; }
             set { _lostPlaceCollectProcessRequest = value; }
         }
-        private LostPlaceRuleRewardGotRequest _lostPlaceRuleRewardGotRequest = null;
         [global::ProtoBuf.ProtoMember(43077, IsRequired = false, Name = @"lostPlaceRuleRewardGotRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceRuleRewardGotRequest lostPlaceRuleRewardGotRequest
@@ -474,7 +373,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceRuleRewardGotRequest; }
             set { _lostPlaceRuleRewardGotRequest = value; }
         }
-        private LostPlaceCampBlackListGetRequest _lostPlaceCampBlackListGetRequest = null;
         [global::ProtoBuf.ProtoMember(43078, IsRequired = false, Name = @"lostPlaceCampBlackListGetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampBlackListGetRequest lostPlaceCampBlackListGetRequest
@@ -482,7 +380,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampBlackListGetRequest; }
             set { _lostPlaceCampBlackListGetRequest = value; }
         }
-        private LostPlaceCampBlackListSetRequest _lostPlaceCampBlackListSetRequest = null;
         [global::ProtoBuf.ProtoMember(43079, IsRequired = false, Name = @"lostPlaceCampBlackListSetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampBlackListSetRequest lostPlaceCampBlackListSetRequest
@@ -490,10 +387,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampBlackListSetRequest; }
             set { _lostPlaceCampBlackListSetRequest = value; }
         }
-        /// <summary>
-        /// Tag 43080 is the last tag in the consecutive block. The next member jumps to 43500.
-        /// </summary>
-        private LostPlaceCampConsumeResourceRecordGetRequest _lostPlaceCampConsumeResourceRecordGetRequest = null;
         [global::ProtoBuf.ProtoMember(43080, IsRequired = false, Name = @"lostPlaceCampConsumeResourceRecordGetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public LostPlaceCampConsumeResourceRecordGetRequest lostPlaceCampConsumeResourceRecordGetRequest
@@ -501,13 +394,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlaceCampConsumeResourceRecordGetRequest; }
             set { _lostPlaceCampConsumeResourceRecordGetRequest = value; }
         }
-        /// <summary>
-        /// The jump from 43080 to 43500, and the later gaps such as 43501 to 43511, are allowed.
-        /// Protobuf field numbers do not have to be contiguous. Unused numbers in the gaps still
-        /// must not be given to a new member if a peer already uses them for something else, or the
-        /// bytes would be decoded as the wrong type.
-        /// </summary>
-        private BindThirdPartyLoginRewardRequest _bindThirdPartyLoginRewardRequest = null;
         /// <summary>
         /// 43500 &lt;&lt; 3 | 2 = 348002, which is also a three-byte varint key. The gap in
         /// numbering does not change the per-slot overhead.
@@ -519,7 +405,6 @@ namespace com.quareno.got.protocol
             get { return _bindThirdPartyLoginRewardRequest; }
             set { _bindThirdPartyLoginRewardRequest = value; }
         }
-        private GenerateShortcutRewardRequest _generateShortcutRewardRequest = null;
         /// <summary>
         /// The next tag after 43501 is 43511. Tags are assigned individually from here on, not
         /// sequentially, so check the whole class for an existing tag before adding one.
@@ -531,7 +416,6 @@ namespace com.quareno.got.protocol
             get { return _generateShortcutRewardRequest; }
             set { _generateShortcutRewardRequest = value; }
         }
-        private ReceiveFirstJoinCommanderAwardRequest _receiveFirstJoinCommanderAwardRequest = null;
         /// <summary>
         /// Tag 43511, then 43516, then 43521 to 43526 in a short consecutive run, then 43536, 43541
         /// and 43546. None of these numbers repeats anywhere in the class.
@@ -543,7 +427,6 @@ namespace com.quareno.got.protocol
             get { return _receiveFirstJoinCommanderAwardRequest; }
             set { _receiveFirstJoinCommanderAwardRequest = value; }
         }
-        private GetBankLimitItemConfRequest _getBankLimitItemConfRequest = null;
         [global::ProtoBuf.ProtoMember(43516, IsRequired = false, Name = @"getBankLimitItemConfRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public GetBankLimitItemConfRequest getBankLimitItemConfRequest
@@ -551,7 +434,6 @@ namespace com.quareno.got.protocol
             get { return _getBankLimitItemConfRequest; }
             set { _getBankLimitItemConfRequest = value; }
         }
-        private GetKnightSelfTaskInfoRequest _getKnightSelfTaskInfoRequest = null;
         /// <summary>
         /// Tags 43521 to 43526 form a consecutive group of related requests. As everywhere in this
         /// class, the order of declarations here has no effect on how the receiver matches bytes to
@@ -564,7 +446,6 @@ namespace com.quareno.got.protocol
             get { return _getKnightSelfTaskInfoRequest; }
             set { _getKnightSelfTaskInfoRequest = value; }
         }
-        private ReceiveKnightTaskAwardRequest _receiveKnightTaskAwardRequest = null;
         [global::ProtoBuf.ProtoMember(43522, IsRequired = false, Name = @"receiveKnightTaskAwardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public ReceiveKnightTaskAwardRequest receiveKnightTaskAwardRequest
@@ -572,7 +453,6 @@ namespace com.quareno.got.protocol
             get { return _receiveKnightTaskAwardRequest; }
             set { _receiveKnightTaskAwardRequest = value; }
         }
-        private GetKnightTeamInfoRequest _getKnightTeamInfoRequest = null;
         [global::ProtoBuf.ProtoMember(43523, IsRequired = false, Name = @"getKnightTeamInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public GetKnightTeamInfoRequest getKnightTeamInfoRequest
@@ -580,7 +460,6 @@ namespace com.quareno.got.protocol
             get { return _getKnightTeamInfoRequest; }
             set { _getKnightTeamInfoRequest = value; }
         }
-        private CreateKnightTeamRequest _createKnightTeamRequest = null;
         /// <summary>
         /// Setting this slot to null after it was assigned removes it from the next serialization.
         /// No explicit "cleared" marker is written, so the receiver cannot tell a cleared slot from
@@ -593,7 +472,6 @@ namespace com.quareno.got.protocol
             get { return _createKnightTeamRequest; }
             set { _createKnightTeamRequest = value; }
         }
-        private KickKnightMemberRequest _kickKnightMemberRequest = null;
         [global::ProtoBuf.ProtoMember(43525, IsRequired = false, Name = @"kickKnightMemberRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public KickKnightMemberRequest kickKnightMemberRequest
@@ -601,7 +479,6 @@ namespace com.quareno.got.protocol
             get { return _kickKnightMemberRequest; }
             set { _kickKnightMemberRequest = value; }
         }
-        private CancelKickKnightMemberRequest _cancelKickKnightMemberRequest = null;
         [global::ProtoBuf.ProtoMember(43526, IsRequired = false, Name = @"cancelKickKnightMemberRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public CancelKickKnightMemberRequest cancelKickKnightMemberRequest
@@ -609,7 +486,6 @@ namespace com.quareno.got.protocol
             get { return _cancelKickKnightMemberRequest; }
             set { _cancelKickKnightMemberRequest = value; }
         }
-        private TrainingCampHistoryReportRequest _trainingCampHistoryReportRequest = null;
         /// <summary>
         /// 43536 &lt;&lt; 3 | 2 = 348290, still a three-byte key. Every tag used in this class lies
         /// between 16384 and 2097151 after shifting, so every key here is exactly three bytes.
@@ -621,7 +497,6 @@ namespace com.quareno.got.protocol
             get { return _trainingCampHistoryReportRequest; }
             set { _trainingCampHistoryReportRequest = value; }
         }
-        private GetRecommendCommanderFormationRequest _getRecommendCommanderFormationRequest = null;
         [global::ProtoBuf.ProtoMember(43541, IsRequired = false, Name = @"getRecommendCommanderFormationRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public GetRecommendCommanderFormationRequest getRecommendCommanderFormationRequest
@@ -629,7 +504,6 @@ namespace com.quareno.got.protocol
             get { return _getRecommendCommanderFormationRequest; }
             set { _getRecommendCommanderFormationRequest = value; }
         }
-        private UnionSignRequest _unionSignRequest = null;
         /// <summary>
         /// Tag 43546 is the highest tag in this part of the class. Protobuf field numbers may go up
         /// to 536870911 (2^29 - 1), except for the reserved range 19000 to 19999. That reserved

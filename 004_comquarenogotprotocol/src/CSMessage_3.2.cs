@@ -6,7 +6,6 @@ namespace com.quareno.got.protocol
     public partial class CSMessage_3 : IExtensible
     {
         // part: optional .protocol.KickGloryArenaTeamMemberRequest kickGloryArenaTeamMemberRequest = 44305;
-        private KickGloryArenaTeamMemberRequest _kickGloryArenaTeamMemberRequest = null;
         /// <summary>
         /// Each slot's number is its field tag in the binary stream. Renumbering or reusing a tag
         /// makes old and new builds read each other's bytes into the wrong slot, so new slots need
@@ -26,7 +25,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetGloryArenaPlayerInfoRequest getGloryArenaPlayerInfoRequest = 44306;
-        private GetGloryArenaPlayerInfoRequest _getGloryArenaPlayerInfoRequest = null;
         /// <summary>
         /// DataFormat.Default for a message-typed member writes the nested request as a
         /// length-prefixed sub-message under its tag.
@@ -39,7 +37,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.ReceiveGloryArenaScoreRewardRequest receiveGloryArenaScoreRewardRequest = 44307;
-        private ReceiveGloryArenaScoreRewardRequest _receiveGloryArenaScoreRewardRequest = null;
         /// <summary>
         /// Name is used for schema output and text formats only. Renaming it does not change the
         /// binary bytes, but changing the tag does.
@@ -52,7 +49,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetGloryArenaHistoryResultRequest getGloryArenaHistoryResultRequest = 44308;
-        private GetGloryArenaHistoryResultRequest _getGloryArenaHistoryResultRequest = null;
         /// <summary>
         /// IsRequired = false means a missing field on read just leaves the backing field null.
         /// Readers must check for null before use.
@@ -65,7 +61,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaTeamApplyRequest gloryArenaTeamApplyRequest = 44309;
-        private GloryArenaTeamApplyRequest _gloryArenaTeamApplyRequest = null;
         /// <summary>
         /// Tags in this part run upward from 44305 in small steps. The gaps, such as 44331 to
         /// 44340, are numbers not used by any slot shown here, so a new slot must not collide with
@@ -79,7 +74,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaCampDetailInfoRequest gloryArenaCampDetailInfoRequest = 44310;
-        private GloryArenaCampDetailInfoRequest _gloryArenaCampDetailInfoRequest = null;
         /// <summary>
         /// Assigning null clears the slot, and the request is then left out of the next
         /// serialization.
@@ -92,7 +86,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaTeamMemberReadyRequest gloryArenaTeamMemberReadyRequest = 44311;
-        private GloryArenaTeamMemberReadyRequest _gloryArenaTeamMemberReadyRequest = null;
         /// <summary>
         /// On read, a tag that is present produces a new instance, even when the nested message is
         /// empty. That is how a request with no fields of its own is sent: as a non-null, empty
@@ -106,7 +99,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetGloryArenaTeamInfoRequest getGloryArenaTeamInfoRequest = 44312;
-        private GetGloryArenaTeamInfoRequest _getGloryArenaTeamInfoRequest = null;
         /// <summary>
         /// A getter returns the live object, not a snapshot. Callers that keep it share state with
         /// this envelope.
@@ -119,7 +111,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaTeamChatShareRequest gloryArenaTeamChatShareRequest = 44313;
-        private GloryArenaTeamChatShareRequest _gloryArenaTeamChatShareRequest = null;
         [ProtoMember(44313, IsRequired = false, Name="gloryArenaTeamChatShareRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GloryArenaTeamChatShareRequest gloryArenaTeamChatShareRequest
         {
@@ -128,7 +119,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaTeamDisbandRequest gloryArenaTeamDisbandRequest = 44314;
-        private GloryArenaTeamDisbandRequest _gloryArenaTeamDisbandRequest = null;
         /// <summary>
         /// This slot holds the disband request. As with every slot, the setter does not check team
         /// state, so the receiver must validate it.
@@ -141,7 +131,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaResultShareRequest gloryArenaResultShareRequest = 44315;
-        private GloryArenaResultShareRequest _gloryArenaResultShareRequest = null;
         [ProtoMember(44315, IsRequired = false, Name="gloryArenaResultShareRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GloryArenaResultShareRequest gloryArenaResultShareRequest
         {
@@ -150,7 +139,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaBuildingBuildRequest gloryArenaBuildingBuildRequest = 44316;
-        private GloryArenaBuildingBuildRequest _gloryArenaBuildingBuildRequest = null;
         /// <summary>
         /// Keep the attribute's numeric argument and the Name value matching the schema comment
         /// above the field. The comment is not read by the serializer; only the attribute counts.
@@ -163,7 +151,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaBuildingDestroyRequest gloryArenaBuildingDestroyRequest = 44317;
-        private GloryArenaBuildingDestroyRequest _gloryArenaBuildingDestroyRequest = null;
         [ProtoMember(44317, IsRequired = false, Name="gloryArenaBuildingDestroyRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GloryArenaBuildingDestroyRequest gloryArenaBuildingDestroyRequest
         {
@@ -172,7 +159,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaGotBuffEffectRequest gloryArenaGotBuffEffectRequest = 44318;
-        private GloryArenaGotBuffEffectRequest _gloryArenaGotBuffEffectRequest = null;
         /// <summary>
         /// The same pattern as the other slots: null by default, and written only when assigned.
         /// </summary>
@@ -184,7 +170,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaChooseBuffEffectRequest gloryArenaChooseBuffEffectRequest = 44319;
-        private GloryArenaChooseBuffEffectRequest _gloryArenaChooseBuffEffectRequest = null;
         [ProtoMember(44319, IsRequired = false, Name="gloryArenaChooseBuffEffectRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GloryArenaChooseBuffEffectRequest gloryArenaChooseBuffEffectRequest
         {
@@ -193,7 +178,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaChooseDragonBuildingRequest gloryArenaChooseDragonBuildingRequest = 44320;
-        private GloryArenaChooseDragonBuildingRequest _gloryArenaChooseDragonBuildingRequest = null;
         [ProtoMember(44320, IsRequired = false, Name="gloryArenaChooseDragonBuildingRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GloryArenaChooseDragonBuildingRequest gloryArenaChooseDragonBuildingRequest
         {
@@ -202,7 +186,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaChooseSoldierSkinBuildingRequest gloryArenaChooseSoldierSkinBuildingRequest = 44321;
-        private GloryArenaChooseSoldierSkinBuildingRequest _gloryArenaChooseSoldierSkinBuildingRequest = null;
         [ProtoMember(44321, IsRequired = false, Name="gloryArenaChooseSoldierSkinBuildingRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GloryArenaChooseSoldierSkinBuildingRequest gloryArenaChooseSoldierSkinBuildingRequest
         {
@@ -211,7 +194,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.ModifyGloryArenaTeamRequest modifyGloryArenaTeamRequest = 44322;
-        private ModifyGloryArenaTeamRequest _modifyGloryArenaTeamRequest = null;
         /// <summary>
         /// This slot is for changing an existing team. It sits next to the create slot (44324) by
         /// tag, but the two are independent fields.
@@ -224,7 +206,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaEnterRequest gloryArenaEnterRequest = 44323;
-        private GloryArenaEnterRequest _gloryArenaEnterRequest = null;
         [ProtoMember(44323, IsRequired = false, Name="gloryArenaEnterRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GloryArenaEnterRequest gloryArenaEnterRequest
         {
@@ -233,7 +214,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.CreateGloryArenaTeamRequest createGloryArenaTeamRequest = 44324;
-        private CreateGloryArenaTeamRequest _createGloryArenaTeamRequest = null;
         [ProtoMember(44324, IsRequired = false, Name="createGloryArenaTeamRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public CreateGloryArenaTeamRequest createGloryArenaTeamRequest
         {
@@ -242,7 +222,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.JoinGloryArenaTeamRequest joinGloryArenaTeamRequest = 44325;
-        private JoinGloryArenaTeamRequest _joinGloryArenaTeamRequest = null;
         [ProtoMember(44325, IsRequired = false, Name="joinGloryArenaTeamRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public JoinGloryArenaTeamRequest joinGloryArenaTeamRequest
         {
@@ -251,7 +230,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.QuitGloryArenaTeamRequest quitGloryArenaTeamRequest = 44326;
-        private QuitGloryArenaTeamRequest _quitGloryArenaTeamRequest = null;
         [ProtoMember(44326, IsRequired = false, Name="quitGloryArenaTeamRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public QuitGloryArenaTeamRequest quitGloryArenaTeamRequest
         {
@@ -260,7 +238,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.AllianceWarBuildingCanAttackRequest allianceWarBuildingCanAttackRequest = 44327;
-        private AllianceWarBuildingCanAttackRequest _allianceWarBuildingCanAttackRequest = null;
         /// <summary>
         /// Although this is an alliance war request, it shares the numbering range of the arena
         /// slots around it. The tag alone decides where it is decoded, not its grouping.
@@ -273,7 +250,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaCampCastleAttackerInfoRequest gloryArenaCampCastleAttackerInfoRequest = 44328;
-        private GloryArenaCampCastleAttackerInfoRequest _gloryArenaCampCastleAttackerInfoRequest = null;
         [ProtoMember(44328, IsRequired = false, Name="gloryArenaCampCastleAttackerInfoRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GloryArenaCampCastleAttackerInfoRequest gloryArenaCampCastleAttackerInfoRequest
         {
@@ -282,7 +258,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.SearchGloryArenaTeamRequest searchGloryArenaTeamRequest = 44329;
-        private SearchGloryArenaTeamRequest _searchGloryArenaTeamRequest = null;
         [ProtoMember(44329, IsRequired = false, Name="searchGloryArenaTeamRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public SearchGloryArenaTeamRequest searchGloryArenaTeamRequest
         {
@@ -291,7 +266,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.RecommendGloryArenaTeamRequest recommendGloryArenaTeamRequest = 44330;
-        private RecommendGloryArenaTeamRequest _recommendGloryArenaTeamRequest = null;
         [ProtoMember(44330, IsRequired = false, Name="recommendGloryArenaTeamRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public RecommendGloryArenaTeamRequest recommendGloryArenaTeamRequest
         {
@@ -300,7 +274,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaHostingRequest gloryArenaHostingRequest = 44341;
-        private GloryArenaHostingRequest _gloryArenaHostingRequest = null;
         /// <summary>
         /// The tag jumps from 44330 to 44341 here. Decoding is by tag number, not by declaration
         /// order, so the order of these members does not matter on the wire.
@@ -313,7 +286,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaOpCardRequest gloryArenaOpCardRequest = 44342;
-        private GloryArenaOpCardRequest _gloryArenaOpCardRequest = null;
         [ProtoMember(44342, IsRequired = false, Name="gloryArenaOpCardRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GloryArenaOpCardRequest gloryArenaOpCardRequest
         {
@@ -322,7 +294,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetPlayerQueuesRequest getPlayerQueuesRequest = 44343;
-        private GetPlayerQueuesRequest _getPlayerQueuesRequest = null;
         /// <summary>
         /// This slot is for player queue lookups and is numbered 44343, while its neighbour in the
         /// help request uses 44345. Tag 44344 is not used by any slot in this part.
@@ -335,7 +306,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.HelpFinishQueueRequest helpFinishQueueRequest = 44345;
-        private HelpFinishQueueRequest _helpFinishQueueRequest = null;
         [ProtoMember(44345, IsRequired = false, Name="helpFinishQueueRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public HelpFinishQueueRequest helpFinishQueueRequest
         {
@@ -344,7 +314,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.CreateGloryArenaTeamRoomRequest createGloryArenaTeamRoomRequest = 44346;
-        private CreateGloryArenaTeamRoomRequest _createGloryArenaTeamRoomRequest = null;
         /// <summary>
         /// Room management slots run from 44346 to 44352 in one unbroken run.
         /// </summary>
@@ -356,7 +325,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.SearchGloryArenaTeamRoomRequest searchGloryArenaTeamRoomRequest = 44347;
-        private SearchGloryArenaTeamRoomRequest _searchGloryArenaTeamRoomRequest = null;
         [ProtoMember(44347, IsRequired = false, Name="searchGloryArenaTeamRoomRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public SearchGloryArenaTeamRoomRequest searchGloryArenaTeamRoomRequest
         {
@@ -365,7 +333,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.JoinGloryArenaTeamRoomRequest joinGloryArenaTeamRoomRequest = 44348;
-        private JoinGloryArenaTeamRoomRequest _joinGloryArenaTeamRoomRequest = null;
         [ProtoMember(44348, IsRequired = false, Name="joinGloryArenaTeamRoomRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public JoinGloryArenaTeamRoomRequest joinGloryArenaTeamRoomRequest
         {
@@ -374,7 +341,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.QuitGloryArenaRoomRequest quitGloryArenaRoomRequest = 44349;
-        private QuitGloryArenaRoomRequest _quitGloryArenaRoomRequest = null;
         [ProtoMember(44349, IsRequired = false, Name="quitGloryArenaRoomRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public QuitGloryArenaRoomRequest quitGloryArenaRoomRequest
         {
@@ -383,7 +349,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.KickGloryArenaRoomMemberRequest kickGloryArenaRoomMemberRequest = 44350;
-        private KickGloryArenaRoomMemberRequest _kickGloryArenaRoomMemberRequest = null;
         [ProtoMember(44350, IsRequired = false, Name="kickGloryArenaRoomMemberRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public KickGloryArenaRoomMemberRequest kickGloryArenaRoomMemberRequest
         {
@@ -392,7 +357,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.RecommendGloryArenaRoomRequest recommendGloryArenaRoomRequest = 44351;
-        private RecommendGloryArenaRoomRequest _recommendGloryArenaRoomRequest = null;
         [ProtoMember(44351, IsRequired = false, Name="recommendGloryArenaRoomRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public RecommendGloryArenaRoomRequest recommendGloryArenaRoomRequest
         {
@@ -401,7 +365,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GloryArenaRoomOperateRequest gloryArenaRoomOperateRequest = 44352;
-        private GloryArenaRoomOperateRequest _gloryArenaRoomOperateRequest = null;
         /// <summary>
         /// The last room slot. Any further room request needs a tag not already taken by any part
         /// of this class.
@@ -414,7 +377,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.TestCs3Request testCs3Request = 44399;
-        private TestCs3Request _testCs3Request = null;
         /// <summary>
         /// Tag 44399 stands apart from the other ranges. It is a normal optional slot and is
         /// serialized the same way as the rest whenever it is non-null.
@@ -427,7 +389,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetAllianceWarPrePareTaskRewardRequest getAllianceWarPrePareTaskRewardRequest = 44401;
-        private GetAllianceWarPrePareTaskRewardRequest _getAllianceWarPrePareTaskRewardRequest = null;
         /// <summary>
         /// A new range starts at 44401 for alliance war and later requests. The gaps between groups
         /// are not reserved by anything shown.
@@ -440,7 +401,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.ConvertSPDebrisRequest convertSPDebrisRequest = 44406;
-        private ConvertSPDebrisRequest _convertSPDebrisRequest = null;
         [ProtoMember(44406, IsRequired = false, Name="convertSPDebrisRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public ConvertSPDebrisRequest convertSPDebrisRequest
         {
@@ -449,7 +409,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetAllianceWarParticipantRequest getAllianceWarParticipantRequest = 44411;
-        private GetAllianceWarParticipantRequest _getAllianceWarParticipantRequest = null;
         /// <summary>
         /// The participant slots follow: get (44411), set one (44412) and set multiple (44413).
         /// Each is a separate field, so one message could carry more than one of them.
@@ -462,7 +421,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.SetOneAllianceWarParticipantRequest setOneAllianceWarParticipantRequest = 44412;
-        private SetOneAllianceWarParticipantRequest _setOneAllianceWarParticipantRequest = null;
         [ProtoMember(44412, IsRequired = false, Name="setOneAllianceWarParticipantRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public SetOneAllianceWarParticipantRequest setOneAllianceWarParticipantRequest
         {
@@ -471,7 +429,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.SetMultipleAllianceWarParticipantRequest setMultipleAllianceWarParticipantRequest = 44413;
-        private SetMultipleAllianceWarParticipantRequest _setMultipleAllianceWarParticipantRequest = null;
         [ProtoMember(44413, IsRequired = false, Name="setMultipleAllianceWarParticipantRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public SetMultipleAllianceWarParticipantRequest setMultipleAllianceWarParticipantRequest
         {
@@ -480,7 +437,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.ChangeAllianceWarPlayOffsWishRequest changeAllianceWarPlayOffsWishRequest = 44414;
-        private ChangeAllianceWarPlayOffsWishRequest _changeAllianceWarPlayOffsWishRequest = null;
         [ProtoMember(44414, IsRequired = false, Name="changeAllianceWarPlayOffsWishRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public ChangeAllianceWarPlayOffsWishRequest changeAllianceWarPlayOffsWishRequest
         {
@@ -489,7 +445,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetNewYearActivityInfoRequest getNewYearActivityInfoRequest = 44421;
-        private GetNewYearActivityInfoRequest _getNewYearActivityInfoRequest = null;
         /// <summary>
         /// The seasonal event slots are 44421 to 44424.
         /// </summary>
@@ -501,7 +456,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.NewYearSignInRewardRequest newYearSignInRewardRequest = 44422;
-        private NewYearSignInRewardRequest _newYearSignInRewardRequest = null;
         [ProtoMember(44422, IsRequired = false, Name="newYearSignInRewardRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public NewYearSignInRewardRequest newYearSignInRewardRequest
         {
@@ -510,7 +464,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.NewYearBankBuyRequest newYearBankBuyRequest = 44423;
-        private NewYearBankBuyRequest _newYearBankBuyRequest = null;
         [ProtoMember(44423, IsRequired = false, Name="newYearBankBuyRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public NewYearBankBuyRequest newYearBankBuyRequest
         {
@@ -519,7 +472,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.NewYearBankGotRequest newYearBankGotRequest = 44424;
-        private NewYearBankGotRequest _newYearBankGotRequest = null;
         [ProtoMember(44424, IsRequired = false, Name="newYearBankGotRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public NewYearBankGotRequest newYearBankGotRequest
         {
@@ -528,7 +480,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.FishingDropInfoRequest fishingDropInfoRequest = 44431;
-        private FishingDropInfoRequest _fishingDropInfoRequest = null;
         /// <summary>
         /// This is a single slot, with tags 44425 to 44430 and 44432 to 44435 unused here.
         /// </summary>
@@ -540,7 +491,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.PlayerAWReceiveGiftRankInfoRequest playerAWReceiveGiftRankInfoRequest = 44436;
-        private PlayerAWReceiveGiftRankInfoRequest _playerAWReceiveGiftRankInfoRequest = null;
         [ProtoMember(44436, IsRequired = false, Name="playerAWReceiveGiftRankInfoRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public PlayerAWReceiveGiftRankInfoRequest playerAWReceiveGiftRankInfoRequest
         {
@@ -549,7 +499,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetPVPWarHistoryResultRequest getPVPWarHistoryResultRequest = 44451;
-        private GetPVPWarHistoryResultRequest _getPVPWarHistoryResultRequest = null;
         /// <summary>
         /// The PVP war slots are 44451 to 44454.
         /// </summary>
@@ -561,7 +510,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.PvpWarInfoActivityGetRequest pvpWarInfoActivityGetRequest = 44452;
-        private PvpWarInfoActivityGetRequest _pvpWarInfoActivityGetRequest = null;
         [ProtoMember(44452, IsRequired = false, Name="pvpWarInfoActivityGetRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public PvpWarInfoActivityGetRequest pvpWarInfoActivityGetRequest
         {
@@ -570,7 +518,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.PvpAllianceTargetWorldSelectRequest pvpAllianceTargetWorldSelectRequest = 44453;
-        private PvpAllianceTargetWorldSelectRequest _pvpAllianceTargetWorldSelectRequest = null;
         [ProtoMember(44453, IsRequired = false, Name="pvpAllianceTargetWorldSelectRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public PvpAllianceTargetWorldSelectRequest pvpAllianceTargetWorldSelectRequest
         {
@@ -579,7 +526,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.OtherWorldRankDetailInfoRequest otherWorldRankDetailInfoRequest = 44454;
-        private OtherWorldRankDetailInfoRequest _otherWorldRankDetailInfoRequest = null;
         [ProtoMember(44454, IsRequired = false, Name="otherWorldRankDetailInfoRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public OtherWorldRankDetailInfoRequest otherWorldRankDetailInfoRequest
         {
@@ -588,7 +534,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetOneYuanConfigRequest getOneYuanConfigRequest = 44501;
-        private GetOneYuanConfigRequest _getOneYuanConfigRequest = null;
         /// <summary>
         /// The bargain shop slots run from 44501 to 44505 in one unbroken run.
         /// </summary>
@@ -600,7 +545,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetOneYuanInfoRequest getOneYuanInfoRequest = 44502;
-        private GetOneYuanInfoRequest _getOneYuanInfoRequest = null;
         [ProtoMember(44502, IsRequired = false, Name="getOneYuanInfoRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GetOneYuanInfoRequest getOneYuanInfoRequest
         {
@@ -609,7 +553,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetOneYuanHistoryLogRequest getOneYuanHistoryLogRequest = 44503;
-        private GetOneYuanHistoryLogRequest _getOneYuanHistoryLogRequest = null;
         [ProtoMember(44503, IsRequired = false, Name="getOneYuanHistoryLogRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GetOneYuanHistoryLogRequest getOneYuanHistoryLogRequest
         {
@@ -618,7 +561,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetOneYuanPlayerBuyLogRequest getOneYuanPlayerBuyLogRequest = 44504;
-        private GetOneYuanPlayerBuyLogRequest _getOneYuanPlayerBuyLogRequest = null;
         [ProtoMember(44504, IsRequired = false, Name="getOneYuanPlayerBuyLogRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GetOneYuanPlayerBuyLogRequest getOneYuanPlayerBuyLogRequest
         {
@@ -627,7 +569,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.BuyOneYuanItemRequest buyOneYuanItemRequest = 44505;
-        private BuyOneYuanItemRequest _buyOneYuanItemRequest = null;
         /// <summary>
         /// The purchase slot carries only the request object. Any amount or price checks belong to
         /// the receiver, since this class validates nothing.
@@ -640,7 +581,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.GetAllianceLeaderMapInfoRequest getAllianceLeaderMapInfoRequest = 44520;
-        private GetAllianceLeaderMapInfoRequest _getAllianceLeaderMapInfoRequest = null;
         [ProtoMember(44520, IsRequired = false, Name="getAllianceLeaderMapInfoRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public GetAllianceLeaderMapInfoRequest getAllianceLeaderMapInfoRequest
         {
@@ -649,7 +589,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.MoveCastleToRandomSpaceRequest moveCastleToRandomSpaceRequest = 44521;
-        private MoveCastleToRandomSpaceRequest _moveCastleToRandomSpaceRequest = null;
         /// <summary>
         /// This slot carries the castle move request. The envelope adds no content of its own
         /// beyond the nested object.
@@ -662,7 +601,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.SetAdvertisementBlockRequest setAdvertisementBlockRequest = 44531;
-        private SetAdvertisementBlockRequest _setAdvertisementBlockRequest = null;
         [ProtoMember(44531, IsRequired = false, Name="setAdvertisementBlockRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public SetAdvertisementBlockRequest setAdvertisementBlockRequest
         {
@@ -671,7 +609,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.UnlockEquipSlotRefinePlanRequest unlockEquipSlotRefinePlanRequest = 44540;
-        private UnlockEquipSlotRefinePlanRequest _unlockEquipSlotRefinePlanRequest = null;
         /// <summary>
         /// The equipment refine plan slots are unlock (44540), modify (44541) and use (44542), and
         /// they are independent of each other.
@@ -684,7 +621,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.ModifyEquipSlotRefinePlanRequest modifyEquipSlotRefinePlanRequest = 44541;
-        private ModifyEquipSlotRefinePlanRequest _modifyEquipSlotRefinePlanRequest = null;
         [ProtoMember(44541, IsRequired = false, Name="modifyEquipSlotRefinePlanRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public ModifyEquipSlotRefinePlanRequest modifyEquipSlotRefinePlanRequest
         {
@@ -693,7 +629,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.UseEquipSlotRefinePlanRequest useEquipSlotRefinePlanRequest = 44542;
-        private UseEquipSlotRefinePlanRequest _useEquipSlotRefinePlanRequest = null;
         [ProtoMember(44542, IsRequired = false, Name="useEquipSlotRefinePlanRequest", DataFormat = DataFormat.Default), System.ComponentModel.DefaultValue(null)]
         public UseEquipSlotRefinePlanRequest useEquipSlotRefinePlanRequest
         {
@@ -702,7 +637,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.WildingAttackHelpRequest wildingAttackHelpRequest = 44601;
-        private WildingAttackHelpRequest _wildingAttackHelpRequest = null;
         /// <summary>
         /// A new range starts at 44601 for the wilding attack requests.
         /// </summary>
@@ -714,7 +648,6 @@ namespace com.quareno.got.protocol
         }
 
         // part: optional .protocol.WildingAttackStartChallengeRequest wildingAttackStartChallengeRequest = 44602;
-        private WildingAttackStartChallengeRequest _wildingAttackStartChallengeRequest = null;
         /// <summary>
         /// Last slot in this part. The class implements IExtensible, so it has a place to keep
         /// fields with unknown tags that come from a newer schema, instead of failing on them.

@@ -6,11 +6,6 @@ namespace com.quareno.got.protocol
     public partial class CSMessage_3 : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// Each request type gets its own private backing field. A null field means that request is
-        /// absent from the message being built or read.
-        /// </summary>
-        private com.quareno.got.protocol.WorldPreciousDepositsGetRedBagRequest _worldPreciousDepositsGetRedBagRequest;
-        /// <summary>
         /// The number 45205 is this slot's identity on the wire; the name plays no part in it.
         /// Renumbering breaks decoding against any peer still using the old number, and reusing a
         /// number for another type makes the peer misread the bytes. Tags must also stay unique
@@ -30,12 +25,6 @@ namespace com.quareno.got.protocol
         }
 
         /// <summary>
-        /// The next free tag after 45205 here is 45207, so tag numbers in this class are not
-        /// contiguous. Any number not declared in this class is unclaimed as far as this class is
-        /// concerned.
-        /// </summary>
-        private com.quareno.got.protocol.WorldPreciousDepositsExcavateSharedRequest _worldPreciousDepositsExcavateSharedRequest;
-        /// <summary>
         /// IsRequired = false together with DefaultValue(null) makes protobuf-net skip this slot
         /// entirely while it is null. An empty slot therefore costs nothing on the wire, and
         /// reading a message without tag 45207 leaves the property null.
@@ -49,11 +38,6 @@ namespace com.quareno.got.protocol
         }
 
         /// <summary>
-        /// Holds an alliance-level listing request, next to the world-level deposit slots above.
-        /// The type differs from those slots, so each keeps its own tag.
-        /// </summary>
-        private com.quareno.got.protocol.AlliancePreciousDepositsListRequest _alliancePreciousDepositsListRequest;
-        /// <summary>
         /// DataFormat.Default on a message-typed member writes the sub-request as a length-prefixed
         /// nested message. Switching to Group would change the wire encoding for tag 45208.
         /// </summary>
@@ -66,11 +50,6 @@ namespace com.quareno.got.protocol
         }
 
         /// <summary>
-        /// The transport slots take consecutive tags 45211 to 45213. Keep each tag with its type if
-        /// these declarations are reordered, because source order does not set the wire number.
-        /// </summary>
-        private com.quareno.got.protocol.LostPlaceTransportRequest _lostPlaceTransportRequest;
-        /// <summary>
         /// protobuf-net writes members in ascending tag order whatever their order in the source,
         /// so moving this property within the class leaves the bytes unchanged.
         /// </summary>
@@ -82,7 +61,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceTransportRequest = value; }
         }
 
-        private com.quareno.got.protocol.LostPlaceTransportListRequest _lostPlaceTransportListRequest;
         [global::ProtoBuf.ProtoMember(45212, IsRequired = false, Name = @"lostPlaceTransportListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.LostPlaceTransportListRequest lostPlaceTransportListRequest
@@ -91,11 +69,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceTransportListRequest = value; }
         }
 
-        /// <summary>
-        /// The cancel request has a separate type from the transport request. A receiver tells them
-        /// apart only by tag 45213 against 45211, never by the payload.
-        /// </summary>
-        private com.quareno.got.protocol.LostPlaceTransportCancelRequest _lostPlaceTransportCancelRequest;
         [global::ProtoBuf.ProtoMember(45213, IsRequired = false, Name = @"lostPlaceTransportCancelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.LostPlaceTransportCancelRequest lostPlaceTransportCancelRequest
@@ -104,12 +77,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceTransportCancelRequest = value; }
         }
 
-        /// <summary>
-        /// A non-null value here is sent even when other slots are also set. The serializer emits
-        /// every non-null slot, so combining requests is a caller decision this class does not
-        /// guard against.
-        /// </summary>
-        private com.quareno.got.protocol.LostPlaceReturnCityRequest _lostPlaceReturnCityRequest;
         [global::ProtoBuf.ProtoMember(45214, IsRequired = false, Name = @"lostPlaceReturnCityRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.LostPlaceReturnCityRequest lostPlaceReturnCityRequest
@@ -118,11 +85,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceReturnCityRequest = value; }
         }
 
-        /// <summary>
-        /// The panel requests at 45215 to 45217 are independent slots. Setting one never affects
-        /// the others.
-        /// </summary>
-        private com.quareno.got.protocol.LostPlaceDoubleDragonOccupyPanelRequest _lostPlaceDoubleDragonOccupyPanelRequest;
         [global::ProtoBuf.ProtoMember(45215, IsRequired = false, Name = @"lostPlaceDoubleDragonOccupyPanelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.LostPlaceDoubleDragonOccupyPanelRequest lostPlaceDoubleDragonOccupyPanelRequest
@@ -131,7 +93,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceDoubleDragonOccupyPanelRequest = value; }
         }
 
-        private com.quareno.got.protocol.LostPlaceOutpostOccupyMyPanelRequest _lostPlaceOutpostOccupyMyPanelRequest;
         [global::ProtoBuf.ProtoMember(45216, IsRequired = false, Name = @"lostPlaceOutpostOccupyMyPanelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.LostPlaceOutpostOccupyMyPanelRequest lostPlaceOutpostOccupyMyPanelRequest
@@ -140,10 +101,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceOutpostOccupyMyPanelRequest = value; }
         }
 
-        /// <summary>
-        /// Tag 45217 ends the lost-place block. The adviser block starts at 45221.
-        /// </summary>
-        private com.quareno.got.protocol.LostPlaceOutpostOccupyOtherPanelRequest _lostPlaceOutpostOccupyOtherPanelRequest;
         [global::ProtoBuf.ProtoMember(45217, IsRequired = false, Name = @"lostPlaceOutpostOccupyOtherPanelRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.LostPlaceOutpostOccupyOtherPanelRequest lostPlaceOutpostOccupyOtherPanelRequest
@@ -152,11 +109,6 @@ namespace com.quareno.got.protocol
             set { _lostPlaceOutpostOccupyOtherPanelRequest = value; }
         }
 
-        /// <summary>
-        /// The adviser-related slots take tags 45221 to 45239 without a break. A new adviser
-        /// request inserted here would need an unused number, not a shift of existing ones.
-        /// </summary>
-        private com.quareno.got.protocol.GetAdvisoryRequest _getAdvisoryRequest;
         /// <summary>
         /// The Name value is the field name protobuf-net uses when it describes the schema.
         /// Renaming the C# property alone does not change it, and changing it does not affect
@@ -170,7 +122,6 @@ namespace com.quareno.got.protocol
             set { _getAdvisoryRequest = value; }
         }
 
-        private com.quareno.got.protocol.LevelupAdviserStarRequest _levelupAdviserStarRequest;
         [global::ProtoBuf.ProtoMember(45222, IsRequired = false, Name = @"levelupAdviserStarRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.LevelupAdviserStarRequest levelupAdviserStarRequest
@@ -179,11 +130,6 @@ namespace com.quareno.got.protocol
             set { _levelupAdviserStarRequest = value; }
         }
 
-        /// <summary>
-        /// Single and batch dispatch use separate slots, 45223 and 45236. A receiver can only
-        /// choose between the two flows by which tag is present.
-        /// </summary>
-        private com.quareno.got.protocol.AdviserDispatchRequest _adviserDispatchRequest;
         [global::ProtoBuf.ProtoMember(45223, IsRequired = false, Name = @"adviserDispatchRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserDispatchRequest adviserDispatchRequest
@@ -192,11 +138,6 @@ namespace com.quareno.got.protocol
             set { _adviserDispatchRequest = value; }
         }
 
-        /// <summary>
-        /// The single stamina top-up at 45224 and the one-key variant at 45238 are distinct types
-        /// under distinct tags. One of them does not stand in for the other on the wire.
-        /// </summary>
-        private com.quareno.got.protocol.AddAdviserStaminaRequest _addAdviserStaminaRequest;
         [global::ProtoBuf.ProtoMember(45224, IsRequired = false, Name = @"addAdviserStaminaRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AddAdviserStaminaRequest addAdviserStaminaRequest
@@ -205,10 +146,6 @@ namespace com.quareno.got.protocol
             set { _addAdviserStaminaRequest = value; }
         }
 
-        /// <summary>
-        /// Return mirrors dispatch: single return at 45225, batch return at 45237.
-        /// </summary>
-        private com.quareno.got.protocol.AdviserReturnRequest _adviserReturnRequest;
         [global::ProtoBuf.ProtoMember(45225, IsRequired = false, Name = @"adviserReturnRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserReturnRequest adviserReturnRequest
@@ -217,7 +154,6 @@ namespace com.quareno.got.protocol
             set { _adviserReturnRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserSearchInfoRequest _adviserSearchInfoRequest;
         [global::ProtoBuf.ProtoMember(45226, IsRequired = false, Name = @"adviserSearchInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserSearchInfoRequest adviserSearchInfoRequest
@@ -226,11 +162,6 @@ namespace com.quareno.got.protocol
             set { _adviserSearchInfoRequest = value; }
         }
 
-        /// <summary>
-        /// The lottery draw at 45227 and the lottery reward at 45235 are separate slots. Setting
-        /// one leaves the other null.
-        /// </summary>
-        private com.quareno.got.protocol.AdviserLotteryRequest _adviserLotteryRequest;
         [global::ProtoBuf.ProtoMember(45227, IsRequired = false, Name = @"adviserLotteryRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserLotteryRequest adviserLotteryRequest
@@ -239,11 +170,6 @@ namespace com.quareno.got.protocol
             set { _adviserLotteryRequest = value; }
         }
 
-        /// <summary>
-        /// Assigning null here drops tag 45228 from the next serialization. There is no separate
-        /// presence flag.
-        /// </summary>
-        private com.quareno.got.protocol.SetLotterySelfAdviserRequest _setLotterySelfAdviserRequest;
         [global::ProtoBuf.ProtoMember(45228, IsRequired = false, Name = @"setLotterySelfAdviserRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.SetLotterySelfAdviserRequest setLotterySelfAdviserRequest
@@ -252,7 +178,6 @@ namespace com.quareno.got.protocol
             set { _setLotterySelfAdviserRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserExchangeRequest _adviserExchangeRequest;
         [global::ProtoBuf.ProtoMember(45229, IsRequired = false, Name = @"adviserExchangeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserExchangeRequest adviserExchangeRequest
@@ -261,7 +186,6 @@ namespace com.quareno.got.protocol
             set { _adviserExchangeRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserHelpOutRequest _adviserHelpOutRequest;
         [global::ProtoBuf.ProtoMember(45230, IsRequired = false, Name = @"adviserHelpOutRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserHelpOutRequest adviserHelpOutRequest
@@ -270,11 +194,6 @@ namespace com.quareno.got.protocol
             set { _adviserHelpOutRequest = value; }
         }
 
-        /// <summary>
-        /// The shop info query at 45231 and the shop purchase at 45232 sit in adjacent slots of
-        /// different types.
-        /// </summary>
-        private com.quareno.got.protocol.GetAdviserLimitTimeShopInfoRequest _getAdviserLimitTimeShopInfoRequest;
         [global::ProtoBuf.ProtoMember(45231, IsRequired = false, Name = @"getAdviserLimitTimeShopInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.GetAdviserLimitTimeShopInfoRequest getAdviserLimitTimeShopInfoRequest
@@ -283,7 +202,6 @@ namespace com.quareno.got.protocol
             set { _getAdviserLimitTimeShopInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.BuyAdviserLimitTimeShopRequest _buyAdviserLimitTimeShopRequest;
         [global::ProtoBuf.ProtoMember(45232, IsRequired = false, Name = @"buyAdviserLimitTimeShopRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.BuyAdviserLimitTimeShopRequest buyAdviserLimitTimeShopRequest
@@ -292,7 +210,6 @@ namespace com.quareno.got.protocol
             set { _buyAdviserLimitTimeShopRequest = value; }
         }
 
-        private com.quareno.got.protocol.CompoundAdviserItemRequest _compoundAdviserItemRequest;
         [global::ProtoBuf.ProtoMember(45233, IsRequired = false, Name = @"compoundAdviserItemRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.CompoundAdviserItemRequest compoundAdviserItemRequest
@@ -301,7 +218,6 @@ namespace com.quareno.got.protocol
             set { _compoundAdviserItemRequest = value; }
         }
 
-        private com.quareno.got.protocol.UseAdviserFormationRequest _useAdviserFormationRequest;
         [global::ProtoBuf.ProtoMember(45234, IsRequired = false, Name = @"useAdviserFormationRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.UseAdviserFormationRequest useAdviserFormationRequest
@@ -310,7 +226,6 @@ namespace com.quareno.got.protocol
             set { _useAdviserFormationRequest = value; }
         }
 
-        private com.quareno.got.protocol.ReceiveAdviserLotteryRewardRequest _receiveAdviserLotteryRewardRequest;
         [global::ProtoBuf.ProtoMember(45235, IsRequired = false, Name = @"receiveAdviserLotteryRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.ReceiveAdviserLotteryRewardRequest receiveAdviserLotteryRewardRequest
@@ -319,12 +234,6 @@ namespace com.quareno.got.protocol
             set { _receiveAdviserLotteryRewardRequest = value; }
         }
 
-        /// <summary>
-        /// Batch requests get their own tags rather than repeated single-request slots. Each
-        /// property holds one reference, so one envelope carries at most one batch request of each
-        /// kind.
-        /// </summary>
-        private com.quareno.got.protocol.AdviserBatchDispatchRequest _adviserBatchDispatchRequest;
         [global::ProtoBuf.ProtoMember(45236, IsRequired = false, Name = @"adviserBatchDispatchRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserBatchDispatchRequest adviserBatchDispatchRequest
@@ -333,7 +242,6 @@ namespace com.quareno.got.protocol
             set { _adviserBatchDispatchRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserBatchReturnRequest _adviserBatchReturnRequest;
         [global::ProtoBuf.ProtoMember(45237, IsRequired = false, Name = @"adviserBatchReturnRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserBatchReturnRequest adviserBatchReturnRequest
@@ -342,7 +250,6 @@ namespace com.quareno.got.protocol
             set { _adviserBatchReturnRequest = value; }
         }
 
-        private com.quareno.got.protocol.OneKeyAddAdviserStaminaRequest _oneKeyAddAdviserStaminaRequest;
         [global::ProtoBuf.ProtoMember(45238, IsRequired = false, Name = @"oneKeyAddAdviserStaminaRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.OneKeyAddAdviserStaminaRequest oneKeyAddAdviserStaminaRequest
@@ -351,10 +258,6 @@ namespace com.quareno.got.protocol
             set { _oneKeyAddAdviserStaminaRequest = value; }
         }
 
-        /// <summary>
-        /// Tag 45239 is the last adviser slot. The destiny-star block starts at 45281.
-        /// </summary>
-        private com.quareno.got.protocol.UpdateHeroAdviserRequest _updateHeroAdviserRequest;
         [global::ProtoBuf.ProtoMember(45239, IsRequired = false, Name = @"updateHeroAdviserRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.UpdateHeroAdviserRequest updateHeroAdviserRequest
@@ -363,10 +266,6 @@ namespace com.quareno.got.protocol
             set { _updateHeroAdviserRequest = value; }
         }
 
-        /// <summary>
-        /// The destiny-star slots take tags 45281 to 45288 without a break.
-        /// </summary>
-        private com.quareno.got.protocol.DestinyStarInfoRequest _destinyStarInfoRequest;
         /// <summary>
         /// When deserializing, protobuf-net creates the sub-object only if tag 45281 is present, so
         /// reading code must null-check this property before use.
@@ -379,7 +278,6 @@ namespace com.quareno.got.protocol
             set { _destinyStarInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.DestinyStarPrayRequest _destinyStarPrayRequest;
         [global::ProtoBuf.ProtoMember(45282, IsRequired = false, Name = @"destinyStarPrayRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.DestinyStarPrayRequest destinyStarPrayRequest
@@ -388,7 +286,6 @@ namespace com.quareno.got.protocol
             set { _destinyStarPrayRequest = value; }
         }
 
-        private com.quareno.got.protocol.DestinyStarGetAccumulateRewardRequest _destinyStarGetAccumulateRewardRequest;
         [global::ProtoBuf.ProtoMember(45283, IsRequired = false, Name = @"destinyStarGetAccumulateRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.DestinyStarGetAccumulateRewardRequest destinyStarGetAccumulateRewardRequest
@@ -397,7 +294,6 @@ namespace com.quareno.got.protocol
             set { _destinyStarGetAccumulateRewardRequest = value; }
         }
 
-        private com.quareno.got.protocol.DestinyStarChooseRewardRequest _destinyStarChooseRewardRequest;
         [global::ProtoBuf.ProtoMember(45284, IsRequired = false, Name = @"destinyStarChooseRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.DestinyStarChooseRewardRequest destinyStarChooseRewardRequest
@@ -406,7 +302,6 @@ namespace com.quareno.got.protocol
             set { _destinyStarChooseRewardRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetDestinyStarRecordRequest _getDestinyStarRecordRequest;
         [global::ProtoBuf.ProtoMember(45285, IsRequired = false, Name = @"getDestinyStarRecordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.GetDestinyStarRecordRequest getDestinyStarRecordRequest
@@ -415,7 +310,6 @@ namespace com.quareno.got.protocol
             set { _getDestinyStarRecordRequest = value; }
         }
 
-        private com.quareno.got.protocol.BuyDestinyItemRequest _buyDestinyItemRequest;
         [global::ProtoBuf.ProtoMember(45286, IsRequired = false, Name = @"buyDestinyItemRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.BuyDestinyItemRequest buyDestinyItemRequest
@@ -424,11 +318,6 @@ namespace com.quareno.got.protocol
             set { _buyDestinyItemRequest = value; }
         }
 
-        /// <summary>
-        /// This slot is numbered inside the destiny-star run at 45287. Its tag, not its position in
-        /// the source, is what ties it to the peer's definition.
-        /// </summary>
-        private com.quareno.got.protocol.EnterNextRoundRequest _enterNextRoundRequest;
         [global::ProtoBuf.ProtoMember(45287, IsRequired = false, Name = @"enterNextRoundRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.EnterNextRoundRequest enterNextRoundRequest
@@ -437,7 +326,6 @@ namespace com.quareno.got.protocol
             set { _enterNextRoundRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetDestinyTaskRewardRequest _getDestinyTaskRewardRequest;
         [global::ProtoBuf.ProtoMember(45288, IsRequired = false, Name = @"getDestinyTaskRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.GetDestinyTaskRewardRequest getDestinyTaskRewardRequest
@@ -446,10 +334,6 @@ namespace com.quareno.got.protocol
             set { _getDestinyTaskRewardRequest = value; }
         }
 
-        /// <summary>
-        /// Tag 45301 stands alone. Both neighbours lie more than ten numbers away.
-        /// </summary>
-        private com.quareno.got.protocol.GetPreviewActivityRewardRequest _getPreviewActivityRewardRequest;
         [global::ProtoBuf.ProtoMember(45301, IsRequired = false, Name = @"getPreviewActivityRewardRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.GetPreviewActivityRewardRequest getPreviewActivityRewardRequest
@@ -458,10 +342,6 @@ namespace com.quareno.got.protocol
             set { _getPreviewActivityRewardRequest = value; }
         }
 
-        /// <summary>
-        /// The recruit slots take tags 45311 to 45314.
-        /// </summary>
-        private com.quareno.got.protocol.PlayerRecruitInfoRequest _playerRecruitInfoRequest;
         [global::ProtoBuf.ProtoMember(45311, IsRequired = false, Name = @"playerRecruitInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.PlayerRecruitInfoRequest playerRecruitInfoRequest
@@ -470,7 +350,6 @@ namespace com.quareno.got.protocol
             set { _playerRecruitInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.RecruitTaskRequest _recruitTaskRequest;
         [global::ProtoBuf.ProtoMember(45312, IsRequired = false, Name = @"recruitTaskRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.RecruitTaskRequest recruitTaskRequest
@@ -479,7 +358,6 @@ namespace com.quareno.got.protocol
             set { _recruitTaskRequest = value; }
         }
 
-        private com.quareno.got.protocol.DrawRecruitBoxRequest _drawRecruitBoxRequest;
         [global::ProtoBuf.ProtoMember(45313, IsRequired = false, Name = @"drawRecruitBoxRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.DrawRecruitBoxRequest drawRecruitBoxRequest
@@ -488,7 +366,6 @@ namespace com.quareno.got.protocol
             set { _drawRecruitBoxRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetRecruitExchangeRecordRequest _getRecruitExchangeRecordRequest;
         [global::ProtoBuf.ProtoMember(45314, IsRequired = false, Name = @"getRecruitExchangeRecordRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.GetRecruitExchangeRecordRequest getRecruitExchangeRecordRequest
@@ -497,10 +374,6 @@ namespace com.quareno.got.protocol
             set { _getRecruitExchangeRecordRequest = value; }
         }
 
-        /// <summary>
-        /// Tag 45321 is the only slot in the 4532x range of this class.
-        /// </summary>
-        private com.quareno.got.protocol.BlackFridayBuyRequest _blackFridayBuyRequest;
         [global::ProtoBuf.ProtoMember(45321, IsRequired = false, Name = @"blackFridayBuyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.BlackFridayBuyRequest blackFridayBuyRequest
@@ -509,10 +382,6 @@ namespace com.quareno.got.protocol
             set { _blackFridayBuyRequest = value; }
         }
 
-        /// <summary>
-        /// The cross-server north slots take tags 45340 to 45346.
-        /// </summary>
-        private com.quareno.got.protocol.AcrossNorthMatchingRequest _acrossNorthMatchingRequest;
         [global::ProtoBuf.ProtoMember(45340, IsRequired = false, Name = @"acrossNorthMatchingRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AcrossNorthMatchingRequest acrossNorthMatchingRequest
@@ -521,11 +390,6 @@ namespace com.quareno.got.protocol
             set { _acrossNorthMatchingRequest = value; }
         }
 
-        /// <summary>
-        /// Use the property name as declared. It must match the Name string in the attribute below
-        /// only where name-based schema output matters.
-        /// </summary>
-        private com.quareno.got.protocol.AcrossNorthMarchingReadingRequest _acrossNorthMarchingReadingRequest;
         [global::ProtoBuf.ProtoMember(45341, IsRequired = false, Name = @"acrossNorthMarchingReadingRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AcrossNorthMarchingReadingRequest acrossNorthMarchingReadingRequest
@@ -534,7 +398,6 @@ namespace com.quareno.got.protocol
             set { _acrossNorthMarchingReadingRequest = value; }
         }
 
-        private com.quareno.got.protocol.AcrossNorthChangeLineRequest _acrossNorthChangeLineRequest;
         [global::ProtoBuf.ProtoMember(45342, IsRequired = false, Name = @"acrossNorthChangeLineRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AcrossNorthChangeLineRequest acrossNorthChangeLineRequest
@@ -543,7 +406,6 @@ namespace com.quareno.got.protocol
             set { _acrossNorthChangeLineRequest = value; }
         }
 
-        private com.quareno.got.protocol.AcrossNorthRankListRequest _acrossNorthRankListRequest;
         [global::ProtoBuf.ProtoMember(45343, IsRequired = false, Name = @"acrossNorthRankListRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AcrossNorthRankListRequest acrossNorthRankListRequest
@@ -552,7 +414,6 @@ namespace com.quareno.got.protocol
             set { _acrossNorthRankListRequest = value; }
         }
 
-        private com.quareno.got.protocol.AcrossNorthLikeRequest _acrossNorthLikeRequest;
         [global::ProtoBuf.ProtoMember(45344, IsRequired = false, Name = @"acrossNorthLikeRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AcrossNorthLikeRequest acrossNorthLikeRequest
@@ -561,11 +422,6 @@ namespace com.quareno.got.protocol
             set { _acrossNorthLikeRequest = value; }
         }
 
-        /// <summary>
-        /// The log list at 45345 and the log detail at 45346 are separate requests. A detail lookup
-        /// is sent without also filling the list slot.
-        /// </summary>
-        private com.quareno.got.protocol.AcrossNorthPkLogRequest _acrossNorthPkLogRequest;
         [global::ProtoBuf.ProtoMember(45345, IsRequired = false, Name = @"acrossNorthPkLogRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AcrossNorthPkLogRequest acrossNorthPkLogRequest
@@ -574,7 +430,6 @@ namespace com.quareno.got.protocol
             set { _acrossNorthPkLogRequest = value; }
         }
 
-        private com.quareno.got.protocol.AcrossNorthPkLogDetailRequest _acrossNorthPkLogDetailRequest;
         [global::ProtoBuf.ProtoMember(45346, IsRequired = false, Name = @"acrossNorthPkLogDetailRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AcrossNorthPkLogDetailRequest acrossNorthPkLogDetailRequest
@@ -583,11 +438,6 @@ namespace com.quareno.got.protocol
             set { _acrossNorthPkLogDetailRequest = value; }
         }
 
-        /// <summary>
-        /// The explore-team and explore-event slots run from 45360 to 45378 without a break, which
-        /// is the longest unbroken run in this class.
-        /// </summary>
-        private com.quareno.got.protocol.CreateAdviserExploreTeamRequest _createAdviserExploreTeamRequest;
         /// <summary>
         /// Adding a slot means adding a new number. Changing this one would also require the peer's
         /// definition for 45360 to change at the same time.
@@ -600,7 +450,6 @@ namespace com.quareno.got.protocol
             set { _createAdviserExploreTeamRequest = value; }
         }
 
-        private com.quareno.got.protocol.SearchAdviserExploreTeamRequest _searchAdviserExploreTeamRequest;
         [global::ProtoBuf.ProtoMember(45361, IsRequired = false, Name = @"searchAdviserExploreTeamRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.SearchAdviserExploreTeamRequest searchAdviserExploreTeamRequest
@@ -609,7 +458,6 @@ namespace com.quareno.got.protocol
             set { _searchAdviserExploreTeamRequest = value; }
         }
 
-        private com.quareno.got.protocol.RecommendAdviserExploreTeamRequest _recommendAdviserExploreTeamRequest;
         [global::ProtoBuf.ProtoMember(45362, IsRequired = false, Name = @"recommendAdviserExploreTeamRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.RecommendAdviserExploreTeamRequest recommendAdviserExploreTeamRequest
@@ -618,7 +466,6 @@ namespace com.quareno.got.protocol
             set { _recommendAdviserExploreTeamRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetAdviserExploreTeamAssetRequest _getAdviserExploreTeamAssetRequest;
         [global::ProtoBuf.ProtoMember(45363, IsRequired = false, Name = @"getAdviserExploreTeamAssetRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.GetAdviserExploreTeamAssetRequest getAdviserExploreTeamAssetRequest
@@ -627,11 +474,6 @@ namespace com.quareno.got.protocol
             set { _getAdviserExploreTeamAssetRequest = value; }
         }
 
-        /// <summary>
-        /// Reading the asset info at 45363 and operating on assets at 45364 use separate types and
-        /// tags.
-        /// </summary>
-        private com.quareno.got.protocol.AdviserExploreTeamAssetOpRequest _adviserExploreTeamAssetOpRequest;
         [global::ProtoBuf.ProtoMember(45364, IsRequired = false, Name = @"adviserExploreTeamAssetOpRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserExploreTeamAssetOpRequest adviserExploreTeamAssetOpRequest
@@ -640,7 +482,6 @@ namespace com.quareno.got.protocol
             set { _adviserExploreTeamAssetOpRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetAdviserExploreTeamInfoRequest _getAdviserExploreTeamInfoRequest;
         [global::ProtoBuf.ProtoMember(45365, IsRequired = false, Name = @"getAdviserExploreTeamInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.GetAdviserExploreTeamInfoRequest getAdviserExploreTeamInfoRequest
@@ -649,7 +490,6 @@ namespace com.quareno.got.protocol
             set { _getAdviserExploreTeamInfoRequest = value; }
         }
 
-        private com.quareno.got.protocol.JoinAdviserExploreTeamRequest _joinAdviserExploreTeamRequest;
         [global::ProtoBuf.ProtoMember(45366, IsRequired = false, Name = @"joinAdviserExploreTeamRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.JoinAdviserExploreTeamRequest joinAdviserExploreTeamRequest
@@ -658,7 +498,6 @@ namespace com.quareno.got.protocol
             set { _joinAdviserExploreTeamRequest = value; }
         }
 
-        private com.quareno.got.protocol.QuitAdviserExploreTeamRequest _quitAdviserExploreTeamRequest;
         [global::ProtoBuf.ProtoMember(45367, IsRequired = false, Name = @"quitAdviserExploreTeamRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.QuitAdviserExploreTeamRequest quitAdviserExploreTeamRequest
@@ -667,11 +506,6 @@ namespace com.quareno.got.protocol
             set { _quitAdviserExploreTeamRequest = value; }
         }
 
-        /// <summary>
-        /// Kick, quit and disband are each their own slot (45368, 45367, 45370). A receiver tells
-        /// them apart by tag alone.
-        /// </summary>
-        private com.quareno.got.protocol.KickAdviserExploreTeamMemberRequest _kickAdviserExploreTeamMemberRequest;
         [global::ProtoBuf.ProtoMember(45368, IsRequired = false, Name = @"kickAdviserExploreTeamMemberRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.KickAdviserExploreTeamMemberRequest kickAdviserExploreTeamMemberRequest
@@ -680,7 +514,6 @@ namespace com.quareno.got.protocol
             set { _kickAdviserExploreTeamMemberRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserExploreTeamMemberReadyRequest _adviserExploreTeamMemberReadyRequest;
         [global::ProtoBuf.ProtoMember(45369, IsRequired = false, Name = @"adviserExploreTeamMemberReadyRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserExploreTeamMemberReadyRequest adviserExploreTeamMemberReadyRequest
@@ -689,7 +522,6 @@ namespace com.quareno.got.protocol
             set { _adviserExploreTeamMemberReadyRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserExploreTeamDisbandRequest _adviserExploreTeamDisbandRequest;
         [global::ProtoBuf.ProtoMember(45370, IsRequired = false, Name = @"adviserExploreTeamDisbandRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserExploreTeamDisbandRequest adviserExploreTeamDisbandRequest
@@ -698,7 +530,6 @@ namespace com.quareno.got.protocol
             set { _adviserExploreTeamDisbandRequest = value; }
         }
 
-        private com.quareno.got.protocol.ModifyAdviserExploreTeamRequest _modifyAdviserExploreTeamRequest;
         [global::ProtoBuf.ProtoMember(45371, IsRequired = false, Name = @"modifyAdviserExploreTeamRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.ModifyAdviserExploreTeamRequest modifyAdviserExploreTeamRequest
@@ -707,7 +538,6 @@ namespace com.quareno.got.protocol
             set { _modifyAdviserExploreTeamRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserTeamAssistantRequest _adviserTeamAssistantRequest;
         [global::ProtoBuf.ProtoMember(45372, IsRequired = false, Name = @"adviserTeamAssistantRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserTeamAssistantRequest adviserTeamAssistantRequest
@@ -716,7 +546,6 @@ namespace com.quareno.got.protocol
             set { _adviserTeamAssistantRequest = value; }
         }
 
-        private com.quareno.got.protocol.GetAdviserExploreInfoRequest _getAdviserExploreInfoRequest;
         [global::ProtoBuf.ProtoMember(45373, IsRequired = false, Name = @"getAdviserExploreInfoRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.GetAdviserExploreInfoRequest getAdviserExploreInfoRequest
@@ -725,11 +554,6 @@ namespace com.quareno.got.protocol
             set { _getAdviserExploreInfoRequest = value; }
         }
 
-        /// <summary>
-        /// Tags 45374 to 45378 hold the explore start and the event actions. Each event action has
-        /// its own type, so payloads are never shared across actions.
-        /// </summary>
-        private com.quareno.got.protocol.AdviserExploreStartRequest _adviserExploreStartRequest;
         [global::ProtoBuf.ProtoMember(45374, IsRequired = false, Name = @"adviserExploreStartRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserExploreStartRequest adviserExploreStartRequest
@@ -738,7 +562,6 @@ namespace com.quareno.got.protocol
             set { _adviserExploreStartRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserExploreEventSpeedUpRequest _adviserExploreEventSpeedUpRequest;
         [global::ProtoBuf.ProtoMember(45375, IsRequired = false, Name = @"adviserExploreEventSpeedUpRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserExploreEventSpeedUpRequest adviserExploreEventSpeedUpRequest
@@ -747,7 +570,6 @@ namespace com.quareno.got.protocol
             set { _adviserExploreEventSpeedUpRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserExploreEventUseRequest _adviserExploreEventUseRequest;
         [global::ProtoBuf.ProtoMember(45376, IsRequired = false, Name = @"adviserExploreEventUseRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserExploreEventUseRequest adviserExploreEventUseRequest
@@ -756,7 +578,6 @@ namespace com.quareno.got.protocol
             set { _adviserExploreEventUseRequest = value; }
         }
 
-        private com.quareno.got.protocol.AdviserExploreEventFightRequest _adviserExploreEventFightRequest;
         [global::ProtoBuf.ProtoMember(45377, IsRequired = false, Name = @"adviserExploreEventFightRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserExploreEventFightRequest adviserExploreEventFightRequest
@@ -765,11 +586,6 @@ namespace com.quareno.got.protocol
             set { _adviserExploreEventFightRequest = value; }
         }
 
-        /// <summary>
-        /// Tag 45378 is the highest tag declared in this class. Any tag added later in this file
-        /// must not clash with numbers declared in other parts of the partial class.
-        /// </summary>
-        private com.quareno.got.protocol.AdviserExploreEventStopRequest _adviserExploreEventStopRequest;
         [global::ProtoBuf.ProtoMember(45378, IsRequired = false, Name = @"adviserExploreEventStopRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public com.quareno.got.protocol.AdviserExploreEventStopRequest adviserExploreEventStopRequest

@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
         /// are not written, which matches the DefaultValue("") attribute.
         /// </summary>
         private string _msgId = "";
-        private ChatMessageTag _chatMessageTag = ChatMessageTag.NORMAL_MESSAGE;
+        private ChatMessageTag _chatMessageTag = ChatMessageTag.DEFAULT_MSG;
         private int _topTime = default(int);
         private bool _isPersonalCancelTop = default(bool);
         /// <summary>
@@ -189,7 +189,7 @@ namespace com.quareno.got.protocol
             set { _msgId = value;}
         }
         [global::ProtoBuf.ProtoMember(114, IsRequired = false, Name=@"chatMessageTag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(ChatMessageTag.NORMAL_MESSAGE)]
+        [global::System.ComponentModel.DefaultValue(ChatMessageTag.DEFAULT_MSG)]
         public ChatMessageTag chatMessageTag
         {
             get { return _chatMessageTag; }

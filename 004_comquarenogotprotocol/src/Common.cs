@@ -460,20 +460,6 @@ namespace com.quareno.got.protocol
     ADVISER_SHOP_STATUS_OPEN = 1
   }
   
-  /// <summary>
-  /// The pass task states run 1, 2, 3 in the order unfinished, can receive, received. The value 0
-  /// is not defined.
-  /// </summary>
-  [global::ProtoBuf.ProtoContract(Name=@"AdviserPassTaskState")]
-  public enum AdviserPassTaskState
-  {
-    [global::ProtoBuf.ProtoEnum(Name=@"ADVISER_PASS_TASK_STATE_UNFINISHED", Value=1)]
-    ADVISER_PASS_TASK_STATE_UNFINISHED = 1,
-    [global::ProtoBuf.ProtoEnum(Name=@"ADVISER_PASS_TASK_STATE_CAN_RECEIVE", Value=2)]
-    ADVISER_PASS_TASK_STATE_CAN_RECEIVE = 2,
-    [global::ProtoBuf.ProtoEnum(Name=@"ADVISER_PASS_TASK_STATE_RECEIVED", Value=3)]
-    ADVISER_PASS_TASK_STATE_RECEIVED = 3
-  }
   
   /// <summary>
   /// NONE is 0, so a default value means no reward was recorded. FULL (2) and FILTERED (3) are

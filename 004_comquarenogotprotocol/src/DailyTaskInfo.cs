@@ -8,9 +8,9 @@ namespace com.quareno.got.protocol {
         private int _complAmount;
         /// <summary>
         /// This initializer must equal the DefaultValue below: an omitted taskStatus is never
-        /// written and reads back as this starting value, TASK_ACTIVAT.
+        /// written and reads back as this starting value, _NOT_MET_.
         /// </summary>
-        private DailyTaskStatus _taskStatus = DailyTaskStatus.TASK_ACTIVAT;
+        private DailyTaskStatus _taskStatus = DailyTaskStatus._NOT_MET_;
         private int _lastUpdateTime;
 
         [ProtoMember(1, IsRequired = true, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
@@ -28,7 +28,7 @@ namespace com.quareno.got.protocol {
             get { return _complAmount; }
             set { _complAmount = value; }
         }
-        [DefaultValue(DailyTaskStatus.TASK_ACTIVAT)]
+        [DefaultValue(DailyTaskStatus._NOT_MET_)]
         [ProtoMember(3, IsRequired = false, Name = @"taskStatus", DataFormat = DataFormat.TwosComplement)]
         public DailyTaskStatus taskStatus {
             get { return _taskStatus; }

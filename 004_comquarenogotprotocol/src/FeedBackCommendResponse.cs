@@ -14,7 +14,7 @@ namespace com.quareno.got.protocol
 
     public FeedBackCommendResponse() {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int topicId
     {
@@ -26,7 +26,7 @@ namespace com.quareno.got.protocol
     /// Both nested messages are optional. A null is not written, and a reader that finds neither
     /// tag leaves both null, so check each one before use.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"proposeInfo", DefaultValue = null)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"proposeInfo")]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.FeedBackProposeInfo proposeInfo
     {
@@ -34,7 +34,7 @@ namespace com.quareno.got.protocol
       set { _proposeInfo = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"showInfo", DefaultValue = null)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"showInfo")]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.FeedBackShowInfo showInfo
     {

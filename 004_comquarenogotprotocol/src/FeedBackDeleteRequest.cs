@@ -12,14 +12,14 @@ namespace com.quareno.got.protocol
     private long _id= default(long);
     private global::ProtoBuf.IExtension extensionObject;
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     public int topicId
     {
       get { return _topicId; }
       set { _topicId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"id", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"id")]
     public long id
     {
       get { return _id; }

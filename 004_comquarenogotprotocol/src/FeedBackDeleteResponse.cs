@@ -11,7 +11,7 @@ namespace com.quareno.got.protocol
     private long _id= default(long);
     private global::ProtoBuf.IExtension extensionObject;
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int topicId
     {
@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol
       set { _topicId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"id", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"id")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long id
     {

@@ -54,7 +54,7 @@ namespace com.quareno.got.protocol
     /// Tag numbers identify fields on the wire, not property names. Renaming a property is
     /// harmless, but changing a number breaks decoding on the other side.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int topicId
     {
@@ -66,7 +66,7 @@ namespace com.quareno.got.protocol
     /// TwosComplement writes a plain varint. 127 fits in one byte, 128 takes two, and any negative
     /// value takes ten.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"proposeId", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"proposeId")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long proposeId
     {
@@ -74,7 +74,7 @@ namespace com.quareno.got.protocol
       set { _proposeId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"playerId", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"playerId")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId
     {
@@ -82,7 +82,7 @@ namespace com.quareno.got.protocol
       set { _playerId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"worldId", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"worldId")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId
     {
@@ -90,7 +90,7 @@ namespace com.quareno.got.protocol
       set { _worldId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"name", DefaultValue = "")]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"name")]
     [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
@@ -98,7 +98,7 @@ namespace com.quareno.got.protocol
       set { _name = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"allianceCode", DefaultValue = "")]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"allianceCode")]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceCode
     {
@@ -106,7 +106,7 @@ namespace com.quareno.got.protocol
       set { _allianceCode = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"icon", DefaultValue = "")]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"icon")]
     [global::System.ComponentModel.DefaultValue("")]
     public string icon
     {
@@ -114,7 +114,7 @@ namespace com.quareno.got.protocol
       set { _icon = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(8, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"iconBox", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"iconBox")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox
     {
@@ -125,7 +125,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// A 13-digit value such as 1,700,000,000,000 takes six varint bytes.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(9, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"proposeTime", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"proposeTime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long proposeTime
     {
@@ -133,7 +133,7 @@ namespace com.quareno.got.protocol
       set { _proposeTime = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"content", DefaultValue = "")]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"content")]
     [global::System.ComponentModel.DefaultValue("")]
     public string content
     {
@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
       set { _content = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(11, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"commentNum", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"commentNum")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int commentNum
     {
@@ -149,7 +149,7 @@ namespace com.quareno.got.protocol
       set { _commentNum = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(12, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"unlikeNum", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"unlikeNum")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int unlikeNum
     {
@@ -157,7 +157,7 @@ namespace com.quareno.got.protocol
       set { _unlikeNum = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"photoUrl", DefaultValue = "")]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"photoUrl")]
     [global::System.ComponentModel.DefaultValue("")]
     public string photoUrl
     {
@@ -165,7 +165,7 @@ namespace com.quareno.got.protocol
       set { _photoUrl = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"status", DefaultValue = global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_IN_AUDIT)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"status")]
     [global::System.ComponentModel.DefaultValue(global::com.quareno.got.protocol.FeedBackMsgStatus.FEED_BACK_IN_AUDIT)]
     public global::com.quareno.got.protocol.FeedBackMsgStatus status
     {
@@ -173,7 +173,7 @@ namespace com.quareno.got.protocol
       set { _status = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(15, IsRequired = true, Name=@"operate", DefaultValue = global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_NONE)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = true, Name=@"operate")]
     [global::System.ComponentModel.DefaultValue(global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_NONE)]
     public global::com.quareno.got.protocol.FeedBackCommentOperate operate
     {
@@ -181,7 +181,7 @@ namespace com.quareno.got.protocol
       set { _operate = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(16, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"vipLevel", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(16, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"vipLevel")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int vipLevel
     {
@@ -189,7 +189,7 @@ namespace com.quareno.got.protocol
       set { _vipLevel = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(17, IsRequired = true, Name=@"type", DefaultValue = global::com.quareno.got.protocol.FeedBackType.PROPOSE)]
+    [global::ProtoBuf.ProtoMember(17, IsRequired = true, Name=@"type")]
     [global::System.ComponentModel.DefaultValue(global::com.quareno.got.protocol.FeedBackType.PROPOSE)]
     public global::com.quareno.got.protocol.FeedBackType type
     {
@@ -197,7 +197,7 @@ namespace com.quareno.got.protocol
       set { _type = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(18, IsRequired = true, Name=@"redPoint", DefaultValue = default(bool))]
+    [global::ProtoBuf.ProtoMember(18, IsRequired = true, Name=@"redPoint")]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool redPoint
     {
@@ -205,7 +205,7 @@ namespace com.quareno.got.protocol
       set { _redPoint = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(19, IsRequired = true, Name=@"isReward", DefaultValue = default(bool))]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = true, Name=@"isReward")]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isReward
     {
@@ -227,7 +227,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Optional: false is left off the wire, and a reader that finds no tag 21 keeps false.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"log", DefaultValue = default(bool))]
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"log")]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool log
     {

@@ -13,14 +13,14 @@ namespace com.quareno.got.protocol
 
     public FeedBackModuleInfoRequest() {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     public int topicId
     {
       get { return _topicId; }
       set { _topicId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lastId", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lastId")]
     public long lastId
     {
       get { return _lastId; }

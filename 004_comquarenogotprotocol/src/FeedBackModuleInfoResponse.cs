@@ -25,7 +25,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Optional: a topicId of zero is omitted, and the reader then keeps zero.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int topicId
     {
@@ -33,7 +33,7 @@ namespace com.quareno.got.protocol
       set { _topicId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lastId", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lastId")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long lastId
     {

@@ -14,7 +14,7 @@ namespace com.quareno.got.protocol
 
     public FeedBackProposeDetailResponse() {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int topicId
     {
@@ -25,7 +25,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Optional: an id of zero is not sent and reads back as zero.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"id", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"id")]
     public long id
     {
       get { return _id; }

@@ -19,21 +19,21 @@ namespace com.quareno.got.protocol
 
     public FeedBackProposeRecordRequest() {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     public int topicId
     {
       get { return _topicId; }
       set { _topicId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lastId", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lastId")]
     public long lastId
     {
       get { return _lastId; }
       set { _lastId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"type", DefaultValue = global::com.quareno.got.protocol.FeedBackType.PROPOSE)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"type")]
     public global::com.quareno.got.protocol.FeedBackType type
     {
       get { return _type; }

@@ -20,7 +20,7 @@ namespace com.quareno.got.protocol
 
     public FeedBackProposeRecordResponse() {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int topicId
     {
@@ -38,7 +38,7 @@ namespace com.quareno.got.protocol
       get { return _proposeInfo; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DefaultValue = global::com.quareno.got.protocol.FeedBackType.PROPOSE)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type")]
     [global::System.ComponentModel.DefaultValue(global::com.quareno.got.protocol.FeedBackType.PROPOSE)]
     public global::com.quareno.got.protocol.FeedBackType type
     {
@@ -49,7 +49,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// A lastId of zero is not sent, so the reader cannot tell zero apart from a missing value.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lastId", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lastId")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long lastId
     {

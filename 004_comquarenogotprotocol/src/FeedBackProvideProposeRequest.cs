@@ -52,7 +52,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Optional: a parentId of zero is left off the wire. A reader that finds no tag 6 keeps zero.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"parentId", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"parentId")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long parentId
     {
@@ -64,7 +64,7 @@ namespace com.quareno.got.protocol
     /// log is an int here but a bool in FeedBackDetailInfo. Both travel as varints, where false is
     /// 0 and true is 1.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"log", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"log")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int log
     {

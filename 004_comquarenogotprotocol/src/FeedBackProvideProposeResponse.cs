@@ -16,7 +16,7 @@ namespace com.quareno.got.protocol
 
     public FeedBackProvideProposeResponse() {}
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int topicId
     {
@@ -28,7 +28,7 @@ namespace com.quareno.got.protocol
     /// Null means the field was not sent, so callers must check it before use. A non-null value is
     /// written as a length-delimited sub-message under tag 3.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"proposeInfo", DefaultValue = null)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"proposeInfo")]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.FeedBackProposeInfo proposeInfo
     {
@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Both daily counters read as zero whether the sender set zero or left them out.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"todayPlayerBugNum", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"todayPlayerBugNum")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int todayPlayerBugNum
     {
@@ -47,7 +47,7 @@ namespace com.quareno.got.protocol
       set { _todayPlayerBugNum = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"todayProvideTime", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"todayProvideTime")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int todayProvideTime
     {

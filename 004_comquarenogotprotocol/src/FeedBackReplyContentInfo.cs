@@ -11,7 +11,7 @@ namespace com.quareno.got.protocol
     private long _time = default(long);
     private global::ProtoBuf.IExtension extensionObject;
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"content", DefaultValue = "")]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"content")]
     [global::System.ComponentModel.DefaultValue("")]
     public string content
     {
@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol
       set { _content = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"time", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"time")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long time
     {

@@ -34,7 +34,7 @@ namespace com.quareno.got.protocol
     /// Required: msg is written even when it is empty. It starts as an empty string rather than
     /// null.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"msg", DefaultValue = "")]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"msg")]
     [global::System.ComponentModel.DefaultValue("")]
     public string msg
     {

@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Null when the field was not sent, so check it before use.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"moduleBriefInfo", DefaultValue = null)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"moduleBriefInfo")]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.FeedBackModuleBriefInfo moduleBriefInfo
     {

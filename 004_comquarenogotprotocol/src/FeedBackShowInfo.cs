@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
     private global::ProtoBuf.IExtension extensionObject;
     public FeedBackShowInfo() {}
     
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"topicId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int topicId
     {
@@ -29,7 +29,7 @@ namespace com.quareno.got.protocol
     /// Varint length follows the value, not the declared type. A showId below 2^31 therefore costs
     /// the same bytes as an int would.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"showId", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"showId")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long showId
     {
@@ -37,7 +37,7 @@ namespace com.quareno.got.protocol
       set { _showId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"commentNum", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"commentNum")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int commentNum
     {
@@ -45,7 +45,7 @@ namespace com.quareno.got.protocol
       set { _commentNum = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"unlikeNum", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"unlikeNum")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int unlikeNum
     {
@@ -53,7 +53,7 @@ namespace com.quareno.got.protocol
       set { _unlikeNum = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"operate", DefaultValue = global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_NONE)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"operate")]
     [global::System.ComponentModel.DefaultValue(global::com.quareno.got.protocol.FeedBackCommentOperate.FEED_BACK_NONE)]
     public global::com.quareno.got.protocol.FeedBackCommentOperate operate
     {

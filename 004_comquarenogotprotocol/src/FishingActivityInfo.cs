@@ -20,7 +20,7 @@ namespace com.quareno.got.protocol
     private readonly global::System.Collections.Generic.List<global::com.quareno.got.protocol.FishingShopInfo> _shopInfo = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.FishingShopInfo>();
     private global::ProtoBuf.IExtension extensionObject;
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"activityId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"activityId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int activityId
     {
@@ -32,7 +32,7 @@ namespace com.quareno.got.protocol
     /// Times are longs sent as varints. A 13-digit value needs six bytes, and a 10-digit value such
     /// as 1,700,000,000 needs five.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"endTime", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"endTime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime
     {
@@ -40,7 +40,7 @@ namespace com.quareno.got.protocol
       set { _endTime = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"rewardStartTime", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"rewardStartTime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long rewardStartTime
     {
@@ -48,7 +48,7 @@ namespace com.quareno.got.protocol
       set { _rewardStartTime = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"gainFishId", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"gainFishId")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int gainFishId
     {
@@ -56,7 +56,7 @@ namespace com.quareno.got.protocol
       set { _gainFishId = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"gainEndTime", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"gainEndTime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long gainEndTime
     {
@@ -64,7 +64,7 @@ namespace com.quareno.got.protocol
       set { _gainEndTime = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"todayFishingNum", DefaultValue = default(int))]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"todayFishingNum")]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int todayFishingNum
     {

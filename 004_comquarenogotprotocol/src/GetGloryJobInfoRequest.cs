@@ -1,6 +1,5 @@
 using System;
 using global::ProtoBuf;
-using NetworkProto;
 namespace com.quareno.got.protocol
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using global::ProtoBuf;
-using NetworkProto;
 namespace com.quareno.got.protocol
 {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GetJobPlayerListResponse")]

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using global::ProtoBuf;
-using NetworkProto;
 namespace com.quareno.got.protocol
 {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GloryWarEnterRequest")]

@@ -387,13 +387,13 @@ namespace com.quareno.got.protocol {
       set { _taskId = value; }
     }
     /// <summary>
-    /// LOGIN_DAY is both the initializer and the DefaultValue, so rows of that type do not write
+    /// Mission is both the initializer and the DefaultValue, so rows of that type do not write
     /// field 3. A reader that builds rows some other way than this constructor would not get
-    /// LOGIN_DAY back.
+    /// Mission back.
     /// </summary>
-    private TaskActivityEnum _type = TaskActivityEnum.LOGIN_DAY;
+    private TaskActivityEnum _type = TaskActivityEnum.Mission;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(TaskActivityEnum.LOGIN_DAY)]
+    [global::System.ComponentModel.DefaultValue(TaskActivityEnum.Mission)]
     public TaskActivityEnum type
     {
       get { return _type; }
@@ -952,11 +952,11 @@ namespace com.quareno.got.protocol {
       set { _dropTypeDec = value; }
     }
     /// <summary>
-    /// DROP_TODAY is the default and is never sent. Only other limit kinds add field 10 to the row.
+    /// GOODS is the default and is never sent. Only other limit kinds add field 10 to the row.
     /// </summary>
-    private DropMaxType _dropMaxType = DropMaxType.DROP_TODAY;
+    private DropMaxType _dropMaxType = DropMaxType.GOODS;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"dropMaxType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(DropMaxType.DROP_TODAY)]
+    [global::System.ComponentModel.DefaultValue(DropMaxType.GOODS)]
     public DropMaxType dropMaxType
     {
       get { return _dropMaxType; }

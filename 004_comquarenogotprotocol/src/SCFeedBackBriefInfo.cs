@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
     /// Optional: a zero banEndTime is not written. The receiver cannot tell zero apart from a value
     /// the sender left out.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"banEndTime", DefaultValue = default(long))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"banEndTime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long banEndTime
     {

@@ -4,17 +4,8 @@ using System.ComponentModel;
 
 namespace com.quareno.got.protocol
 {
-  [ProtoContract(Name=@"SCMessage_1")]
-  [global::System.Serializable]
   public partial class SCMessage_1 : IExtensible
   {
-    /// <summary>
-    /// The number in ProtoMember, not the property name or where it sits in the file, identifies
-    /// this reply on the wire. Changing 40026 means peers still using it will no longer exchange
-    /// this reply. Nothing here makes the replies exclusive, so one message may carry several of
-    /// them, and a reader has to null-check each property it cares about.
-    /// </summary>
-    private SCRtsBoxInfo _scRtsBoxInfo;
     /// <summary>
     /// [ID:40026]
     /// </summary>
@@ -33,11 +24,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// Like every reply here, this is a nested message that is null unless field 40027 was present
-    /// or a caller assigned it.
-    /// </summary>
-    private HolderResponse _holderResponse;
-    /// <summary>
     /// [ID:40027]
     /// </summary>
     [ProtoMember(40027, IsRequired = false, Name=@"holderResponse", DataFormat = DataFormat.Default)]
@@ -48,7 +34,6 @@ namespace com.quareno.got.protocol
       set { _holderResponse = value; }
     }
 
-    private GetRtsWinterFellItemResponse _getRtsWinterFellItemResponse;
     /// <summary>
     /// [ID:40028]
     /// </summary>
@@ -60,7 +45,6 @@ namespace com.quareno.got.protocol
       set { _getRtsWinterFellItemResponse = value; }
     }
 
-    private SCEventAnnouncementNotify _scEventAnnouncementNotify;
     /// <summary>
     /// [ID:40029]
     /// </summary>
@@ -72,7 +56,6 @@ namespace com.quareno.got.protocol
       set { _scEventAnnouncementNotify = value; }
     }
 
-    private GetRtsArmyFormationResponse _getRtsArmyFormationResponse;
     /// <summary>
     /// [ID:40030]
     /// </summary>
@@ -84,7 +67,6 @@ namespace com.quareno.got.protocol
       set { _getRtsArmyFormationResponse = value; }
     }
 
-    private SaveRtsArmyFormationResponse _saveRtsArmyFormationResponse;
     /// <summary>
     /// [ID:40031]
     /// </summary>
@@ -97,11 +79,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is a nested message under 40032 and defaults to null like its neighbours. Its contents
-    /// are defined by its own contract, not by this class.
-    /// </summary>
-    private SCRtsTpLastUseTime _scRtsTpLastUseTime;
-    /// <summary>
     /// [ID:40032]
     /// </summary>
     [ProtoMember(40032, IsRequired = false, Name=@"scRtsTpLastUseTime", DataFormat = DataFormat.Default)]
@@ -112,7 +89,6 @@ namespace com.quareno.got.protocol
       set { _scRtsTpLastUseTime = value; }
     }
 
-    private SCRtsNextCreateIdol _scRtsNextCreateIdol;
     /// <summary>
     /// [ID:40033]
     /// </summary>
@@ -125,11 +101,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This jumps from 40033 to 40510. A field arriving under a number in between is not mapped to
-    /// any property here and lands in the extension store instead.
-    /// </summary>
-    private RecycleItemResponse _recycleItemResponse;
-    /// <summary>
     /// [ID:40510]
     /// </summary>
     [ProtoMember(40510, IsRequired = false, Name=@"recycleItemResponse", DataFormat = DataFormat.Default)]
@@ -140,7 +111,6 @@ namespace com.quareno.got.protocol
       set { _recycleItemResponse = value; }
     }
 
-    private CommanderGuideLotteryResponse _commanderGuideLotteryResponse;
     /// <summary>
     /// [ID:40516]
     /// </summary>
@@ -152,7 +122,6 @@ namespace com.quareno.got.protocol
       set { _commanderGuideLotteryResponse = value; }
     }
 
-    private BuyCommanderGuideLotteryCoinResponse _buyCommanderGuideLotteryCoinResponse;
     /// <summary>
     /// [ID:40517]
     /// </summary>
@@ -164,7 +133,6 @@ namespace com.quareno.got.protocol
       set { _buyCommanderGuideLotteryCoinResponse = value; }
     }
 
-    private CommanderGuideActivityLotterySelectPollResponse _commanderGuideActivityLotterySelectPollResponse;
     /// <summary>
     /// [ID:40518]
     /// </summary>
@@ -176,7 +144,6 @@ namespace com.quareno.got.protocol
       set { _commanderGuideActivityLotterySelectPollResponse = value; }
     }
 
-    private SCFriendDelete _scFriendDelete;
     /// <summary>
     /// [ID:40521]
     /// </summary>
@@ -189,12 +156,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is declared ahead of 40526–40528 even though its number is higher. protobuf-net orders
-    /// members by field number when writing, so reordering declarations does not change the bytes,
-    /// but the number itself must stay unique within the class.
-    /// </summary>
-    private GiveRechargeAwardResponse _giveRechargeAwardResponse;
-    /// <summary>
     /// [ID:40531]
     /// </summary>
     [ProtoMember(40531, IsRequired = false, Name=@"giveRechargeAwardResponse", DataFormat = DataFormat.Default)]
@@ -206,11 +167,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// Starts the run 40526–40528. These numbers sit between 40521 and 40531, so a new reply cannot
-    /// reuse any of them without clashing.
-    /// </summary>
-    private IceFestivalSignInInfoResponse _iceFestivalSignInInfoResponse;
-    /// <summary>
     /// [ID:40526]
     /// </summary>
     [ProtoMember(40526, IsRequired = false, Name=@"iceFestivalSignInInfoResponse", DataFormat = DataFormat.Default)]
@@ -221,7 +177,6 @@ namespace com.quareno.got.protocol
       set { _iceFestivalSignInInfoResponse = value; }
     }
 
-    private IceFestivalSignInResponse _iceFestivalSignInResponse;
     /// <summary>
     /// [ID:40527]
     /// </summary>
@@ -233,7 +188,6 @@ namespace com.quareno.got.protocol
       set { _iceFestivalSignInResponse = value; }
     }
 
-    private IceFestivalSignStageRewardResponse _iceFestivalSignStageRewardResponse;
     /// <summary>
     /// [ID:40528]
     /// </summary>
@@ -246,12 +200,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// Starts the consecutive run 40540–40550. Inserting a reply into this range means picking a
-    /// number no other member already has, because protobuf-net rejects duplicate field numbers
-    /// when it builds the type model.
-    /// </summary>
-    private SCAllIceFestivalActivityConfig _scAllIceFestivalActivityConfig;
-    /// <summary>
     /// [ID:40540]
     /// </summary>
     [ProtoMember(40540, IsRequired = false, Name=@"scAllIceFestivalActivityConfig", DataFormat = DataFormat.Default)]
@@ -262,7 +210,6 @@ namespace com.quareno.got.protocol
       set { _scAllIceFestivalActivityConfig = value; }
     }
 
-    private GetAllIceFestivalActivityBaseInfoResponse _getAllIceFestivalActivityBaseInfoResponse;
     /// <summary>
     /// [ID:40541]
     /// </summary>
@@ -274,7 +221,6 @@ namespace com.quareno.got.protocol
       set { _getAllIceFestivalActivityBaseInfoResponse = value; }
     }
 
-    private NotifyOpenIceFestivalActivity _notifyOpenIceFestivalActivity;
     /// <summary>
     /// [ID:40542]
     /// </summary>
@@ -286,7 +232,6 @@ namespace com.quareno.got.protocol
       set { _notifyOpenIceFestivalActivity = value; }
     }
 
-    private NotifyCloseIceFestivalActivity _notifyCloseIceFestivalActivity;
     /// <summary>
     /// [ID:40543]
     /// </summary>
@@ -298,7 +243,6 @@ namespace com.quareno.got.protocol
       set { _notifyCloseIceFestivalActivity = value; }
     }
 
-    private GetIceFestivalActivityResponse _getIceFestivalActivityResponse;
     /// <summary>
     /// [ID:40544]
     /// </summary>
@@ -310,7 +254,6 @@ namespace com.quareno.got.protocol
       set { _getIceFestivalActivityResponse = value; }
     }
 
-    private IceHoardGlobalScoreResponse _iceHoardGlobalScoreResponse;
     /// <summary>
     /// [ID:40545]
     /// </summary>
@@ -322,7 +265,6 @@ namespace com.quareno.got.protocol
       set { _iceHoardGlobalScoreResponse = value; }
     }
 
-    private IceHoardTaskAwardResponse _iceHoardTaskAwardResponse;
     /// <summary>
     /// [ID:40546]
     /// </summary>
@@ -334,7 +276,6 @@ namespace com.quareno.got.protocol
       set { _iceHoardTaskAwardResponse = value; }
     }
 
-    private IceFestivalHoardResponse _iceFestivalHoardResponse;
     /// <summary>
     /// [ID:40547]
     /// </summary>
@@ -346,7 +287,6 @@ namespace com.quareno.got.protocol
       set { _iceFestivalHoardResponse = value; }
     }
 
-    private IceHoardGlobalScoreAwardResponse _iceHoardGlobalScoreAwardResponse;
     /// <summary>
     /// [ID:40548]
     /// </summary>
@@ -358,7 +298,6 @@ namespace com.quareno.got.protocol
       set { _iceHoardGlobalScoreAwardResponse = value; }
     }
 
-    private SCUpdateIceHoardTaskInfo _scUpdateIceHoardTaskInfo;
     /// <summary>
     /// [ID:40549]
     /// </summary>
@@ -370,7 +309,6 @@ namespace com.quareno.got.protocol
       set { _scUpdateIceHoardTaskInfo = value; }
     }
 
-    private GetIceHoardRankInfoResponse _getIceHoardRankInfoResponse;
     /// <summary>
     /// [ID:40550]
     /// </summary>
@@ -383,12 +321,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// The property, its field and the Name string keep this capitalised spelling, and the property
-    /// shares its type's name. Renaming the C# member does not affect the wire, which uses 40555,
-    /// but the Name string is what appears in any name-based output such as a generated schema.
-    /// </summary>
-    private GetIceSignUrlResponse _GetIceSignUrlResponse;
-    /// <summary>
     /// [ID:40555]
     /// </summary>
     [ProtoMember(40555, IsRequired = false, Name=@"GetIceSignUrlResponse", DataFormat = DataFormat.Default)]
@@ -399,11 +331,6 @@ namespace com.quareno.got.protocol
       set { _GetIceSignUrlResponse = value; }
     }
 
-    /// <summary>
-    /// This has the same capitalised spelling as the entry above it, with the property named after
-    /// its own type. Only 40560 matters on the wire, so the odd casing is safe to leave as is.
-    /// </summary>
-    private IceFestivalLotteryInfoResponse _IceFestivalLotteryInfoResponse;
     /// <summary>
     /// [ID:40560]
     /// </summary>
@@ -416,11 +343,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is 40561 and directly follows 40560. Adjacent numbers carry no ordering meaning, and
-    /// each of these replies decodes independently of the others.
-    /// </summary>
-    private IceFestivalLotteryInitResponse _iceFestivalLotteryInitResponse;
-    /// <summary>
     /// [ID:40561]
     /// </summary>
     [ProtoMember(40561, IsRequired = false, Name=@"iceFestivalLotteryInitResponse", DataFormat = DataFormat.Default)]
@@ -431,7 +353,6 @@ namespace com.quareno.got.protocol
       set { _iceFestivalLotteryInitResponse = value; }
     }
 
-    private IceFestivalLotteryResponse _iceFestivalLotteryResponse;
     /// <summary>
     /// [ID:40562]
     /// </summary>
@@ -443,7 +364,6 @@ namespace com.quareno.got.protocol
       set { _iceFestivalLotteryResponse = value; }
     }
 
-    private IceFestivalLotteryBuyArrowResponse _iceFestivalLotteryBuyArrowResponse;
     /// <summary>
     /// [ID:40563]
     /// </summary>
@@ -455,7 +375,6 @@ namespace com.quareno.got.protocol
       set { _iceFestivalLotteryBuyArrowResponse = value; }
     }
 
-    private IceFestivalLotteryShopResponse _iceFestivalLotteryShopResponse;
     /// <summary>
     /// [ID:40564]
     /// </summary>
@@ -468,11 +387,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is the first of the 406xx numbers. Gaps such as 40602–40605 are undeclared here and
-    /// would land in the extension store if received.
-    /// </summary>
-    private SoldierSkinExchangeResponse _soldierSkinExchangeResponse;
-    /// <summary>
     /// [ID:40601]
     /// </summary>
     [ProtoMember(40601, IsRequired = false, Name=@"soldierSkinExchangeResponse", DataFormat = DataFormat.Default)]
@@ -483,7 +397,6 @@ namespace com.quareno.got.protocol
       set { _soldierSkinExchangeResponse = value; }
     }
 
-    private LoginPassingRateGameGotResponse _loginPassingRateGameGotResponse;
     /// <summary>
     /// [ID:40606]
     /// </summary>
@@ -496,11 +409,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is one of four surprise-gift members, 40611–40614. Each is independent on the wire, so
-    /// a single message may hold any combination of them.
-    /// </summary>
-    private AllSurpriseGiftResponse _allSurpriseGiftResponse;
-    /// <summary>
     /// [ID:40611]
     /// </summary>
     [ProtoMember(40611, IsRequired = false, Name=@"allSurpriseGiftResponse", DataFormat = DataFormat.Default)]
@@ -511,7 +419,6 @@ namespace com.quareno.got.protocol
       set { _allSurpriseGiftResponse = value; }
     }
 
-    private SCNewSurpriseGiftNotify _scNewSurpriseGiftNotify;
     /// <summary>
     /// [ID:40612]
     /// </summary>
@@ -523,7 +430,6 @@ namespace com.quareno.got.protocol
       set { _scNewSurpriseGiftNotify = value; }
     }
 
-    private BuySurpriseGiftResponse _buySurpriseGiftResponse;
     /// <summary>
     /// [ID:40613]
     /// </summary>
@@ -535,7 +441,6 @@ namespace com.quareno.got.protocol
       set { _buySurpriseGiftResponse = value; }
     }
 
-    private SCSurpriseGiftDelete _scSurpriseGiftDelete;
     /// <summary>
     /// [ID:40614]
     /// </summary>
@@ -547,7 +452,6 @@ namespace com.quareno.got.protocol
       set { _scSurpriseGiftDelete = value; }
     }
 
-    private BoxRewardChooseResponse _boxRewardChooseResponse;
     /// <summary>
     /// [ID:40616]
     /// </summary>
@@ -560,10 +464,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is 40620, after a gap from 40616. Numbers 40617–40619 are not declared in this class.
-    /// </summary>
-    private GetBoxRewardResponse _getBoxRewardResponse;
-    /// <summary>
     /// [ID:40620]
     /// </summary>
     [ProtoMember(40620, IsRequired = false, Name=@"getBoxRewardResponse", DataFormat = DataFormat.Default)]
@@ -575,10 +475,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is one of three map-flag members, 40621–40623, each optional and null unless present.
-    /// </summary>
-    private CreateAllianceMapFlagResponse _createAllianceMapFlagResponse;
-    /// <summary>
     /// [ID:40621]
     /// </summary>
     [ProtoMember(40621, IsRequired = false, Name=@"createAllianceMapFlagResponse", DataFormat = DataFormat.Default)]
@@ -589,7 +485,6 @@ namespace com.quareno.got.protocol
       set { _createAllianceMapFlagResponse = value; }
     }
 
-    private DeleteAllianceMapFlagResponse _deleteAllianceMapFlagResponse;
     /// <summary>
     /// [ID:40622]
     /// </summary>
@@ -601,7 +496,6 @@ namespace com.quareno.got.protocol
       set { _deleteAllianceMapFlagResponse = value; }
     }
 
-    private ShareAllianceMapFlagResponse _shareAllianceMapFlagResponse;
     /// <summary>
     /// [ID:40623]
     /// </summary>
@@ -614,11 +508,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is 40626. The numbers 40624–40625 between this and the map-flag replies are not
-    /// declared here.
-    /// </summary>
-    private SaveVideoGuideResponse _saveVideoGuideResponse;
-    /// <summary>
     /// [ID:40626]
     /// </summary>
     [ProtoMember(40626, IsRequired = false, Name=@"saveVideoGuideResponse", DataFormat = DataFormat.Default)]
@@ -629,7 +518,6 @@ namespace com.quareno.got.protocol
       set { _saveVideoGuideResponse = value; }
     }
 
-    private GetVideoGuideResponse _getVideoGuideResponse;
     /// <summary>
     /// [ID:40627]
     /// </summary>
@@ -641,7 +529,6 @@ namespace com.quareno.got.protocol
       set { _getVideoGuideResponse = value; }
     }
 
-    private GetVideoGuideRedResponse _getVideoGuideRedResponse;
     /// <summary>
     /// [ID:40628]
     /// </summary>
@@ -654,10 +541,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is 40631, after 40629–40630, which are undeclared here.
-    /// </summary>
-    private BuySVipResponse _buySVipResponse;
-    /// <summary>
     /// [ID:40631]
     /// </summary>
     [ProtoMember(40631, IsRequired = false, Name=@"buySVipResponse", DataFormat = DataFormat.Default)]
@@ -668,7 +551,6 @@ namespace com.quareno.got.protocol
       set { _buySVipResponse = value; }
     }
 
-    private SCHeroRelationOperateSweep _scHeroRelationOperateSweep;
     /// <summary>
     /// [ID:40632]
     /// </summary>
@@ -681,11 +563,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is 40633, directly after 40632. It is optional like all the others here, so a decoded
-    /// message without it leaves this null.
-    /// </summary>
-    private GetWorldPlayerInfoResponse _getWorldPlayerInfoResponse;
-    /// <summary>
     /// [ID:40633]
     /// </summary>
     [ProtoMember(40633, IsRequired = false, Name=@"getWorldPlayerInfoResponse", DataFormat = DataFormat.Default)]
@@ -696,11 +573,6 @@ namespace com.quareno.got.protocol
       set { _getWorldPlayerInfoResponse = value; }
     }
 
-    /// <summary>
-    /// This is 40635. Field 40634 is not declared, so a value received under it is kept only in the
-    /// extension store.
-    /// </summary>
-    private SCWorldCastleSkinUseSkillShow _scWorldCastleSkinUseSkillShow;
     /// <summary>
     /// [ID:40635]
     /// </summary>
@@ -713,11 +585,6 @@ namespace com.quareno.got.protocol
     }
 
     /// <summary>
-    /// This is 40640 and the highest number declared in this class. Anything above it is preserved
-    /// only through the extension store.
-    /// </summary>
-    private SCActivityCarnivalRewardTimes _scActivityCarnivalRewardTimes;
-    /// <summary>
     /// [ID:40640]
     /// </summary>
     [ProtoMember(40640, IsRequired = false, Name=@"scActivityCarnivalRewardTimes", DataFormat = DataFormat.Default)]
@@ -727,12 +594,6 @@ namespace com.quareno.got.protocol
       get { return _scActivityCarnivalRewardTimes; }
       set { _scActivityCarnivalRewardTimes = value; }
     }
-    /// <summary>
-    /// Holds every field whose number this class does not declare, such as anything between 40033
-    /// and 40510. A message from a peer that knows more replies can then be read and written back
-    /// without losing those fields.
-    /// </summary>
-    private IExtension extensionObject;
     /// <summary>
     /// protobuf-net reaches the unknown-field store through this. With createIfMissing false it can
     /// return null when no undeclared field has been read or added yet.

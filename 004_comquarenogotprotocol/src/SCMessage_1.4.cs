@@ -2,13 +2,6 @@ namespace com.quareno.got.protocol {
 
   public partial class SCMessage_1 : global::ProtoBuf.IExtensible {
     /// <summary>
-    /// Each property below is one optional sub-message of the envelope. A field left null is
-    /// omitted when serializing, and it stays null when the incoming data lacks that tag. Nothing
-    /// here stops several fields being set on one message, so a receiver has to check each field it
-    /// handles for null rather than assume only one is set.
-    /// </summary>
-    private global::com.quareno.got.protocol.DeleteDragonPhotoResponse _deleteDragonPhotoResponse;
-    /// <summary>
     /// The number 23257 is the field's identity on the wire. Renumbering it, or giving it to
     /// another type, makes peers built from the other schema skip the field or fail to parse it.
     /// The key is varint(23257 &lt;&lt; 3 | 2) = varint(186058). That value lies between 2^14 and
@@ -26,11 +19,6 @@ namespace com.quareno.got.protocol {
       set { _deleteDragonPhotoResponse = value; }
     }
 
-    /// <summary>
-    /// Tags must be unique across every partial declaration of SCMessage_1, not just this file.
-    /// protobuf-net rejects a duplicate tag when it builds the type model.
-    /// </summary>
-    private global::com.quareno.got.protocol.BuyBoxResponse _buyBoxResponse;
     [global::ProtoBuf.ProtoMember(23258, IsRequired = false, Name=@"buyBoxResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.BuyBoxResponse))]
     public global::com.quareno.got.protocol.BuyBoxResponse buyBoxResponse
@@ -39,7 +27,6 @@ namespace com.quareno.got.protocol {
       set { _buyBoxResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.SCGetPhotoNotify _scGetPhotoNotify;
     [global::ProtoBuf.ProtoMember(23259, IsRequired = false, Name=@"scGetPhotoNotify", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCGetPhotoNotify))]
     public global::com.quareno.got.protocol.SCGetPhotoNotify scGetPhotoNotify
@@ -48,7 +35,6 @@ namespace com.quareno.got.protocol {
       set { _scGetPhotoNotify = value; }
     }
 
-    private global::com.quareno.got.protocol.GetVIPShopInfoResponse _getVIPShopInfoResponse;
     /// <summary>
     /// The tags jump from 23259 to 23266, and the gap numbers are not used in this file. A new
     /// field placed there must not clash with a tag already assigned to SCMessage_1 anywhere else.
@@ -61,7 +47,6 @@ namespace com.quareno.got.protocol {
       set { _getVIPShopInfoResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.VipShopBuyItemResponse _vipShopBuyItemResponse;
     [global::ProtoBuf.ProtoMember(23267, IsRequired = false, Name=@"vipShopBuyItemResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.VipShopBuyItemResponse))]
     public global::com.quareno.got.protocol.VipShopBuyItemResponse vipShopBuyItemResponse
@@ -70,7 +55,6 @@ namespace com.quareno.got.protocol {
       set { _vipShopBuyItemResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.SCTimeLimitShopInfo _scTimeLimitShopInfo;
     [global::ProtoBuf.ProtoMember(23268, IsRequired = false, Name=@"scTimeLimitShopInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCTimeLimitShopInfo))]
     public global::com.quareno.got.protocol.SCTimeLimitShopInfo scTimeLimitShopInfo
@@ -79,7 +63,6 @@ namespace com.quareno.got.protocol {
       set { _scTimeLimitShopInfo = value; }
     }
 
-    private global::com.quareno.got.protocol.GetVipFreeGiftResponse _getVipFreeGiftResponse;
     [global::ProtoBuf.ProtoMember(23269, IsRequired = false, Name=@"getVipFreeGiftResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.GetVipFreeGiftResponse))]
     public global::com.quareno.got.protocol.GetVipFreeGiftResponse getVipFreeGiftResponse
@@ -88,7 +71,6 @@ namespace com.quareno.got.protocol {
       set { _getVipFreeGiftResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.GetFreeVipPointResponse _getFreeVipPointResponse;
     [global::ProtoBuf.ProtoMember(23270, IsRequired = false, Name=@"getFreeVipPointResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.GetFreeVipPointResponse))]
     public global::com.quareno.got.protocol.GetFreeVipPointResponse getFreeVipPointResponse
@@ -97,7 +79,6 @@ namespace com.quareno.got.protocol {
       set { _getFreeVipPointResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.ShoppingCartChangeResponse _shoppingCartChangeResponse;
     [global::ProtoBuf.ProtoMember(23271, IsRequired = false, Name=@"shoppingCartChangeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.ShoppingCartChangeResponse))]
     public global::com.quareno.got.protocol.ShoppingCartChangeResponse shoppingCartChangeResponse
@@ -106,7 +87,6 @@ namespace com.quareno.got.protocol {
       set { _shoppingCartChangeResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarApplyResponse _allianceWarApplyResponse;
     /// <summary>
     /// Alliance war members start at 23501. Field order on the wire follows tag order, not
     /// declaration order, so moving these declarations around changes nothing.
@@ -119,7 +99,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarApplyResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarWinnersResponse _allianceWarWinnersResponse;
     [global::ProtoBuf.ProtoMember(23502, IsRequired = false, Name=@"allianceWarWinnersResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarWinnersResponse))]
     public global::com.quareno.got.protocol.AllianceWarWinnersResponse allianceWarWinnersResponse
@@ -128,7 +107,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarWinnersResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarHistoryPointResponse _allianceWarHistoryPointResponse;
     [global::ProtoBuf.ProtoMember(23503, IsRequired = false, Name=@"allianceWarHistoryPointResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarHistoryPointResponse))]
     public global::com.quareno.got.protocol.AllianceWarHistoryPointResponse allianceWarHistoryPointResponse
@@ -137,7 +115,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarHistoryPointResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarShopInfoResponse _allianceWarShopInfoResponse;
     [global::ProtoBuf.ProtoMember(23504, IsRequired = false, Name=@"allianceWarShopInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarShopInfoResponse))]
     public global::com.quareno.got.protocol.AllianceWarShopInfoResponse allianceWarShopInfoResponse
@@ -146,7 +123,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarShopInfoResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarShopBuyResponse _allianceWarShopBuyResponse;
     [global::ProtoBuf.ProtoMember(23505, IsRequired = false, Name=@"allianceWarShopBuyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarShopBuyResponse))]
     public global::com.quareno.got.protocol.AllianceWarShopBuyResponse allianceWarShopBuyResponse
@@ -155,7 +131,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarShopBuyResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AlliancePlayerRankResponse _alliancePlayerRankResponse;
     [global::ProtoBuf.ProtoMember(23506, IsRequired = false, Name=@"alliancePlayerRankResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AlliancePlayerRankResponse))]
     public global::com.quareno.got.protocol.AlliancePlayerRankResponse alliancePlayerRankResponse
@@ -164,7 +139,6 @@ namespace com.quareno.got.protocol {
       set { _alliancePlayerRankResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarGroupResponse _allianceWarGroupResponse;
     [global::ProtoBuf.ProtoMember(23507, IsRequired = false, Name=@"allianceWarGroupResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarGroupResponse))]
     public global::com.quareno.got.protocol.AllianceWarGroupResponse allianceWarGroupResponse
@@ -173,7 +147,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarGroupResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarEnterResponse _allianceWarEnterResponse;
     [global::ProtoBuf.ProtoMember(23508, IsRequired = false, Name=@"allianceWarEnterResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarEnterResponse))]
     public global::com.quareno.got.protocol.AllianceWarEnterResponse allianceWarEnterResponse
@@ -182,7 +155,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarEnterResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarReportResponse _allianceWarReportResponse;
     [global::ProtoBuf.ProtoMember(23509, IsRequired = false, Name=@"allianceWarReportResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarReportResponse))]
     public global::com.quareno.got.protocol.AllianceWarReportResponse allianceWarReportResponse
@@ -191,7 +163,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarReportResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarReportShareResponse _allianceWarReportShareResponse;
     [global::ProtoBuf.ProtoMember(23510, IsRequired = false, Name=@"allianceWarReportShareResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarReportShareResponse))]
     public global::com.quareno.got.protocol.AllianceWarReportShareResponse allianceWarReportShareResponse
@@ -200,7 +171,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarReportShareResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.WarMiracleGarrisonResponse _warMiracleGarrisonResponse;
     [global::ProtoBuf.ProtoMember(23511, IsRequired = false, Name=@"warMiracleGarrisonResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.WarMiracleGarrisonResponse))]
     public global::com.quareno.got.protocol.WarMiracleGarrisonResponse warMiracleGarrisonResponse
@@ -209,7 +179,6 @@ namespace com.quareno.got.protocol {
       set { _warMiracleGarrisonResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarMiracleReturnMyselfResponse _allianceWarMiracleReturnMyselfResponse;
     [global::ProtoBuf.ProtoMember(23512, IsRequired = false, Name=@"allianceWarMiracleReturnMyselfResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarMiracleReturnMyselfResponse))]
     public global::com.quareno.got.protocol.AllianceWarMiracleReturnMyselfResponse allianceWarMiracleReturnMyselfResponse
@@ -218,7 +187,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarMiracleReturnMyselfResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarMiracleOwnerReturnResponse _allianceWarMiracleOwnerReturnResponse;
     [global::ProtoBuf.ProtoMember(23513, IsRequired = false, Name=@"allianceWarMiracleOwnerReturnResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarMiracleOwnerReturnResponse))]
     public global::com.quareno.got.protocol.AllianceWarMiracleOwnerReturnResponse allianceWarMiracleOwnerReturnResponse
@@ -227,7 +195,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarMiracleOwnerReturnResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarMiracleReinforceResponse _AllianceWarMiracleReinforceResponse;
     /// <summary>
     /// Name only affects schema or text output, not the binary encoding. Its capitalised spelling
     /// differs from the others, but changing it would not alter what is sent. Renaming the C#
@@ -241,7 +208,6 @@ namespace com.quareno.got.protocol {
       set { _AllianceWarMiracleReinforceResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarRecallMarchResponse _allianceWarRecallMarchResponse;
     [global::ProtoBuf.ProtoMember(23515, IsRequired = false, Name=@"allianceWarRecallMarchResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarRecallMarchResponse))]
     public global::com.quareno.got.protocol.AllianceWarRecallMarchResponse allianceWarRecallMarchResponse
@@ -250,7 +216,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarRecallMarchResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo _scAllianceWarSystemSoldierInfo;
     [global::ProtoBuf.ProtoMember(23516, IsRequired = false, Name=@"scAllianceWarSystemSoldierInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo))]
     public global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo scAllianceWarSystemSoldierInfo
@@ -259,7 +224,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarSystemSoldierInfo = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarBaseInfo _scAllianceWarBaseInfo;
     /// <summary>
     /// The tags skip 23517 and 23518 here. Any new field in that range must not collide with a tag
     /// already declared on SCMessage_1.
@@ -272,7 +236,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarBaseInfo = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarApplySuccessful _scAllianceWarApplySuccessful;
     [global::ProtoBuf.ProtoMember(23520, IsRequired = false, Name=@"scAllianceWarApplySuccessful", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarApplySuccessful))]
     public global::com.quareno.got.protocol.SCAllianceWarApplySuccessful scAllianceWarApplySuccessful
@@ -281,7 +244,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarApplySuccessful = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarPhase _scAllianceWarPhase;
     [global::ProtoBuf.ProtoMember(23521, IsRequired = false, Name=@"scAllianceWarPhase", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarPhase))]
     public global::com.quareno.got.protocol.SCAllianceWarPhase scAllianceWarPhase
@@ -290,7 +252,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarPhase = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarBattleResult _scAllianceWarBattleResult;
     [global::ProtoBuf.ProtoMember(23522, IsRequired = false, Name=@"scAllianceWarBattleResult", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarBattleResult))]
     public global::com.quareno.got.protocol.SCAllianceWarBattleResult scAllianceWarBattleResult
@@ -299,7 +260,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarBattleResult = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarBattleUpdate _scAllianceWarBattleUpdate;
     [global::ProtoBuf.ProtoMember(23523, IsRequired = false, Name=@"scAllianceWarBattleUpdate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarBattleUpdate))]
     public global::com.quareno.got.protocol.SCAllianceWarBattleUpdate scAllianceWarBattleUpdate
@@ -308,7 +268,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarBattleUpdate = value; }
     }
 
-    private global::com.quareno.got.protocol.SetCastleGridResponse _setCastleGridResponse;
     [global::ProtoBuf.ProtoMember(23524, IsRequired = false, Name=@"setCastleGridResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SetCastleGridResponse))]
     public global::com.quareno.got.protocol.SetCastleGridResponse setCastleGridResponse
@@ -317,7 +276,6 @@ namespace com.quareno.got.protocol {
       set { _setCastleGridResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.GetAllianceWarQueueInfoResponse _getAllianceWarQueueInfoResponse;
     [global::ProtoBuf.ProtoMember(23525, IsRequired = false, Name=@"getAllianceWarQueueInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.GetAllianceWarQueueInfoResponse))]
     public global::com.quareno.got.protocol.GetAllianceWarQueueInfoResponse getAllianceWarQueueInfoResponse
@@ -326,7 +284,6 @@ namespace com.quareno.got.protocol {
       set { _getAllianceWarQueueInfoResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarPlayerMapInfoResponse _allianceWarPlayerMapInfoResponse;
     [global::ProtoBuf.ProtoMember(23526, IsRequired = false, Name=@"allianceWarPlayerMapInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarPlayerMapInfoResponse))]
     public global::com.quareno.got.protocol.AllianceWarPlayerMapInfoResponse allianceWarPlayerMapInfoResponse
@@ -335,7 +292,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarPlayerMapInfoResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.SCWarPlayerParam _scWarPlayerParam;
     [global::ProtoBuf.ProtoMember(23527, IsRequired = false, Name=@"scWarPlayerParam", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCWarPlayerParam))]
     public global::com.quareno.got.protocol.SCWarPlayerParam scWarPlayerParam
@@ -344,7 +300,6 @@ namespace com.quareno.got.protocol {
       set { _scWarPlayerParam = value; }
     }
 
-    private global::com.quareno.got.protocol.SCWarPlayerSoldier _scWarPlayerSoldier;
     [global::ProtoBuf.ProtoMember(23528, IsRequired = false, Name=@"scWarPlayerSoldier", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCWarPlayerSoldier))]
     public global::com.quareno.got.protocol.SCWarPlayerSoldier scWarPlayerSoldier
@@ -353,7 +308,6 @@ namespace com.quareno.got.protocol {
       set { _scWarPlayerSoldier = value; }
     }
 
-    private global::com.quareno.got.protocol.SCWarPlayerHero _scWarPlayerHero;
     [global::ProtoBuf.ProtoMember(23529, IsRequired = false, Name=@"scWarPlayerHero", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCWarPlayerHero))]
     public global::com.quareno.got.protocol.SCWarPlayerHero scWarPlayerHero
@@ -362,7 +316,6 @@ namespace com.quareno.got.protocol {
       set { _scWarPlayerHero = value; }
     }
 
-    private global::com.quareno.got.protocol.SCWarPlayerDragon _scWarPlayerDragon;
     [global::ProtoBuf.ProtoMember(23530, IsRequired = false, Name=@"scWarPlayerDragon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCWarPlayerDragon))]
     public global::com.quareno.got.protocol.SCWarPlayerDragon scWarPlayerDragon
@@ -371,7 +324,6 @@ namespace com.quareno.got.protocol {
       set { _scWarPlayerDragon = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarRankRecordResponse _allianceWarRankRecordResponse;
     [global::ProtoBuf.ProtoMember(23531, IsRequired = false, Name=@"allianceWarRankRecordResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarRankRecordResponse))]
     public global::com.quareno.got.protocol.AllianceWarRankRecordResponse allianceWarRankRecordResponse
@@ -380,7 +332,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarRankRecordResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.SCWarPlayerAdviser _scWarPlayerAdviser;
     [global::ProtoBuf.ProtoMember(23532, IsRequired = false, Name=@"scWarPlayerAdviser", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCWarPlayerAdviser))]
     public global::com.quareno.got.protocol.SCWarPlayerAdviser scWarPlayerAdviser
@@ -389,7 +340,6 @@ namespace com.quareno.got.protocol {
       set { _scWarPlayerAdviser = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarClearCastleShied _scAllianceWarClearCastleShied;
     [global::ProtoBuf.ProtoMember(23533, IsRequired = false, Name=@"scAllianceWarClearCastleShied", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarClearCastleShied))]
     public global::com.quareno.got.protocol.SCAllianceWarClearCastleShied scAllianceWarClearCastleShied
@@ -398,7 +348,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarClearCastleShied = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarQueueNotify _scAllianceWarQueueNotify;
     [global::ProtoBuf.ProtoMember(23534, IsRequired = false, Name=@"scAllianceWarQueueNotify", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarQueueNotify))]
     public global::com.quareno.got.protocol.SCAllianceWarQueueNotify scAllianceWarQueueNotify
@@ -407,7 +356,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarQueueNotify = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarQueueRemoved _scAllianceWarQueueRemoved;
     [global::ProtoBuf.ProtoMember(23535, IsRequired = false, Name=@"scAllianceWarQueueRemoved", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarQueueRemoved))]
     public global::com.quareno.got.protocol.SCAllianceWarQueueRemoved scAllianceWarQueueRemoved
@@ -416,7 +364,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarQueueRemoved = value; }
     }
 
-    private global::com.quareno.got.protocol.SpeedupAllianceWarQueueResponse _speedupAllianceWarQueueResponse;
     [global::ProtoBuf.ProtoMember(23536, IsRequired = false, Name=@"speedupAllianceWarQueueResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SpeedupAllianceWarQueueResponse))]
     public global::com.quareno.got.protocol.SpeedupAllianceWarQueueResponse speedupAllianceWarQueueResponse
@@ -425,7 +372,6 @@ namespace com.quareno.got.protocol {
       set { _speedupAllianceWarQueueResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AssemblyImmediatelyStartResponse _assemblyImmediatelyStartResponse;
     [global::ProtoBuf.ProtoMember(23537, IsRequired = false, Name=@"assemblyImmediatelyStartResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AssemblyImmediatelyStartResponse))]
     public global::com.quareno.got.protocol.AssemblyImmediatelyStartResponse assemblyImmediatelyStartResponse
@@ -434,7 +380,6 @@ namespace com.quareno.got.protocol {
       set { _assemblyImmediatelyStartResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.EnemyCampScoreResponse _enemyCampScoreResponse;
     [global::ProtoBuf.ProtoMember(23538, IsRequired = false, Name=@"enemyCampScoreResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.EnemyCampScoreResponse))]
     public global::com.quareno.got.protocol.EnemyCampScoreResponse enemyCampScoreResponse
@@ -443,7 +388,6 @@ namespace com.quareno.got.protocol {
       set { _enemyCampScoreResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse _allianceWarQueueMarchInfoResponse;
     [global::ProtoBuf.ProtoMember(23539, IsRequired = false, Name=@"allianceWarQueueMarchInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse))]
     public global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse allianceWarQueueMarchInfoResponse
@@ -452,7 +396,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarQueueMarchInfoResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarWoundedSoldiersResponse _allianceWarWoundedSoldiersResponse;
     [global::ProtoBuf.ProtoMember(23540, IsRequired = false, Name=@"allianceWarWoundedSoldiersResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarWoundedSoldiersResponse))]
     public global::com.quareno.got.protocol.AllianceWarWoundedSoldiersResponse allianceWarWoundedSoldiersResponse
@@ -461,7 +404,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarWoundedSoldiersResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarCureSoldiersResponse _allianceWarCureSoldiersResponse;
     [global::ProtoBuf.ProtoMember(23541, IsRequired = false, Name=@"allianceWarCureSoldiersResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarCureSoldiersResponse))]
     public global::com.quareno.got.protocol.AllianceWarCureSoldiersResponse allianceWarCureSoldiersResponse
@@ -470,7 +412,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarCureSoldiersResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarHospitalState _scAllianceWarHospitalState;
     [global::ProtoBuf.ProtoMember(23542, IsRequired = false, Name=@"scAllianceWarHospitalState", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarHospitalState))]
     public global::com.quareno.got.protocol.SCAllianceWarHospitalState scAllianceWarHospitalState
@@ -479,7 +420,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarHospitalState = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarChatResponse _allianceWarChatResponse;
     [global::ProtoBuf.ProtoMember(23543, IsRequired = false, Name=@"allianceWarChatResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarChatResponse))]
     public global::com.quareno.got.protocol.AllianceWarChatResponse allianceWarChatResponse
@@ -488,7 +428,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarChatResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.SCAllianceWarChat _scAllianceWarChat;
     [global::ProtoBuf.ProtoMember(23544, IsRequired = false, Name=@"scAllianceWarChat", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCAllianceWarChat))]
     public global::com.quareno.got.protocol.SCAllianceWarChat scAllianceWarChat
@@ -497,7 +436,6 @@ namespace com.quareno.got.protocol {
       set { _scAllianceWarChat = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarAssemblyMemberInfoResponse _allianceWarAssemblyMemberInfoResponse;
     [global::ProtoBuf.ProtoMember(23545, IsRequired = false, Name=@"allianceWarAssemblyMemberInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarAssemblyMemberInfoResponse))]
     public global::com.quareno.got.protocol.AllianceWarAssemblyMemberInfoResponse allianceWarAssemblyMemberInfoResponse
@@ -506,7 +444,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarAssemblyMemberInfoResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarAssemblyInfoResponse _allianceWarAssemblyInfoResponse;
     [global::ProtoBuf.ProtoMember(23546, IsRequired = false, Name=@"allianceWarAssemblyInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarAssemblyInfoResponse))]
     public global::com.quareno.got.protocol.AllianceWarAssemblyInfoResponse allianceWarAssemblyInfoResponse
@@ -515,7 +452,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarAssemblyInfoResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarGiveUpWarMiracleResponse _allianceWarGiveUpWarMiracleResponse;
     [global::ProtoBuf.ProtoMember(23547, IsRequired = false, Name=@"allianceWarGiveUpWarMiracleResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarGiveUpWarMiracleResponse))]
     public global::com.quareno.got.protocol.AllianceWarGiveUpWarMiracleResponse allianceWarGiveUpWarMiracleResponse
@@ -524,7 +460,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarGiveUpWarMiracleResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarMemberGridResponse _allianceWarMemberGridResponse;
     [global::ProtoBuf.ProtoMember(23548, IsRequired = false, Name=@"allianceWarMemberGridResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarMemberGridResponse))]
     public global::com.quareno.got.protocol.AllianceWarMemberGridResponse allianceWarMemberGridResponse
@@ -533,7 +468,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarMemberGridResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarSeasonRankResponse _allianceWarSeasonRankResponse;
     [global::ProtoBuf.ProtoMember(23549, IsRequired = false, Name=@"allianceWarSeasonRankResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarSeasonRankResponse))]
     public global::com.quareno.got.protocol.AllianceWarSeasonRankResponse allianceWarSeasonRankResponse
@@ -542,7 +476,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarSeasonRankResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceAssemblyCollectResponse _allianceAssemblyCollectResponse;
     [global::ProtoBuf.ProtoMember(23550, IsRequired = false, Name=@"allianceAssemblyCollectResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceAssemblyCollectResponse))]
     public global::com.quareno.got.protocol.AllianceAssemblyCollectResponse allianceAssemblyCollectResponse
@@ -551,7 +484,6 @@ namespace com.quareno.got.protocol {
       set { _allianceAssemblyCollectResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo _scCollectAssemblyPlayerInfo;
     [global::ProtoBuf.ProtoMember(23551, IsRequired = false, Name=@"scCollectAssemblyPlayerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo))]
     public global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo scCollectAssemblyPlayerInfo
@@ -560,7 +492,6 @@ namespace com.quareno.got.protocol {
       set { _scCollectAssemblyPlayerInfo = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarCancelAssemblyResponse _allianceWarCancelAssemblyResponse;
     /// <summary>
     /// The tags skip 23552 and 23553 here, and the same uniqueness rule applies to any new field.
     /// </summary>
@@ -572,7 +503,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarCancelAssemblyResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarRepatriationAssemblyResponse _allianceWarRepatriationAssemblyResponse;
     [global::ProtoBuf.ProtoMember(23555, IsRequired = false, Name=@"allianceWarRepatriationAssemblyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarRepatriationAssemblyResponse))]
     public global::com.quareno.got.protocol.AllianceWarRepatriationAssemblyResponse allianceWarRepatriationAssemblyResponse
@@ -581,7 +511,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarRepatriationAssemblyResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarOpenReinforceResponse _allianceWarOpenReinforceResponse;
     [global::ProtoBuf.ProtoMember(23556, IsRequired = false, Name=@"allianceWarOpenReinforceResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarOpenReinforceResponse))]
     public global::com.quareno.got.protocol.AllianceWarOpenReinforceResponse allianceWarOpenReinforceResponse
@@ -590,7 +519,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarOpenReinforceResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarWallDefenceInfoResponse _allianceWarWallDefenceInfoResponse;
     [global::ProtoBuf.ProtoMember(23557, IsRequired = false, Name=@"allianceWarWallDefenceInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarWallDefenceInfoResponse))]
     public global::com.quareno.got.protocol.AllianceWarWallDefenceInfoResponse allianceWarWallDefenceInfoResponse
@@ -599,7 +527,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarWallDefenceInfoResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AllianceWarReturnReinforceResponse _allianceWarReturnReinforceResponse;
     [global::ProtoBuf.ProtoMember(23558, IsRequired = false, Name=@"allianceWarReturnReinforceResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.AllianceWarReturnReinforceResponse))]
     public global::com.quareno.got.protocol.AllianceWarReturnReinforceResponse allianceWarReturnReinforceResponse
@@ -608,7 +535,6 @@ namespace com.quareno.got.protocol {
       set { _allianceWarReturnReinforceResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.RemovePreheatRedPointResponse _removePreheatRedPointResponse;
     /// <summary>
     /// Members from 23601 onward cover activity red points, alliance tasks, the time-limited shop
     /// and flags, so the tag ranges are not grouped strictly by feature. Pick a free tag when
@@ -622,7 +548,6 @@ namespace com.quareno.got.protocol {
       set { _removePreheatRedPointResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.ActivityPreheatRedPoint _activityPreheatRedPoint;
     [global::ProtoBuf.ProtoMember(23602, IsRequired = false, Name=@"activityPreheatRedPoint", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.ActivityPreheatRedPoint))]
     public global::com.quareno.got.protocol.ActivityPreheatRedPoint activityPreheatRedPoint
@@ -631,7 +556,6 @@ namespace com.quareno.got.protocol {
       set { _activityPreheatRedPoint = value; }
     }
 
-    private global::com.quareno.got.protocol.GetAllAllianceTaskAwardResponse _getAllAllianceTaskAwardResponse;
     [global::ProtoBuf.ProtoMember(23603, IsRequired = false, Name=@"getAllAllianceTaskAwardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.GetAllAllianceTaskAwardResponse))]
     public global::com.quareno.got.protocol.GetAllAllianceTaskAwardResponse getAllAllianceTaskAwardResponse
@@ -640,7 +564,6 @@ namespace com.quareno.got.protocol {
       set { _getAllAllianceTaskAwardResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.TimeLimitShopBuyResponse _timeLimitShopBuyResponse;
     [global::ProtoBuf.ProtoMember(23604, IsRequired = false, Name=@"timeLimitShopBuyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.TimeLimitShopBuyResponse))]
     public global::com.quareno.got.protocol.TimeLimitShopBuyResponse timeLimitShopBuyResponse
@@ -649,7 +572,6 @@ namespace com.quareno.got.protocol {
       set { _timeLimitShopBuyResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.GetAllFlagInfoResponse _getAllFlagInfoResponse;
     [global::ProtoBuf.ProtoMember(23605, IsRequired = false, Name=@"getAllFlagInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.GetAllFlagInfoResponse))]
     public global::com.quareno.got.protocol.GetAllFlagInfoResponse getAllFlagInfoResponse
@@ -658,7 +580,6 @@ namespace com.quareno.got.protocol {
       set { _getAllFlagInfoResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.CancelAllianceFlagRedPointResponse _cancelAllianceFlagRedPointResponse;
     [global::ProtoBuf.ProtoMember(23606, IsRequired = false, Name=@"cancelAllianceFlagRedPointResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(global::com.quareno.got.protocol.CancelAllianceFlagRedPointResponse))]
     public global::com.quareno.got.protocol.CancelAllianceFlagRedPointResponse cancelAllianceFlagRedPointResponse
@@ -667,7 +588,6 @@ namespace com.quareno.got.protocol {
       set { _cancelAllianceFlagRedPointResponse = value; }
     }
 
-    private global::com.quareno.got.protocol.AccumulateChargeGotNewResponse _accumulateChargeGotNewResponse;
     /// <summary>
     /// The tags jump from 23606 to 23611. DataFormat.Default on a message-typed member writes a
     /// length-prefixed embedded message, as for every field in this class.

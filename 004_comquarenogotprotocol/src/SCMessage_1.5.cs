@@ -3,11 +3,6 @@ namespace com.quareno.got.protocol
     public partial class SCMessage_1 : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// Every field in this envelope starts as default(T), which is null for a message class,
-        /// and stays that way unless the server sent that kind of reply.
-        /// </summary>
-        private SCAccumulateChargeInfoNew _scAccumulateChargeInfoNew = default(SCAccumulateChargeInfoNew);
-        /// <summary>
         /// Tag 23612 is this field's only identity on the wire, so renumbering it, or giving the
         /// number to another member anywhere in this partial class, breaks decoding of messages
         /// built with the old number.
@@ -24,11 +19,6 @@ namespace com.quareno.got.protocol
             set { _scAccumulateChargeInfoNew = value; }
         }
         /// <summary>
-        /// Nothing in this class limits the envelope to one filled field; a reader must check each
-        /// field it cares about for null rather than assume only one is set.
-        /// </summary>
-        private SCChargeNumNew _scChargeNumNew = default(SCChargeNumNew);
-        /// <summary>
         /// Tags need not be consecutive: this one follows 23612 directly, but later tags skip
         /// numbers, and every tag used here must stay fixed once clients exist.
         /// </summary>
@@ -40,11 +30,6 @@ namespace com.quareno.got.protocol
             set { _scChargeNumNew = value; }
         }
         /// <summary>
-        /// On decode, a tag number this class does not know is passed over, not rejected, so older
-        /// clients can still read newer envelopes.
-        /// </summary>
-        private GetBurningCrusadeInfoResponse _getBurningCrusadeInfoResponse = default(GetBurningCrusadeInfoResponse);
-        /// <summary>
         /// The jump from 23613 to 23621 is fine for protobuf, which only matches fields by number
         /// and skips unknown numbers it reads.
         /// </summary>
@@ -55,7 +40,6 @@ namespace com.quareno.got.protocol
             get { return _getBurningCrusadeInfoResponse; }
             set { _getBurningCrusadeInfoResponse = value; }
         }
-        private SelectChapterHardResponse _selectChapterHardResponse = default(SelectChapterHardResponse);
         /// <summary>
         /// The Name string matters for schema or text output, not for the binary form, so renaming
         /// the property alone keeps wire compatibility as long as the tag stays.
@@ -67,7 +51,6 @@ namespace com.quareno.got.protocol
             get { return _selectChapterHardResponse; }
             set { _selectChapterHardResponse = value; }
         }
-        private BurningCrusadeShopResponse _burningCrusadeShopResponse = default(BurningCrusadeShopResponse);
         /// <summary>
         /// IsRequired = false lets the field be absent; when it is missing after decode the
         /// property keeps its null default.
@@ -79,7 +62,6 @@ namespace com.quareno.got.protocol
             get { return _burningCrusadeShopResponse; }
             set { _burningCrusadeShopResponse = value; }
         }
-        private BurningCrusadeShopBuyResponse _burningCrusadeShopBuyResponse = default(BurningCrusadeShopBuyResponse);
         /// <summary>
         /// DataFormat.Default is the usual choice for a nested message, which protobuf-net writes
         /// as a length-delimited block under this tag.
@@ -91,7 +73,6 @@ namespace com.quareno.got.protocol
             get { return _burningCrusadeShopBuyResponse; }
             set { _burningCrusadeShopBuyResponse = value; }
         }
-        private BurningCrusadeQuickBattleResponse _burningCrusadeQuickBattleResponse = default(BurningCrusadeQuickBattleResponse);
         /// <summary>
         /// Like its neighbours, this field is optional; code that handles the quick battle reply
         /// must cope with it being null on most envelopes.
@@ -103,7 +84,6 @@ namespace com.quareno.got.protocol
             get { return _burningCrusadeQuickBattleResponse; }
             set { _burningCrusadeQuickBattleResponse = value; }
         }
-        private BurningCrusadeFormationResponse _burningCrusadeFormationResponse = default(BurningCrusadeFormationResponse);
         /// <summary>
         /// Changing the type of this property to a message with different fields keeps the tag but
         /// makes old and new payloads disagree on content.
@@ -115,7 +95,6 @@ namespace com.quareno.got.protocol
             get { return _burningCrusadeFormationResponse; }
             set { _burningCrusadeFormationResponse = value; }
         }
-        private GetBurningCrusadeReportResponse _getBurningCrusadeReportResponse = default(GetBurningCrusadeReportResponse);
         /// <summary>
         /// Each reply type here is a separate optional slot; reusing one slot for two kinds of
         /// reply would make them indistinguishable on the wire.
@@ -127,7 +106,6 @@ namespace com.quareno.got.protocol
             get { return _getBurningCrusadeReportResponse; }
             set { _getBurningCrusadeReportResponse = value; }
         }
-        private GetBurningCrusadeEnemyBaseInfoResponse _getBurningCrusadeEnemyBaseInfoResponse = default(GetBurningCrusadeEnemyBaseInfoResponse);
         /// <summary>
         /// The DefaultValue attribute repeats the field initializer; both must keep meaning null so
         /// that "not sent" and "default" stay the same thing.
@@ -139,7 +117,6 @@ namespace com.quareno.got.protocol
             get { return _getBurningCrusadeEnemyBaseInfoResponse; }
             set { _getBurningCrusadeEnemyBaseInfoResponse = value; }
         }
-        private BurningCrusadeSweepResponse _burningCrusadeSweepResponse = default(BurningCrusadeSweepResponse);
         /// <summary>
         /// The sweep reply shares the same rules as the others: optional, fixed tag, null when not
         /// sent.
@@ -151,7 +128,6 @@ namespace com.quareno.got.protocol
             get { return _burningCrusadeSweepResponse; }
             set { _burningCrusadeSweepResponse = value; }
         }
-        private BurningCrusadeCalcPowerResponse _burningCrusadeCalcPowerResponse = default(BurningCrusadeCalcPowerResponse);
         /// <summary>
         /// Tag 23634 closes this run; the next field jumps to 23641, and a number in between may
         /// only be taken after checking the whole class.
@@ -163,7 +139,6 @@ namespace com.quareno.got.protocol
             get { return _burningCrusadeCalcPowerResponse; }
             set { _burningCrusadeCalcPowerResponse = value; }
         }
-        private CrossActivityRankTopResponse _crossActivityRankTopResponse = default(CrossActivityRankTopResponse);
         /// <summary>
         /// A gap of numbers before this tag is not a reserved range in the code itself; nothing
         /// here stops a later field from taking one of them.
@@ -175,7 +150,6 @@ namespace com.quareno.got.protocol
             get { return _crossActivityRankTopResponse; }
             set { _crossActivityRankTopResponse = value; }
         }
-        private DisplayWallCrossDataIsShowResponse _displayWallCrossDataIsShowResponse = default(DisplayWallCrossDataIsShowResponse);
         /// <summary>
         /// Optional message field; a reader that finds it null should treat the notice as not sent
         /// rather than as an empty reply.
@@ -187,7 +161,6 @@ namespace com.quareno.got.protocol
             get { return _displayWallCrossDataIsShowResponse; }
             set { _displayWallCrossDataIsShowResponse = value; }
         }
-        private ActivityCalendarInfoResponse _activityCalendarInfoResponse = default(ActivityCalendarInfoResponse);
         /// <summary>
         /// Protobuf-net matches this field by tag 23643 only; the property name can differ from the
         /// Name string without harm to decoding.
@@ -199,7 +172,6 @@ namespace com.quareno.got.protocol
             get { return _activityCalendarInfoResponse; }
             set { _activityCalendarInfoResponse = value; }
         }
-        private ActivityCalendarRedPointResponse _activityCalendarRedPointResponse = default(ActivityCalendarRedPointResponse);
         /// <summary>
         /// Tag 23644 must stay unique across every declaration of SCMessage_1, since this class is
         /// partial.
@@ -211,7 +183,6 @@ namespace com.quareno.got.protocol
             get { return _activityCalendarRedPointResponse; }
             set { _activityCalendarRedPointResponse = value; }
         }
-        private ActivityRedPointInfoResponse _activityRedPointInfoResponse = default(ActivityRedPointInfoResponse);
         /// <summary>
         /// A null value here means the envelope carries no red point info, which is not the same as
         /// a reply listing nothing.
@@ -223,7 +194,6 @@ namespace com.quareno.got.protocol
             get { return _activityRedPointInfoResponse; }
             set { _activityRedPointInfoResponse = value; }
         }
-        private BurningCrusadeShopBatchBuyResponse _burningCrusadeShopBatchBuyResponse = default(BurningCrusadeShopBatchBuyResponse);
         /// <summary>
         /// The batch buy reply has its own tag apart from the single buy at 23626, so the two can
         /// travel in the same envelope.
@@ -235,7 +205,6 @@ namespace com.quareno.got.protocol
             get { return _burningCrusadeShopBatchBuyResponse; }
             set { _burningCrusadeShopBatchBuyResponse = value; }
         }
-        private SCGlobalOpen _scGlobalOpen = default(SCGlobalOpen);
         /// <summary>
         /// Optional notice field; left null on any envelope that does not carry it.
         /// </summary>
@@ -246,7 +215,6 @@ namespace com.quareno.got.protocol
             get { return _scGlobalOpen; }
             set { _scGlobalOpen = value; }
         }
-        private SCActivityDragonCampNtf _scActivityDragonCampNtf = default(SCActivityDragonCampNtf);
         /// <summary>
         /// Notices and replies share one numbering space in this class; a notice tag is no less
         /// fixed than a reply tag.
@@ -258,7 +226,6 @@ namespace com.quareno.got.protocol
             get { return _scActivityDragonCampNtf; }
             set { _scActivityDragonCampNtf = value; }
         }
-        private SCDragonCampGenerateNtf _scDragonCampGenerateNtf = default(SCDragonCampGenerateNtf);
         /// <summary>
         /// Tag 23649 is kept by this notice; moving it would make older data land in whatever field
         /// took the number.
@@ -270,7 +237,6 @@ namespace com.quareno.got.protocol
             get { return _scDragonCampGenerateNtf; }
             set { _scDragonCampGenerateNtf = value; }
         }
-        private SendMapEmojiResponse _sendMapEmojiResponse = default(SendMapEmojiResponse);
         /// <summary>
         /// Optional field; the setter stores the reference given, with no copy.
         /// </summary>
@@ -281,7 +247,6 @@ namespace com.quareno.got.protocol
             get { return _sendMapEmojiResponse; }
             set { _sendMapEmojiResponse = value; }
         }
-        private NewEmojiNotify _newEmojiNotify = default(NewEmojiNotify);
         /// <summary>
         /// The next field jumps from 23651 to 23700; numbers in between are free only as far as
         /// this class shows.
@@ -293,7 +258,6 @@ namespace com.quareno.got.protocol
             get { return _newEmojiNotify; }
             set { _newEmojiNotify = value; }
         }
-        private GetWhiteWalkerBattleInfoResponse _getWhiteWalkerBattleInfoResponse = default(GetWhiteWalkerBattleInfoResponse);
         /// <summary>
         /// Tag 23700 starts a new run of numbers; as with all fields here, only the number, not its
         /// place in the file, fixes the wire layout.
@@ -305,7 +269,6 @@ namespace com.quareno.got.protocol
             get { return _getWhiteWalkerBattleInfoResponse; }
             set { _getWhiteWalkerBattleInfoResponse = value; }
         }
-        private SCWhiteWalkerAllianceRankInfo _scWhiteWalkerAllianceRankInfo = default(SCWhiteWalkerAllianceRankInfo);
         /// <summary>
         /// Order of declaration has no effect on decoding; fields may be moved in the file as long
         /// as tags stay.
@@ -317,7 +280,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerAllianceRankInfo; }
             set { _scWhiteWalkerAllianceRankInfo = value; }
         }
-        private SCWhiteWalkerResourceChange _scWhiteWalkerResourceChange = default(SCWhiteWalkerResourceChange);
         /// <summary>
         /// The number 23702 is skipped; a new field using it would be read by any older peer as an
         /// unknown tag and dropped.
@@ -329,7 +291,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerResourceChange; }
             set { _scWhiteWalkerResourceChange = value; }
         }
-        private GetWhiteWalkerBuffListResponse _getWhiteWalkerBuffListResponse = default(GetWhiteWalkerBuffListResponse);
         /// <summary>
         /// Optional field; null unless the server filled it.
         /// </summary>
@@ -340,7 +301,6 @@ namespace com.quareno.got.protocol
             get { return _getWhiteWalkerBuffListResponse; }
             set { _getWhiteWalkerBuffListResponse = value; }
         }
-        private GetWhiteWalkerSkillMiracleResponse _getWhiteWalkerSkillMiracleResponse = default(GetWhiteWalkerSkillMiracleResponse);
         /// <summary>
         /// Tag 23705 is the field's identity; the long property name plays no part in the binary
         /// form.
@@ -352,7 +312,6 @@ namespace com.quareno.got.protocol
             get { return _getWhiteWalkerSkillMiracleResponse; }
             set { _getWhiteWalkerSkillMiracleResponse = value; }
         }
-        private GetWwMiracleCastleResponse _getWwMiracleCastleResponse = default(GetWwMiracleCastleResponse);
         /// <summary>
         /// Same rules as the other fields: optional, fixed tag, null by default.
         /// </summary>
@@ -363,7 +322,6 @@ namespace com.quareno.got.protocol
             get { return _getWwMiracleCastleResponse; }
             set { _getWwMiracleCastleResponse = value; }
         }
-        private GetWallBattleLogResponse _getWallBattleLogResponse = default(GetWallBattleLogResponse);
         /// <summary>
         /// The log reply here and the log info reply at 23714 are different fields and can both be
         /// set.
@@ -375,7 +333,6 @@ namespace com.quareno.got.protocol
             get { return _getWallBattleLogResponse; }
             set { _getWallBattleLogResponse = value; }
         }
-        private SCDelWhiteWalkerBuff _scDelWhiteWalkerBuff = default(SCDelWhiteWalkerBuff);
         /// <summary>
         /// Removing a buff and adding one use separate tags, 23708 and 23709, so one envelope can
         /// carry both.
@@ -387,7 +344,6 @@ namespace com.quareno.got.protocol
             get { return _scDelWhiteWalkerBuff; }
             set { _scDelWhiteWalkerBuff = value; }
         }
-        private SCAddWhiteWalkerBuff _scAddWhiteWalkerBuff = default(SCAddWhiteWalkerBuff);
         /// <summary>
         /// Optional notice; a reader must not assume it is set just because the removal at 23708
         /// is.
@@ -399,7 +355,6 @@ namespace com.quareno.got.protocol
             get { return _scAddWhiteWalkerBuff; }
             set { _scAddWhiteWalkerBuff = value; }
         }
-        private UseWhiteWalkerMiracleSkillResponse _useWhiteWalkerMiracleSkillResponse = default(UseWhiteWalkerMiracleSkillResponse);
         /// <summary>
         /// Replacing this with a different message type under the same tag breaks readers that
         /// expect the old layout.
@@ -411,7 +366,6 @@ namespace com.quareno.got.protocol
             get { return _useWhiteWalkerMiracleSkillResponse; }
             set { _useWhiteWalkerMiracleSkillResponse = value; }
         }
-        private GetAllianceWarFormationResponse _getAllianceWarFormationResponse = default(GetAllianceWarFormationResponse);
         /// <summary>
         /// Tag 23711 must never be given to a second property in this class; protobuf-net rejects
         /// duplicate tags in one type.
@@ -423,7 +377,6 @@ namespace com.quareno.got.protocol
             get { return _getAllianceWarFormationResponse; }
             set { _getAllianceWarFormationResponse = value; }
         }
-        private UseAllianceWarFormationResponse _useAllianceWarFormationResponse = default(UseAllianceWarFormationResponse);
         /// <summary>
         /// Optional reply; null when absent.
         /// </summary>
@@ -434,7 +387,6 @@ namespace com.quareno.got.protocol
             get { return _useAllianceWarFormationResponse; }
             set { _useAllianceWarFormationResponse = value; }
         }
-        private GetWwWallResponse _getWwWallResponse = default(GetWwWallResponse);
         /// <summary>
         /// Tag 23713 is fixed; the property can be renamed freely.
         /// </summary>
@@ -445,7 +397,6 @@ namespace com.quareno.got.protocol
             get { return _getWwWallResponse; }
             set { _getWwWallResponse = value; }
         }
-        private GetWallBattleLogInfoResponse _getWallBattleLogInfoResponse = default(GetWallBattleLogInfoResponse);
         /// <summary>
         /// Kept apart from the 23707 log reply; both may be present.
         /// </summary>
@@ -456,7 +407,6 @@ namespace com.quareno.got.protocol
             get { return _getWallBattleLogInfoResponse; }
             set { _getWallBattleLogInfoResponse = value; }
         }
-        private WhiteWalkerRankResponse _whiteWalkerRankResponse = default(WhiteWalkerRankResponse);
         /// <summary>
         /// Tag jumps to 23751 here; only the numbers in use matter to the wire format.
         /// </summary>
@@ -467,7 +417,6 @@ namespace com.quareno.got.protocol
             get { return _whiteWalkerRankResponse; }
             set { _whiteWalkerRankResponse = value; }
         }
-        private WhiteWalkerHonorRankResponse _whiteWalkerHonorRankResponse = default(WhiteWalkerHonorRankResponse);
         /// <summary>
         /// Optional rank reply; null when not sent.
         /// </summary>
@@ -478,7 +427,6 @@ namespace com.quareno.got.protocol
             get { return _whiteWalkerHonorRankResponse; }
             set { _whiteWalkerHonorRankResponse = value; }
         }
-        private WhiteWalkerHistoryPointResponse _whiteWalkerHistoryPointResponse = default(WhiteWalkerHistoryPointResponse);
         /// <summary>
         /// Same pattern as the fields around it: nothing is checked on set.
         /// </summary>
@@ -489,7 +437,6 @@ namespace com.quareno.got.protocol
             get { return _whiteWalkerHistoryPointResponse; }
             set { _whiteWalkerHistoryPointResponse = value; }
         }
-        private WhiteWalkerGroupRankResponse _whiteWalkerGroupRankResponse = default(WhiteWalkerGroupRankResponse);
         /// <summary>
         /// Tag 23754 is fixed for this reply.
         /// </summary>
@@ -500,7 +447,6 @@ namespace com.quareno.got.protocol
             get { return _whiteWalkerGroupRankResponse; }
             set { _whiteWalkerGroupRankResponse = value; }
         }
-        private WhiteWalkerGroupInfoResponse _whiteWalkerGroupInfoResponse = default(WhiteWalkerGroupInfoResponse);
         /// <summary>
         /// The number 23755 is left unused here.
         /// </summary>
@@ -511,7 +457,6 @@ namespace com.quareno.got.protocol
             get { return _whiteWalkerGroupInfoResponse; }
             set { _whiteWalkerGroupInfoResponse = value; }
         }
-        private WhiteWalkerHeroRankResponse _whiteWalkerHeroRankResponse = default(WhiteWalkerHeroRankResponse);
         /// <summary>
         /// Optional reply; decoding leaves it null when the tag is absent.
         /// </summary>
@@ -522,7 +467,6 @@ namespace com.quareno.got.protocol
             get { return _whiteWalkerHeroRankResponse; }
             set { _whiteWalkerHeroRankResponse = value; }
         }
-        private WhiteWarMapSearchResponse _whiteWarMapSearchResponse = default(WhiteWarMapSearchResponse);
         /// <summary>
         /// Tag 23758 belongs only to this search reply.
         /// </summary>
@@ -533,7 +477,6 @@ namespace com.quareno.got.protocol
             get { return _whiteWarMapSearchResponse; }
             set { _whiteWarMapSearchResponse = value; }
         }
-        private WhiteWalkerTransResourceResponse _whiteWalkerTransResourceResponse = default(WhiteWalkerTransResourceResponse);
         /// <summary>
         /// Optional reply with no checks on assignment.
         /// </summary>
@@ -544,7 +487,6 @@ namespace com.quareno.got.protocol
             get { return _whiteWalkerTransResourceResponse; }
             set { _whiteWalkerTransResourceResponse = value; }
         }
-        private SCWhiteWalkerMarchAttackInfo _scWhiteWalkerMarchAttackInfo = default(SCWhiteWalkerMarchAttackInfo);
         /// <summary>
         /// Tag jumps to 23768; numbers skipped before it are not reserved by anything in this
         /// class.
@@ -556,7 +498,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerMarchAttackInfo; }
             set { _scWhiteWalkerMarchAttackInfo = value; }
         }
-        private SCWhiteWalkerTitleUpdate _scWhiteWalkerTitleUpdate = default(SCWhiteWalkerTitleUpdate);
         /// <summary>
         /// Optional notice; null when absent.
         /// </summary>
@@ -567,7 +508,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerTitleUpdate; }
             set { _scWhiteWalkerTitleUpdate = value; }
         }
-        private SCWhiteWalkerAttackStart _scWhiteWalkerAttackStart = default(SCWhiteWalkerAttackStart);
         /// <summary>
         /// Tag 23770 is this notice's only identity on the wire.
         /// </summary>
@@ -578,7 +518,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerAttackStart; }
             set { _scWhiteWalkerAttackStart = value; }
         }
-        private SCWhiteWalkerPlayerInfo _scWhiteWalkerPlayerInfo = default(SCWhiteWalkerPlayerInfo);
         /// <summary>
         /// Optional notice; the getter returns the stored reference itself.
         /// </summary>
@@ -589,7 +528,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerPlayerInfo; }
             set { _scWhiteWalkerPlayerInfo = value; }
         }
-        private SCWhiteWalkerBaseInfo _scWhiteWalkerBaseInfo = default(SCWhiteWalkerBaseInfo);
         /// <summary>
         /// Tag 23772 must stay unique within the class.
         /// </summary>
@@ -600,7 +538,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerBaseInfo; }
             set { _scWhiteWalkerBaseInfo = value; }
         }
-        private SCWhiteWalkerPhase _scWhiteWalkerPhase = default(SCWhiteWalkerPhase);
         /// <summary>
         /// Optional notice, null by default.
         /// </summary>
@@ -611,7 +548,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerPhase; }
             set { _scWhiteWalkerPhase = value; }
         }
-        private SCWhiteWalkerBattleResult _scWhiteWalkerBattleResult = default(SCWhiteWalkerBattleResult);
         /// <summary>
         /// Tag 23774; the number 23775 is skipped.
         /// </summary>
@@ -622,7 +558,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerBattleResult; }
             set { _scWhiteWalkerBattleResult = value; }
         }
-        private SCWhiteWalkerMiracleExpUpdate _scWhiteWalkerMiracleExpUpdate = default(SCWhiteWalkerMiracleExpUpdate);
         /// <summary>
         /// Optional notice; tag 23776 fixed.
         /// </summary>
@@ -633,7 +568,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerMiracleExpUpdate; }
             set { _scWhiteWalkerMiracleExpUpdate = value; }
         }
-        private SCWhiteWalkerBattleInfo _scWhiteWalkerBattleInfo = default(SCWhiteWalkerBattleInfo);
         /// <summary>
         /// Tag 23777; 23778 is skipped.
         /// </summary>
@@ -644,7 +578,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerBattleInfo; }
             set { _scWhiteWalkerBattleInfo = value; }
         }
-        private SCWhiteWalkerWallArmyInfo _scWhiteWalkerWallArmyInfo = default(SCWhiteWalkerWallArmyInfo);
         /// <summary>
         /// Optional notice, null unless sent.
         /// </summary>
@@ -655,7 +588,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerWallArmyInfo; }
             set { _scWhiteWalkerWallArmyInfo = value; }
         }
-        private CrossChatHistoryResponse _crossChatHistoryResponse = default(CrossChatHistoryResponse);
         /// <summary>
         /// Tag 23780 belongs to this chat history reply only.
         /// </summary>
@@ -666,7 +598,6 @@ namespace com.quareno.got.protocol
             get { return _crossChatHistoryResponse; }
             set { _crossChatHistoryResponse = value; }
         }
-        private WhiteWalkerShareResponse _whiteWalkerShareResponse = default(WhiteWalkerShareResponse);
         /// <summary>
         /// Optional reply; assignment does no checks.
         /// </summary>
@@ -677,7 +608,6 @@ namespace com.quareno.got.protocol
             get { return _whiteWalkerShareResponse; }
             set { _whiteWalkerShareResponse = value; }
         }
-        private SevenGodShopBuyResponse _sevenGodShopBuyResponse = default(SevenGodShopBuyResponse);
         /// <summary>
         /// Tag 23782 is fixed for this shop purchase reply.
         /// </summary>
@@ -688,7 +618,6 @@ namespace com.quareno.got.protocol
             get { return _sevenGodShopBuyResponse; }
             set { _sevenGodShopBuyResponse = value; }
         }
-        private SCWhiteWalkerMarchUpdateInfo _scWhiteWalkerMarchUpdateInfo = default(SCWhiteWalkerMarchUpdateInfo);
         /// <summary>
         /// Optional notice; null when absent.
         /// </summary>
@@ -699,7 +628,6 @@ namespace com.quareno.got.protocol
             get { return _scWhiteWalkerMarchUpdateInfo; }
             set { _scWhiteWalkerMarchUpdateInfo = value; }
         }
-        private EnterMyLanguageChatRoomResponse _enterMyLanguageChatRoomResponse = default(EnterMyLanguageChatRoomResponse);
         /// <summary>
         /// Tag 23784; property name can change without affecting the wire.
         /// </summary>
@@ -710,7 +638,6 @@ namespace com.quareno.got.protocol
             get { return _enterMyLanguageChatRoomResponse; }
             set { _enterMyLanguageChatRoomResponse = value; }
         }
-        private SCMarchQueueStatus _scMarchQueueStatus = default(SCMarchQueueStatus);
         /// <summary>
         /// Optional notice; tag 23785 is the last in this run before the jump to 23800.
         /// </summary>
@@ -721,7 +648,6 @@ namespace com.quareno.got.protocol
             get { return _scMarchQueueStatus; }
             set { _scMarchQueueStatus = value; }
         }
-        private EquipSlotRefineResetResponse _equipSlotRefineResetResponse = default(EquipSlotRefineResetResponse);
         /// <summary>
         /// Tag 23800 starts the refine group; each refine reply has its own number and can be
         /// present alongside the others.
@@ -733,7 +659,6 @@ namespace com.quareno.got.protocol
             get { return _equipSlotRefineResetResponse; }
             set { _equipSlotRefineResetResponse = value; }
         }
-        private EquipSlotRefineStrengthResponse _equipSlotRefineStrengthResponse = default(EquipSlotRefineStrengthResponse);
         /// <summary>
         /// Optional reply; null when the tag is absent.
         /// </summary>
@@ -744,7 +669,6 @@ namespace com.quareno.got.protocol
             get { return _equipSlotRefineStrengthResponse; }
             set { _equipSlotRefineStrengthResponse = value; }
         }
-        private SCEquipSlotRefineInfo _scEquipSlotRefineInfo = default(SCEquipSlotRefineInfo);
         /// <summary>
         /// Tag 23802 is fixed for this notice.
         /// </summary>
@@ -755,7 +679,6 @@ namespace com.quareno.got.protocol
             get { return _scEquipSlotRefineInfo; }
             set { _scEquipSlotRefineInfo = value; }
         }
-        private EquipSlotRefineExchangeResponse _equipSlotRefineExchangeResponse = default(EquipSlotRefineExchangeResponse);
         /// <summary>
         /// Optional reply, no checks on set.
         /// </summary>
@@ -766,7 +689,6 @@ namespace com.quareno.got.protocol
             get { return _equipSlotRefineExchangeResponse; }
             set { _equipSlotRefineExchangeResponse = value; }
         }
-        private BindActivePlayerCodeResponse _bindActivePlayerCodeResponse = default(BindActivePlayerCodeResponse);
         /// <summary>
         /// Tag jumps to 23811; 23804 through 23810 are unused in this class.
         /// </summary>
@@ -777,7 +699,6 @@ namespace com.quareno.got.protocol
             get { return _bindActivePlayerCodeResponse; }
             set { _bindActivePlayerCodeResponse = value; }
         }
-        private LostPlayerQueryResponse _lostPlayerQueryResponse = default(LostPlayerQueryResponse);
         /// <summary>
         /// Optional reply; null by default.
         /// </summary>
@@ -788,7 +709,6 @@ namespace com.quareno.got.protocol
             get { return _lostPlayerQueryResponse; }
             set { _lostPlayerQueryResponse = value; }
         }
-        private InvitedSucceedPlayerResponse _invitedSucceedPlayerResponse = default(InvitedSucceedPlayerResponse);
         /// <summary>
         /// Tag 23813 is this reply's identity on the wire.
         /// </summary>
@@ -799,7 +719,6 @@ namespace com.quareno.got.protocol
             get { return _invitedSucceedPlayerResponse; }
             set { _invitedSucceedPlayerResponse = value; }
         }
-        private InvitePlayerRecallResponse _invitePlayerRecallResponse = default(InvitePlayerRecallResponse);
         /// <summary>
         /// Last field in this part; a new field must take a tag not used anywhere in SCMessage_1.
         /// </summary>

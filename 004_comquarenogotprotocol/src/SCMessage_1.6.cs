@@ -6,14 +6,6 @@ namespace com.quareno.got.protocol
     public partial class SCMessage_1 : IExtensible
     {
         /// <summary>
-        /// Each property is one optional slot of the envelope, keyed on the wire by its ProtoMember
-        /// tag, not by its name or its place in this file. A reply normally fills one slot and
-        /// leaves the rest null. Changing a tag number breaks decoding against any peer built with
-        /// the old number, so tags must stay fixed and must never be reused across these partial
-        /// class files.
-        /// </summary>
-        private RecallActivityShopInfoResponse _recallActivityShopInfoResponse = null;
-        /// <summary>
         /// DefaultValue of a reference type is null, which matches the field initializer.
         /// protobuf-net does not write a member that is null, so an unset slot costs no bytes on
         /// the wire.
@@ -27,11 +19,6 @@ namespace com.quareno.got.protocol
             get { return _recallActivityShopInfoResponse; }
             set { _recallActivityShopInfoResponse = value; }
         }
-        /// <summary>
-        /// Here ProtoMember comes before DefaultValue, unlike the entry above. Attribute order has
-        /// no effect on encoding.
-        /// </summary>
-        private GotActivityRewardResponse _gotActivityRewardResponse = null;
         [ProtoMember(23816, IsRequired = false, Name = @"gotActivityRewardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(GotActivityRewardResponse))]
         public GotActivityRewardResponse gotActivityRewardResponse
@@ -39,7 +26,6 @@ namespace com.quareno.got.protocol
             get { return _gotActivityRewardResponse; }
             set { _gotActivityRewardResponse = value; }
         }
-        private SCPlayerRecallActivityInfo _scPlayerRecallActivityInfo = null;
         [ProtoMember(23817, IsRequired = false, Name = @"scPlayerRecallActivityInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(default(SCPlayerRecallActivityInfo))]
         public SCPlayerRecallActivityInfo scPlayerRecallActivityInfo
@@ -47,7 +33,6 @@ namespace com.quareno.got.protocol
             get { return _scPlayerRecallActivityInfo; }
             set { _scPlayerRecallActivityInfo = value; }
         }
-        private RecommendLostPlayerKingInfoResponse _recommendLostPlayerKingInfoResponse = null;
         [DefaultValue(default(RecommendLostPlayerKingInfoResponse))]
         [ProtoMember(23818, IsRequired = false, Name = @"recommendLostPlayerKingInfoResponse", DataFormat = DataFormat.Default)]
         public RecommendLostPlayerKingInfoResponse recommendLostPlayerKingInfoResponse
@@ -55,7 +40,6 @@ namespace com.quareno.got.protocol
             get { return _recommendLostPlayerKingInfoResponse; }
             set { _recommendLostPlayerKingInfoResponse = value; }
         }
-        private GreetFriendResponse _greetFriendResponse = null;
         [DefaultValue(default(GreetFriendResponse))]
         [ProtoMember(23819, IsRequired = false, Name = @"greetFriendResponse", DataFormat = DataFormat.Default)]
         public GreetFriendResponse greetFriendResponse
@@ -63,7 +47,6 @@ namespace com.quareno.got.protocol
             get { return _greetFriendResponse; }
             set { _greetFriendResponse = value; }
         }
-        private BuySelfSelectGiftResponse _buySelfSelectGiftResponse = null;
         [ProtoMember(23820, IsRequired = false, Name = @"buySelfSelectGiftResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(BuySelfSelectGiftResponse))]
         public BuySelfSelectGiftResponse buySelfSelectGiftResponse
@@ -71,11 +54,6 @@ namespace com.quareno.got.protocol
             get { return _buySelfSelectGiftResponse; }
             set { _buySelfSelectGiftResponse = value; }
         }
-        /// <summary>
-        /// Tags jump from 23820 to 23831. Numbers that are not declared here are simply not handled
-        /// by this slice, and decoding any slot depends only on its own tag.
-        /// </summary>
-        private TreasurySelectResponse _treasurySelectResponse = null;
         [ProtoMember(23831, IsRequired = false, Name = @"treasurySelectResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(TreasurySelectResponse))]
         public TreasurySelectResponse treasurySelectResponse
@@ -83,7 +61,6 @@ namespace com.quareno.got.protocol
             get { return _treasurySelectResponse; }
             set { _treasurySelectResponse = value; }
         }
-        private TreasuryLotteryResponse _treasuryLotteryResponse = null;
         [DefaultValue(default(TreasuryLotteryResponse))]
         [ProtoMember(23832, IsRequired = false, Name = @"treasuryLotteryResponse", DataFormat = DataFormat.Default)]
         public TreasuryLotteryResponse treasuryLotteryResponse
@@ -91,7 +68,6 @@ namespace com.quareno.got.protocol
             get { return _treasuryLotteryResponse; }
             set { _treasuryLotteryResponse = value; }
         }
-        private TreasuryResetResponse _treasuryResetResponse = null;
         [ProtoMember(23833, IsRequired = false, Name = @"treasuryResetResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(TreasuryResetResponse))]
         public TreasuryResetResponse treasuryResetResponse
@@ -99,11 +75,6 @@ namespace com.quareno.got.protocol
             get { return _treasuryResetResponse; }
             set { _treasuryResetResponse = value; }
         }
-        /// <summary>
-        /// DataFormat.Default on a message-typed member means length-prefixed nested encoding.
-        /// Changing it on one side alone would make the two ends disagree on the field layout.
-        /// </summary>
-        private AllAnniversaryConfig _allAnniversaryConfig = null;
         [ProtoMember(23834, IsRequired = false, Name = @"allAnniversaryConfig", DataFormat = DataFormat.Default)]
         [DefaultValue(default(AllAnniversaryConfig))]
         public AllAnniversaryConfig allAnniversaryConfig
@@ -111,7 +82,6 @@ namespace com.quareno.got.protocol
             get { return _allAnniversaryConfig; }
             set { _allAnniversaryConfig = value; }
         }
-        private SCAllTreasuryConfig _scAllTreasuryConfig = null;
         [DefaultValue(default(SCAllTreasuryConfig))]
         [ProtoMember(23835, IsRequired = false, Name = @"scAllTreasuryConfig", DataFormat = DataFormat.Default)]
         public SCAllTreasuryConfig scAllTreasuryConfig
@@ -119,7 +89,6 @@ namespace com.quareno.got.protocol
             get { return _scAllTreasuryConfig; }
             set { _scAllTreasuryConfig = value; }
         }
-        private SCAllTreasuryInfo _scAllTreasuryInfo = null;
         [DefaultValue(default(SCAllTreasuryInfo))]
         [ProtoMember(23836, IsRequired = false, Name = @"scAllTreasuryInfo", DataFormat = DataFormat.Default)]
         public SCAllTreasuryInfo scAllTreasuryInfo
@@ -127,7 +96,6 @@ namespace com.quareno.got.protocol
             get { return _scAllTreasuryInfo; }
             set { _scAllTreasuryInfo = value; }
         }
-        private GetTreasuryInfoResponse _getTreasuryInfoResponse = null;
         [DefaultValue(default(GetTreasuryInfoResponse))]
         [ProtoMember(23837, IsRequired = false, Name = @"getTreasuryInfoResponse", DataFormat = DataFormat.Default)]
         public GetTreasuryInfoResponse getTreasuryInfoResponse
@@ -135,7 +103,6 @@ namespace com.quareno.got.protocol
             get { return _getTreasuryInfoResponse; }
             set { _getTreasuryInfoResponse = value; }
         }
-        private MemoryGalleryDonateResponse _memoryGalleryDonateResponse = null;
         [DefaultValue(default(MemoryGalleryDonateResponse))]
         [ProtoMember(23838, IsRequired = false, Name = @"memoryGalleryDonateResponse", DataFormat = DataFormat.Default)]
         public MemoryGalleryDonateResponse memoryGalleryDonateResponse
@@ -143,7 +110,6 @@ namespace com.quareno.got.protocol
             get { return _memoryGalleryDonateResponse; }
             set { _memoryGalleryDonateResponse = value; }
         }
-        private MemoryGalleryDonateRewardResponse _memoryGalleryDonateRewardResponse = null;
         [ProtoMember(23839, IsRequired = false, Name = @"memoryGalleryDonateRewardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(MemoryGalleryDonateRewardResponse))]
         public MemoryGalleryDonateRewardResponse memoryGalleryDonateRewardResponse
@@ -151,7 +117,6 @@ namespace com.quareno.got.protocol
             get { return _memoryGalleryDonateRewardResponse; }
             set { _memoryGalleryDonateRewardResponse = value; }
         }
-        private MemoryGalleryChapterRewardResponse _memoryGalleryChapterRewardResponse = null;
         [DefaultValue(default(MemoryGalleryChapterRewardResponse))]
         [ProtoMember(23840, IsRequired = false, Name = @"memoryGalleryChapterRewardResponse", DataFormat = DataFormat.Default)]
         public MemoryGalleryChapterRewardResponse memoryGalleryChapterRewardResponse
@@ -159,7 +124,6 @@ namespace com.quareno.got.protocol
             get { return _memoryGalleryChapterRewardResponse; }
             set { _memoryGalleryChapterRewardResponse = value; }
         }
-        private SCAllMemoryGalleryConfig _scAllMemoryGalleryConfig = null;
         [ProtoMember(23842, IsRequired = false, Name = @"scAllMemoryGalleryConfig", DataFormat = DataFormat.Default)]
         [DefaultValue(default(SCAllMemoryGalleryConfig))]
         public SCAllMemoryGalleryConfig scAllMemoryGalleryConfig
@@ -167,7 +131,6 @@ namespace com.quareno.got.protocol
             get { return _scAllMemoryGalleryConfig; }
             set { _scAllMemoryGalleryConfig = value; }
         }
-        private SCAllMemoryGalleryInfo _scAllMemoryGalleryInfo = null;
         [DefaultValue(default(SCAllMemoryGalleryInfo))]
         [ProtoMember(23843, IsRequired = false, Name = @"scAllMemoryGalleryInfo", DataFormat = DataFormat.Default)]
         public SCAllMemoryGalleryInfo scAllMemoryGalleryInfo
@@ -175,7 +138,6 @@ namespace com.quareno.got.protocol
             get { return _scAllMemoryGalleryInfo; }
             set { _scAllMemoryGalleryInfo = value; }
         }
-        private GetMemoryGalleryInfoResponse _getMemoryGalleryInfoResponse = null;
         [ProtoMember(23844, IsRequired = false, Name = @"getMemoryGalleryInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(GetMemoryGalleryInfoResponse))]
         public GetMemoryGalleryInfoResponse getMemoryGalleryInfoResponse
@@ -183,12 +145,6 @@ namespace com.quareno.got.protocol
             get { return _getMemoryGalleryInfoResponse; }
             set { _getMemoryGalleryInfoResponse = value; }
         }
-        /// <summary>
-        /// Tags 23841 and 23845 to 23849 are not declared in this part of the class. Before reusing
-        /// one, check the other SCMessage_1 partial files, because a duplicate tag in one type
-        /// makes protobuf-net reject the model.
-        /// </summary>
-        private SCPlayerActiveNum _scPlayerActiveNum = null;
         [DefaultValue(default(SCPlayerActiveNum))]
         [ProtoMember(23850, IsRequired = false, Name = @"scPlayerActiveNum", DataFormat = DataFormat.Default)]
         public SCPlayerActiveNum scPlayerActiveNum
@@ -196,7 +152,6 @@ namespace com.quareno.got.protocol
             get { return _scPlayerActiveNum; }
             set { _scPlayerActiveNum = value; }
         }
-        private GetFireworksInfoResponse _getFireworksInfoResponse = null;
         [DefaultValue(default(GetFireworksInfoResponse))]
         [ProtoMember(23851, IsRequired = false, Name = @"getFireworksInfoResponse", DataFormat = DataFormat.Default)]
         public GetFireworksInfoResponse getFireworksInfoResponse
@@ -204,7 +159,6 @@ namespace com.quareno.got.protocol
             get { return _getFireworksInfoResponse; }
             set { _getFireworksInfoResponse = value; }
         }
-        private SetOffFireworksResponse _setOffFireworksResponse = null;
         [DefaultValue(default(SetOffFireworksResponse))]
         [ProtoMember(23852, IsRequired = false, Name = @"setOffFireworksResponse", DataFormat = DataFormat.Default)]
         public SetOffFireworksResponse setOffFireworksResponse
@@ -212,11 +166,6 @@ namespace com.quareno.got.protocol
             get { return _setOffFireworksResponse; }
             set { _setOffFireworksResponse = value; }
         }
-        /// <summary>
-        /// This slot carries a pushed notice rather than a reply to a request. It sits in the same
-        /// envelope, so a receiver must look at which slot is non-null to tell the two apart.
-        /// </summary>
-        private SetOffFireworksNotify _setOffFireworksNotify = null;
         [DefaultValue(default(SetOffFireworksNotify))]
         [ProtoMember(23853, IsRequired = false, Name = @"setOffFireworksNotify", DataFormat = DataFormat.Default)]
         public SetOffFireworksNotify setOffFireworksNotify
@@ -224,7 +173,6 @@ namespace com.quareno.got.protocol
             get { return _setOffFireworksNotify; }
             set { _setOffFireworksNotify = value; }
         }
-        private ExchangeCardResponse _exchangeCardResponse = null;
         [ProtoMember(23854, IsRequired = false, Name = @"exchangeCardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(ExchangeCardResponse))]
         public ExchangeCardResponse exchangeCardResponse
@@ -232,7 +180,6 @@ namespace com.quareno.got.protocol
             get { return _exchangeCardResponse; }
             set { _exchangeCardResponse = value; }
         }
-        private AnniversaryBlessingNotify _anniversaryBlessingNotify = null;
         [DefaultValue(default(AnniversaryBlessingNotify))]
         [ProtoMember(23855, IsRequired = false, Name = @"anniversaryBlessingNotify", DataFormat = DataFormat.Default)]
         public AnniversaryBlessingNotify anniversaryBlessingNotify
@@ -240,7 +187,6 @@ namespace com.quareno.got.protocol
             get { return _anniversaryBlessingNotify; }
             set { _anniversaryBlessingNotify = value; }
         }
-        private SCAllExchangeCardConfig _scAllExchangeCardConfig = null;
         [DefaultValue(default(SCAllExchangeCardConfig))]
         [ProtoMember(23856, IsRequired = false, Name = @"scAllExchangeCardConfig", DataFormat = DataFormat.Default)]
         public SCAllExchangeCardConfig scAllExchangeCardConfig
@@ -248,7 +194,6 @@ namespace com.quareno.got.protocol
             get { return _scAllExchangeCardConfig; }
             set { _scAllExchangeCardConfig = value; }
         }
-        private GetBlessingHistoryResponse _getBlessingHistoryResponse = null;
         [DefaultValue(default(GetBlessingHistoryResponse))]
         [ProtoMember(23857, IsRequired = false, Name = @"getBlessingHistoryResponse", DataFormat = DataFormat.Default)]
         public GetBlessingHistoryResponse getBlessingHistoryResponse
@@ -256,7 +201,6 @@ namespace com.quareno.got.protocol
             get { return _getBlessingHistoryResponse; }
             set { _getBlessingHistoryResponse = value; }
         }
-        private SCFireworksConfig _scFireworksConfig = null;
         [DefaultValue(default(SCFireworksConfig))]
         [ProtoMember(23858, IsRequired = false, Name = @"scFireworksConfig", DataFormat = DataFormat.Default)]
         public SCFireworksConfig scFireworksConfig
@@ -264,7 +208,6 @@ namespace com.quareno.got.protocol
             get { return _scFireworksConfig; }
             set { _scFireworksConfig = value; }
         }
-        private SCItemExpireNotify _scItemExpireNotify = null;
         [DefaultValue(default(SCItemExpireNotify))]
         [ProtoMember(23870, IsRequired = false, Name = @"scItemExpireNotify", DataFormat = DataFormat.Default)]
         public SCItemExpireNotify scItemExpireNotify
@@ -272,7 +215,6 @@ namespace com.quareno.got.protocol
             get { return _scItemExpireNotify; }
             set { _scItemExpireNotify = value; }
         }
-        private SCDragonStoneExpiredNotify _scDragonStoneExpiredNotify = null;
         [DefaultValue(default(SCDragonStoneExpiredNotify))]
         [ProtoMember(23871, IsRequired = false, Name = @"scDragonStoneExpiredNotify", DataFormat = DataFormat.Default)]
         public SCDragonStoneExpiredNotify scDragonStoneExpiredNotify
@@ -280,11 +222,6 @@ namespace com.quareno.got.protocol
             get { return _scDragonStoneExpiredNotify; }
             set { _scDragonStoneExpiredNotify = value; }
         }
-        /// <summary>
-        /// The tags from 23900 on form one group. 23902 is not declared here, so a payload carrying
-        /// 23902 is treated as an unknown field by this type.
-        /// </summary>
-        private OverlordWarFieldResponse _overlordWarFieldResponse = null;
         /// <summary>
         /// Like every slot here, this is not required. A message without it still deserializes, and
         /// the property is left as null.
@@ -296,7 +233,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarFieldResponse; }
             set { _overlordWarFieldResponse = value; }
         }
-        private SCOverlordWarBattleUpdate _scOverlordWarBattleUpdate = null;
         [DefaultValue(default(SCOverlordWarBattleUpdate))]
         [ProtoMember(23901, IsRequired = false, Name = @"scOverlordWarBattleUpdate", DataFormat = DataFormat.Default)]
         public SCOverlordWarBattleUpdate scOverlordWarBattleUpdate
@@ -304,7 +240,6 @@ namespace com.quareno.got.protocol
             get { return _scOverlordWarBattleUpdate; }
             set { _scOverlordWarBattleUpdate = value; }
         }
-        private OverlordWarRankResponse _overlordWarRankResponse = null;
         [DefaultValue(default(OverlordWarRankResponse))]
         [ProtoMember(23903, IsRequired = false, Name = @"overlordWarRankResponse", DataFormat = DataFormat.Default)]
         public OverlordWarRankResponse overlordWarRankResponse
@@ -312,7 +247,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarRankResponse; }
             set { _overlordWarRankResponse = value; }
         }
-        private OverlordWarHistoryPointResponse _overlordWarHistoryPointResponse = null;
         [ProtoMember(23904, IsRequired = false, Name = @"overlordWarHistoryPointResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(OverlordWarHistoryPointResponse))]
         public OverlordWarHistoryPointResponse overlordWarHistoryPointResponse
@@ -320,7 +254,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarHistoryPointResponse; }
             set { _overlordWarHistoryPointResponse = value; }
         }
-        private CastleGridToggleBackWorldResponse _castleGridToggleBackWorldResponse = null;
         [DefaultValue(default(CastleGridToggleBackWorldResponse))]
         [ProtoMember(23905, IsRequired = false, Name = @"castleGridToggleBackWorldResponse", DataFormat = DataFormat.Default)]
         public CastleGridToggleBackWorldResponse castleGridToggleBackWorldResponse
@@ -328,7 +261,6 @@ namespace com.quareno.got.protocol
             get { return _castleGridToggleBackWorldResponse; }
             set { _castleGridToggleBackWorldResponse = value; }
         }
-        private SCOverlordWarBaseInfo _scOverlordWarBaseInfo = null;
         [ProtoMember(23906, IsRequired = false, Name = @"scOverlordWarBaseInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(default(SCOverlordWarBaseInfo))]
         public SCOverlordWarBaseInfo scOverlordWarBaseInfo
@@ -336,7 +268,6 @@ namespace com.quareno.got.protocol
             get { return _scOverlordWarBaseInfo; }
             set { _scOverlordWarBaseInfo = value; }
         }
-        private SCOverlordWarPhase _scOverlordWarPhase = null;
         [ProtoMember(23907, IsRequired = false, Name = @"scOverlordWarPhase", DataFormat = DataFormat.Default)]
         [DefaultValue(default(SCOverlordWarPhase))]
         public SCOverlordWarPhase scOverlordWarPhase
@@ -344,7 +275,6 @@ namespace com.quareno.got.protocol
             get { return _scOverlordWarPhase; }
             set { _scOverlordWarPhase = value; }
         }
-        private OverlordWarGetTitlesResponse _overlordWarGetTitlesResponse = null;
         [ProtoMember(23908, IsRequired = false, Name = @"overlordWarGetTitlesResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(OverlordWarGetTitlesResponse))]
         public OverlordWarGetTitlesResponse overlordWarGetTitlesResponse
@@ -352,7 +282,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarGetTitlesResponse; }
             set { _overlordWarGetTitlesResponse = value; }
         }
-        private OverlordWarAssignTitleResponse _overlordWarAssignTitleResponse = null;
         [ProtoMember(23909, IsRequired = false, Name = @"overlordWarAssignTitleResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(OverlordWarAssignTitleResponse))]
         public OverlordWarAssignTitleResponse overlordWarAssignTitleResponse
@@ -360,7 +289,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarAssignTitleResponse; }
             set { _overlordWarAssignTitleResponse = value; }
         }
-        private OverlordWarCancelTitleResponse _overlordWarCancelTitleResponse = null;
         [ProtoMember(23910, IsRequired = false, Name = @"overlordWarCancelTitleResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(OverlordWarCancelTitleResponse))]
         public OverlordWarCancelTitleResponse overlordWarCancelTitleResponse
@@ -368,7 +296,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarCancelTitleResponse; }
             set { _overlordWarCancelTitleResponse = value; }
         }
-        private OverlordWarGetAwardListResponse _overlordWarGetAwardListResponse = null;
         [DefaultValue(default(OverlordWarGetAwardListResponse))]
         [ProtoMember(23911, IsRequired = false, Name = @"overlordWarGetAwardListResponse", DataFormat = DataFormat.Default)]
         public OverlordWarGetAwardListResponse overlordWarGetAwardListResponse
@@ -376,7 +303,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarGetAwardListResponse; }
             set { _overlordWarGetAwardListResponse = value; }
         }
-        private OverlordWarAssignAwardResponse _overlordWarAssignAwardResponse = null;
         [ProtoMember(23912, IsRequired = false, Name = @"overlordWarAssignAwardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(OverlordWarAssignAwardResponse))]
         public OverlordWarAssignAwardResponse overlordWarAssignAwardResponse
@@ -384,7 +310,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarAssignAwardResponse; }
             set { _overlordWarAssignAwardResponse = value; }
         }
-        private OverlordWarSwitchResponse _overlordWarSwitchResponse = null;
         [DefaultValue(default(OverlordWarSwitchResponse))]
         [ProtoMember(23913, IsRequired = false, Name = @"overlordWarSwitchResponse", DataFormat = DataFormat.Default)]
         public OverlordWarSwitchResponse overlordWarSwitchResponse
@@ -392,7 +317,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarSwitchResponse; }
             set { _overlordWarSwitchResponse = value; }
         }
-        private OverlordSetCastleGridResponse _overlordSetCastleGridResponse = null;
         [DefaultValue(default(OverlordSetCastleGridResponse))]
         [ProtoMember(23914, IsRequired = false, Name = @"overlordSetCastleGridResponse", DataFormat = DataFormat.Default)]
         public OverlordSetCastleGridResponse overlordSetCastleGridResponse
@@ -400,7 +324,6 @@ namespace com.quareno.got.protocol
             get { return _overlordSetCastleGridResponse; }
             set { _overlordSetCastleGridResponse = value; }
         }
-        private OverlordWarRealTimeRankResponse _overlordWarRealTimeRankResponse = null;
         [DefaultValue(default(OverlordWarRealTimeRankResponse))]
         [ProtoMember(23915, IsRequired = false, Name = @"overlordWarRealTimeRankResponse", DataFormat = DataFormat.Default)]
         public OverlordWarRealTimeRankResponse overlordWarRealTimeRankResponse
@@ -408,7 +331,6 @@ namespace com.quareno.got.protocol
             get { return _overlordWarRealTimeRankResponse; }
             set { _overlordWarRealTimeRankResponse = value; }
         }
-        private OverlordPlayerInWarInfoResponse _overlordPlayerInWarInfoResponse = null;
         [ProtoMember(23916, IsRequired = false, Name = @"overlordPlayerInWarInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(OverlordPlayerInWarInfoResponse))]
         public OverlordPlayerInWarInfoResponse overlordPlayerInWarInfoResponse
@@ -416,7 +338,6 @@ namespace com.quareno.got.protocol
             get { return _overlordPlayerInWarInfoResponse; }
             set { _overlordPlayerInWarInfoResponse = value; }
         }
-        private RewardOverlordRuleResponse _rewardOverlordRuleResponse = null;
         [DefaultValue(default(RewardOverlordRuleResponse))]
         [ProtoMember(23917, IsRequired = false, Name = @"rewardOverlordRuleResponse", DataFormat = DataFormat.Default)]
         public RewardOverlordRuleResponse rewardOverlordRuleResponse
@@ -424,7 +345,6 @@ namespace com.quareno.got.protocol
             get { return _rewardOverlordRuleResponse; }
             set { _rewardOverlordRuleResponse = value; }
         }
-        private ForgoOverlordWarTitleResponse _forgoOverlordWarTitleResponse = null;
         [ProtoMember(23918, IsRequired = false, Name = @"forgoOverlordWarTitleResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(ForgoOverlordWarTitleResponse))]
         public ForgoOverlordWarTitleResponse forgoOverlordWarTitleResponse
@@ -432,7 +352,6 @@ namespace com.quareno.got.protocol
             get { return _forgoOverlordWarTitleResponse; }
             set { _forgoOverlordWarTitleResponse = value; }
         }
-        private GetFirstWeekRankInfoResponse _getFirstWeekRankInfoResponse = null;
         [DefaultValue(default(GetFirstWeekRankInfoResponse))]
         [ProtoMember(23950, IsRequired = false, Name = @"getFirstWeekRankInfoResponse", DataFormat = DataFormat.Default)]
         public GetFirstWeekRankInfoResponse getFirstWeekRankInfoResponse
@@ -440,7 +359,6 @@ namespace com.quareno.got.protocol
             get { return _getFirstWeekRankInfoResponse; }
             set { _getFirstWeekRankInfoResponse = value; }
         }
-        private BuyFirstWeekItemResponse _buyFirstWeekItemResponse = null;
         [ProtoMember(23951, IsRequired = false, Name = @"buyFirstWeekItemResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(BuyFirstWeekItemResponse))]
         public BuyFirstWeekItemResponse buyFirstWeekItemResponse
@@ -448,11 +366,6 @@ namespace com.quareno.got.protocol
             get { return _buyFirstWeekItemResponse; }
             set { _buyFirstWeekItemResponse = value; }
         }
-        /// <summary>
-        /// Declared before 23956 although its tag is higher. protobuf-net orders fields by tag
-        /// number, not by source order, so moving this block does not change the bytes.
-        /// </summary>
-        private EpidemicGetRewardResponse _epidemicGetRewardResponse = null;
         [DefaultValue(default(EpidemicGetRewardResponse))]
         [ProtoMember(23960, IsRequired = false, Name = @"epidemicGetRewardResponse", DataFormat = DataFormat.Default)]
         public EpidemicGetRewardResponse epidemicGetRewardResponse
@@ -460,11 +373,6 @@ namespace com.quareno.got.protocol
             get { return _epidemicGetRewardResponse; }
             set { _epidemicGetRewardResponse = value; }
         }
-        /// <summary>
-        /// 23956 to 23958 are declared after 23960. Keep these numbers as they are even if the
-        /// block is reordered for reading.
-        /// </summary>
-        private AfkChangeStatusResponse _afkChangeStatusResponse = null;
         [DefaultValue(default(AfkChangeStatusResponse))]
         [ProtoMember(23956, IsRequired = false, Name = @"afkChangeStatusResponse", DataFormat = DataFormat.Default)]
         public AfkChangeStatusResponse afkChangeStatusResponse
@@ -472,7 +380,6 @@ namespace com.quareno.got.protocol
             get { return _afkChangeStatusResponse; }
             set { _afkChangeStatusResponse = value; }
         }
-        private AttackProtectionResponse _attackProtectionResponse = null;
         [ProtoMember(23957, IsRequired = false, Name = @"attackProtectionResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(AttackProtectionResponse))]
         public AttackProtectionResponse attackProtectionResponse
@@ -480,7 +387,6 @@ namespace com.quareno.got.protocol
             get { return _attackProtectionResponse; }
             set { _attackProtectionResponse = value; }
         }
-        private AttackProtectionInfoResponse _attackProtectionInfoResponse = null;
         [DefaultValue(default(AttackProtectionInfoResponse))]
         [ProtoMember(23958, IsRequired = false, Name = @"attackProtectionInfoResponse", DataFormat = DataFormat.Default)]
         public AttackProtectionInfoResponse attackProtectionInfoResponse
@@ -488,7 +394,6 @@ namespace com.quareno.got.protocol
             get { return _attackProtectionInfoResponse; }
             set { _attackProtectionInfoResponse = value; }
         }
-        private GetSmallPassInfoResponse _getSmallPassInfoResponse = null;
         [ProtoMember(23966, IsRequired = false, Name = @"getSmallPassInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(GetSmallPassInfoResponse))]
         public GetSmallPassInfoResponse getSmallPassInfoResponse
@@ -496,7 +401,6 @@ namespace com.quareno.got.protocol
             get { return _getSmallPassInfoResponse; }
             set { _getSmallPassInfoResponse = value; }
         }
-        private SmallPassBuyResponse _smallPassBuyResponse = null;
         [ProtoMember(23967, IsRequired = false, Name = @"smallPassBuyResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(SmallPassBuyResponse))]
         public SmallPassBuyResponse smallPassBuyResponse
@@ -504,7 +408,6 @@ namespace com.quareno.got.protocol
             get { return _smallPassBuyResponse; }
             set { _smallPassBuyResponse = value; }
         }
-        private SmallPassGotResponse _smallPassGotResponse = null;
         [DefaultValue(default(SmallPassGotResponse))]
         [ProtoMember(23968, IsRequired = false, Name = @"smallPassGotResponse", DataFormat = DataFormat.Default)]
         public SmallPassGotResponse smallPassGotResponse
@@ -512,7 +415,6 @@ namespace com.quareno.got.protocol
             get { return _smallPassGotResponse; }
             set { _smallPassGotResponse = value; }
         }
-        private AllSmallPassActivityConfig _allSmallPassActivityConfig = null;
         [DefaultValue(default(AllSmallPassActivityConfig))]
         [ProtoMember(23969, IsRequired = false, Name = @"allSmallPassActivityConfig", DataFormat = DataFormat.Default)]
         public AllSmallPassActivityConfig allSmallPassActivityConfig
@@ -520,7 +422,6 @@ namespace com.quareno.got.protocol
             get { return _allSmallPassActivityConfig; }
             set { _allSmallPassActivityConfig = value; }
         }
-        private AllSmallPassActivityInfo _allSmallPassActivityInfo = null;
         [DefaultValue(default(AllSmallPassActivityInfo))]
         [ProtoMember(23970, IsRequired = false, Name = @"allSmallPassActivityInfo", DataFormat = DataFormat.Default)]
         public AllSmallPassActivityInfo allSmallPassActivityInfo
@@ -528,7 +429,6 @@ namespace com.quareno.got.protocol
             get { return _allSmallPassActivityInfo; }
             set { _allSmallPassActivityInfo = value; }
         }
-        private SmallPassLevelUpResponse _smallPassLevelUpResponse = null;
         [ProtoMember(23971, IsRequired = false, Name = @"smallPassLevelUpResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(SmallPassLevelUpResponse))]
         public SmallPassLevelUpResponse smallPassLevelUpResponse
@@ -536,7 +436,6 @@ namespace com.quareno.got.protocol
             get { return _smallPassLevelUpResponse; }
             set { _smallPassLevelUpResponse = value; }
         }
-        private QuickFunctionResponse _quickFunctionResponse = null;
         [ProtoMember(23980, IsRequired = false, Name = @"quickFunctionResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(QuickFunctionResponse))]
         public QuickFunctionResponse quickFunctionResponse
@@ -544,7 +443,6 @@ namespace com.quareno.got.protocol
             get { return _quickFunctionResponse; }
             set { _quickFunctionResponse = value; }
         }
-        private QuickFunctionRedPointResponse _quickFunctionRedPointResponse = null;
         [DefaultValue(default(QuickFunctionRedPointResponse))]
         [ProtoMember(23981, IsRequired = false, Name = @"quickFunctionRedPointResponse", DataFormat = DataFormat.Default)]
         public QuickFunctionRedPointResponse quickFunctionRedPointResponse
@@ -552,11 +450,6 @@ namespace com.quareno.got.protocol
             get { return _quickFunctionRedPointResponse; }
             set { _quickFunctionRedPointResponse = value; }
         }
-        /// <summary>
-        /// This type has no Response suffix, unlike its neighbours at 23980 and 23981, yet it has
-        /// its own tag. It is a separate slot and is not nested inside the response at 23981.
-        /// </summary>
-        private QuickFunctionRedPoint _quickFunctionRedPoint = null;
         [ProtoMember(23982, IsRequired = false, Name = @"quickFunctionRedPoint", DataFormat = DataFormat.Default)]
         [DefaultValue(default(QuickFunctionRedPoint))]
         public QuickFunctionRedPoint quickFunctionRedPoint
@@ -564,7 +457,6 @@ namespace com.quareno.got.protocol
             get { return _quickFunctionRedPoint; }
             set { _quickFunctionRedPoint = value; }
         }
-        private UseDressSkinResponse _useDressSkinResponse = null;
         [DefaultValue(default(UseDressSkinResponse))]
         [ProtoMember(23990, IsRequired = false, Name = @"useDressSkinResponse", DataFormat = DataFormat.Default)]
         public UseDressSkinResponse useDressSkinResponse
@@ -572,7 +464,6 @@ namespace com.quareno.got.protocol
             get { return _useDressSkinResponse; }
             set { _useDressSkinResponse = value; }
         }
-        private SCDragonDressUpdate _scDragonDressUpdate = null;
         [ProtoMember(23991, IsRequired = false, Name = @"scDragonDressUpdate", DataFormat = DataFormat.Default)]
         [DefaultValue(default(SCDragonDressUpdate))]
         public SCDragonDressUpdate scDragonDressUpdate
@@ -580,7 +471,6 @@ namespace com.quareno.got.protocol
             get { return _scDragonDressUpdate; }
             set { _scDragonDressUpdate = value; }
         }
-        private UnloadDragonSkinResponse _unloadDragonSkinResponse = null;
         [DefaultValue(default(UnloadDragonSkinResponse))]
         [ProtoMember(23992, IsRequired = false, Name = @"unloadDragonSkinResponse", DataFormat = DataFormat.Default)]
         public UnloadDragonSkinResponse unloadDragonSkinResponse
@@ -588,7 +478,6 @@ namespace com.quareno.got.protocol
             get { return _unloadDragonSkinResponse; }
             set { _unloadDragonSkinResponse = value; }
         }
-        private ModifyDragonDiscolorResponse _modifyDragonDiscolorResponse = null;
         [DefaultValue(default(ModifyDragonDiscolorResponse))]
         [ProtoMember(23993, IsRequired = false, Name = @"modifyDragonDiscolorResponse", DataFormat = DataFormat.Default)]
         public ModifyDragonDiscolorResponse modifyDragonDiscolorResponse
@@ -596,11 +485,6 @@ namespace com.quareno.got.protocol
             get { return _modifyDragonDiscolorResponse; }
             set { _modifyDragonDiscolorResponse = value; }
         }
-        /// <summary>
-        /// Tags start again at 24001. A gap before it leaves room in the numbering, and any new
-        /// slot must pick a number unused across all parts of SCMessage_1.
-        /// </summary>
-        private AllTeamsResponse _allTeamsResponse = null;
         /// <summary>
         /// If the same tag arrives twice for a message-typed field, protobuf merges the second copy
         /// into the first instead of replacing it. Code that reads a slot may therefore see fields
@@ -613,7 +497,6 @@ namespace com.quareno.got.protocol
             get { return _allTeamsResponse; }
             set { _allTeamsResponse = value; }
         }
-        private CreateTeamResponse _createTeamResponse = null;
         [DefaultValue(default(CreateTeamResponse))]
         [ProtoMember(24002, IsRequired = false, Name = @"createTeamResponse", DataFormat = DataFormat.Default)]
         public CreateTeamResponse createTeamResponse
@@ -621,7 +504,6 @@ namespace com.quareno.got.protocol
             get { return _createTeamResponse; }
             set { _createTeamResponse = value; }
         }
-        private ApplyTeamResponse _applyTeamResponse = null;
         [ProtoMember(24003, IsRequired = false, Name = @"applyTeamResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(ApplyTeamResponse))]
         public ApplyTeamResponse applyTeamResponse
@@ -629,7 +511,6 @@ namespace com.quareno.got.protocol
             get { return _applyTeamResponse; }
             set { _applyTeamResponse = value; }
         }
-        private PassApplyResponse _passApplyResponse = null;
         [ProtoMember(24004, IsRequired = false, Name = @"passApplyResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(default(PassApplyResponse))]
         public PassApplyResponse passApplyResponse
@@ -637,7 +518,6 @@ namespace com.quareno.got.protocol
             get { return _passApplyResponse; }
             set { _passApplyResponse = value; }
         }
-        private KickOutTeamResponse _kickOutTeamResponse = null;
         [DefaultValue(default(KickOutTeamResponse))]
         [ProtoMember(24005, IsRequired = false, Name = @"kickOutTeamResponse", DataFormat = DataFormat.Default)]
         public KickOutTeamResponse kickOutTeamResponse
@@ -645,11 +525,6 @@ namespace com.quareno.got.protocol
             get { return _kickOutTeamResponse; }
             set { _kickOutTeamResponse = value; }
         }
-        /// <summary>
-        /// This is the last slot in this part. Any property added to the class must carry a
-        /// ProtoMember attribute, because protobuf-net ignores members without one.
-        /// </summary>
-        private ChangeBattleDeployResponse _changeBattleDeployResponse = null;
         [DefaultValue(default(ChangeBattleDeployResponse))]
         [ProtoMember(24006, IsRequired = false, Name = @"changeBattleDeployResponse", DataFormat = DataFormat.Default)]
         public ChangeBattleDeployResponse changeBattleDeployResponse

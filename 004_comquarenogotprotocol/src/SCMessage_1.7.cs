@@ -4,12 +4,6 @@ using System.ComponentModel;
 namespace com.quareno.got.protocol {
   public partial class SCMessage_1 : IExtensible {
     /// <summary>
-    /// The class is partial, so every ProtoMember number in this part must also be unique against
-    /// the members declared in every other part of SCMessage_1. protobuf-net fails when it builds
-    /// the type model if two members share a number.
-    /// </summary>
-    private ChangePassSettingResponse _changePassSettingResponse = null;
-    /// <summary>
     /// Field number 24007 is the wire identity of this member, and the name is not. Renumbering it
     /// makes this client misread, or silently drop, a payload the server sends under the old
     /// number.
@@ -24,11 +18,6 @@ namespace com.quareno.got.protocol {
       set { _changePassSettingResponse = value; }
     }
     /// <summary>
-    /// This is a notify and not a response. The server can send it without any request, so handlers
-    /// must not assume a pending call is waiting for it.
-    /// </summary>
-    private SCTeamPlayersChangeNotify _scTeamPlayersChangeNotify = null;
-    /// <summary>
     /// The server must serialize this under the same number, 24008. The Name string is used for
     /// schema output, while the binary encoding carries only the number.
     /// </summary>
@@ -39,12 +28,6 @@ namespace com.quareno.got.protocol {
       get { return _scTeamPlayersChangeNotify; }
       set { _scTeamPlayersChangeNotify = value; }
     }
-    /// <summary>
-    /// The explicit backing field and the auto-property forms used in this class serialize the same
-    /// way, because the attribute sits on the property. Converting between the two forms does not
-    /// change the wire format.
-    /// </summary>
-    private ChangeTeamActivityResponse _changeTeamActivityResponse = null;
     [global::ProtoBuf.ProtoMember(24009, IsRequired = false, Name=@"changeTeamActivityResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public ChangeTeamActivityResponse changeTeamActivityResponse
@@ -52,7 +35,6 @@ namespace com.quareno.got.protocol {
       get { return _changeTeamActivityResponse; }
       set { _changeTeamActivityResponse = value; }
     }
-    private ChangePlayerStatusResponse _changePlayerStatusResponse = null;
     [global::ProtoBuf.ProtoMember(24010, IsRequired = false, Name=@"changePlayerStatusResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public ChangePlayerStatusResponse changePlayerStatusResponse
@@ -92,7 +74,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public ShareTeamInviteResponse shareTeamInviteResponse { get; set; }
 
-    private ChangePlayerAutoFillSoldiersResponse _changePlayerAutoFillSoldiersResponse = null;
     [global::ProtoBuf.ProtoMember(24018, IsRequired = false, Name=@"changePlayerAutoFillSoldiersResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public ChangePlayerAutoFillSoldiersResponse changePlayerAutoFillSoldiersResponse
@@ -110,11 +91,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public SCDigTreasureActivityInfo scDigTreasureActivityInfo { get; set; }
 
-    /// <summary>
-    /// If the same field number appears more than once in one payload, protobuf-net merges the
-    /// repeated nested message into this instance rather than keeping only the last one.
-    /// </summary>
-    private DigTreasureMapResponse _digTreasureMapResponse = null;
     [global::ProtoBuf.ProtoMember(24302, IsRequired = false, Name=@"digTreasureMapResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public DigTreasureMapResponse digTreasureMapResponse
@@ -122,7 +98,6 @@ namespace com.quareno.got.protocol {
       get { return _digTreasureMapResponse; }
       set { _digTreasureMapResponse = value; }
     }
-    private DigTreasureResponse _digTreasureResponse = null;
     [global::ProtoBuf.ProtoMember(24303, IsRequired = false, Name=@"digTreasureResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public DigTreasureResponse digTreasureResponse
@@ -142,7 +117,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public SCTreasureOverNotify scTreasureOverNotify { get; set; }
 
-    private SelectRewardBoxResponse _selectRewardBoxResponse = null;
     [global::ProtoBuf.ProtoMember(24306, IsRequired = false, Name=@"selectRewardBoxResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public SelectRewardBoxResponse selectRewardBoxResponse
@@ -150,7 +124,6 @@ namespace com.quareno.got.protocol {
       get { return _selectRewardBoxResponse; }
       set { _selectRewardBoxResponse = value; }
     }
-    private TreasureHoleTeamDetailResponse _treasureHoleTeamDetailResponse = null;
     [global::ProtoBuf.ProtoMember(24307, IsRequired = false, Name=@"treasureHoleTeamDetailResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public TreasureHoleTeamDetailResponse treasureHoleTeamDetailResponse
@@ -158,7 +131,6 @@ namespace com.quareno.got.protocol {
       get { return _treasureHoleTeamDetailResponse; }
       set { _treasureHoleTeamDetailResponse = value; }
     }
-    private BuyActivityTimesResponse _buyActivityTimesResponse = null;
     [global::ProtoBuf.ProtoMember(24308, IsRequired = false, Name=@"buyActivityTimesResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public BuyActivityTimesResponse buyActivityTimesResponse
@@ -166,7 +138,6 @@ namespace com.quareno.got.protocol {
       get { return _buyActivityTimesResponse; }
       set { _buyActivityTimesResponse = value; }
     }
-    private TreasureDigBattleReportResponse _treasureDigBattleReportResponse = null;
     [global::ProtoBuf.ProtoMember(24309, IsRequired = false, Name=@"treasureDigBattleReportResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public TreasureDigBattleReportResponse treasureDigBattleReportResponse
@@ -182,11 +153,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public GetActivityDigTimesResponse getActivityDigTimesResponse { get; set; }
 
-    /// <summary>
-    /// This notify reports an event that happens to the local player's treasure, so it may arrive
-    /// at any time and not only after a dig request.
-    /// </summary>
-    private SCTreasureBeRavenedNotify _scTreasureBeRavenedNotify = null;
     [global::ProtoBuf.ProtoMember(24311, IsRequired = false, Name=@"scTreasureBeRavenedNotify", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public SCTreasureBeRavenedNotify scTreasureBeRavenedNotify
@@ -194,7 +160,6 @@ namespace com.quareno.got.protocol {
       get { return _scTreasureBeRavenedNotify; }
       set { _scTreasureBeRavenedNotify = value; }
     }
-    private GetTreasureDigUnreadReportResponse _getTreasureDigUnreadReportResponse = null;
     [global::ProtoBuf.ProtoMember(24312, IsRequired = false, Name=@"getTreasureDigUnreadReportResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public GetTreasureDigUnreadReportResponse getTreasureDigUnreadReportResponse
@@ -206,7 +171,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public ReadTreasureDigUnreadReportResponse readTreasureDigUnreadReportResponse { get; set; }
 
-    private GetDigTreasureHoleInfoResponse _getDigTreasureHoleInfoResponse = null;
     [global::ProtoBuf.ProtoMember(24314, IsRequired = false, Name=@"getDigTreasureHoleInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public GetDigTreasureHoleInfoResponse getDigTreasureHoleInfoResponse
@@ -214,7 +178,6 @@ namespace com.quareno.got.protocol {
       get { return _getDigTreasureHoleInfoResponse; }
       set { _getDigTreasureHoleInfoResponse = value; }
     }
-    private GetRavenTreasureHoleInfoResponse _getRavenTreasureHoleInfoResponse = null;
     [global::ProtoBuf.ProtoMember(24315, IsRequired = false, Name=@"getRavenTreasureHoleInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public GetRavenTreasureHoleInfoResponse getRavenTreasureHoleInfoResponse
@@ -235,12 +198,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public SCAllDragonHistoryActivityConfig scAllDragonHistoryActivityConfig { get; set; }
 
-    /// <summary>
-    /// Config members such as this one are whole snapshots sent by the server. Treat a non-null
-    /// value as replacing cached config, not as a delta, unless the nested type itself says
-    /// otherwise.
-    /// </summary>
-    private SCAllSingleMemoryGalleryConfig _scAllSingleMemoryGalleryConfig = null;
     [global::ProtoBuf.ProtoMember(24322, IsRequired = false, Name=@"scAllSingleMemoryGalleryConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public SCAllSingleMemoryGalleryConfig scAllSingleMemoryGalleryConfig
@@ -256,7 +213,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public SCAllSingleMemoryGalleryInfo scAllSingleMemoryGalleryInfo { get; set; }
 
-    private GetSingleMemoryGalleryInfoResponse _getSingleMemoryGalleryInfoResponse = null;
     [global::ProtoBuf.ProtoMember(24324, IsRequired = false, Name=@"getSingleMemoryGalleryInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public GetSingleMemoryGalleryInfoResponse getSingleMemoryGalleryInfoResponse
@@ -268,7 +224,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public SingleMemoryGalleryChapterTaskGotResponse singleMemoryGalleryChapterTaskGotResponse { get; set; }
 
-    private SingleMemoryGalleryChapterGotResponse _singleMemoryGalleryChapterGotResponse = null;
     [global::ProtoBuf.ProtoMember(24326, IsRequired = false, Name=@"singleMemoryGalleryChapterGotResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public SingleMemoryGalleryChapterGotResponse singleMemoryGalleryChapterGotResponse
@@ -276,7 +231,6 @@ namespace com.quareno.got.protocol {
       get { return _singleMemoryGalleryChapterGotResponse; }
       set { _singleMemoryGalleryChapterGotResponse = value; }
     }
-    private TreasuryAccumulateRewardGotResponse _treasuryAccumulateRewardGotResponse = null;
     [global::ProtoBuf.ProtoMember(24327, IsRequired = false, Name=@"treasuryAccumulateRewardGotResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public TreasuryAccumulateRewardGotResponse treasuryAccumulateRewardGotResponse
@@ -284,7 +238,6 @@ namespace com.quareno.got.protocol {
       get { return _treasuryAccumulateRewardGotResponse; }
       set { _treasuryAccumulateRewardGotResponse = value; }
     }
-    private SCSingleMemoryGalleryChapterTaskInfo _scSingleMemoryGalleryChapterTaskInfo = null;
     [global::ProtoBuf.ProtoMember(24328, IsRequired = false, Name=@"scSingleMemoryGalleryChapterTaskInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public SCSingleMemoryGalleryChapterTaskInfo scSingleMemoryGalleryChapterTaskInfo
@@ -293,11 +246,6 @@ namespace com.quareno.got.protocol {
       set { _scSingleMemoryGalleryChapterTaskInfo = value; }
     }
   
-    /// <summary>
-    /// This member sits alone at 24350. Inserting another member means picking a number that does
-    /// not clash with any member already declared, including those outside this part.
-    /// </summary>
-    private ChangeGenderResponse _changeGenderResponse = null;
     [global::ProtoBuf.ProtoMember(24350, IsRequired = false, Name=@"changeGenderResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public ChangeGenderResponse changeGenderResponse
@@ -334,11 +282,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public SCAllMakeAWishInfo scAllMakeAWishInfo { get; set; }
 
-    /// <summary>
-    /// This config is shared across activities rather than belonging to the wish draw, despite
-    /// where its number falls.
-    /// </summary>
-    private SCAllPlayerCommonActivityConfig _scAllPlayerCommonActivityConfig = null;
     [global::ProtoBuf.ProtoMember(24367, IsRequired = false, Name=@"scAllPlayerCommonActivityConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public SCAllPlayerCommonActivityConfig scAllPlayerCommonActivityConfig
@@ -364,7 +307,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public StagePhotoAlbumLvUpResponse stagePhotoAlbumLvUpResponse { get; set; }
 
-    private StagePhotoChipExchangeResponse _stagePhotoChipExchangeResponse = null;
     [global::ProtoBuf.ProtoMember(24384, IsRequired = false, Name=@"stagePhotoChipExchangeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public StagePhotoChipExchangeResponse stagePhotoChipExchangeResponse
@@ -380,7 +322,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public ChipExchangeCloseResponse chipExchangeCloseResponse { get; set; }
 
-    private SCExchangeChipNotify _scExchangeChipNotify = null;
     [global::ProtoBuf.ProtoMember(24387, IsRequired = false, Name=@"scExchangeChipNotify", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public SCExchangeChipNotify scExchangeChipNotify
@@ -388,12 +329,6 @@ namespace com.quareno.got.protocol {
       get { return _scExchangeChipNotify; }
       set { _scExchangeChipNotify = value; }
     }
-    /// <summary>
-    /// This expire notify is server-initiated and may arrive after the client has already closed
-    /// the exchange through 24386. A handler must tolerate a notify for an exchange that is no
-    /// longer open.
-    /// </summary>
-    private SCExchangeExpireNotify _scExchangeExpireNotify = null;
     [global::ProtoBuf.ProtoMember(24388, IsRequired = false, Name=@"scExchangeExpireNotify", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public SCExchangeExpireNotify scExchangeExpireNotify
@@ -401,7 +336,6 @@ namespace com.quareno.got.protocol {
       get { return _scExchangeExpireNotify; }
       set { _scExchangeExpireNotify = value; }
     }
-    private StagePhotoChipConvertResponse _stagePhotoChipConvertResponse = null;
     [global::ProtoBuf.ProtoMember(24389, IsRequired = false, Name=@"stagePhotoChipConvertResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public StagePhotoChipConvertResponse stagePhotoChipConvertResponse
@@ -423,7 +357,6 @@ namespace com.quareno.got.protocol {
     public BuyLimitedSaleResponse buyLimitedSaleResponse { get; set; }
 
   
-    private MarriageInviteGuestsResponse _marriageInviteGuestsResponse = null;
     [global::ProtoBuf.ProtoMember(24406, IsRequired = false, Name=@"marriageInviteGuestsResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public MarriageInviteGuestsResponse marriageInviteGuestsResponse
@@ -431,7 +364,6 @@ namespace com.quareno.got.protocol {
       get { return _marriageInviteGuestsResponse; }
       set { _marriageInviteGuestsResponse = value; }
     }
-    private SCMarriageStage _scMarriageStage = null;
     /// <summary>
     /// SCMarriageStage is a pushed state message, not a reply. Its value reflects the server's
     /// current stage whenever it is present.
@@ -467,7 +399,6 @@ namespace com.quareno.got.protocol {
     [DefaultValue(null)]
     public DivorceResponse divorceResponse { get; set; }
 
-    private MarriageFireworksResponse _marriageFireworksResponse = null;
     [global::ProtoBuf.ProtoMember(24414, IsRequired = false, Name=@"marriageFireworksResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DefaultValue(null)]
     public MarriageFireworksResponse marriageFireworksResponse

@@ -8,12 +8,6 @@ namespace com.quareno.got.protocol
   public partial class SCMessage_1 : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// Each slot is a reference that starts as null. protobuf-net writes a slot only when it is not
-    /// null, so a message carries only the slots that were set. Setting two slots sends both; this
-    /// class has no rule that keeps them apart.
-    /// </summary>
-    private com.quareno.got.protocol.AcceptInvitationResponse _acceptInvitationResponse;
-    /// <summary>
     /// The tag number 24424 is the wire contract, and the client and server must agree on it.
     /// Renumbering or reusing a tag makes old payloads land in the wrong slot or be skipped as
     /// unknown. The Name text does not appear on the binary wire.
@@ -29,11 +23,6 @@ namespace com.quareno.got.protocol
       set { _acceptInvitationResponse = value; }
     }
     /// <summary>
-    /// Tags in this part run upward from 24424 but with gaps. Any new slot needs a tag that no
-    /// other member of this partial class already holds.
-    /// </summary>
-    private com.quareno.got.protocol.MarriageBeginResponse _marriageBeginResponse;
-    /// <summary>
     /// IsRequired = false together with DefaultValue(null) means an absent field decodes as null
     /// rather than failing.
     /// </summary>
@@ -44,11 +33,6 @@ namespace com.quareno.got.protocol
       get { return _marriageBeginResponse; }
       set { _marriageBeginResponse = value; }
     }
-    /// <summary>
-    /// The "sc" prefix marks pushed notices here, while the "...Response" slots hold replies. The
-    /// serializer treats both kinds the same way.
-    /// </summary>
-    private com.quareno.got.protocol.SCTeamInvitationReject _scTeamInvitationReject;
     [global::ProtoBuf.ProtoMember(24426, IsRequired = false, Name=@"scTeamInvitationReject", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCTeamInvitationReject scTeamInvitationReject
@@ -56,7 +40,6 @@ namespace com.quareno.got.protocol
       get { return _scTeamInvitationReject; }
       set { _scTeamInvitationReject = value; }
     }
-    private com.quareno.got.protocol.SCMarriageChat _scMarriageChat;
     [global::ProtoBuf.ProtoMember(24427, IsRequired = false, Name=@"scMarriageChat", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCMarriageChat scMarriageChat
@@ -64,7 +47,6 @@ namespace com.quareno.got.protocol
       get { return _scMarriageChat; }
       set { _scMarriageChat = value; }
     }
-    private com.quareno.got.protocol.SCInvitationRequest _scInvitationRequest;
     [global::ProtoBuf.ProtoMember(24428, IsRequired = false, Name=@"scInvitationRequest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCInvitationRequest scInvitationRequest
@@ -72,7 +54,6 @@ namespace com.quareno.got.protocol
       get { return _scInvitationRequest; }
       set { _scInvitationRequest = value; }
     }
-    private com.quareno.got.protocol.GetMarriageQueueInfoResponse _getMarriageQueueInfoResponse;
     [global::ProtoBuf.ProtoMember(24429, IsRequired = false, Name=@"getMarriageQueueInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetMarriageQueueInfoResponse getMarriageQueueInfoResponse
@@ -80,11 +61,6 @@ namespace com.quareno.got.protocol
       get { return _getMarriageQueueInfoResponse; }
       set { _getMarriageQueueInfoResponse = value; }
     }
-    /// <summary>
-    /// The type name is long, but only the tag 24430 matters on the wire, so renaming the C# member
-    /// does not change the encoding.
-    /// </summary>
-    private com.quareno.got.protocol.MarriageRedEnvelopeReceiveListResponse _marriageRedEnvelopeReceiveListResponse;
     [global::ProtoBuf.ProtoMember(24430, IsRequired = false, Name=@"marriageRedEnvelopeReceiveListResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.MarriageRedEnvelopeReceiveListResponse marriageRedEnvelopeReceiveListResponse
@@ -92,7 +68,6 @@ namespace com.quareno.got.protocol
       get { return _marriageRedEnvelopeReceiveListResponse; }
       set { _marriageRedEnvelopeReceiveListResponse = value; }
     }
-    private com.quareno.got.protocol.RelieveUnmarriedStateResponse _relieveUnmarriedStateResponse;
     [global::ProtoBuf.ProtoMember(24431, IsRequired = false, Name=@"relieveUnmarriedStateResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RelieveUnmarriedStateResponse relieveUnmarriedStateResponse
@@ -100,10 +75,6 @@ namespace com.quareno.got.protocol
       get { return _relieveUnmarriedStateResponse; }
       set { _relieveUnmarriedStateResponse = value; }
     }
-    /// <summary>
-    /// Tags jump from 24431 to 24434, so 24432 and 24433 are not used by any slot in this part.
-    /// </summary>
-    private com.quareno.got.protocol.BuyMarriageRingResponse _buyMarriageRingResponse;
     /// <summary>
     /// If a tag is moved, old senders still emit the old number, and this slot will then read as
     /// null.
@@ -115,7 +86,6 @@ namespace com.quareno.got.protocol
       get { return _buyMarriageRingResponse; }
       set { _buyMarriageRingResponse = value; }
     }
-    private com.quareno.got.protocol.ReadInvitationResponse _readInvitationResponse;
     [global::ProtoBuf.ProtoMember(24435, IsRequired = false, Name=@"readInvitationResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReadInvitationResponse readInvitationResponse
@@ -123,7 +93,6 @@ namespace com.quareno.got.protocol
       get { return _readInvitationResponse; }
       set { _readInvitationResponse = value; }
     }
-    private com.quareno.got.protocol.TeamAlertReadyResponse _teamAlertReadyResponse;
     [global::ProtoBuf.ProtoMember(24436, IsRequired = false, Name=@"teamAlertReadyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TeamAlertReadyResponse teamAlertReadyResponse
@@ -131,7 +100,6 @@ namespace com.quareno.got.protocol
       get { return _teamAlertReadyResponse; }
       set { _teamAlertReadyResponse = value; }
     }
-    private com.quareno.got.protocol.ChangeTeamMarqueeResponse _changeTeamMarqueeResponse;
     [global::ProtoBuf.ProtoMember(24437, IsRequired = false, Name=@"changeTeamMarqueeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ChangeTeamMarqueeResponse changeTeamMarqueeResponse
@@ -139,7 +107,6 @@ namespace com.quareno.got.protocol
       get { return _changeTeamMarqueeResponse; }
       set { _changeTeamMarqueeResponse = value; }
     }
-    private com.quareno.got.protocol.SCTeamAlertMsg _scTeamAlertMsg;
     [global::ProtoBuf.ProtoMember(24438, IsRequired = false, Name=@"scTeamAlertMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCTeamAlertMsg scTeamAlertMsg
@@ -147,7 +114,6 @@ namespace com.quareno.got.protocol
       get { return _scTeamAlertMsg; }
       set { _scTeamAlertMsg = value; }
     }
-    private com.quareno.got.protocol.MarriageSkillsResponse _marriageSkillsResponse;
     [global::ProtoBuf.ProtoMember(24439, IsRequired = false, Name=@"marriageSkillsResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.MarriageSkillsResponse marriageSkillsResponse
@@ -155,7 +121,6 @@ namespace com.quareno.got.protocol
       get { return _marriageSkillsResponse; }
       set { _marriageSkillsResponse = value; }
     }
-    private com.quareno.got.protocol.MarriageUseSkillResponse _marriageUseSkillResponse;
     [global::ProtoBuf.ProtoMember(24440, IsRequired = false, Name=@"marriageUseSkillResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.MarriageUseSkillResponse marriageUseSkillResponse
@@ -163,7 +128,6 @@ namespace com.quareno.got.protocol
       get { return _marriageUseSkillResponse; }
       set { _marriageUseSkillResponse = value; }
     }
-    private com.quareno.got.protocol.MarriageSkillMoveReplayResponse _marriageSkillMoveReplayResponse;
     [global::ProtoBuf.ProtoMember(24441, IsRequired = false, Name=@"marriageSkillMoveReplayResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.MarriageSkillMoveReplayResponse marriageSkillMoveReplayResponse
@@ -171,11 +135,6 @@ namespace com.quareno.got.protocol
       get { return _marriageSkillMoveReplayResponse; }
       set { _marriageSkillMoveReplayResponse = value; }
     }
-    /// <summary>
-    /// 24442 is the last tag in the marriage-skill run. The next slot starts at 24451, so 24443
-    /// through 24450 are not used in this part.
-    /// </summary>
-    private com.quareno.got.protocol.SCMarriageSkillNtf _scMarriageSkillNtf;
     [global::ProtoBuf.ProtoMember(24442, IsRequired = false, Name=@"scMarriageSkillNtf", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCMarriageSkillNtf scMarriageSkillNtf
@@ -183,10 +142,6 @@ namespace com.quareno.got.protocol
       get { return _scMarriageSkillNtf; }
       set { _scMarriageSkillNtf = value; }
     }
-    /// <summary>
-    /// The alliance-war playoffs slots occupy 24451 through 24465 with no gaps.
-    /// </summary>
-    private com.quareno.got.protocol.SCAllianceWarPlayoffsScheduleUpdate _scAllianceWarPlayoffsScheduleUpdate;
     /// <summary>
     /// DataFormat.Default encodes a message-typed member as a length-delimited nested message.
     /// </summary>
@@ -197,7 +152,6 @@ namespace com.quareno.got.protocol
       get { return _scAllianceWarPlayoffsScheduleUpdate; }
       set { _scAllianceWarPlayoffsScheduleUpdate = value; }
     }
-    private com.quareno.got.protocol.AllianceWarPlayoffsPredictionResponse _allianceWarPlayoffsPredictionResponse;
     [global::ProtoBuf.ProtoMember(24452, IsRequired = false, Name=@"allianceWarPlayoffsPredictionResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsPredictionResponse allianceWarPlayoffsPredictionResponse
@@ -205,7 +159,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsPredictionResponse; }
       set { _allianceWarPlayoffsPredictionResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarPlayoffsPredictionSubmitResponse _allianceWarPlayoffsPredictionSubmitResponse;
     [global::ProtoBuf.ProtoMember(24453, IsRequired = false, Name=@"allianceWarPlayoffsPredictionSubmitResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsPredictionSubmitResponse allianceWarPlayoffsPredictionSubmitResponse
@@ -213,7 +166,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsPredictionSubmitResponse; }
       set { _allianceWarPlayoffsPredictionSubmitResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarPlayoffsPredictionInfoResponse _allianceWarPlayoffsPredictionInfoResponse;
     [global::ProtoBuf.ProtoMember(24454, IsRequired = false, Name=@"allianceWarPlayoffsPredictionInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsPredictionInfoResponse allianceWarPlayoffsPredictionInfoResponse
@@ -221,7 +173,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsPredictionInfoResponse; }
       set { _allianceWarPlayoffsPredictionInfoResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarPlayoffsPredictionRightNumResponse _allianceWarPlayoffsPredictionRightNumResponse;
     [global::ProtoBuf.ProtoMember(24455, IsRequired = false, Name=@"allianceWarPlayoffsPredictionRightNumResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsPredictionRightNumResponse allianceWarPlayoffsPredictionRightNumResponse
@@ -229,7 +180,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsPredictionRightNumResponse; }
       set { _allianceWarPlayoffsPredictionRightNumResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarPlayoffsGuessingResponse _allianceWarPlayoffsGuessingResponse;
     [global::ProtoBuf.ProtoMember(24456, IsRequired = false, Name=@"allianceWarPlayoffsGuessingResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsGuessingResponse allianceWarPlayoffsGuessingResponse
@@ -237,7 +187,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsGuessingResponse; }
       set { _allianceWarPlayoffsGuessingResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarPlayoffsGuessingHistoryResponse _allianceWarPlayoffsGuessingHistoryResponse;
     [global::ProtoBuf.ProtoMember(24457, IsRequired = false, Name=@"allianceWarPlayoffsGuessingHistoryResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsGuessingHistoryResponse allianceWarPlayoffsGuessingHistoryResponse
@@ -245,10 +194,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsGuessingHistoryResponse; }
       set { _allianceWarPlayoffsGuessingHistoryResponse = value; }
     }
-    /// <summary>
-    /// "OB" is kept exactly as the type name uses it.
-    /// </summary>
-    private com.quareno.got.protocol.AllianceWarPlayoffsEnterOBResponse _allianceWarPlayoffsEnterOBResponse;
     [global::ProtoBuf.ProtoMember(24458, IsRequired = false, Name=@"allianceWarPlayoffsEnterOBResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsEnterOBResponse allianceWarPlayoffsEnterOBResponse
@@ -256,7 +201,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsEnterOBResponse; }
       set { _allianceWarPlayoffsEnterOBResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarPlayoffsOBMapResponse _allianceWarPlayoffsOBMapResponse;
     [global::ProtoBuf.ProtoMember(24459, IsRequired = false, Name=@"allianceWarPlayoffsOBMapResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsOBMapResponse allianceWarPlayoffsOBMapResponse
@@ -264,7 +208,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsOBMapResponse; }
       set { _allianceWarPlayoffsOBMapResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarTopAlliancesResponse _allianceWarTopAlliancesResponse;
     [global::ProtoBuf.ProtoMember(24460, IsRequired = false, Name=@"allianceWarTopAlliancesResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarTopAlliancesResponse allianceWarTopAlliancesResponse
@@ -272,7 +215,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarTopAlliancesResponse; }
       set { _allianceWarTopAlliancesResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarPlayoffsChampionResponse _allianceWarPlayoffsChampionResponse;
     [global::ProtoBuf.ProtoMember(24461, IsRequired = false, Name=@"allianceWarPlayoffsChampionResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsChampionResponse allianceWarPlayoffsChampionResponse
@@ -280,7 +222,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsChampionResponse; }
       set { _allianceWarPlayoffsChampionResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarPlayoffsPredictionClearResponse _allianceWarPlayoffsPredictionClearResponse;
     [global::ProtoBuf.ProtoMember(24462, IsRequired = false, Name=@"allianceWarPlayoffsPredictionClearResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarPlayoffsPredictionClearResponse allianceWarPlayoffsPredictionClearResponse
@@ -288,7 +229,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarPlayoffsPredictionClearResponse; }
       set { _allianceWarPlayoffsPredictionClearResponse = value; }
     }
-    private com.quareno.got.protocol.AllianceWarSystemArmyAttackSortInfoResponse _allianceWarSystemArmyAttackSortInfoResponse;
     [global::ProtoBuf.ProtoMember(24463, IsRequired = false, Name=@"allianceWarSystemArmyAttackSortInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.AllianceWarSystemArmyAttackSortInfoResponse allianceWarSystemArmyAttackSortInfoResponse
@@ -296,7 +236,6 @@ namespace com.quareno.got.protocol
       get { return _allianceWarSystemArmyAttackSortInfoResponse; }
       set { _allianceWarSystemArmyAttackSortInfoResponse = value; }
     }
-    private com.quareno.got.protocol.SaveAllianceWarSystemArmyAttackSortResponse _saveAllianceWarSystemArmyAttackSortResponse;
     [global::ProtoBuf.ProtoMember(24464, IsRequired = false, Name=@"saveAllianceWarSystemArmyAttackSortResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SaveAllianceWarSystemArmyAttackSortResponse saveAllianceWarSystemArmyAttackSortResponse
@@ -304,11 +243,6 @@ namespace com.quareno.got.protocol
       get { return _saveAllianceWarSystemArmyAttackSortResponse; }
       set { _saveAllianceWarSystemArmyAttackSortResponse = value; }
     }
-    /// <summary>
-    /// This notice uses tag 24465, while the similarly named schedule update uses 24451. They are
-    /// separate slots and can both be present in one message.
-    /// </summary>
-    private com.quareno.got.protocol.SCAllianceWarPlayoffsScheduleNotify _scAllianceWarPlayoffsScheduleNotify;
     [global::ProtoBuf.ProtoMember(24465, IsRequired = false, Name=@"scAllianceWarPlayoffsScheduleNotify", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCAllianceWarPlayoffsScheduleNotify scAllianceWarPlayoffsScheduleNotify
@@ -316,10 +250,6 @@ namespace com.quareno.got.protocol
       get { return _scAllianceWarPlayoffsScheduleNotify; }
       set { _scAllianceWarPlayoffsScheduleNotify = value; }
     }
-    /// <summary>
-    /// The historian slots start at 24500, so 24466 through 24499 are not used in this part.
-    /// </summary>
-    private com.quareno.got.protocol.GetInitHistorianPostResponse _getInitHistorianPostResponse;
     /// <summary>
     /// Readers that predate this tag skip it as an unknown field, so the slot reads as null on
     /// their side.
@@ -331,7 +261,6 @@ namespace com.quareno.got.protocol
       get { return _getInitHistorianPostResponse; }
       set { _getInitHistorianPostResponse = value; }
     }
-    private com.quareno.got.protocol.SCHistorianChange _scHistorianChange;
     [global::ProtoBuf.ProtoMember(24501, IsRequired = false, Name=@"scHistorianChange", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHistorianChange scHistorianChange
@@ -339,7 +268,6 @@ namespace com.quareno.got.protocol
       get { return _scHistorianChange; }
       set { _scHistorianChange = value; }
     }
-    private com.quareno.got.protocol.GetAllHistorianResponse _getAllHistorianResponse;
     [global::ProtoBuf.ProtoMember(24502, IsRequired = false, Name=@"getAllHistorianResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetAllHistorianResponse getAllHistorianResponse
@@ -347,7 +275,6 @@ namespace com.quareno.got.protocol
       get { return _getAllHistorianResponse; }
       set { _getAllHistorianResponse = value; }
     }
-    private com.quareno.got.protocol.HistorianConcernResponse _historianConcernResponse;
     [global::ProtoBuf.ProtoMember(24503, IsRequired = false, Name=@"historianConcernResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.HistorianConcernResponse historianConcernResponse
@@ -355,7 +282,6 @@ namespace com.quareno.got.protocol
       get { return _historianConcernResponse; }
       set { _historianConcernResponse = value; }
     }
-    private com.quareno.got.protocol.CancelHistorianConcernResponse _cancelHistorianConcernResponse;
     [global::ProtoBuf.ProtoMember(24504, IsRequired = false, Name=@"cancelHistorianConcernResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CancelHistorianConcernResponse cancelHistorianConcernResponse
@@ -363,11 +289,6 @@ namespace com.quareno.got.protocol
       get { return _cancelHistorianConcernResponse; }
       set { _cancelHistorianConcernResponse = value; }
     }
-    /// <summary>
-    /// 24505 and 24506 are adjacent but separate slots. A reply to one request type never fills the
-    /// other.
-    /// </summary>
-    private com.quareno.got.protocol.PriorWritePostResponse _priorWritePostResponse;
     [global::ProtoBuf.ProtoMember(24505, IsRequired = false, Name=@"priorWritePostResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.PriorWritePostResponse priorWritePostResponse
@@ -375,7 +296,6 @@ namespace com.quareno.got.protocol
       get { return _priorWritePostResponse; }
       set { _priorWritePostResponse = value; }
     }
-    private com.quareno.got.protocol.WritePostResponse _writePostResponse;
     [global::ProtoBuf.ProtoMember(24506, IsRequired = false, Name=@"writePostResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.WritePostResponse writePostResponse
@@ -383,11 +303,6 @@ namespace com.quareno.got.protocol
       get { return _writePostResponse; }
       set { _writePostResponse = value; }
     }
-    /// <summary>
-    /// Notices of added posts and deleted posts (24507 and 24508) have their own slots. A single
-    /// message may carry both if the sender sets both.
-    /// </summary>
-    private com.quareno.got.protocol.SCHistorianPostAdd _scHistorianPostAdd;
     [global::ProtoBuf.ProtoMember(24507, IsRequired = false, Name=@"scHistorianPostAdd", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHistorianPostAdd scHistorianPostAdd
@@ -395,7 +310,6 @@ namespace com.quareno.got.protocol
       get { return _scHistorianPostAdd; }
       set { _scHistorianPostAdd = value; }
     }
-    private com.quareno.got.protocol.SCHistorianPostDel _scHistorianPostDel;
     [global::ProtoBuf.ProtoMember(24508, IsRequired = false, Name=@"scHistorianPostDel", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHistorianPostDel scHistorianPostDel
@@ -403,7 +317,6 @@ namespace com.quareno.got.protocol
       get { return _scHistorianPostDel; }
       set { _scHistorianPostDel = value; }
     }
-    private com.quareno.got.protocol.GetHistorianPostResponse _getHistorianPostResponse;
     [global::ProtoBuf.ProtoMember(24509, IsRequired = false, Name=@"getHistorianPostResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetHistorianPostResponse getHistorianPostResponse
@@ -411,7 +324,6 @@ namespace com.quareno.got.protocol
       get { return _getHistorianPostResponse; }
       set { _getHistorianPostResponse = value; }
     }
-    private com.quareno.got.protocol.GetHistorianPostReplyResponse _getHistorianPostReplyResponse;
     [global::ProtoBuf.ProtoMember(24510, IsRequired = false, Name=@"getHistorianPostReplyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetHistorianPostReplyResponse getHistorianPostReplyResponse
@@ -419,7 +331,6 @@ namespace com.quareno.got.protocol
       get { return _getHistorianPostReplyResponse; }
       set { _getHistorianPostReplyResponse = value; }
     }
-    private com.quareno.got.protocol.DelPostResponse _delPostResponse;
     [global::ProtoBuf.ProtoMember(24511, IsRequired = false, Name=@"delPostResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.DelPostResponse delPostResponse
@@ -427,7 +338,6 @@ namespace com.quareno.got.protocol
       get { return _delPostResponse; }
       set { _delPostResponse = value; }
     }
-    private com.quareno.got.protocol.PostLikeResponse _postLikeResponse;
     [global::ProtoBuf.ProtoMember(24512, IsRequired = false, Name=@"postLikeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.PostLikeResponse postLikeResponse
@@ -435,7 +345,6 @@ namespace com.quareno.got.protocol
       get { return _postLikeResponse; }
       set { _postLikeResponse = value; }
     }
-    private com.quareno.got.protocol.PostReplyResponse _postReplyResponse;
     [global::ProtoBuf.ProtoMember(24513, IsRequired = false, Name=@"postReplyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.PostReplyResponse postReplyResponse
@@ -443,7 +352,6 @@ namespace com.quareno.got.protocol
       get { return _postReplyResponse; }
       set { _postReplyResponse = value; }
     }
-    private com.quareno.got.protocol.DelPostReplyResponse _delPostReplyResponse;
     [global::ProtoBuf.ProtoMember(24514, IsRequired = false, Name=@"delPostReplyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.DelPostReplyResponse delPostReplyResponse
@@ -451,7 +359,6 @@ namespace com.quareno.got.protocol
       get { return _delPostReplyResponse; }
       set { _delPostReplyResponse = value; }
     }
-    private com.quareno.got.protocol.HistorianReportResponse _historianReportResponse;
     [global::ProtoBuf.ProtoMember(24515, IsRequired = false, Name=@"historianReportResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.HistorianReportResponse historianReportResponse
@@ -459,7 +366,6 @@ namespace com.quareno.got.protocol
       get { return _historianReportResponse; }
       set { _historianReportResponse = value; }
     }
-    private com.quareno.got.protocol.GetHistorianBulletinResponse _getHistorianBulletinResponse;
     [global::ProtoBuf.ProtoMember(24516, IsRequired = false, Name=@"getHistorianBulletinResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetHistorianBulletinResponse getHistorianBulletinResponse
@@ -467,10 +373,6 @@ namespace com.quareno.got.protocol
       get { return _getHistorianBulletinResponse; }
       set { _getHistorianBulletinResponse = value; }
     }
-    /// <summary>
-    /// Photo-change, reply, and bulletin notices occupy 24517 through 24519 in sequence.
-    /// </summary>
-    private com.quareno.got.protocol.SCHistorianPostPhotoChanged _scHistorianPostPhotoChanged;
     [global::ProtoBuf.ProtoMember(24517, IsRequired = false, Name=@"scHistorianPostPhotoChanged", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHistorianPostPhotoChanged scHistorianPostPhotoChanged
@@ -478,7 +380,6 @@ namespace com.quareno.got.protocol
       get { return _scHistorianPostPhotoChanged; }
       set { _scHistorianPostPhotoChanged = value; }
     }
-    private com.quareno.got.protocol.SCHistorianReplyUpdate _scHistorianReplyUpdate;
     [global::ProtoBuf.ProtoMember(24518, IsRequired = false, Name=@"scHistorianReplyUpdate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHistorianReplyUpdate scHistorianReplyUpdate
@@ -486,7 +387,6 @@ namespace com.quareno.got.protocol
       get { return _scHistorianReplyUpdate; }
       set { _scHistorianReplyUpdate = value; }
     }
-    private com.quareno.got.protocol.SCHistorianBulletinUpdate _scHistorianBulletinUpdate;
     [global::ProtoBuf.ProtoMember(24519, IsRequired = false, Name=@"scHistorianBulletinUpdate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHistorianBulletinUpdate scHistorianBulletinUpdate
@@ -494,7 +394,6 @@ namespace com.quareno.got.protocol
       get { return _scHistorianBulletinUpdate; }
       set { _scHistorianBulletinUpdate = value; }
     }
-    private com.quareno.got.protocol.CancelPostLikeResponse _cancelPostLikeResponse;
     [global::ProtoBuf.ProtoMember(24520, IsRequired = false, Name=@"cancelPostLikeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CancelPostLikeResponse cancelPostLikeResponse
@@ -502,7 +401,6 @@ namespace com.quareno.got.protocol
       get { return _cancelPostLikeResponse; }
       set { _cancelPostLikeResponse = value; }
     }
-    private com.quareno.got.protocol.ClearPriorPostResponse _clearPriorPostResponse;
     [global::ProtoBuf.ProtoMember(24521, IsRequired = false, Name=@"clearPriorPostResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ClearPriorPostResponse clearPriorPostResponse
@@ -510,7 +408,6 @@ namespace com.quareno.got.protocol
       get { return _clearPriorPostResponse; }
       set { _clearPriorPostResponse = value; }
     }
-    private com.quareno.got.protocol.GetHistorianResponse _getHistorianResponse;
     [global::ProtoBuf.ProtoMember(24522, IsRequired = false, Name=@"getHistorianResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetHistorianResponse getHistorianResponse
@@ -518,11 +415,6 @@ namespace com.quareno.got.protocol
       get { return _getHistorianResponse; }
       set { _getHistorianResponse = value; }
     }
-    /// <summary>
-    /// Sub-reply slots (24523 through 24525, and 24527 through 24528) are distinct from the reply
-    /// slots at 24513 and 24514.
-    /// </summary>
-    private com.quareno.got.protocol.PostSubReplyResponse _postSubReplyResponse;
     [global::ProtoBuf.ProtoMember(24523, IsRequired = false, Name=@"postSubReplyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.PostSubReplyResponse postSubReplyResponse
@@ -530,7 +422,6 @@ namespace com.quareno.got.protocol
       get { return _postSubReplyResponse; }
       set { _postSubReplyResponse = value; }
     }
-    private com.quareno.got.protocol.DelPostSubReplyResponse _delPostSubReplyResponse;
     [global::ProtoBuf.ProtoMember(24524, IsRequired = false, Name=@"delPostSubReplyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.DelPostSubReplyResponse delPostSubReplyResponse
@@ -538,7 +429,6 @@ namespace com.quareno.got.protocol
       get { return _delPostSubReplyResponse; }
       set { _delPostSubReplyResponse = value; }
     }
-    private com.quareno.got.protocol.GetHistorianPostSubReplyResponse _getHistorianPostSubReplyResponse;
     [global::ProtoBuf.ProtoMember(24525, IsRequired = false, Name=@"getHistorianPostSubReplyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetHistorianPostSubReplyResponse getHistorianPostSubReplyResponse
@@ -546,7 +436,6 @@ namespace com.quareno.got.protocol
       get { return _getHistorianPostSubReplyResponse; }
       set { _getHistorianPostSubReplyResponse = value; }
     }
-    private com.quareno.got.protocol.PostReplyLikeResponse _postReplyLikeResponse;
     [global::ProtoBuf.ProtoMember(24526, IsRequired = false, Name=@"postReplyLikeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.PostReplyLikeResponse postReplyLikeResponse
@@ -554,7 +443,6 @@ namespace com.quareno.got.protocol
       get { return _postReplyLikeResponse; }
       set { _postReplyLikeResponse = value; }
     }
-    private com.quareno.got.protocol.SCHistorianSubReplyUpdate _scHistorianSubReplyUpdate;
     [global::ProtoBuf.ProtoMember(24527, IsRequired = false, Name=@"scHistorianSubReplyUpdate", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHistorianSubReplyUpdate scHistorianSubReplyUpdate
@@ -562,7 +450,6 @@ namespace com.quareno.got.protocol
       get { return _scHistorianSubReplyUpdate; }
       set { _scHistorianSubReplyUpdate = value; }
     }
-    private com.quareno.got.protocol.GetHistorianSubReplyByNewMsgResponse _getHistorianSubReplyByNewMsgResponse;
     [global::ProtoBuf.ProtoMember(24528, IsRequired = false, Name=@"getHistorianSubReplyByNewMsgResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetHistorianSubReplyByNewMsgResponse getHistorianSubReplyByNewMsgResponse
@@ -570,7 +457,6 @@ namespace com.quareno.got.protocol
       get { return _getHistorianSubReplyByNewMsgResponse; }
       set { _getHistorianSubReplyByNewMsgResponse = value; }
     }
-    private com.quareno.got.protocol.SCHistorianNewMsg _scHistorianNewMsg;
     [global::ProtoBuf.ProtoMember(24529, IsRequired = false, Name=@"scHistorianNewMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHistorianNewMsg scHistorianNewMsg
@@ -578,7 +464,6 @@ namespace com.quareno.got.protocol
       get { return _scHistorianNewMsg; }
       set { _scHistorianNewMsg = value; }
     }
-    private com.quareno.got.protocol.RemoveHistorianNewMsgResponse _removeHistorianNewMsgResponse;
     [global::ProtoBuf.ProtoMember(24530, IsRequired = false, Name=@"removeHistorianNewMsgResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.RemoveHistorianNewMsgResponse removeHistorianNewMsgResponse
@@ -586,11 +471,6 @@ namespace com.quareno.got.protocol
       get { return _removeHistorianNewMsgResponse; }
       set { _removeHistorianNewMsgResponse = value; }
     }
-    /// <summary>
-    /// 24531 is the last historian tag. The next run starts at 24552, so 24532 through 24551 are
-    /// not used in this part.
-    /// </summary>
-    private com.quareno.got.protocol.GetSingleHistorianPostResponse _getSingleHistorianPostResponse;
     [global::ProtoBuf.ProtoMember(24531, IsRequired = false, Name=@"getSingleHistorianPostResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetSingleHistorianPostResponse getSingleHistorianPostResponse
@@ -598,10 +478,6 @@ namespace com.quareno.got.protocol
       get { return _getSingleHistorianPostResponse; }
       set { _getSingleHistorianPostResponse = value; }
     }
-    /// <summary>
-    /// The NewPve slots run from 24552 through 24559 with no gaps.
-    /// </summary>
-    private com.quareno.got.protocol.NewPveGetResponse _newPveGetResponse;
     /// <summary>
     /// Missing on the wire means null here. Handlers must check for null before use, because no
     /// default instance is ever created.
@@ -613,7 +489,6 @@ namespace com.quareno.got.protocol
       get { return _newPveGetResponse; }
       set { _newPveGetResponse = value; }
     }
-    private com.quareno.got.protocol.SCNewPveProgress _scNewPveProgress;
     [global::ProtoBuf.ProtoMember(24553, IsRequired = false, Name=@"scNewPveProgress", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCNewPveProgress scNewPveProgress
@@ -621,7 +496,6 @@ namespace com.quareno.got.protocol
       get { return _scNewPveProgress; }
       set { _scNewPveProgress = value; }
     }
-    private com.quareno.got.protocol.NewPveFightStartResponse _newPveFightStartResponse;
     [global::ProtoBuf.ProtoMember(24554, IsRequired = false, Name=@"newPveFightStartResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NewPveFightStartResponse newPveFightStartResponse
@@ -629,11 +503,6 @@ namespace com.quareno.got.protocol
       get { return _newPveFightStartResponse; }
       set { _newPveFightStartResponse = value; }
     }
-    /// <summary>
-    /// The fight-start slot (24554) and the fight slot (24555) are separate, and either can arrive
-    /// without the other.
-    /// </summary>
-    private com.quareno.got.protocol.NewPveFightResponse _newPveFightResponse;
     [global::ProtoBuf.ProtoMember(24555, IsRequired = false, Name=@"newPveFightResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NewPveFightResponse newPveFightResponse
@@ -641,7 +510,6 @@ namespace com.quareno.got.protocol
       get { return _newPveFightResponse; }
       set { _newPveFightResponse = value; }
     }
-    private com.quareno.got.protocol.NewPveSweepResponse _newPveSweepResponse;
     [global::ProtoBuf.ProtoMember(24556, IsRequired = false, Name=@"newPveSweepResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NewPveSweepResponse newPveSweepResponse
@@ -649,7 +517,6 @@ namespace com.quareno.got.protocol
       get { return _newPveSweepResponse; }
       set { _newPveSweepResponse = value; }
     }
-    private com.quareno.got.protocol.GetNewPveTaskResponse _getNewPveTaskResponse;
     [global::ProtoBuf.ProtoMember(24557, IsRequired = false, Name=@"getNewPveTaskResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetNewPveTaskResponse getNewPveTaskResponse
@@ -657,7 +524,6 @@ namespace com.quareno.got.protocol
       get { return _getNewPveTaskResponse; }
       set { _getNewPveTaskResponse = value; }
     }
-    private com.quareno.got.protocol.NewPveTaskAwardResponse _newPveTaskAwardResponse;
     [global::ProtoBuf.ProtoMember(24558, IsRequired = false, Name=@"newPveTaskAwardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.NewPveTaskAwardResponse newPveTaskAwardResponse
@@ -665,11 +531,6 @@ namespace com.quareno.got.protocol
       get { return _newPveTaskAwardResponse; }
       set { _newPveTaskAwardResponse = value; }
     }
-    /// <summary>
-    /// This is the highest tag in this part. A new slot placed after it must still avoid every tag
-    /// used by the other parts of the class.
-    /// </summary>
-    private com.quareno.got.protocol.SCUpdateNewPveTaskInfo _scUpdateNewPveTaskInfo;
     /// <summary>
     /// Following the pattern of the other slots, a null value is simply omitted from the wire
     /// rather than written as an empty message.

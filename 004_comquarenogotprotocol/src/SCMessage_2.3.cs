@@ -2,16 +2,8 @@
 namespace com.quareno.got.protocol
 {
 
-    [global::ProtoBuf.ProtoContract(Name=@"SCMessage_2")]
-    [global::System.Serializable]
     public partial class SCMessage_2 : global::ProtoBuf.IExtensible
     {
-        /// <summary>
-        /// Each payload is a nested message held by reference, so its default is null. protobuf-net
-        /// writes nothing for a null member, so an envelope only carries the payloads that were
-        /// set.
-        /// </summary>
-        private SCGloryWarCampBaseInfo _scGloryWarCampBaseInfo = default;
         /// <summary>
         /// Field number 40754 is the wire identity of this payload. The name is not sent.
         /// Renumbering breaks decoding against any peer still using 40754, and reusing a number
@@ -29,7 +21,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarCampBaseInfo = value; }
         }
 
-        private SCGloryWarPlayerInfo _scGloryWarPlayerInfo = default;
         /// <summary>
         /// The numbers in this block run 40754 to 40771 with no gap. A new entry of this kind needs
         /// a number that no member of any part of this partial class uses.
@@ -42,7 +33,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarPlayerInfo = value; }
         }
 
-        private SCGloryWarMarchInfo _scGloryWarMarchInfo = default;
         /// <summary>
         /// The nested object is written as a length-prefixed sub-message under this number. A
         /// reader that does not know the number can skip it whole.
@@ -55,7 +45,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarMarchInfo = value; }
         }
 
-        private GloryWarQueueNotify _gloryWarQueueNotify = default;
         /// <summary>
         /// Setting several payloads on one envelope is allowed at this level. Each is written under
         /// its own number, and a reader fills every member it recognises.
@@ -68,7 +57,6 @@ namespace com.quareno.got.protocol
             set { _gloryWarQueueNotify = value; }
         }
 
-        private GloryWarQueueRemoved _gloryWarQueueRemoved = default;
         /// <summary>
         /// IsRequired = false means a missing field on read leaves the member null without an
         /// error. Handlers must check for null before use.
@@ -81,7 +69,6 @@ namespace com.quareno.got.protocol
             set { _gloryWarQueueRemoved = value; }
         }
 
-        private SCOfflineInfomation _scOfflineInfomation = default;
         /// <summary>
         /// The member name and the Name value are kept identical to the contract name. Changing the
         /// Name string does not change the binary form, but it does change any name-based output,
@@ -95,7 +82,6 @@ namespace com.quareno.got.protocol
             set { _scOfflineInfomation = value; }
         }
 
-        private SCGloryWarMarchRemove _scGloryWarMarchRemove = default;
         /// <summary>
         /// When the same field number appears twice in one stream, protobuf-net merges the second
         /// sub-message into the first rather than replacing it. Repeated fields inside the payload
@@ -109,7 +95,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarMarchRemove = value; }
         }
 
-        private SCGloryWarPhase _scGloryWarPhase = default;
         /// <summary>
         /// DataFormat.Default for a message type means ordinary length-prefixed encoding. Switching
         /// to Group would change the bytes on the wire for this field.
@@ -122,7 +107,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarPhase = value; }
         }
 
-        private SCGloryOccupyChangeSpeedInfo _scGloryOccupyChangeSpeedInfo = default;
         /// <summary>
         /// DefaultValue(default(T)) evaluates to null here. It matches the field initializer, so
         /// the default-skip rule and the starting state agree.
@@ -135,7 +119,6 @@ namespace com.quareno.got.protocol
             set { _scGloryOccupyChangeSpeedInfo = value; }
         }
 
-        private SCGloryWarPlayerParam _scGloryWarPlayerParam = default;
         /// <summary>
         /// The field number stays fixed even if the payload type's own members change.
         /// Compatibility of the inner fields is governed by that type's contract, not by this one.
@@ -148,7 +131,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarPlayerParam = value; }
         }
 
-        private SCGloryWarActivityTaskRowInfoByLogin _scGloryWarActivityTaskRowInfoByLogin = default;
         /// <summary>
         /// This payload is decoded like any other field. Nothing in this class ties it to a moment
         /// in the session.
@@ -161,7 +143,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarActivityTaskRowInfoByLogin = value; }
         }
 
-        private SCGloryWarActivityTaskRowUpdate _scGloryWarActivityTaskRowUpdate = default;
         /// <summary>
         /// The setter does no validation or copying. The last assignment before serialization wins.
         /// </summary>
@@ -173,7 +154,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarActivityTaskRowUpdate = value; }
         }
 
-        private SCGloryWarBuildingBattleInfo _scGloryWarBuildingBattleInfo = default;
         /// <summary>
         /// This field, like the others in the class, is independent. Reading or clearing it touches
         /// no other member.
@@ -186,7 +166,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarBuildingBattleInfo = value; }
         }
 
-        private SCGloryWarCampHomeFood _scGloryWarCampHomeFood = default;
         /// <summary>
         /// Field numbers above 2047 take three bytes of tag in the varint key. The numbers in this
         /// class all fall in that range.
@@ -199,7 +178,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarCampHomeFood = value; }
         }
 
-        private SCGloryWarCampBattleCoin _scGloryWarCampBattleCoin = default;
         /// <summary>
         /// A default-constructed instance of the payload type is not null. Assigning one still
         /// emits the field, even if its body is empty.
@@ -212,7 +190,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarCampBattleCoin = value; }
         }
 
-        private SCGloryWarBuildTask _scGloryWarBuildTask = default;
         /// <summary>
         /// The final member of the 40754–40771 run. The next block starts at 40801, and numbers in
         /// between are not claimed in this part.
@@ -225,7 +202,6 @@ namespace com.quareno.got.protocol
             set { _scGloryWarBuildTask = value; }
         }
 
-        private SCNewGlorySurpriseGiftNotify _scNewGlorySurpriseGiftNotify = default;
         /// <summary>
         /// Notify payloads share the envelope with response payloads. The field number alone tells
         /// a reader which kind arrived.
@@ -238,7 +214,6 @@ namespace com.quareno.got.protocol
             set { _scNewGlorySurpriseGiftNotify = value; }
         }
 
-        private SCGlorySurpriseGiftDelete _scGlorySurpriseGiftDelete = default;
         /// <summary>
         /// Delete-style payloads are only data here. Any removal is carried out by whatever handles
         /// the decoded member.
@@ -251,7 +226,6 @@ namespace com.quareno.got.protocol
             set { _scGlorySurpriseGiftDelete = value; }
         }
 
-        private FullSearchResponse _fullSearchResponse = default;
         /// <summary>
         /// The search block uses 40801 and 40802, apart from the earlier run. Numbers from 40803 up
         /// are open in this part.
@@ -264,7 +238,6 @@ namespace com.quareno.got.protocol
             set { _fullSearchResponse = value; }
         }
 
-        private SearchGotoConfirmResponse _searchGotoConfirmResponse = default;
         /// <summary>
         /// The value is null unless the stream contained field 40802.
         /// </summary>
@@ -276,7 +249,6 @@ namespace com.quareno.got.protocol
             set { _searchGotoConfirmResponse = value; }
         }
 
-        private CallLightKingTargetResponse _callLightKingTargetResponse = default;
         /// <summary>
         /// The block starting at 40810 is contiguous through 40814.
         /// </summary>
@@ -288,7 +260,6 @@ namespace com.quareno.got.protocol
             set { _callLightKingTargetResponse = value; }
         }
 
-        private GiveTrialActionByItemResponse _giveTrialActionByItemResponse = default;
         /// <summary>
         /// The type name is used as written for the field type. The wire only records 40811.
         /// </summary>
@@ -300,7 +271,6 @@ namespace com.quareno.got.protocol
             set { _giveTrialActionByItemResponse = value; }
         }
 
-        private ChooseLightKingDifficultyResponse _chooseLightKingDifficultyResponse = default;
         /// <summary>
         /// The field number stays stable across releases. Only a new number can safely introduce an
         /// incompatible payload shape.
@@ -313,7 +283,6 @@ namespace com.quareno.got.protocol
             set { _chooseLightKingDifficultyResponse = value; }
         }
 
-        private SCLightKingBossUpdate _scLightKingBossUpdate = default;
         /// <summary>
         /// Update messages may arrive more than once. Because of merge-on-read, two copies in one
         /// envelope combine rather than the second replacing the first.
@@ -326,7 +295,6 @@ namespace com.quareno.got.protocol
             set { _scLightKingBossUpdate = value; }
         }
 
-        private NewLightKingFightResponse _newLightKingFightResponse = default;
         /// <summary>
         /// This is the last number of the 40810 block.
         /// </summary>
@@ -338,7 +306,6 @@ namespace com.quareno.got.protocol
             set { _newLightKingFightResponse = value; }
         }
 
-        private WeeklySpecialSelectGiftInfoGetResponse _weeklySpecialSelectGiftInfoGetResponse = default;
         /// <summary>
         /// The weekly block begins at 40821. Fields 40821–40828 and 40830–40834 are contiguous,
         /// while this entry list also holds 40839.
@@ -351,7 +318,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialSelectGiftInfoGetResponse = value; }
         }
 
-        private WeeklySpecialSelectGiftBuyResponse _weeklySpecialSelectGiftBuyResponse = default;
         /// <summary>
         /// The value is null when the envelope did not include field 40822.
         /// </summary>
@@ -363,7 +329,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialSelectGiftBuyResponse = value; }
         }
 
-        private WeeklySpecialLoginInfoGetResponse _weeklySpecialLoginInfoGetResponse = default;
         /// <summary>
         /// The getter never creates an instance. A read on an envelope without this field yields
         /// null.
@@ -376,7 +341,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialLoginInfoGetResponse = value; }
         }
 
-        private WeeklySpecialLoginSignResponse _weeklySpecialLoginSignResponse = default;
         /// <summary>
         /// Declaration order has no effect on encoding order guarantees for readers. protobuf-net
         /// accepts fields in any order on input.
@@ -389,7 +353,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialLoginSignResponse = value; }
         }
 
-        private WeeklySpecialGroupGiftGetResponse _weeklySpecialGroupGiftGetResponse = default;
         /// <summary>
         /// Numbers are checked for duplicates across the whole type at model build time. A clash
         /// with another part of the partial class fails when the serializer first inspects the
@@ -403,7 +366,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialGroupGiftGetResponse = value; }
         }
 
-        private WeeklySpecialGroupGiftBuyResponse _weeklySpecialGroupGiftBuyResponse = default;
         /// <summary>
         /// The value is null unless field 40826 was present.
         /// </summary>
@@ -415,7 +377,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialGroupGiftBuyResponse = value; }
         }
 
-        private WeeklySpecialDropInfoGetResponse _weeklySpecialDropInfoGetResponse = default;
         /// <summary>
         /// The field number is independent of the payload class's own numbering.
         /// </summary>
@@ -427,7 +388,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialDropInfoGetResponse = value; }
         }
 
-        private WeeklySpecialExchangeInfoGetResponse _weeklySpecialExchangeInfoGetResponse = default;
         /// <summary>
         /// The last member before the entry numbered 40839.
         /// </summary>
@@ -439,7 +399,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialExchangeInfoGetResponse = value; }
         }
 
-        private WeeklySpecialExchangeResponse _weeklySpecialExchangeResponse = default;
         /// <summary>
         /// The encoded field number is 40839 as declared here, whatever its position in the source.
         /// Peers must use that same number.
@@ -452,7 +411,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialExchangeResponse = value; }
         }
 
-        private WeeklySpecialLotteryInfoGetResponse _weeklySpecialLotteryInfoGetResponse = default;
         /// <summary>
         /// The number 40830 sits in the weekly range after the 40839 entry in source order. Source
         /// order does not affect the wire.
@@ -465,7 +423,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialLotteryInfoGetResponse = value; }
         }
 
-        private WeeklySpecialLotteryResponse _weeklySpecialLotteryResponse = default;
         /// <summary>
         /// The value is null when field 40831 was absent.
         /// </summary>
@@ -477,7 +434,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialLotteryResponse = value; }
         }
 
-        private WeeklySpecialChargeInfoGetResponse _weeklySpecialChargeInfoGetResponse = default;
         /// <summary>
         /// The value is null when field 40832 was absent.
         /// </summary>
@@ -489,7 +445,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialChargeInfoGetResponse = value; }
         }
 
-        private WeeklySpecialChargeGotResponse _weeklySpecialChargeGotResponse = default;
         /// <summary>
         /// The value is null when field 40833 was absent.
         /// </summary>
@@ -501,7 +456,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialChargeGotResponse = value; }
         }
 
-        private WeeklySpecialLotteryShopBuyResponse _weeklySpecialLotteryShopBuyResponse = default;
         /// <summary>
         /// This is the highest number of the contiguous 40830–40834 run.
         /// </summary>
@@ -513,7 +467,6 @@ namespace com.quareno.got.protocol
             set { _weeklySpecialLotteryShopBuyResponse = value; }
         }
 
-        private SCWeeklySpecialActivityConfig _scWeeklySpecialActivityConfig = default;
         /// <summary>
         /// A second weekly range starts at 40851. It uses 40851 and 40852 only.
         /// </summary>
@@ -525,7 +478,6 @@ namespace com.quareno.got.protocol
             set { _scWeeklySpecialActivityConfig = value; }
         }
 
-        private SCWeeklySpecialDropInfo _scWeeklySpecialDropInfo = default;
         /// <summary>
         /// The value is null when field 40852 was absent.
         /// </summary>
@@ -537,7 +489,6 @@ namespace com.quareno.got.protocol
             set { _scWeeklySpecialDropInfo = value; }
         }
 
-        private UseRecallPlayerGiftCodeResponse _useRecallPlayerGiftCodeResponse = default;
         /// <summary>
         /// The recall block uses 40870–40872.
         /// </summary>
@@ -549,7 +500,6 @@ namespace com.quareno.got.protocol
             set { _useRecallPlayerGiftCodeResponse = value; }
         }
 
-        private QueryCurRecallInfoResponse _queryCurRecallInfoResponse = default;
         /// <summary>
         /// The value is null when field 40871 was absent.
         /// </summary>
@@ -561,7 +511,6 @@ namespace com.quareno.got.protocol
             set { _queryCurRecallInfoResponse = value; }
         }
 
-        private ReceivedRecallNumAwardResponse _receivedRecallNumAwardResponse = default;
         /// <summary>
         /// The last recall number. The next block begins at 40901.
         /// </summary>
@@ -573,7 +522,6 @@ namespace com.quareno.got.protocol
             set { _receivedRecallNumAwardResponse = value; }
         }
 
-        private SCCrowLetters _scCrowLetters = default;
         /// <summary>
         /// The 40901 block runs to 40926, skipping 40906. A new member must not take a number
         /// another part already uses.
@@ -586,7 +534,6 @@ namespace com.quareno.got.protocol
             set { _scCrowLetters = value; }
         }
 
-        private SCNightKingInvadeInfo _scNightKingInvadeInfo = default;
         /// <summary>
         /// The value is null when field 40902 was absent.
         /// </summary>
@@ -598,7 +545,6 @@ namespace com.quareno.got.protocol
             set { _scNightKingInvadeInfo = value; }
         }
 
-        private SCInfluenceAreaOccupy _scInfluenceAreaOccupy = default;
         /// <summary>
         /// The value is null when field 40903 was absent.
         /// </summary>
@@ -610,7 +556,6 @@ namespace com.quareno.got.protocol
             set { _scInfluenceAreaOccupy = value; }
         }
 
-        private InfluenceCampRankResponse _influenceCampRankResponse = default;
         /// <summary>
         /// The value is null when field 40904 was absent.
         /// </summary>
@@ -622,7 +567,6 @@ namespace com.quareno.got.protocol
             set { _influenceCampRankResponse = value; }
         }
 
-        private DrawNKInvadeRewardResponse _drawNKInvadeRewardResponse = default;
         /// <summary>
         /// The type name is kept exactly as declared.
         /// </summary>
@@ -634,7 +578,6 @@ namespace com.quareno.got.protocol
             set { _drawNKInvadeRewardResponse = value; }
         }
 
-        private NkInvadeTopWarResponse _nkInvadeTopWarResponse = default;
         /// <summary>
         /// 40906 is not used in this part. The run continues at 40907.
         /// </summary>
@@ -646,7 +589,6 @@ namespace com.quareno.got.protocol
             set { _nkInvadeTopWarResponse = value; }
         }
 
-        private NkInvadeCasualtyResponse _nkInvadeCasualtyResponse = default;
         /// <summary>
         /// The value is null when field 40908 was absent.
         /// </summary>
@@ -658,7 +600,6 @@ namespace com.quareno.got.protocol
             set { _nkInvadeCasualtyResponse = value; }
         }
 
-        private NkInvadeAllAreaWarResponse _nkInvadeAllAreaWarResponse = default;
         /// <summary>
         /// The value is null when field 40909 was absent.
         /// </summary>
@@ -670,7 +611,6 @@ namespace com.quareno.got.protocol
             set { _nkInvadeAllAreaWarResponse = value; }
         }
 
-        private NkInvadeAreaInfoResponse _nkInvadeAreaInfoResponse = default;
         /// <summary>
         /// The value is null when field 40910 was absent.
         /// </summary>
@@ -682,7 +622,6 @@ namespace com.quareno.got.protocol
             set { _nkInvadeAreaInfoResponse = value; }
         }
 
-        private NkInvadeEventResponse _nkInvadeEventResponse = default;
         /// <summary>
         /// The value is null when field 40911 was absent.
         /// </summary>
@@ -694,7 +633,6 @@ namespace com.quareno.got.protocol
             set { _nkInvadeEventResponse = value; }
         }
 
-        private NkInvadeWarSituationResponse _nkInvadeWarSituationResponse = default;
         /// <summary>
         /// The value is null when field 40912 was absent.
         /// </summary>
@@ -706,7 +644,6 @@ namespace com.quareno.got.protocol
             set { _nkInvadeWarSituationResponse = value; }
         }
 
-        private SCNkInvadeSelfActivityInfo _scNkInvadeSelfActivityInfo = default;
         /// <summary>
         /// The value is null when field 40913 was absent.
         /// </summary>
@@ -718,7 +655,6 @@ namespace com.quareno.got.protocol
             set { _scNkInvadeSelfActivityInfo = value; }
         }
 
-        private SCStoryLineEvents _scStoryLineEvents = default;
         /// <summary>
         /// The value is null when field 40914 was absent.
         /// </summary>
@@ -730,7 +666,6 @@ namespace com.quareno.got.protocol
             set { _scStoryLineEvents = value; }
         }
 
-        private SelectEventChoiceResponse _selectEventChoiceResponse = default;
         /// <summary>
         /// The value is null when field 40915 was absent.
         /// </summary>
@@ -742,7 +677,6 @@ namespace com.quareno.got.protocol
             set { _selectEventChoiceResponse = value; }
         }
 
-        private SCNkInvadeCoreRobotDie _scNkInvadeCoreRobotDie = default;
         /// <summary>
         /// The value is null when field 40916 was absent.
         /// </summary>
@@ -754,7 +688,6 @@ namespace com.quareno.got.protocol
             set { _scNkInvadeCoreRobotDie = value; }
         }
 
-        private ReadCrowLetterResponse _readCrowLetterResponse = default;
         /// <summary>
         /// The value is null when field 40917 was absent.
         /// </summary>
@@ -766,7 +699,6 @@ namespace com.quareno.got.protocol
             set { _readCrowLetterResponse = value; }
         }
 
-        private NightKingArchivesResponse _nightKingArchivesResponse = default;
         /// <summary>
         /// The value is null when field 40918 was absent.
         /// </summary>
@@ -778,7 +710,6 @@ namespace com.quareno.got.protocol
             set { _nightKingArchivesResponse = value; }
         }
 
-        private SCNightKingDieTime _scNightKingDieTime = default;
         /// <summary>
         /// The value is null when field 40919 was absent.
         /// </summary>
@@ -790,7 +721,6 @@ namespace com.quareno.got.protocol
             set { _scNightKingDieTime = value; }
         }
 
-        private SCNkKillWhiteWalkerDrop _scNkKillWhiteWalkerDrop = default;
         /// <summary>
         /// The value is null when field 40920 was absent.
         /// </summary>
@@ -802,7 +732,6 @@ namespace com.quareno.got.protocol
             set { _scNkKillWhiteWalkerDrop = value; }
         }
 
-        private NkRobotGridInfoGetResponse _nkRobotGridInfoGetResponse = default;
         /// <summary>
         /// The value is null when field 40921 was absent.
         /// </summary>
@@ -814,7 +743,6 @@ namespace com.quareno.got.protocol
             set { _nkRobotGridInfoGetResponse = value; }
         }
 
-        private NkInvadeWarBattleEmailResponse _nkInvadeWarBattleEmailResponse = default;
         /// <summary>
         /// The value is null when field 40922 was absent.
         /// </summary>
@@ -826,7 +754,6 @@ namespace com.quareno.got.protocol
             set { _nkInvadeWarBattleEmailResponse = value; }
         }
 
-        private NightKingDeclareWarResponse _nightKingDeclareWarResponse = default;
         /// <summary>
         /// The value is null when field 40923 was absent.
         /// </summary>
@@ -838,7 +765,6 @@ namespace com.quareno.got.protocol
             set { _nightKingDeclareWarResponse = value; }
         }
 
-        private NkInvadeCampAllianceSituationResponse _nkInvadeCampAllianceSituationResponse = default;
         /// <summary>
         /// The value is null when field 40924 was absent.
         /// </summary>
@@ -850,7 +776,6 @@ namespace com.quareno.got.protocol
             set { _nkInvadeCampAllianceSituationResponse = value; }
         }
 
-        private NkInvadeCampAllianceSituationDetailedResponse _nkInvadeCampAllianceSituationDetailedResponse = default;
         /// <summary>
         /// The value is null when field 40925 was absent.
         /// </summary>
@@ -862,7 +787,6 @@ namespace com.quareno.got.protocol
             set { _nkInvadeCampAllianceSituationDetailedResponse = value; }
         }
 
-        private NightKingDeclareWarInfoResponse _nightKingDeclareWarInfoResponse = default;
         /// <summary>
         /// 40926 is the highest field number in this part.
         /// </summary>

@@ -4,12 +4,6 @@ namespace com.quareno.got.protocol {
   public partial class SCMessage_2 : pb::IExtensible
   {
     /// <summary>
-    /// Each nullable message field below is one optional slot in this envelope. A null field is
-    /// left off the wire, and a field the sender did not include reads back as null. Readers have
-    /// to test a slot for null before using it.
-    /// </summary>
-    private ArcheryLotteryShopResponse _archeryLotteryShopResponse = null;
-    /// <summary>
     /// The number 41812 is this field's identity on the wire, not its name or position in the
     /// class. Changing it makes old and new peers misread each other's bytes. Any new member needs
     /// a number that no other field in the envelope uses.
@@ -25,11 +19,6 @@ namespace com.quareno.got.protocol {
     }
 
     /// <summary>
-    /// The archery lottery slots run in order from 41812 to 41819, one number per message. Reorder
-    /// the declarations freely, but keep each number fixed to its type.
-    /// </summary>
-    private ArcheryLotteryBuyArrowResponse _archeryLotteryBuyArrowResponse = null;
-    /// <summary>
     /// IsRequired = false means a message without this field still deserializes. The field simply
     /// stays null.
     /// </summary>
@@ -41,11 +30,6 @@ namespace com.quareno.got.protocol {
       set { _archeryLotteryBuyArrowResponse = value; }
     }
 
-    /// <summary>
-    /// Only the number and the wire type have to match between peers. Name affects the generated
-    /// schema text and named formats, not the binary encoding.
-    /// </summary>
-    private ArcheryLotteryResponse _archeryLotteryResponse = null;
     /// <summary>
     /// DataFormat.Default on a message-typed member writes it as a length-delimited nested message.
     /// A larger tag number takes more bytes for its key, but does not change how the nested message
@@ -59,7 +43,6 @@ namespace com.quareno.got.protocol {
       set { _archeryLotteryResponse = value; }
     }
 
-    private ArcheryLotteryChooseRewardResponse _archeryLotteryChooseRewardResponse = null;
     [global::ProtoBuf.ProtoMember(41815, IsRequired = false, Name=@"archeryLotteryChooseRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ArcheryLotteryChooseRewardResponse archeryLotteryChooseRewardResponse
@@ -68,7 +51,6 @@ namespace com.quareno.got.protocol {
       set { _archeryLotteryChooseRewardResponse = value; }
     }
 
-    private ArcheryLotteryRefreshResponse _archeryLotteryRefreshResponse = null;
     [global::ProtoBuf.ProtoMember(41816, IsRequired = false, Name=@"archeryLotteryRefreshResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ArcheryLotteryRefreshResponse archeryLotteryRefreshResponse
@@ -77,7 +59,6 @@ namespace com.quareno.got.protocol {
       set { _archeryLotteryRefreshResponse = value; }
     }
 
-    private ArcheryLotteryInitResponse _archeryLotteryInitResponse = null;
     [global::ProtoBuf.ProtoMember(41817, IsRequired = false, Name=@"archeryLotteryInitResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ArcheryLotteryInitResponse archeryLotteryInitResponse
@@ -86,11 +67,6 @@ namespace com.quareno.got.protocol {
       set { _archeryLotteryInitResponse = value; }
     }
 
-    /// <summary>
-    /// This slot carries a configuration type, not a reply, yet it shares the archery number block.
-    /// Its number keeps it in that block, so the number must not be reused for another type.
-    /// </summary>
-    private SCArcheryLotteryActivityConfig _scArcheryLotteryActivityConfig = null;
     [global::ProtoBuf.ProtoMember(41818, IsRequired = false, Name=@"scArcheryLotteryActivityConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCArcheryLotteryActivityConfig scArcheryLotteryActivityConfig
@@ -99,11 +75,6 @@ namespace com.quareno.got.protocol {
       set { _scArcheryLotteryActivityConfig = value; }
     }
 
-    /// <summary>
-    /// The archery block ends at 41819. The next declared number is 41830, so the numbers in
-    /// between are unused by this class.
-    /// </summary>
-    private ArcheryLotteryAccumulateRewardGotResponse _archeryLotteryAccumulateRewardGotResponse = null;
     [global::ProtoBuf.ProtoMember(41819, IsRequired = false, Name=@"archeryLotteryAccumulateRewardGotResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ArcheryLotteryAccumulateRewardGotResponse archeryLotteryAccumulateRewardGotResponse
@@ -112,11 +83,6 @@ namespace com.quareno.got.protocol {
       set { _archeryLotteryAccumulateRewardGotResponse = value; }
     }
 
-    /// <summary>
-    /// The equipment material reply sits alone at 41830, between the archery and fortune cat
-    /// blocks. Its number is as fixed as any other and must not be moved into a neighbouring block.
-    /// </summary>
-    private EquipMaterialTransformResponse _equipMaterialTransformResponse = null;
     /// <summary>
     /// DefaultValue(null) agrees with the null initializer above. Because of this, an unset field
     /// is never written.
@@ -130,10 +96,6 @@ namespace com.quareno.got.protocol {
     }
 
     /// <summary>
-    /// The fortune cat block spans 41836 to 41838: two replies and one configuration push.
-    /// </summary>
-    private FortuneCatActivityInfoResponse _fortuneCatActivityInfoResponse = null;
-    /// <summary>
     /// Unknown numbers from a newer sender are skipped or kept as extension data under
     /// pb::IExtensible, never mapped onto a nearby field. For this reason each slot's number has to
     /// stay unique.
@@ -146,7 +108,6 @@ namespace com.quareno.got.protocol {
       set { _fortuneCatActivityInfoResponse = value; }
     }
 
-    private FortuneCatActivityLotteryResponse _fortuneCatActivityLotteryResponse = null;
     [global::ProtoBuf.ProtoMember(41837, IsRequired = false, Name=@"fortuneCatActivityLotteryResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public FortuneCatActivityLotteryResponse fortuneCatActivityLotteryResponse
@@ -155,11 +116,6 @@ namespace com.quareno.got.protocol {
       set { _fortuneCatActivityLotteryResponse = value; }
     }
 
-    /// <summary>
-    /// The configuration push at 41838 can arrive in the same envelope as either fortune cat reply.
-    /// Each slot deserializes on its own.
-    /// </summary>
-    private SCFortuneCatActivityConfig _scFortuneCatActivityConfig = null;
     [global::ProtoBuf.ProtoMember(41838, IsRequired = false, Name=@"scFortuneCatActivityConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCFortuneCatActivityConfig scFortuneCatActivityConfig
@@ -168,10 +124,6 @@ namespace com.quareno.got.protocol {
       set { _scFortuneCatActivityConfig = value; }
     }
 
-    /// <summary>
-    /// The naval war request replies fill the contiguous range 41901 to 41921.
-    /// </summary>
-    private NavalWarStageTaskGetResponse _navalWarStageTaskGetResponse = null;
     /// <summary>
     /// Numbers 41901 and up are past the range reserved by the protobuf standard (19000 to 19999),
     /// so they are valid field numbers.
@@ -184,7 +136,6 @@ namespace com.quareno.got.protocol {
       set { _navalWarStageTaskGetResponse = value; }
     }
 
-    private NavalWarPlayerTaskGetResponse _navalWarPlayerTaskGetResponse = null;
     [global::ProtoBuf.ProtoMember(41902, IsRequired = false, Name=@"navalWarPlayerTaskGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalWarPlayerTaskGetResponse navalWarPlayerTaskGetResponse
@@ -193,11 +144,6 @@ namespace com.quareno.got.protocol {
       set { _navalWarPlayerTaskGetResponse = value; }
     }
 
-    /// <summary>
-    /// The Get and Got replies at 41902 and 41903 differ only by one letter and have adjacent
-    /// numbers. Swapping their numbers would decode each reply as the other type.
-    /// </summary>
-    private NavalWarPlayerTaskGotResponse _navalWarPlayerTaskGotResponse = null;
     [global::ProtoBuf.ProtoMember(41903, IsRequired = false, Name=@"navalWarPlayerTaskGotResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalWarPlayerTaskGotResponse navalWarPlayerTaskGotResponse
@@ -206,7 +152,6 @@ namespace com.quareno.got.protocol {
       set { _navalWarPlayerTaskGotResponse = value; }
     }
 
-    private NavalWarEnterResponse _navalWarEnterResponse = null;
     [global::ProtoBuf.ProtoMember(41904, IsRequired = false, Name=@"navalWarEnterResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalWarEnterResponse navalWarEnterResponse
@@ -215,11 +160,6 @@ namespace com.quareno.got.protocol {
       set { _navalWarEnterResponse = value; }
     }
 
-    /// <summary>
-    /// The naval talent get, reset and upgrade replies use 41905 to 41907. They are a separate
-    /// group from the dragon talent replies at 42015 and 42016.
-    /// </summary>
-    private GetNavalTalentInfoResponse _getNavalTalentInfoResponse = null;
     [global::ProtoBuf.ProtoMember(41905, IsRequired = false, Name=@"getNavalTalentInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GetNavalTalentInfoResponse getNavalTalentInfoResponse
@@ -228,7 +168,6 @@ namespace com.quareno.got.protocol {
       set { _getNavalTalentInfoResponse = value; }
     }
 
-    private ResetNavalTalentResponse _resetNavalTalentResponse = null;
     [global::ProtoBuf.ProtoMember(41906, IsRequired = false, Name=@"resetNavalTalentResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ResetNavalTalentResponse resetNavalTalentResponse
@@ -237,7 +176,6 @@ namespace com.quareno.got.protocol {
       set { _resetNavalTalentResponse = value; }
     }
 
-    private UpgradeNavalTalentResponse _upgradeNavalTalentResponse = null;
     [global::ProtoBuf.ProtoMember(41907, IsRequired = false, Name=@"upgradeNavalTalentResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public UpgradeNavalTalentResponse upgradeNavalTalentResponse
@@ -246,12 +184,6 @@ namespace com.quareno.got.protocol {
       set { _upgradeNavalTalentResponse = value; }
     }
 
-    /// <summary>
-    /// The values here are message-typed. If the same field number appears more than once in the
-    /// input stream, the protobuf standard has the occurrences merged into one instance, not
-    /// replaced.
-    /// </summary>
-    private NavalSailResponse _navalSailResponse = null;
     [global::ProtoBuf.ProtoMember(41908, IsRequired = false, Name=@"navalSailResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalSailResponse navalSailResponse
@@ -260,7 +192,6 @@ namespace com.quareno.got.protocol {
       set { _navalSailResponse = value; }
     }
 
-    private NavalPickTreasureResponse _navalPickTreasureResponse = null;
     [global::ProtoBuf.ProtoMember(41909, IsRequired = false, Name=@"navalPickTreasureResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalPickTreasureResponse navalPickTreasureResponse
@@ -269,11 +200,6 @@ namespace com.quareno.got.protocol {
       set { _navalPickTreasureResponse = value; }
     }
 
-    /// <summary>
-    /// Despite the Talent in its name, this type at 41910 belongs to the treasure replies that
-    /// follow.
-    /// </summary>
-    private NavalTalentAwardTreasureResponse _navalTalentAwardTreasureResponse = null;
     [global::ProtoBuf.ProtoMember(41910, IsRequired = false, Name=@"navalTalentAwardTreasureResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalTalentAwardTreasureResponse navalTalentAwardTreasureResponse
@@ -282,7 +208,6 @@ namespace com.quareno.got.protocol {
       set { _navalTalentAwardTreasureResponse = value; }
     }
 
-    private SetNavalBirthPointResponse _setNavalBirthPointResponse = null;
     [global::ProtoBuf.ProtoMember(41911, IsRequired = false, Name=@"setNavalBirthPointResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SetNavalBirthPointResponse setNavalBirthPointResponse
@@ -291,7 +216,6 @@ namespace com.quareno.got.protocol {
       set { _setNavalBirthPointResponse = value; }
     }
 
-    private NavalMysteryMerchantBuyResponse _navalMysteryMerchantBuyResponse = null;
     [global::ProtoBuf.ProtoMember(41912, IsRequired = false, Name=@"navalMysteryMerchantBuyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalMysteryMerchantBuyResponse navalMysteryMerchantBuyResponse
@@ -300,11 +224,6 @@ namespace com.quareno.got.protocol {
       set { _navalMysteryMerchantBuyResponse = value; }
     }
 
-    /// <summary>
-    /// The robot grid reply at 41913 has a matching push at 41960. The two are separate slots and
-    /// may both be present in one envelope.
-    /// </summary>
-    private NavalWarRobotGridInfoGetResponse _navalWarRobotGridInfoGetResponse = null;
     [global::ProtoBuf.ProtoMember(41913, IsRequired = false, Name=@"navalWarRobotGridInfoGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalWarRobotGridInfoGetResponse navalWarRobotGridInfoGetResponse
@@ -313,11 +232,6 @@ namespace com.quareno.got.protocol {
       set { _navalWarRobotGridInfoGetResponse = value; }
     }
 
-    /// <summary>
-    /// The treasure map group covers 41914 to 41918. Number 41915 is a push type named as a
-    /// Response, even though it lies inside the reply range.
-    /// </summary>
-    private GetNavalTreasureMapInfoResponse _getNavalTreasureMapInfoResponse = null;
     [global::ProtoBuf.ProtoMember(41914, IsRequired = false, Name=@"getNavalTreasureMapInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GetNavalTreasureMapInfoResponse getNavalTreasureMapInfoResponse
@@ -326,11 +240,6 @@ namespace com.quareno.got.protocol {
       set { _getNavalTreasureMapInfoResponse = value; }
     }
 
-    /// <summary>
-    /// Unlike the SC-prefixed pushes from 41951 upward, this push is numbered among the replies.
-    /// Moving it into the push block would change its number and break peers.
-    /// </summary>
-    private NavalTreasureMapInfoPushResponse _navalTreasureMapInfoPushResponse = null;
     [global::ProtoBuf.ProtoMember(41915, IsRequired = false, Name=@"navalTreasureMapInfoPushResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalTreasureMapInfoPushResponse navalTreasureMapInfoPushResponse
@@ -339,7 +248,6 @@ namespace com.quareno.got.protocol {
       set { _navalTreasureMapInfoPushResponse = value; }
     }
 
-    private NavalTreasureMapExchangeResponse _navalTreasureMapExchangeResponse = null;
     [global::ProtoBuf.ProtoMember(41916, IsRequired = false, Name=@"navalTreasureMapExchangeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalTreasureMapExchangeResponse navalTreasureMapExchangeResponse
@@ -348,11 +256,6 @@ namespace com.quareno.got.protocol {
       set { _navalTreasureMapExchangeResponse = value; }
     }
 
-    /// <summary>
-    /// 41917 salvages a treasure map. 41919 salvages a shipwreck. They are two different types with
-    /// two numbers.
-    /// </summary>
-    private NavalTreasureMapSalvageResponse _navalTreasureMapSalvageResponse = null;
     [global::ProtoBuf.ProtoMember(41917, IsRequired = false, Name=@"navalTreasureMapSalvageResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalTreasureMapSalvageResponse navalTreasureMapSalvageResponse
@@ -361,7 +264,6 @@ namespace com.quareno.got.protocol {
       set { _navalTreasureMapSalvageResponse = value; }
     }
 
-    private NavalTreasureMapInfoCancelResponse _navalTreasureMapInfoCancelResponse = null;
     [global::ProtoBuf.ProtoMember(41918, IsRequired = false, Name=@"navalTreasureMapInfoCancelResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalTreasureMapInfoCancelResponse navalTreasureMapInfoCancelResponse
@@ -370,7 +272,6 @@ namespace com.quareno.got.protocol {
       set { _navalTreasureMapInfoCancelResponse = value; }
     }
 
-    private NavalWarSalvageShipwreckResponse _navalWarSalvageShipwreckResponse = null;
     [global::ProtoBuf.ProtoMember(41919, IsRequired = false, Name=@"navalWarSalvageShipwreckResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalWarSalvageShipwreckResponse navalWarSalvageShipwreckResponse
@@ -379,10 +280,6 @@ namespace com.quareno.got.protocol {
       set { _navalWarSalvageShipwreckResponse = value; }
     }
 
-    /// <summary>
-    /// 41920 and 41921 close the naval reply range. The next naval number used is 41951.
-    /// </summary>
-    private NavalWarStageBattleDataResponse _navalWarStageBattleDataResponse = null;
     [global::ProtoBuf.ProtoMember(41920, IsRequired = false, Name=@"navalWarStageBattleDataResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public NavalWarStageBattleDataResponse navalWarStageBattleDataResponse
@@ -391,7 +288,6 @@ namespace com.quareno.got.protocol {
       set { _navalWarStageBattleDataResponse = value; }
     }
 
-    private ReceiveNavalSailStageAwardResponse _receiveNavalSailStageAwardResponse = null;
     [global::ProtoBuf.ProtoMember(41921, IsRequired = false, Name=@"receiveNavalSailStageAwardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ReceiveNavalSailStageAwardResponse receiveNavalSailStageAwardResponse
@@ -400,11 +296,6 @@ namespace com.quareno.got.protocol {
       set { _receiveNavalSailStageAwardResponse = value; }
     }
 
-    /// <summary>
-    /// The naval war pushes occupy 41951 to 41965. They carry the SC prefix and are sent without a
-    /// matching request.
-    /// </summary>
-    private SCNavalWarActivityBaseInfo _scNavalWarActivityBaseInfo = null;
     /// <summary>
     /// The server may fill this push on its own. A client must not require a request to be
     /// outstanding before it reads the slot.
@@ -417,7 +308,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalWarActivityBaseInfo = value; }
     }
 
-    private SCNavalWarPlayerTaskInfo _scNavalWarPlayerTaskInfo = null;
     [global::ProtoBuf.ProtoMember(41952, IsRequired = false, Name=@"scNavalWarPlayerTaskInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalWarPlayerTaskInfo scNavalWarPlayerTaskInfo
@@ -426,11 +316,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalWarPlayerTaskInfo = value; }
     }
 
-    /// <summary>
-    /// The letter and dialogue pushes at 41953 and 41954 are distinct types. A single envelope may
-    /// carry both.
-    /// </summary>
-    private SCNavalWarLetterShow _scNavalWarLetterShow = null;
     [global::ProtoBuf.ProtoMember(41953, IsRequired = false, Name=@"scNavalWarLetterShow", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalWarLetterShow scNavalWarLetterShow
@@ -439,7 +324,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalWarLetterShow = value; }
     }
 
-    private SCNavalWarDialogue _scNavalWarDialogue = null;
     [global::ProtoBuf.ProtoMember(41954, IsRequired = false, Name=@"scNavalWarDialogue", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalWarDialogue scNavalWarDialogue
@@ -448,11 +332,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalWarDialogue = value; }
     }
 
-    /// <summary>
-    /// 41955 carries per-player parameters and 41958 carries player information. These two similar
-    /// names are kept apart only by their numbers.
-    /// </summary>
-    private SCNavalWarPlayerParam _scNavalWarPlayerParam = null;
     [global::ProtoBuf.ProtoMember(41955, IsRequired = false, Name=@"scNavalWarPlayerParam", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalWarPlayerParam scNavalWarPlayerParam
@@ -461,7 +340,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalWarPlayerParam = value; }
     }
 
-    private SCNavalTreasureInfo _scNavalTreasureInfo = null;
     [global::ProtoBuf.ProtoMember(41956, IsRequired = false, Name=@"scNavalTreasureInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalTreasureInfo scNavalTreasureInfo
@@ -470,11 +348,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalTreasureInfo = value; }
     }
 
-    /// <summary>
-    /// 41956 describes the treasure state and 41957 carries a random treasure. Their numbers are
-    /// adjacent, so they are easy to confuse when adding fields.
-    /// </summary>
-    private SCNavalRandomTreasure _scNavalRandomTreasure = null;
     [global::ProtoBuf.ProtoMember(41957, IsRequired = false, Name=@"scNavalRandomTreasure", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalRandomTreasure scNavalRandomTreasure
@@ -483,7 +356,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalRandomTreasure = value; }
     }
 
-    private SCNavalPlayerInfo _scNavalPlayerInfo = null;
     [global::ProtoBuf.ProtoMember(41958, IsRequired = false, Name=@"scNavalPlayerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalPlayerInfo scNavalPlayerInfo
@@ -492,7 +364,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalPlayerInfo = value; }
     }
 
-    private SCNavalMysteryMerchant _scNavalMysteryMerchant = null;
     [global::ProtoBuf.ProtoMember(41959, IsRequired = false, Name=@"scNavalMysteryMerchant", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalMysteryMerchant scNavalMysteryMerchant
@@ -501,7 +372,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalMysteryMerchant = value; }
     }
 
-    private SCNavalWarRobotGridInfo _scNavalWarRobotGridInfo = null;
     [global::ProtoBuf.ProtoMember(41960, IsRequired = false, Name=@"scNavalWarRobotGridInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalWarRobotGridInfo scNavalWarRobotGridInfo
@@ -510,11 +380,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalWarRobotGridInfo = value; }
     }
 
-    /// <summary>
-    /// The hit point change push at 41961 may be sent often. Being null when there is no change
-    /// keeps the envelope small.
-    /// </summary>
-    private SCNavalMapObjectHpChange _scNavalMapObjectHpChange = null;
     [global::ProtoBuf.ProtoMember(41961, IsRequired = false, Name=@"scNavalMapObjectHpChange", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalMapObjectHpChange scNavalMapObjectHpChange
@@ -523,10 +388,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalMapObjectHpChange = value; }
     }
 
-    /// <summary>
-    /// Lighthouse data arrives as one message for all lighthouses, not one field for each.
-    /// </summary>
-    private SCAllNavalLightHouseInfo _scAllNavalLightHouseInfo = null;
     [global::ProtoBuf.ProtoMember(41962, IsRequired = false, Name=@"scAllNavalLightHouseInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCAllNavalLightHouseInfo scAllNavalLightHouseInfo
@@ -535,7 +396,6 @@ namespace com.quareno.got.protocol {
       set { _scAllNavalLightHouseInfo = value; }
     }
 
-    private SCNavalWarInfluenceAreaOccupy _scNavalWarInfluenceAreaOccupy = null;
     [global::ProtoBuf.ProtoMember(41963, IsRequired = false, Name=@"scNavalWarInfluenceAreaOccupy", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalWarInfluenceAreaOccupy scNavalWarInfluenceAreaOccupy
@@ -544,7 +404,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalWarInfluenceAreaOccupy = value; }
     }
 
-    private SCUpdateNavalExchangeInfo _scUpdateNavalExchangeInfo = null;
     [global::ProtoBuf.ProtoMember(41964, IsRequired = false, Name=@"scUpdateNavalExchangeInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCUpdateNavalExchangeInfo scUpdateNavalExchangeInfo
@@ -553,11 +412,6 @@ namespace com.quareno.got.protocol {
       set { _scUpdateNavalExchangeInfo = value; }
     }
 
-    /// <summary>
-    /// 41965 is the last naval push number and signals the end of the activity. Clients can check
-    /// this slot independently of the others.
-    /// </summary>
-    private SCNavalWarActivityEnd _scNavalWarActivityEnd = null;
     [global::ProtoBuf.ProtoMember(41965, IsRequired = false, Name=@"scNavalWarActivityEnd", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCNavalWarActivityEnd scNavalWarActivityEnd
@@ -566,10 +420,6 @@ namespace com.quareno.got.protocol {
       set { _scNavalWarActivityEnd = value; }
     }
 
-    /// <summary>
-    /// The ruins block spans 42001 to 42005, with four replies and then the configuration push.
-    /// </summary>
-    private RuinsActivityInfoResponse _ruinsActivityInfoResponse = null;
     [global::ProtoBuf.ProtoMember(42001, IsRequired = false, Name=@"ruinsActivityInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public RuinsActivityInfoResponse ruinsActivityInfoResponse
@@ -578,11 +428,6 @@ namespace com.quareno.got.protocol {
       set { _ruinsActivityInfoResponse = value; }
     }
 
-    /// <summary>
-    /// The ruins lottery, refresh and accumulated reward replies mirror the archery lottery shape,
-    /// but they are separate types with separate numbers and cannot be swapped for those.
-    /// </summary>
-    private RuinsActivityLotteryResponse _ruinsActivityLotteryResponse = null;
     [global::ProtoBuf.ProtoMember(42002, IsRequired = false, Name=@"ruinsActivityLotteryResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public RuinsActivityLotteryResponse ruinsActivityLotteryResponse
@@ -591,7 +436,6 @@ namespace com.quareno.got.protocol {
       set { _ruinsActivityLotteryResponse = value; }
     }
 
-    private RuinsActivityRefreshResponse _ruinsActivityRefreshResponse = null;
     [global::ProtoBuf.ProtoMember(42003, IsRequired = false, Name=@"ruinsActivityRefreshResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public RuinsActivityRefreshResponse ruinsActivityRefreshResponse
@@ -600,11 +444,6 @@ namespace com.quareno.got.protocol {
       set { _ruinsActivityRefreshResponse = value; }
     }
 
-    /// <summary>
-    /// The AccumulateRewardGot naming matches the archery slot at 41819. Only the number decides
-    /// which type is decoded.
-    /// </summary>
-    private RuinsActivityAccumulateRewardGotResponse _ruinsActivityAccumulateRewardGotResponse = null;
     [global::ProtoBuf.ProtoMember(42004, IsRequired = false, Name=@"ruinsActivityAccumulateRewardGotResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public RuinsActivityAccumulateRewardGotResponse ruinsActivityAccumulateRewardGotResponse
@@ -613,11 +452,6 @@ namespace com.quareno.got.protocol {
       set { _ruinsActivityAccumulateRewardGotResponse = value; }
     }
 
-    /// <summary>
-    /// The ruins configuration at 42005 closes that block. The next numbers used are 42015 and
-    /// 42016 for dragon talents, so 42006 to 42014 are unused by this class.
-    /// </summary>
-    private SCRuinsActivityConfig _scRuinsActivityConfig = null;
     [global::ProtoBuf.ProtoMember(42005, IsRequired = false, Name=@"scRuinsActivityConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public SCRuinsActivityConfig scRuinsActivityConfig
@@ -626,10 +460,6 @@ namespace com.quareno.got.protocol {
       set { _scRuinsActivityConfig = value; }
     }
 
-    /// <summary>
-    /// The dragon talent upgrade and reset replies sit at 42015 and 42016.
-    /// </summary>
-    private UpgradeDragonTalentLevelResponse _upgradeDragonTalentLevelResponse = null;
     [global::ProtoBuf.ProtoMember(42015, IsRequired = false, Name=@"upgradeDragonTalentLevelResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public UpgradeDragonTalentLevelResponse upgradeDragonTalentLevelResponse
@@ -638,11 +468,6 @@ namespace com.quareno.got.protocol {
       set { _upgradeDragonTalentLevelResponse = value; }
     }
 
-    /// <summary>
-    /// Resetting dragon talents and resetting naval talents (41906) are unrelated slots with
-    /// different types.
-    /// </summary>
-    private ResetDragonTalentResponse _resetDragonTalentResponse = null;
     [global::ProtoBuf.ProtoMember(42016, IsRequired = false, Name=@"resetDragonTalentResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ResetDragonTalentResponse resetDragonTalentResponse
@@ -651,10 +476,6 @@ namespace com.quareno.got.protocol {
       set { _resetDragonTalentResponse = value; }
     }
 
-    /// <summary>
-    /// The lost place event block begins at 43001 and runs without gaps to 43013.
-    /// </summary>
-    private LostPlaceActivityApplyResponse _lostPlaceActivityApplyResponse = null;
     [global::ProtoBuf.ProtoMember(43001, IsRequired = false, Name=@"lostPlaceActivityApplyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceActivityApplyResponse lostPlaceActivityApplyResponse
@@ -663,11 +484,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceActivityApplyResponse = value; }
     }
 
-    /// <summary>
-    /// The camp setting group uses 43002 for setting, 43003 for getting and 43004 for quitting.
-    /// Each is its own type even though the names share a stem.
-    /// </summary>
-    private LostPlaceActivityMatchCampSettingResponse _lostPlaceActivityMatchCampSettingResponse = null;
     [global::ProtoBuf.ProtoMember(43002, IsRequired = false, Name=@"lostPlaceActivityMatchCampSettingResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceActivityMatchCampSettingResponse lostPlaceActivityMatchCampSettingResponse
@@ -676,11 +492,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceActivityMatchCampSettingResponse = value; }
     }
 
-    /// <summary>
-    /// A reply of the get type at 43003 does not fill the setting slot at 43002. Clients must read
-    /// the slot that matches their request.
-    /// </summary>
-    private LostPlaceActivityMatchCampSettingGetResponse _lostPlaceActivityMatchCampSettingGetResponse = null;
     [global::ProtoBuf.ProtoMember(43003, IsRequired = false, Name=@"lostPlaceActivityMatchCampSettingGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceActivityMatchCampSettingGetResponse lostPlaceActivityMatchCampSettingGetResponse
@@ -689,7 +500,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceActivityMatchCampSettingGetResponse = value; }
     }
 
-    private LostPlaceActivityMatchCampSettingQuitResponse _lostPlaceActivityMatchCampSettingQuitResponse = null;
     [global::ProtoBuf.ProtoMember(43004, IsRequired = false, Name=@"lostPlaceActivityMatchCampSettingQuitResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceActivityMatchCampSettingQuitResponse lostPlaceActivityMatchCampSettingQuitResponse
@@ -698,11 +508,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceActivityMatchCampSettingQuitResponse = value; }
     }
 
-    /// <summary>
-    /// 43005 and 43006 repeat the Get and Got pairing used elsewhere. Keep the numbers attached to
-    /// the right names when editing.
-    /// </summary>
-    private LostPlaceProgressGetResponse _lostPlaceProgressGetResponse = null;
     [global::ProtoBuf.ProtoMember(43005, IsRequired = false, Name=@"lostPlaceProgressGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceProgressGetResponse lostPlaceProgressGetResponse
@@ -711,7 +516,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceProgressGetResponse = value; }
     }
 
-    private LostPlaceProgressGotResponse _lostPlaceProgressGotResponse = null;
     [global::ProtoBuf.ProtoMember(43006, IsRequired = false, Name=@"lostPlaceProgressGotResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceProgressGotResponse lostPlaceProgressGotResponse
@@ -720,11 +524,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceProgressGotResponse = value; }
     }
 
-    /// <summary>
-    /// The rank reply at 43007 and the settlement top reply at 43008 are separate lookups with
-    /// separate slots.
-    /// </summary>
-    private LostPlaceRankGetResponse _lostPlaceRankGetResponse = null;
     [global::ProtoBuf.ProtoMember(43007, IsRequired = false, Name=@"lostPlaceRankGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceRankGetResponse lostPlaceRankGetResponse
@@ -733,7 +532,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceRankGetResponse = value; }
     }
 
-    private GetLostPlaceActivitySettleTopResponse _getLostPlaceActivitySettleTopResponse = null;
     [global::ProtoBuf.ProtoMember(43008, IsRequired = false, Name=@"getLostPlaceActivitySettleTopResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public GetLostPlaceActivitySettleTopResponse getLostPlaceActivitySettleTopResponse
@@ -742,10 +540,6 @@ namespace com.quareno.got.protocol {
       set { _getLostPlaceActivitySettleTopResponse = value; }
     }
 
-    /// <summary>
-    /// The village action replies for fire, declare war and manage occupy 43009 to 43011.
-    /// </summary>
-    private LostPlaceFireVillageResponse _lostPlaceFireVillageResponse = null;
     [global::ProtoBuf.ProtoMember(43009, IsRequired = false, Name=@"lostPlaceFireVillageResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceFireVillageResponse lostPlaceFireVillageResponse
@@ -754,7 +548,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceFireVillageResponse = value; }
     }
 
-    private LostPlaceDeclareWarResponse _lostPlaceDeclareWarResponse = null;
     [global::ProtoBuf.ProtoMember(43010, IsRequired = false, Name=@"lostPlaceDeclareWarResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceDeclareWarResponse lostPlaceDeclareWarResponse
@@ -763,7 +556,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceDeclareWarResponse = value; }
     }
 
-    private LostPlaceManagerVillageResponse _lostPlaceManagerVillageResponse = null;
     [global::ProtoBuf.ProtoMember(43011, IsRequired = false, Name=@"lostPlaceManagerVillageResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceManagerVillageResponse lostPlaceManagerVillageResponse
@@ -772,11 +564,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceManagerVillageResponse = value; }
     }
 
-    /// <summary>
-    /// 43012 lists all commanders and 43013 returns a player search. Both are plain optional
-    /// replies with no push counterpart in this class.
-    /// </summary>
-    private LostPlaceAllCommanderResponse _lostPlaceAllCommanderResponse = null;
     [global::ProtoBuf.ProtoMember(43012, IsRequired = false, Name=@"lostPlaceAllCommanderResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceAllCommanderResponse lostPlaceAllCommanderResponse
@@ -785,11 +572,6 @@ namespace com.quareno.got.protocol {
       set { _lostPlaceAllCommanderResponse = value; }
     }
 
-    /// <summary>
-    /// 43013 is the highest number declared in this class. A new field can take any unused number,
-    /// in or outside these blocks, as long as it stays below the protobuf maximum of 536870911.
-    /// </summary>
-    private LostPlaceSearchPlayerResponse _lostPlaceSearchPlayerResponse = null;
     [global::ProtoBuf.ProtoMember(43013, IsRequired = false, Name=@"lostPlaceSearchPlayerResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public LostPlaceSearchPlayerResponse lostPlaceSearchPlayerResponse

@@ -3,7 +3,6 @@
 #endregion
 namespace com.quareno.got.protocol
 {
-    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"SCMessage_2")]
     public partial class SCMessage_2 : global::ProtoBuf.IExtensible
     {
         [global::ProtoBuf.ProtoMember(40927, IsRequired = false, Name = @"nkInvadeNightKingInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]

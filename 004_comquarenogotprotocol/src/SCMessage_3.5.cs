@@ -3,13 +3,6 @@ namespace com.quareno.got.protocol
   public partial class SCMessage_3 : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// Every member of this class is an optional sub-message. A null field is left out when the
-    /// message is written, and it stays null after a read when the sender left it out. Nothing here
-    /// stops several fields from being set at once. A handler must therefore test each field it
-    /// cares about for null, and must not assume that exactly one is present.
-    /// </summary>
-    private com.quareno.got.protocol.GetAdviserExploreInfoResponse _getAdviserExploreInfoResponse = null;
-    /// <summary>
     /// The number in ProtoMember is the field's identity on the wire, not the property name.
     /// Changing it, or reusing it for another type, makes old and new peers misread each other's
     /// data. Numbers must stay unique within this class.
@@ -26,11 +19,6 @@ namespace com.quareno.got.protocol
       set { _getAdviserExploreInfoResponse = value; }
     }
     /// <summary>
-    /// Members follow the field numbers from 1 upward with no gaps. A new member should take an
-    /// unused number, and an existing number should never be given a different type.
-    /// </summary>
-    private com.quareno.got.protocol.AdviserExploreStartResponse _adviserExploreStartResponse = null;
-    /// <summary>
     /// IsRequired = false is why a missing field causes no error. Marking it required would make a
     /// read fail whenever the server omits this reply.
     /// </summary>
@@ -41,11 +29,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreStartResponse; }
       set { _adviserExploreStartResponse = value; }
     }
-    /// <summary>
-    /// The adviser-explore replies and notices run through field 26, and each has its own number.
-    /// Two fields reusing one message type would still need separate numbers.
-    /// </summary>
-    private com.quareno.got.protocol.AdviserExploreEventSpeedUpResponse _adviserExploreEventSpeedUpResponse = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"adviserExploreEventSpeedUpResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreEventSpeedUpResponse))]
     public com.quareno.got.protocol.AdviserExploreEventSpeedUpResponse adviserExploreEventSpeedUpResponse
@@ -53,7 +36,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreEventSpeedUpResponse; }
       set { _adviserExploreEventSpeedUpResponse = value; }
     }
-    private com.quareno.got.protocol.AdviserExploreEventUseResponse _adviserExploreEventUseResponse = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"adviserExploreEventUseResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreEventUseResponse))]
     public com.quareno.got.protocol.AdviserExploreEventUseResponse adviserExploreEventUseResponse
@@ -61,11 +43,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreEventUseResponse; }
       set { _adviserExploreEventUseResponse = value; }
     }
-    /// <summary>
-    /// When a field arrives more than once in the same stream, protobuf-net merges the later
-    /// occurrence into the instance already held rather than replacing it.
-    /// </summary>
-    private com.quareno.got.protocol.AdviserExploreEventFightResponse _adviserExploreEventFightResponse = null;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"adviserExploreEventFightResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreEventFightResponse))]
     public com.quareno.got.protocol.AdviserExploreEventFightResponse adviserExploreEventFightResponse
@@ -73,7 +50,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreEventFightResponse; }
       set { _adviserExploreEventFightResponse = value; }
     }
-    private com.quareno.got.protocol.AdviserExploreEventStopResponse _adviserExploreEventStopResponse = null;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"adviserExploreEventStopResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreEventStopResponse))]
     public com.quareno.got.protocol.AdviserExploreEventStopResponse adviserExploreEventStopResponse
@@ -81,7 +57,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreEventStopResponse; }
       set { _adviserExploreEventStopResponse = value; }
     }
-    private com.quareno.got.protocol.ReceiveAdviserExploreRewardResponse _receiveAdviserExploreRewardResponse = null;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"receiveAdviserExploreRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.ReceiveAdviserExploreRewardResponse))]
     public com.quareno.got.protocol.ReceiveAdviserExploreRewardResponse receiveAdviserExploreRewardResponse
@@ -89,7 +64,6 @@ namespace com.quareno.got.protocol
       get { return _receiveAdviserExploreRewardResponse; }
       set { _receiveAdviserExploreRewardResponse = value; }
     }
-    private com.quareno.got.protocol.GetAdviserExploreHistoryResponse _getAdviserExploreHistoryResponse = null;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"getAdviserExploreHistoryResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetAdviserExploreHistoryResponse))]
     public com.quareno.got.protocol.GetAdviserExploreHistoryResponse getAdviserExploreHistoryResponse
@@ -97,12 +71,6 @@ namespace com.quareno.got.protocol
       get { return _getAdviserExploreHistoryResponse; }
       set { _getAdviserExploreHistoryResponse = value; }
     }
-    /// <summary>
-    /// This field and its property start with a capital letter, unlike most others. The Name string
-    /// in the attribute matches that spelling, and schema output keeps this exact case. The wire
-    /// format only uses the number, so a rename here would not break decoding.
-    /// </summary>
-    private com.quareno.got.protocol.AdviserExploreBaseInfoResponse _AdviserExploreBaseInfoResponse = null;
     /// <summary>
     /// The Name string is used when protobuf-net generates a schema or matches by name. Binary
     /// reads and writes go by the number alone.
@@ -114,7 +82,6 @@ namespace com.quareno.got.protocol
       get { return _AdviserExploreBaseInfoResponse; }
       set { _AdviserExploreBaseInfoResponse = value; }
     }
-    private com.quareno.got.protocol.AdviserExploreTeamChatShareResponse _adviserExploreTeamChatShareResponse = null;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"adviserExploreTeamChatShareResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreTeamChatShareResponse))]
     public com.quareno.got.protocol.AdviserExploreTeamChatShareResponse adviserExploreTeamChatShareResponse
@@ -122,11 +89,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreTeamChatShareResponse; }
       set { _adviserExploreTeamChatShareResponse = value; }
     }
-    /// <summary>
-    /// This field also has a capitalized name, and its Name string matches that spelling exactly.
-    /// Keep the two in step if either is changed.
-    /// </summary>
-    private com.quareno.got.protocol.AdviserExploreSetTaskIdResponse _AdviserExploreSetTaskIdResponse = null;
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"AdviserExploreSetTaskIdResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreSetTaskIdResponse))]
     public com.quareno.got.protocol.AdviserExploreSetTaskIdResponse AdviserExploreSetTaskIdResponse
@@ -134,7 +96,6 @@ namespace com.quareno.got.protocol
       get { return _AdviserExploreSetTaskIdResponse; }
       set { _AdviserExploreSetTaskIdResponse = value; }
     }
-    private com.quareno.got.protocol.GetAdviserExploreWorldIdToExploreIdResponse _getAdviserExploreWorldIdToExploreIdResponse = null;
     [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"getAdviserExploreWorldIdToExploreIdResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetAdviserExploreWorldIdToExploreIdResponse))]
     public com.quareno.got.protocol.GetAdviserExploreWorldIdToExploreIdResponse getAdviserExploreWorldIdToExploreIdResponse
@@ -142,7 +103,6 @@ namespace com.quareno.got.protocol
       get { return _getAdviserExploreWorldIdToExploreIdResponse; }
       set { _getAdviserExploreWorldIdToExploreIdResponse = value; }
     }
-    private com.quareno.got.protocol.AdviserExploreEventChatResponse _adviserExploreEventChatResponse = null;
     [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"adviserExploreEventChatResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreEventChatResponse))]
     public com.quareno.got.protocol.AdviserExploreEventChatResponse adviserExploreEventChatResponse
@@ -150,7 +110,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreEventChatResponse; }
       set { _adviserExploreEventChatResponse = value; }
     }
-    private com.quareno.got.protocol.GetAdviserExplorePlayerEventInfoResponse _getAdviserExplorePlayerEventInfoResponse = null;
     [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"getAdviserExplorePlayerEventInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetAdviserExplorePlayerEventInfoResponse))]
     public com.quareno.got.protocol.GetAdviserExplorePlayerEventInfoResponse getAdviserExplorePlayerEventInfoResponse
@@ -158,7 +117,6 @@ namespace com.quareno.got.protocol
       get { return _getAdviserExplorePlayerEventInfoResponse; }
       set { _getAdviserExplorePlayerEventInfoResponse = value; }
     }
-    private com.quareno.got.protocol.AdviserExploreEventChatRandomRewardResponse _adviserExploreEventChatRandomRewardResponse = null;
     [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"adviserExploreEventChatRandomRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreEventChatRandomRewardResponse))]
     public com.quareno.got.protocol.AdviserExploreEventChatRandomRewardResponse adviserExploreEventChatRandomRewardResponse
@@ -166,7 +124,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreEventChatRandomRewardResponse; }
       set { _adviserExploreEventChatRandomRewardResponse = value; }
     }
-    private com.quareno.got.protocol.GetAdviserExploreEndRewardInfoResponse _getAdviserExploreEndRewardInfoResponse = null;
     [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"getAdviserExploreEndRewardInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetAdviserExploreEndRewardInfoResponse))]
     public com.quareno.got.protocol.GetAdviserExploreEndRewardInfoResponse getAdviserExploreEndRewardInfoResponse
@@ -174,7 +131,6 @@ namespace com.quareno.got.protocol
       get { return _getAdviserExploreEndRewardInfoResponse; }
       set { _getAdviserExploreEndRewardInfoResponse = value; }
     }
-    private com.quareno.got.protocol.AdviserSetHeroResponse _adviserSetHeroResponse = null;
     [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"adviserSetHeroResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserSetHeroResponse))]
     public com.quareno.got.protocol.AdviserSetHeroResponse adviserSetHeroResponse
@@ -182,11 +138,6 @@ namespace com.quareno.got.protocol
       get { return _adviserSetHeroResponse; }
       set { _adviserSetHeroResponse = value; }
     }
-    /// <summary>
-    /// Fields whose type starts with SC are server-pushed notices rather than replies. They sit in
-    /// the same numbering space, so the same uniqueness rule applies.
-    /// </summary>
-    private com.quareno.got.protocol.SCAdviserExploreTeamAsset _scAdviserExploreTeamAsset = null;
     [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"scAdviserExploreTeamAsset", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCAdviserExploreTeamAsset))]
     public com.quareno.got.protocol.SCAdviserExploreTeamAsset scAdviserExploreTeamAsset
@@ -194,7 +145,6 @@ namespace com.quareno.got.protocol
       get { return _scAdviserExploreTeamAsset; }
       set { _scAdviserExploreTeamAsset = value; }
     }
-    private com.quareno.got.protocol.SCAdviserExploreTeamInfo _scAdviserExploreTeamInfo = null;
     [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"scAdviserExploreTeamInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCAdviserExploreTeamInfo))]
     public com.quareno.got.protocol.SCAdviserExploreTeamInfo scAdviserExploreTeamInfo
@@ -202,7 +152,6 @@ namespace com.quareno.got.protocol
       get { return _scAdviserExploreTeamInfo; }
       set { _scAdviserExploreTeamInfo = value; }
     }
-    private com.quareno.got.protocol.SCAdviserExploreInfo _scAdviserExploreInfo = null;
     [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"scAdviserExploreInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCAdviserExploreInfo))]
     public com.quareno.got.protocol.SCAdviserExploreInfo scAdviserExploreInfo
@@ -210,7 +159,6 @@ namespace com.quareno.got.protocol
       get { return _scAdviserExploreInfo; }
       set { _scAdviserExploreInfo = value; }
     }
-    private com.quareno.got.protocol.SCAdviserExploreEndInfo _scAdviserExploreEndInfo = null;
     [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"scAdviserExploreEndInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCAdviserExploreEndInfo))]
     public com.quareno.got.protocol.SCAdviserExploreEndInfo scAdviserExploreEndInfo
@@ -218,7 +166,6 @@ namespace com.quareno.got.protocol
       get { return _scAdviserExploreEndInfo; }
       set { _scAdviserExploreEndInfo = value; }
     }
-    private com.quareno.got.protocol.AdviserItemConversionResponse _adviserItemConversionResponse = null;
     [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"adviserItemConversionResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserItemConversionResponse))]
     public com.quareno.got.protocol.AdviserItemConversionResponse adviserItemConversionResponse
@@ -226,7 +173,6 @@ namespace com.quareno.got.protocol
       get { return _adviserItemConversionResponse; }
       set { _adviserItemConversionResponse = value; }
     }
-    private com.quareno.got.protocol.GetShareBattleMailResponse _getShareBattleMailResponse = null;
     [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"getShareBattleMailResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetShareBattleMailResponse))]
     public com.quareno.got.protocol.GetShareBattleMailResponse getShareBattleMailResponse
@@ -234,7 +180,6 @@ namespace com.quareno.got.protocol
       get { return _getShareBattleMailResponse; }
       set { _getShareBattleMailResponse = value; }
     }
-    private com.quareno.got.protocol.AdviserExploreAutoStartResponse _adviserExploreAutoStartResponse = null;
     [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"adviserExploreAutoStartResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreAutoStartResponse))]
     public com.quareno.got.protocol.AdviserExploreAutoStartResponse adviserExploreAutoStartResponse
@@ -242,7 +187,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreAutoStartResponse; }
       set { _adviserExploreAutoStartResponse = value; }
     }
-    private com.quareno.got.protocol.AdviserExploreSpeedUpResponse _adviserExploreSpeedUpResponse = null;
     [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"adviserExploreSpeedUpResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AdviserExploreSpeedUpResponse))]
     public com.quareno.got.protocol.AdviserExploreSpeedUpResponse adviserExploreSpeedUpResponse
@@ -250,7 +194,6 @@ namespace com.quareno.got.protocol
       get { return _adviserExploreSpeedUpResponse; }
       set { _adviserExploreSpeedUpResponse = value; }
     }
-    private com.quareno.got.protocol.BuyAdviserExploreSpeedUpItemResponse _buyAdviserExploreSpeedUpItemResponse = null;
     [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"buyAdviserExploreSpeedUpItemResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.BuyAdviserExploreSpeedUpItemResponse))]
     public com.quareno.got.protocol.BuyAdviserExploreSpeedUpItemResponse buyAdviserExploreSpeedUpItemResponse
@@ -258,11 +201,6 @@ namespace com.quareno.got.protocol
       get { return _buyAdviserExploreSpeedUpItemResponse; }
       set { _buyAdviserExploreSpeedUpItemResponse = value; }
     }
-    /// <summary>
-    /// The ruin guard war members take fields 27 through 51. Inserting a new member in the middle
-    /// of this group still requires a fresh number, not a renumbering of later fields.
-    /// </summary>
-    private com.quareno.got.protocol.GetRuinGuardAllWarObResponse _getRuinGuardAllWarObResponse = null;
     [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"getRuinGuardAllWarObResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetRuinGuardAllWarObResponse))]
     public com.quareno.got.protocol.GetRuinGuardAllWarObResponse getRuinGuardAllWarObResponse
@@ -270,7 +208,6 @@ namespace com.quareno.got.protocol
       get { return _getRuinGuardAllWarObResponse; }
       set { _getRuinGuardAllWarObResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardWarEnemyCampPlayerResponse _ruinGuardWarEnemyCampPlayerResponse = null;
     [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"ruinGuardWarEnemyCampPlayerResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardWarEnemyCampPlayerResponse))]
     public com.quareno.got.protocol.RuinGuardWarEnemyCampPlayerResponse ruinGuardWarEnemyCampPlayerResponse
@@ -278,7 +215,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardWarEnemyCampPlayerResponse; }
       set { _ruinGuardWarEnemyCampPlayerResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardWarShopInfoResponse _ruinGuardWarShopInfoResponse = null;
     [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"ruinGuardWarShopInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardWarShopInfoResponse))]
     public com.quareno.got.protocol.RuinGuardWarShopInfoResponse ruinGuardWarShopInfoResponse
@@ -286,7 +222,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardWarShopInfoResponse; }
       set { _ruinGuardWarShopInfoResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardWarShopBuyResponse _ruinGuardWarShopBuyResponse = null;
     [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"ruinGuardWarShopBuyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardWarShopBuyResponse))]
     public com.quareno.got.protocol.RuinGuardWarShopBuyResponse ruinGuardWarShopBuyResponse
@@ -294,7 +229,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardWarShopBuyResponse; }
       set { _ruinGuardWarShopBuyResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardWarRankResponse _ruinGuardWarRankResponse = null;
     [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"ruinGuardWarRankResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardWarRankResponse))]
     public com.quareno.got.protocol.RuinGuardWarRankResponse ruinGuardWarRankResponse
@@ -302,7 +236,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardWarRankResponse; }
       set { _ruinGuardWarRankResponse = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardActivityInfo _scRuinGuardActivityInfo = null;
     [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"scRuinGuardActivityInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardActivityInfo))]
     public com.quareno.got.protocol.SCRuinGuardActivityInfo scRuinGuardActivityInfo
@@ -310,7 +243,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardActivityInfo; }
       set { _scRuinGuardActivityInfo = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardWarBattleShow _scRuinGuardWarBattleShow = null;
     [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"scRuinGuardWarBattleShow", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardWarBattleShow))]
     public com.quareno.got.protocol.SCRuinGuardWarBattleShow scRuinGuardWarBattleShow
@@ -318,7 +250,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardWarBattleShow; }
       set { _scRuinGuardWarBattleShow = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardWarBattleResult _scRuinGuardWarBattleResult = null;
     [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"scRuinGuardWarBattleResult", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardWarBattleResult))]
     public com.quareno.got.protocol.SCRuinGuardWarBattleResult scRuinGuardWarBattleResult
@@ -326,11 +257,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardWarBattleResult; }
       set { _scRuinGuardWarBattleResult = value; }
     }
-    /// <summary>
-    /// This member falls inside the ruin guard group by number. Its position in the file does not
-    /// affect encoding, which depends only on the field number.
-    /// </summary>
-    private com.quareno.got.protocol.SCBarrenScore _scBarrenScore = null;
     [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"scBarrenScore", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCBarrenScore))]
     public com.quareno.got.protocol.SCBarrenScore scBarrenScore
@@ -338,7 +264,6 @@ namespace com.quareno.got.protocol
       get { return _scBarrenScore; }
       set { _scBarrenScore = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardWarMyKillSoldier _scRuinGuardWarMyKillSoldier = null;
     [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"scRuinGuardWarMyKillSoldier", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardWarMyKillSoldier))]
     public com.quareno.got.protocol.SCRuinGuardWarMyKillSoldier scRuinGuardWarMyKillSoldier
@@ -346,7 +271,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardWarMyKillSoldier; }
       set { _scRuinGuardWarMyKillSoldier = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardCampBuffInfo _scRuinGuardCampBuffInfo = null;
     [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name=@"scRuinGuardCampBuffInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardCampBuffInfo))]
     public com.quareno.got.protocol.SCRuinGuardCampBuffInfo scRuinGuardCampBuffInfo
@@ -354,7 +278,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardCampBuffInfo; }
       set { _scRuinGuardCampBuffInfo = value; }
     }
-    private com.quareno.got.protocol.RuinGuardPersonScoreResponse _ruinGuardPersonScoreResponse = null;
     [global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"ruinGuardPersonScoreResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardPersonScoreResponse))]
     public com.quareno.got.protocol.RuinGuardPersonScoreResponse ruinGuardPersonScoreResponse
@@ -362,7 +285,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardPersonScoreResponse; }
       set { _ruinGuardPersonScoreResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardReceiveStageRewardResponse _ruinGuardReceiveStageRewardResponse = null;
     [global::ProtoBuf.ProtoMember(39, IsRequired = false, Name=@"ruinGuardReceiveStageRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardReceiveStageRewardResponse))]
     public com.quareno.got.protocol.RuinGuardReceiveStageRewardResponse ruinGuardReceiveStageRewardResponse
@@ -370,7 +292,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardReceiveStageRewardResponse; }
       set { _ruinGuardReceiveStageRewardResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardDemolishResponse _ruinGuardDemolishResponse = null;
     [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"ruinGuardDemolishResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardDemolishResponse))]
     public com.quareno.got.protocol.RuinGuardDemolishResponse ruinGuardDemolishResponse
@@ -378,7 +299,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardDemolishResponse; }
       set { _ruinGuardDemolishResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardAllianceSkillResponse _ruinGuardAllianceSkillResponse = null;
     [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"ruinGuardAllianceSkillResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardAllianceSkillResponse))]
     public com.quareno.got.protocol.RuinGuardAllianceSkillResponse ruinGuardAllianceSkillResponse
@@ -386,7 +306,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardAllianceSkillResponse; }
       set { _ruinGuardAllianceSkillResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardUseSkillResponse _ruinGuardUseSkillResponse = null;
     [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"ruinGuardUseSkillResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardUseSkillResponse))]
     public com.quareno.got.protocol.RuinGuardUseSkillResponse ruinGuardUseSkillResponse
@@ -394,7 +313,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardUseSkillResponse; }
       set { _ruinGuardUseSkillResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardLogResponse _ruinGuardLogResponse = null;
     [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"ruinGuardLogResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardLogResponse))]
     public com.quareno.got.protocol.RuinGuardLogResponse ruinGuardLogResponse
@@ -402,7 +320,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardLogResponse; }
       set { _ruinGuardLogResponse = value; }
     }
-    private com.quareno.got.protocol.RuinGuardReadLogResponse _ruinGuardReadLogResponse = null;
     [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"ruinGuardReadLogResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RuinGuardReadLogResponse))]
     public com.quareno.got.protocol.RuinGuardReadLogResponse ruinGuardReadLogResponse
@@ -410,7 +327,6 @@ namespace com.quareno.got.protocol
       get { return _ruinGuardReadLogResponse; }
       set { _ruinGuardReadLogResponse = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardAllianceMat _scRuinGuardAllianceMat = null;
     [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"scRuinGuardAllianceMat", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardAllianceMat))]
     public com.quareno.got.protocol.SCRuinGuardAllianceMat scRuinGuardAllianceMat
@@ -418,7 +334,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardAllianceMat; }
       set { _scRuinGuardAllianceMat = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardPersonScore _scRuinGuardPersonScore = null;
     [global::ProtoBuf.ProtoMember(46, IsRequired = false, Name=@"scRuinGuardPersonScore", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardPersonScore))]
     public com.quareno.got.protocol.SCRuinGuardPersonScore scRuinGuardPersonScore
@@ -426,7 +341,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardPersonScore; }
       set { _scRuinGuardPersonScore = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardAllianceSkillInfo _scRuinGuardAllianceSkillInfo = null;
     [global::ProtoBuf.ProtoMember(47, IsRequired = false, Name=@"scRuinGuardAllianceSkillInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardAllianceSkillInfo))]
     public com.quareno.got.protocol.SCRuinGuardAllianceSkillInfo scRuinGuardAllianceSkillInfo
@@ -434,7 +348,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardAllianceSkillInfo; }
       set { _scRuinGuardAllianceSkillInfo = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardBuildingAttackInfo _scRuinGuardBuildingAttackInfo = null;
     [global::ProtoBuf.ProtoMember(48, IsRequired = false, Name=@"scRuinGuardBuildingAttackInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardBuildingAttackInfo))]
     public com.quareno.got.protocol.SCRuinGuardBuildingAttackInfo scRuinGuardBuildingAttackInfo
@@ -442,7 +355,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardBuildingAttackInfo; }
       set { _scRuinGuardBuildingAttackInfo = value; }
     }
-    private com.quareno.got.protocol.SCUseRuinGuardAllianceSkill _scUseRuinGuardAllianceSkill = null;
     [global::ProtoBuf.ProtoMember(49, IsRequired = false, Name=@"scUseRuinGuardAllianceSkill", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCUseRuinGuardAllianceSkill))]
     public com.quareno.got.protocol.SCUseRuinGuardAllianceSkill scUseRuinGuardAllianceSkill
@@ -450,7 +362,6 @@ namespace com.quareno.got.protocol
       get { return _scUseRuinGuardAllianceSkill; }
       set { _scUseRuinGuardAllianceSkill = value; }
     }
-    private com.quareno.got.protocol.SCNewRuinGuardLog _scNewRuinGuardLog = null;
     [global::ProtoBuf.ProtoMember(50, IsRequired = false, Name=@"scNewRuinGuardLog", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCNewRuinGuardLog))]
     public com.quareno.got.protocol.SCNewRuinGuardLog scNewRuinGuardLog
@@ -458,7 +369,6 @@ namespace com.quareno.got.protocol
       get { return _scNewRuinGuardLog; }
       set { _scNewRuinGuardLog = value; }
     }
-    private com.quareno.got.protocol.SCRuinGuardBuildFlag _scRuinGuardBuildFlag = null;
     [global::ProtoBuf.ProtoMember(51, IsRequired = false, Name=@"scRuinGuardBuildFlag", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCRuinGuardBuildFlag))]
     public com.quareno.got.protocol.SCRuinGuardBuildFlag scRuinGuardBuildFlag
@@ -466,10 +376,6 @@ namespace com.quareno.got.protocol
       get { return _scRuinGuardBuildFlag; }
       set { _scRuinGuardBuildFlag = value; }
     }
-    /// <summary>
-    /// The seven god trial and exchange members take fields 52 through 65.
-    /// </summary>
-    private com.quareno.got.protocol.GetSevenGodTrialsInfoResponse _getSevenGodTrialsInfoResponse = null;
     [global::ProtoBuf.ProtoMember(52, IsRequired = false, Name=@"getSevenGodTrialsInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetSevenGodTrialsInfoResponse))]
     public com.quareno.got.protocol.GetSevenGodTrialsInfoResponse getSevenGodTrialsInfoResponse
@@ -477,7 +383,6 @@ namespace com.quareno.got.protocol
       get { return _getSevenGodTrialsInfoResponse; }
       set { _getSevenGodTrialsInfoResponse = value; }
     }
-    private com.quareno.got.protocol.GetSevenGodSelfExchangeInfoResponse _getSevenGodSelfExchangeInfoResponse = null;
     [global::ProtoBuf.ProtoMember(53, IsRequired = false, Name=@"getSevenGodSelfExchangeInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetSevenGodSelfExchangeInfoResponse))]
     public com.quareno.got.protocol.GetSevenGodSelfExchangeInfoResponse getSevenGodSelfExchangeInfoResponse
@@ -485,7 +390,6 @@ namespace com.quareno.got.protocol
       get { return _getSevenGodSelfExchangeInfoResponse; }
       set { _getSevenGodSelfExchangeInfoResponse = value; }
     }
-    private com.quareno.got.protocol.GetSevenGodHubExchangeInfoResponse _getSevenGodHubExchangeInfoResponse = null;
     [global::ProtoBuf.ProtoMember(54, IsRequired = false, Name=@"getSevenGodHubExchangeInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetSevenGodHubExchangeInfoResponse))]
     public com.quareno.got.protocol.GetSevenGodHubExchangeInfoResponse getSevenGodHubExchangeInfoResponse
@@ -493,7 +397,6 @@ namespace com.quareno.got.protocol
       get { return _getSevenGodHubExchangeInfoResponse; }
       set { _getSevenGodHubExchangeInfoResponse = value; }
     }
-    private com.quareno.got.protocol.PublishSevenGodExchangeResponse _publishSevenGodExchangeResponse = null;
     [global::ProtoBuf.ProtoMember(55, IsRequired = false, Name=@"publishSevenGodExchangeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.PublishSevenGodExchangeResponse))]
     public com.quareno.got.protocol.PublishSevenGodExchangeResponse publishSevenGodExchangeResponse
@@ -501,7 +404,6 @@ namespace com.quareno.got.protocol
       get { return _publishSevenGodExchangeResponse; }
       set { _publishSevenGodExchangeResponse = value; }
     }
-    private com.quareno.got.protocol.CancelSevenGodExchangeResponse _cancelSevenGodExchangeResponse = null;
     [global::ProtoBuf.ProtoMember(56, IsRequired = false, Name=@"cancelSevenGodExchangeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.CancelSevenGodExchangeResponse))]
     public com.quareno.got.protocol.CancelSevenGodExchangeResponse cancelSevenGodExchangeResponse
@@ -509,7 +411,6 @@ namespace com.quareno.got.protocol
       get { return _cancelSevenGodExchangeResponse; }
       set { _cancelSevenGodExchangeResponse = value; }
     }
-    private com.quareno.got.protocol.UseSevenGodExchangeResponse _useSevenGodExchangeResponse = null;
     [global::ProtoBuf.ProtoMember(57, IsRequired = false, Name=@"useSevenGodExchangeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.UseSevenGodExchangeResponse))]
     public com.quareno.got.protocol.UseSevenGodExchangeResponse useSevenGodExchangeResponse
@@ -517,7 +418,6 @@ namespace com.quareno.got.protocol
       get { return _useSevenGodExchangeResponse; }
       set { _useSevenGodExchangeResponse = value; }
     }
-    private com.quareno.got.protocol.GetSevenGodOfferInfoResponse _getSevenGodOfferInfoResponse = null;
     [global::ProtoBuf.ProtoMember(58, IsRequired = false, Name=@"getSevenGodOfferInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetSevenGodOfferInfoResponse))]
     public com.quareno.got.protocol.GetSevenGodOfferInfoResponse getSevenGodOfferInfoResponse
@@ -525,7 +425,6 @@ namespace com.quareno.got.protocol
       get { return _getSevenGodOfferInfoResponse; }
       set { _getSevenGodOfferInfoResponse = value; }
     }
-    private com.quareno.got.protocol.DonateSevenGodOfferResponse _donateSevenGodOfferResponse = null;
     [global::ProtoBuf.ProtoMember(59, IsRequired = false, Name=@"donateSevenGodOfferResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.DonateSevenGodOfferResponse))]
     public com.quareno.got.protocol.DonateSevenGodOfferResponse donateSevenGodOfferResponse
@@ -533,7 +432,6 @@ namespace com.quareno.got.protocol
       get { return _donateSevenGodOfferResponse; }
       set { _donateSevenGodOfferResponse = value; }
     }
-    private com.quareno.got.protocol.ReceiveSevenGodRewardResponse _receiveSevenGodRewardResponse = null;
     [global::ProtoBuf.ProtoMember(60, IsRequired = false, Name=@"receiveSevenGodRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.ReceiveSevenGodRewardResponse))]
     public com.quareno.got.protocol.ReceiveSevenGodRewardResponse receiveSevenGodRewardResponse
@@ -541,7 +439,6 @@ namespace com.quareno.got.protocol
       get { return _receiveSevenGodRewardResponse; }
       set { _receiveSevenGodRewardResponse = value; }
     }
-    private com.quareno.got.protocol.GetSevenGodExchangeLogResponse _getSevenGodExchangeLogResponse = null;
     [global::ProtoBuf.ProtoMember(61, IsRequired = false, Name=@"getSevenGodExchangeLogResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetSevenGodExchangeLogResponse))]
     public com.quareno.got.protocol.GetSevenGodExchangeLogResponse getSevenGodExchangeLogResponse
@@ -549,7 +446,6 @@ namespace com.quareno.got.protocol
       get { return _getSevenGodExchangeLogResponse; }
       set { _getSevenGodExchangeLogResponse = value; }
     }
-    private com.quareno.got.protocol.SevenGodExchangeChatShareResponse _sevenGodExchangeChatShareResponse = null;
     [global::ProtoBuf.ProtoMember(62, IsRequired = false, Name=@"sevenGodExchangeChatShareResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SevenGodExchangeChatShareResponse))]
     public com.quareno.got.protocol.SevenGodExchangeChatShareResponse sevenGodExchangeChatShareResponse
@@ -557,7 +453,6 @@ namespace com.quareno.got.protocol
       get { return _sevenGodExchangeChatShareResponse; }
       set { _sevenGodExchangeChatShareResponse = value; }
     }
-    private com.quareno.got.protocol.GetSevenGodExchangeInfoByIdResponse _getSevenGodExchangeInfoByIdResponse = null;
     [global::ProtoBuf.ProtoMember(63, IsRequired = false, Name=@"getSevenGodExchangeInfoByIdResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetSevenGodExchangeInfoByIdResponse))]
     public com.quareno.got.protocol.GetSevenGodExchangeInfoByIdResponse getSevenGodExchangeInfoByIdResponse
@@ -565,7 +460,6 @@ namespace com.quareno.got.protocol
       get { return _getSevenGodExchangeInfoByIdResponse; }
       set { _getSevenGodExchangeInfoByIdResponse = value; }
     }
-    private com.quareno.got.protocol.SCSevenGodBaseInfo _scSevenGodBaseInfo = null;
     [global::ProtoBuf.ProtoMember(64, IsRequired = false, Name=@"scSevenGodBaseInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCSevenGodBaseInfo))]
     public com.quareno.got.protocol.SCSevenGodBaseInfo scSevenGodBaseInfo
@@ -573,7 +467,6 @@ namespace com.quareno.got.protocol
       get { return _scSevenGodBaseInfo; }
       set { _scSevenGodBaseInfo = value; }
     }
-    private com.quareno.got.protocol.SCAllianceSevenGodScoreInfo _scAllianceSevenGodScoreInfo = null;
     [global::ProtoBuf.ProtoMember(65, IsRequired = false, Name=@"scAllianceSevenGodScoreInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCAllianceSevenGodScoreInfo))]
     public com.quareno.got.protocol.SCAllianceSevenGodScoreInfo scAllianceSevenGodScoreInfo
@@ -581,11 +474,6 @@ namespace com.quareno.got.protocol
       get { return _scAllianceSevenGodScoreInfo; }
       set { _scAllianceSevenGodScoreInfo = value; }
     }
-    /// <summary>
-    /// After this point the members come from unrelated features. Grouping by feature is only a
-    /// matter of layout, and the wire order follows field numbers.
-    /// </summary>
-    private com.quareno.got.protocol.GenerateVerificationRechargeResponse _generateVerificationRechargeResponse = null;
     [global::ProtoBuf.ProtoMember(66, IsRequired = false, Name=@"generateVerificationRechargeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GenerateVerificationRechargeResponse))]
     public com.quareno.got.protocol.GenerateVerificationRechargeResponse generateVerificationRechargeResponse
@@ -593,7 +481,6 @@ namespace com.quareno.got.protocol
       get { return _generateVerificationRechargeResponse; }
       set { _generateVerificationRechargeResponse = value; }
     }
-    private com.quareno.got.protocol.SCG123CreateRoleLog _scG123CreateRoleLog = null;
     [global::ProtoBuf.ProtoMember(67, IsRequired = false, Name=@"scG123CreateRoleLog", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCG123CreateRoleLog))]
     public com.quareno.got.protocol.SCG123CreateRoleLog scG123CreateRoleLog
@@ -601,7 +488,6 @@ namespace com.quareno.got.protocol
       get { return _scG123CreateRoleLog; }
       set { _scG123CreateRoleLog = value; }
     }
-    private com.quareno.got.protocol.GetGrandLordImmigrateInfoResponse _getGrandLordImmigrateInfoResponse = null;
     [global::ProtoBuf.ProtoMember(68, IsRequired = false, Name=@"getGrandLordImmigrateInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetGrandLordImmigrateInfoResponse))]
     public com.quareno.got.protocol.GetGrandLordImmigrateInfoResponse getGrandLordImmigrateInfoResponse
@@ -609,7 +495,6 @@ namespace com.quareno.got.protocol
       get { return _getGrandLordImmigrateInfoResponse; }
       set { _getGrandLordImmigrateInfoResponse = value; }
     }
-    private com.quareno.got.protocol.GetWorldGrandLordOpenInfoResponse _getWorldGrandLordOpenInfoResponse = null;
     [global::ProtoBuf.ProtoMember(69, IsRequired = false, Name=@"getWorldGrandLordOpenInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetWorldGrandLordOpenInfoResponse))]
     public com.quareno.got.protocol.GetWorldGrandLordOpenInfoResponse getWorldGrandLordOpenInfoResponse
@@ -617,7 +502,6 @@ namespace com.quareno.got.protocol
       get { return _getWorldGrandLordOpenInfoResponse; }
       set { _getWorldGrandLordOpenInfoResponse = value; }
     }
-    private com.quareno.got.protocol.RandomWildManResponse _randomWildManResponse = null;
     [global::ProtoBuf.ProtoMember(70, IsRequired = false, Name=@"randomWildManResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RandomWildManResponse))]
     public com.quareno.got.protocol.RandomWildManResponse randomWildManResponse
@@ -625,7 +509,6 @@ namespace com.quareno.got.protocol
       get { return _randomWildManResponse; }
       set { _randomWildManResponse = value; }
     }
-    private com.quareno.got.protocol.NewPveQuickSweepResponse _newPveQuickSweepResponse = null;
     [global::ProtoBuf.ProtoMember(71, IsRequired = false, Name=@"newPveQuickSweepResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.NewPveQuickSweepResponse))]
     public com.quareno.got.protocol.NewPveQuickSweepResponse newPveQuickSweepResponse
@@ -633,7 +516,6 @@ namespace com.quareno.got.protocol
       get { return _newPveQuickSweepResponse; }
       set { _newPveQuickSweepResponse = value; }
     }
-    private com.quareno.got.protocol.ChooseNewPveBattleCommanderResponse _chooseNewPveBattleCommanderResponse = null;
     [global::ProtoBuf.ProtoMember(72, IsRequired = false, Name=@"chooseNewPveBattleCommanderResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.ChooseNewPveBattleCommanderResponse))]
     public com.quareno.got.protocol.ChooseNewPveBattleCommanderResponse chooseNewPveBattleCommanderResponse
@@ -641,7 +523,6 @@ namespace com.quareno.got.protocol
       get { return _chooseNewPveBattleCommanderResponse; }
       set { _chooseNewPveBattleCommanderResponse = value; }
     }
-    private com.quareno.got.protocol.GetNewPveBattleCommanderResponse _getNewPveBattleCommanderResponse = null;
     [global::ProtoBuf.ProtoMember(73, IsRequired = false, Name=@"getNewPveBattleCommanderResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetNewPveBattleCommanderResponse))]
     public com.quareno.got.protocol.GetNewPveBattleCommanderResponse getNewPveBattleCommanderResponse
@@ -649,7 +530,6 @@ namespace com.quareno.got.protocol
       get { return _getNewPveBattleCommanderResponse; }
       set { _getNewPveBattleCommanderResponse = value; }
     }
-    private com.quareno.got.protocol.ResetNewPveBattleCommanderResponse _resetNewPveBattleCommanderResponse = null;
     [global::ProtoBuf.ProtoMember(74, IsRequired = false, Name=@"resetNewPveBattleCommanderResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.ResetNewPveBattleCommanderResponse))]
     public com.quareno.got.protocol.ResetNewPveBattleCommanderResponse resetNewPveBattleCommanderResponse
@@ -657,11 +537,6 @@ namespace com.quareno.got.protocol
       get { return _resetNewPveBattleCommanderResponse; }
       set { _resetNewPveBattleCommanderResponse = value; }
     }
-    /// <summary>
-    /// The bounty members are split across two ranges, fields 75 through 78 and fields 87 through
-    /// 91. A handler looking for every bounty reply has to check both ranges.
-    /// </summary>
-    private com.quareno.got.protocol.GetBountyPlusBaseInfoResponse _getBountyPlusBaseInfoResponse = null;
     [global::ProtoBuf.ProtoMember(75, IsRequired = false, Name=@"getBountyPlusBaseInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetBountyPlusBaseInfoResponse))]
     public com.quareno.got.protocol.GetBountyPlusBaseInfoResponse getBountyPlusBaseInfoResponse
@@ -669,7 +544,6 @@ namespace com.quareno.got.protocol
       get { return _getBountyPlusBaseInfoResponse; }
       set { _getBountyPlusBaseInfoResponse = value; }
     }
-    private com.quareno.got.protocol.BountyPlusEventAwardResponse _bountyPlusEventAwardResponse = null;
     [global::ProtoBuf.ProtoMember(76, IsRequired = false, Name=@"bountyPlusEventAwardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.BountyPlusEventAwardResponse))]
     public com.quareno.got.protocol.BountyPlusEventAwardResponse bountyPlusEventAwardResponse
@@ -677,7 +551,6 @@ namespace com.quareno.got.protocol
       get { return _bountyPlusEventAwardResponse; }
       set { _bountyPlusEventAwardResponse = value; }
     }
-    private com.quareno.got.protocol.SCBountyPlusEventInfo _scBountyPlusEventInfo = null;
     [global::ProtoBuf.ProtoMember(77, IsRequired = false, Name=@"scBountyPlusEventInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCBountyPlusEventInfo))]
     public com.quareno.got.protocol.SCBountyPlusEventInfo scBountyPlusEventInfo
@@ -685,7 +558,6 @@ namespace com.quareno.got.protocol
       get { return _scBountyPlusEventInfo; }
       set { _scBountyPlusEventInfo = value; }
     }
-    private com.quareno.got.protocol.BountyPlusEventAwardAllResponse _bountyPlusEventAwardAllResponse = null;
     [global::ProtoBuf.ProtoMember(78, IsRequired = false, Name=@"bountyPlusEventAwardAllResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.BountyPlusEventAwardAllResponse))]
     public com.quareno.got.protocol.BountyPlusEventAwardAllResponse bountyPlusEventAwardAllResponse
@@ -693,7 +565,6 @@ namespace com.quareno.got.protocol
       get { return _bountyPlusEventAwardAllResponse; }
       set { _bountyPlusEventAwardAllResponse = value; }
     }
-    private com.quareno.got.protocol.RoleRegisterResponse _roleRegisterResponse = null;
     [global::ProtoBuf.ProtoMember(79, IsRequired = false, Name=@"roleRegisterResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RoleRegisterResponse))]
     public com.quareno.got.protocol.RoleRegisterResponse roleRegisterResponse
@@ -701,7 +572,6 @@ namespace com.quareno.got.protocol
       get { return _roleRegisterResponse; }
       set { _roleRegisterResponse = value; }
     }
-    private com.quareno.got.protocol.RoleListResponse _roleListResponse = null;
     [global::ProtoBuf.ProtoMember(80, IsRequired = false, Name=@"roleListResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RoleListResponse))]
     public com.quareno.got.protocol.RoleListResponse roleListResponse
@@ -709,7 +579,6 @@ namespace com.quareno.got.protocol
       get { return _roleListResponse; }
       set { _roleListResponse = value; }
     }
-    private com.quareno.got.protocol.ServerListResponse _serverListResponse = null;
     [global::ProtoBuf.ProtoMember(81, IsRequired = false, Name=@"serverListResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.ServerListResponse))]
     public com.quareno.got.protocol.ServerListResponse serverListResponse
@@ -717,11 +586,6 @@ namespace com.quareno.got.protocol
       get { return _serverListResponse; }
       set { _serverListResponse = value; }
     }
-    /// <summary>
-    /// This reply and the unallocated-charge notice just below it are separate optional fields.
-    /// Either one may arrive without the other.
-    /// </summary>
-    private com.quareno.got.protocol.AllocateChargeResponse _allocateChargeResponse = null;
     [global::ProtoBuf.ProtoMember(82, IsRequired = false, Name=@"allocateChargeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AllocateChargeResponse))]
     public com.quareno.got.protocol.AllocateChargeResponse allocateChargeResponse
@@ -729,7 +593,6 @@ namespace com.quareno.got.protocol
       get { return _allocateChargeResponse; }
       set { _allocateChargeResponse = value; }
     }
-    private com.quareno.got.protocol.SCUnallocatedCharge _scUnallocatedCharge = null;
     [global::ProtoBuf.ProtoMember(83, IsRequired = false, Name=@"scUnallocatedCharge", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCUnallocatedCharge))]
     public com.quareno.got.protocol.SCUnallocatedCharge scUnallocatedCharge
@@ -737,7 +600,6 @@ namespace com.quareno.got.protocol
       get { return _scUnallocatedCharge; }
       set { _scUnallocatedCharge = value; }
     }
-    private com.quareno.got.protocol.GetPlayerChampionRankResponse _getPlayerChampionRankResponse = null;
     [global::ProtoBuf.ProtoMember(84, IsRequired = false, Name=@"getPlayerChampionRankResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetPlayerChampionRankResponse))]
     public com.quareno.got.protocol.GetPlayerChampionRankResponse getPlayerChampionRankResponse
@@ -745,7 +607,6 @@ namespace com.quareno.got.protocol
       get { return _getPlayerChampionRankResponse; }
       set { _getPlayerChampionRankResponse = value; }
     }
-    private com.quareno.got.protocol.SetPlayerChampionResponse _setPlayerChampionResponse = null;
     [global::ProtoBuf.ProtoMember(85, IsRequired = false, Name=@"setPlayerChampionResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SetPlayerChampionResponse))]
     public com.quareno.got.protocol.SetPlayerChampionResponse setPlayerChampionResponse
@@ -753,11 +614,6 @@ namespace com.quareno.got.protocol
       get { return _setPlayerChampionResponse; }
       set { _setPlayerChampionResponse = value; }
     }
-    /// <summary>
-    /// This field is capitalized like fields 9 and 11, and its Name string follows the same
-    /// spelling.
-    /// </summary>
-    private com.quareno.got.protocol.SetAllianceWarDifficultyResponse _SetAllianceWarDifficultyResponse = null;
     [global::ProtoBuf.ProtoMember(86, IsRequired = false, Name=@"SetAllianceWarDifficultyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SetAllianceWarDifficultyResponse))]
     public com.quareno.got.protocol.SetAllianceWarDifficultyResponse SetAllianceWarDifficultyResponse
@@ -765,11 +621,6 @@ namespace com.quareno.got.protocol
       get { return _SetAllianceWarDifficultyResponse; }
       set { _SetAllianceWarDifficultyResponse = value; }
     }
-    /// <summary>
-    /// This member belongs with the bounty members of fields 75 to 78, even though its number
-    /// places it later.
-    /// </summary>
-    private com.quareno.got.protocol.BountyPlusRPGBattleResponse _bountyPlusRPGBattleResponse = null;
     [global::ProtoBuf.ProtoMember(87, IsRequired = false, Name=@"bountyPlusRPGBattleResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.BountyPlusRPGBattleResponse))]
     public com.quareno.got.protocol.BountyPlusRPGBattleResponse bountyPlusRPGBattleResponse
@@ -777,7 +628,6 @@ namespace com.quareno.got.protocol
       get { return _bountyPlusRPGBattleResponse; }
       set { _bountyPlusRPGBattleResponse = value; }
     }
-    private com.quareno.got.protocol.BountyPlusSlgChallengeResponse _bountyPlusSlgChallengeResponse = null;
     [global::ProtoBuf.ProtoMember(88, IsRequired = false, Name=@"bountyPlusSlgChallengeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.BountyPlusSlgChallengeResponse))]
     public com.quareno.got.protocol.BountyPlusSlgChallengeResponse bountyPlusSlgChallengeResponse
@@ -785,7 +635,6 @@ namespace com.quareno.got.protocol
       get { return _bountyPlusSlgChallengeResponse; }
       set { _bountyPlusSlgChallengeResponse = value; }
     }
-    private com.quareno.got.protocol.BountyPlusSlgGetArmyFormationResponse _bountyPlusSlgGetArmyFormationResponse = null;
     [global::ProtoBuf.ProtoMember(89, IsRequired = false, Name=@"bountyPlusSlgGetArmyFormationResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.BountyPlusSlgGetArmyFormationResponse))]
     public com.quareno.got.protocol.BountyPlusSlgGetArmyFormationResponse bountyPlusSlgGetArmyFormationResponse
@@ -793,7 +642,6 @@ namespace com.quareno.got.protocol
       get { return _bountyPlusSlgGetArmyFormationResponse; }
       set { _bountyPlusSlgGetArmyFormationResponse = value; }
     }
-    private com.quareno.got.protocol.BountyPlusSlgSaveArmyFormationResponse _bountyPlusSlgSaveArmyFormationResponse = null;
     [global::ProtoBuf.ProtoMember(90, IsRequired = false, Name=@"bountyPlusSlgSaveArmyFormationResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.BountyPlusSlgSaveArmyFormationResponse))]
     public com.quareno.got.protocol.BountyPlusSlgSaveArmyFormationResponse bountyPlusSlgSaveArmyFormationResponse
@@ -801,7 +649,6 @@ namespace com.quareno.got.protocol
       get { return _bountyPlusSlgSaveArmyFormationResponse; }
       set { _bountyPlusSlgSaveArmyFormationResponse = value; }
     }
-    private com.quareno.got.protocol.BountyPlusSlgFormationChangeResponse _bountyPlusSlgFormationChangeResponse = null;
     [global::ProtoBuf.ProtoMember(91, IsRequired = false, Name=@"bountyPlusSlgFormationChangeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.BountyPlusSlgFormationChangeResponse))]
     public com.quareno.got.protocol.BountyPlusSlgFormationChangeResponse bountyPlusSlgFormationChangeResponse
@@ -809,7 +656,6 @@ namespace com.quareno.got.protocol
       get { return _bountyPlusSlgFormationChangeResponse; }
       set { _bountyPlusSlgFormationChangeResponse = value; }
     }
-    private com.quareno.got.protocol.LuckLotteryResponse _luckLotteryResponse = null;
     [global::ProtoBuf.ProtoMember(92, IsRequired = false, Name=@"luckLotteryResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.LuckLotteryResponse))]
     public com.quareno.got.protocol.LuckLotteryResponse luckLotteryResponse
@@ -817,7 +663,6 @@ namespace com.quareno.got.protocol
       get { return _luckLotteryResponse; }
       set { _luckLotteryResponse = value; }
     }
-    private com.quareno.got.protocol.LuckLotteryRewardResponse _luckLotteryRewardResponse = null;
     [global::ProtoBuf.ProtoMember(93, IsRequired = false, Name=@"luckLotteryRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.LuckLotteryRewardResponse))]
     public com.quareno.got.protocol.LuckLotteryRewardResponse luckLotteryRewardResponse
@@ -825,7 +670,6 @@ namespace com.quareno.got.protocol
       get { return _luckLotteryRewardResponse; }
       set { _luckLotteryRewardResponse = value; }
     }
-    private com.quareno.got.protocol.LuckLotterySelectResponse _luckLotterySelectResponse = null;
     [global::ProtoBuf.ProtoMember(94, IsRequired = false, Name=@"luckLotterySelectResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.LuckLotterySelectResponse))]
     public com.quareno.got.protocol.LuckLotterySelectResponse luckLotterySelectResponse
@@ -833,7 +677,6 @@ namespace com.quareno.got.protocol
       get { return _luckLotterySelectResponse; }
       set { _luckLotterySelectResponse = value; }
     }
-    private com.quareno.got.protocol.SCLuckLotteryActivityConfig _scLuckLotteryActivityConfig = null;
     [global::ProtoBuf.ProtoMember(95, IsRequired = false, Name=@"scLuckLotteryActivityConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCLuckLotteryActivityConfig))]
     public com.quareno.got.protocol.SCLuckLotteryActivityConfig scLuckLotteryActivityConfig
@@ -841,7 +684,6 @@ namespace com.quareno.got.protocol
       get { return _scLuckLotteryActivityConfig; }
       set { _scLuckLotteryActivityConfig = value; }
     }
-    private com.quareno.got.protocol.KingdomChallengeInfoNotify _kingdomChallengeInfoNotify = null;
     [global::ProtoBuf.ProtoMember(96, IsRequired = false, Name=@"kingdomChallengeInfoNotify", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.KingdomChallengeInfoNotify))]
     public com.quareno.got.protocol.KingdomChallengeInfoNotify kingdomChallengeInfoNotify
@@ -849,7 +691,6 @@ namespace com.quareno.got.protocol
       get { return _kingdomChallengeInfoNotify; }
       set { _kingdomChallengeInfoNotify = value; }
     }
-    private com.quareno.got.protocol.GetKingdomChallengeShopInfoResponse _getKingdomChallengeShopInfoResponse = null;
     [global::ProtoBuf.ProtoMember(97, IsRequired = false, Name=@"getKingdomChallengeShopInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetKingdomChallengeShopInfoResponse))]
     public com.quareno.got.protocol.GetKingdomChallengeShopInfoResponse getKingdomChallengeShopInfoResponse
@@ -857,7 +698,6 @@ namespace com.quareno.got.protocol
       get { return _getKingdomChallengeShopInfoResponse; }
       set { _getKingdomChallengeShopInfoResponse = value; }
     }
-    private com.quareno.got.protocol.BuyKingdomChallengeShopResponse _buyKingdomChallengeShopResponse = null;
     [global::ProtoBuf.ProtoMember(98, IsRequired = false, Name=@"buyKingdomChallengeShopResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.BuyKingdomChallengeShopResponse))]
     public com.quareno.got.protocol.BuyKingdomChallengeShopResponse buyKingdomChallengeShopResponse
@@ -865,7 +705,6 @@ namespace com.quareno.got.protocol
       get { return _buyKingdomChallengeShopResponse; }
       set { _buyKingdomChallengeShopResponse = value; }
     }
-    private com.quareno.got.protocol.RefreshKingdomChallengeShopResponse _refreshKingdomChallengeShopResponse = null;
     [global::ProtoBuf.ProtoMember(99, IsRequired = false, Name=@"refreshKingdomChallengeShopResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.RefreshKingdomChallengeShopResponse))]
     public com.quareno.got.protocol.RefreshKingdomChallengeShopResponse refreshKingdomChallengeShopResponse
@@ -873,12 +712,6 @@ namespace com.quareno.got.protocol
       get { return _refreshKingdomChallengeShopResponse; }
       set { _refreshKingdomChallengeShopResponse = value; }
     }
-    /// <summary>
-    /// Field 100 continues the same single-byte-tag numbering style. Fields from 16 upward already
-    /// need two bytes for their tag in the protobuf encoding, so moving a field to another number
-    /// in this range does not change the message size.
-    /// </summary>
-    private com.quareno.got.protocol.SpeedMoblizationTaskResponse _speedMoblizationTaskResponse = null;
     [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"speedMoblizationTaskResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SpeedMoblizationTaskResponse))]
     public com.quareno.got.protocol.SpeedMoblizationTaskResponse speedMoblizationTaskResponse
@@ -886,7 +719,6 @@ namespace com.quareno.got.protocol
       get { return _speedMoblizationTaskResponse; }
       set { _speedMoblizationTaskResponse = value; }
     }
-    private com.quareno.got.protocol.SCBattlePowerScoreDetail _scBattlePowerScoreDetail = null;
     [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name=@"scBattlePowerScoreDetail", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCBattlePowerScoreDetail))]
     public com.quareno.got.protocol.SCBattlePowerScoreDetail scBattlePowerScoreDetail
@@ -894,7 +726,6 @@ namespace com.quareno.got.protocol
       get { return _scBattlePowerScoreDetail; }
       set { _scBattlePowerScoreDetail = value; }
     }
-    private com.quareno.got.protocol.LostPlaceEverydayTaskViewResponse _lostPlaceEverydayTaskViewResponse = null;
     [global::ProtoBuf.ProtoMember(102, IsRequired = false, Name=@"lostPlaceEverydayTaskViewResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.LostPlaceEverydayTaskViewResponse))]
     public com.quareno.got.protocol.LostPlaceEverydayTaskViewResponse lostPlaceEverydayTaskViewResponse
@@ -902,7 +733,6 @@ namespace com.quareno.got.protocol
       get { return _lostPlaceEverydayTaskViewResponse; }
       set { _lostPlaceEverydayTaskViewResponse = value; }
     }
-    private com.quareno.got.protocol.LostPlaceEverydayTaskReceiveResponse _lostPlaceEverydayTaskReceiveResponse = null;
     [global::ProtoBuf.ProtoMember(103, IsRequired = false, Name=@"lostPlaceEverydayTaskReceiveResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.LostPlaceEverydayTaskReceiveResponse))]
     public com.quareno.got.protocol.LostPlaceEverydayTaskReceiveResponse lostPlaceEverydayTaskReceiveResponse
@@ -910,7 +740,6 @@ namespace com.quareno.got.protocol
       get { return _lostPlaceEverydayTaskReceiveResponse; }
       set { _lostPlaceEverydayTaskReceiveResponse = value; }
     }
-    private com.quareno.got.protocol.LostPlaceBuildingSpeedUpResponse _lostPlaceBuildingSpeedUpResponse = null;
     [global::ProtoBuf.ProtoMember(104, IsRequired = false, Name=@"lostPlaceBuildingSpeedUpResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.LostPlaceBuildingSpeedUpResponse))]
     public com.quareno.got.protocol.LostPlaceBuildingSpeedUpResponse lostPlaceBuildingSpeedUpResponse
@@ -918,7 +747,6 @@ namespace com.quareno.got.protocol
       get { return _lostPlaceBuildingSpeedUpResponse; }
       set { _lostPlaceBuildingSpeedUpResponse = value; }
     }
-    private com.quareno.got.protocol.LostPlaceReleaseManagedTroopResponse _lostPlaceReleaseManagedTroopResponse = null;
     [global::ProtoBuf.ProtoMember(105, IsRequired = false, Name=@"lostPlaceReleaseManagedTroopResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.LostPlaceReleaseManagedTroopResponse))]
     public com.quareno.got.protocol.LostPlaceReleaseManagedTroopResponse lostPlaceReleaseManagedTroopResponse
@@ -926,7 +754,6 @@ namespace com.quareno.got.protocol
       get { return _lostPlaceReleaseManagedTroopResponse; }
       set { _lostPlaceReleaseManagedTroopResponse = value; }
     }
-    private com.quareno.got.protocol.ChangeNameActivityResponse _changeNameActivityResponse = null;
     [global::ProtoBuf.ProtoMember(106, IsRequired = false, Name=@"changeNameActivityResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.ChangeNameActivityResponse))]
     public com.quareno.got.protocol.ChangeNameActivityResponse changeNameActivityResponse
@@ -934,7 +761,6 @@ namespace com.quareno.got.protocol
       get { return _changeNameActivityResponse; }
       set { _changeNameActivityResponse = value; }
     }
-    private com.quareno.got.protocol.ChangeNameActivityRewardResponse _changeNameActivityRewardResponse = null;
     [global::ProtoBuf.ProtoMember(107, IsRequired = false, Name=@"changeNameActivityRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.ChangeNameActivityRewardResponse))]
     public com.quareno.got.protocol.ChangeNameActivityRewardResponse changeNameActivityRewardResponse
@@ -942,7 +768,6 @@ namespace com.quareno.got.protocol
       get { return _changeNameActivityRewardResponse; }
       set { _changeNameActivityRewardResponse = value; }
     }
-    private com.quareno.got.protocol.SCNorthWarAllianceInfo _scNorthWarAllianceInfo = null;
     [global::ProtoBuf.ProtoMember(108, IsRequired = false, Name=@"scNorthWarAllianceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.SCNorthWarAllianceInfo))]
     public com.quareno.got.protocol.SCNorthWarAllianceInfo scNorthWarAllianceInfo
@@ -950,7 +775,6 @@ namespace com.quareno.got.protocol
       get { return _scNorthWarAllianceInfo; }
       set { _scNorthWarAllianceInfo = value; }
     }
-    private com.quareno.got.protocol.FeedBackProposeDetailResponse _feedBackProposeDetailResponse = null;
     [global::ProtoBuf.ProtoMember(109, IsRequired = false, Name=@"feedBackProposeDetailResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.FeedBackProposeDetailResponse))]
     public com.quareno.got.protocol.FeedBackProposeDetailResponse feedBackProposeDetailResponse
@@ -958,7 +782,6 @@ namespace com.quareno.got.protocol
       get { return _feedBackProposeDetailResponse; }
       set { _feedBackProposeDetailResponse = value; }
     }
-    private com.quareno.got.protocol.FeedBackReceiveRewardResponse _feedBackReceiveRewardResponse = null;
     [global::ProtoBuf.ProtoMember(110, IsRequired = false, Name=@"feedBackReceiveRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.FeedBackReceiveRewardResponse))]
     public com.quareno.got.protocol.FeedBackReceiveRewardResponse feedBackReceiveRewardResponse
@@ -966,7 +789,6 @@ namespace com.quareno.got.protocol
       get { return _feedBackReceiveRewardResponse; }
       set { _feedBackReceiveRewardResponse = value; }
     }
-    private com.quareno.got.protocol.QueryWorldMapSetResponse _queryWorldMapSetResponse = null;
     [global::ProtoBuf.ProtoMember(111, IsRequired = false, Name=@"queryWorldMapSetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.QueryWorldMapSetResponse))]
     public com.quareno.got.protocol.QueryWorldMapSetResponse queryWorldMapSetResponse
@@ -974,7 +796,6 @@ namespace com.quareno.got.protocol
       get { return _queryWorldMapSetResponse; }
       set { _queryWorldMapSetResponse = value; }
     }
-    private com.quareno.got.protocol.WorldMapSetResponse _worldMapSetResponse = null;
     [global::ProtoBuf.ProtoMember(112, IsRequired = false, Name=@"worldMapSetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.WorldMapSetResponse))]
     public com.quareno.got.protocol.WorldMapSetResponse worldMapSetResponse
@@ -982,7 +803,6 @@ namespace com.quareno.got.protocol
       get { return _worldMapSetResponse; }
       set { _worldMapSetResponse = value; }
     }
-    private com.quareno.got.protocol.AddHeroExpResponse _addHeroExpResponse = null;
     [global::ProtoBuf.ProtoMember(113, IsRequired = false, Name=@"addHeroExpResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.AddHeroExpResponse))]
     public com.quareno.got.protocol.AddHeroExpResponse addHeroExpResponse
@@ -990,7 +810,6 @@ namespace com.quareno.got.protocol
       get { return _addHeroExpResponse; }
       set { _addHeroExpResponse = value; }
     }
-    private com.quareno.got.protocol.HeroUpLevelResponse _heroUpLevelResponse = null;
     [global::ProtoBuf.ProtoMember(114, IsRequired = false, Name=@"heroUpLevelResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.HeroUpLevelResponse))]
     public com.quareno.got.protocol.HeroUpLevelResponse heroUpLevelResponse
@@ -998,11 +817,6 @@ namespace com.quareno.got.protocol
       get { return _heroUpLevelResponse; }
       set { _heroUpLevelResponse = value; }
     }
-    /// <summary>
-    /// This is the highest field number in use. The next free number for a new member is 116,
-    /// unless higher numbers are already taken in another part of this partial class.
-    /// </summary>
-    private com.quareno.got.protocol.GetGloryWarJoinListResponse _getGloryWarJoinListResponse = null;
     [global::ProtoBuf.ProtoMember(115, IsRequired = false, Name=@"getGloryWarJoinListResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(com.quareno.got.protocol.GetGloryWarJoinListResponse))]
     public com.quareno.got.protocol.GetGloryWarJoinListResponse getGloryWarJoinListResponse

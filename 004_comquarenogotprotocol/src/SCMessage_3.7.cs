@@ -1,11 +1,5 @@
 namespace com.quareno.got.protocol {
-  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SCMessage_3")]
   public partial class SCMessage_3 : global::ProtoBuf.IExtensible {
-    /// <summary>
-    /// The class is partial, and members added in another part share this tag space. A new
-    /// ProtoMember there must not reuse any of the numbers 1 to 48.
-    /// </summary>
-    private com.quareno.got.protocol.GetBirthdayBaseInfoResponse _getBirthdayBaseInfoResponse;
     /// <summary>
     /// The number in ProtoMember is what goes on the wire; the property name and the Name string do
     /// not. Renaming a property is harmless, but renumbering or reusing a tag makes the peer
@@ -23,7 +17,6 @@ namespace com.quareno.got.protocol {
       // given, not copied, so later changes to it show up in this message.
       set { _getBirthdayBaseInfoResponse = value; }
     }
-    private com.quareno.got.protocol.FillBirthdayResponse _fillBirthdayResponse;
     /// <summary>
     /// DataFormat.Default on a message-typed member writes a length-delimited nested message, which
     /// is wire type 2. Switching to Group would change the wire type and break decoding on a peer
@@ -35,14 +28,12 @@ namespace com.quareno.got.protocol {
       get { return _fillBirthdayResponse; }
       set { _fillBirthdayResponse = value; }
     }
-    private com.quareno.got.protocol.ReceiveBirthdayFillRewardResponse _receiveBirthdayFillRewardResponse;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"receiveBirthdayFillRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReceiveBirthdayFillRewardResponse receiveBirthdayFillRewardResponse {
       get { return _receiveBirthdayFillRewardResponse; }
       set { _receiveBirthdayFillRewardResponse = value; }
     }
-    private com.quareno.got.protocol.GetBirthdayGiftInfoResponse _getBirthdayGiftInfoResponse;
     /// <summary>
     /// If field 4 appears more than once in the input, protobuf merges the later occurrence into
     /// the object already held here rather than replacing it. Repeated scalar values overwrite, and
@@ -54,28 +45,24 @@ namespace com.quareno.got.protocol {
       get { return _getBirthdayGiftInfoResponse; }
       set { _getBirthdayGiftInfoResponse = value; }
     }
-    private com.quareno.got.protocol.ReceiveBirthdayGiftResponse _receiveBirthdayGiftResponse;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"receiveBirthdayGiftResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReceiveBirthdayGiftResponse receiveBirthdayGiftResponse {
       get { return _receiveBirthdayGiftResponse; }
       set { _receiveBirthdayGiftResponse = value; }
     }
-    private com.quareno.got.protocol.SetSkipSecondaryPasswordResponse _setSkipSecondaryPasswordResponse;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"setSkipSecondaryPasswordResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SetSkipSecondaryPasswordResponse setSkipSecondaryPasswordResponse {
       get { return _setSkipSecondaryPasswordResponse; }
       set { _setSkipSecondaryPasswordResponse = value; }
     }
-    private com.quareno.got.protocol.TreasureShareResponse _treasureShareResponse;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"treasureShareResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TreasureShareResponse treasureShareResponse {
       get { return _treasureShareResponse; }
       set { _treasureShareResponse = value; }
     }
-    private com.quareno.got.protocol.TreasureBidResponse _treasureBidResponse;
     /// <summary>
     /// Members decode independently. A batch carrying only field 8 leaves every other member null,
     /// so a handler cannot assume a related notice such as field 13 arrives alongside it.
@@ -86,35 +73,30 @@ namespace com.quareno.got.protocol {
       get { return _treasureBidResponse; }
       set { _treasureBidResponse = value; }
     }
-    private com.quareno.got.protocol.TreasureMarketLeaveResponse _treasureMarketLeaveResponse;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"treasureMarketLeaveResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TreasureMarketLeaveResponse treasureMarketLeaveResponse {
       get { return _treasureMarketLeaveResponse; }
       set { _treasureMarketLeaveResponse = value; }
     }
-    private com.quareno.got.protocol.TreasureDrawingUpgradeResponse _treasureDrawingUpgradeResponse;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"treasureDrawingUpgradeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TreasureDrawingUpgradeResponse treasureDrawingUpgradeResponse {
       get { return _treasureDrawingUpgradeResponse; }
       set { _treasureDrawingUpgradeResponse = value; }
     }
-    private com.quareno.got.protocol.TreasureAutoBidSetResponse _treasureAutoBidSetResponse;
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"treasureAutoBidSetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TreasureAutoBidSetResponse treasureAutoBidSetResponse {
       get { return _treasureAutoBidSetResponse; }
       set { _treasureAutoBidSetResponse = value; }
     }
-    private com.quareno.got.protocol.TreasureAutoBidCancelResponse _treasureAutoBidCancelResponse;
     [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"treasureAutoBidCancelResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.TreasureAutoBidCancelResponse treasureAutoBidCancelResponse {
       get { return _treasureAutoBidCancelResponse; }
       set { _treasureAutoBidCancelResponse = value; }
     }
-    private com.quareno.got.protocol.SCTreasureBidUpdate _scTreasureBidUpdate;
     /// <summary>
     /// IsRequired = false means a missing field is not an error on read. The member stays null and
     /// decoding continues with the rest of the batch.
@@ -125,21 +107,18 @@ namespace com.quareno.got.protocol {
       get { return _scTreasureBidUpdate; }
       set { _scTreasureBidUpdate = value; }
     }
-    private com.quareno.got.protocol.SCTreasureOutbidNotice _scTreasureOutbidNotice;
     [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"scTreasureOutbidNotice", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCTreasureOutbidNotice scTreasureOutbidNotice {
       get { return _scTreasureOutbidNotice; }
       set { _scTreasureOutbidNotice = value; }
     }
-    private com.quareno.got.protocol.SCTreasureAuctionSettleNotice _scTreasureAuctionSettleNotice;
     [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"scTreasureAuctionSettleNotice", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCTreasureAuctionSettleNotice scTreasureAuctionSettleNotice {
       get { return _scTreasureAuctionSettleNotice; }
       set { _scTreasureAuctionSettleNotice = value; }
     }
-    private com.quareno.got.protocol.SCTreasureAuctionUnsoldNotice _scTreasureAuctionUnsoldNotice;
     /// <summary>
     /// Tags 1 to 15 fit in a one-byte field key, computed as (tag &lt;&lt; 3) | wireType. Tag 15
     /// with wire type 2 gives 122. From tag 16 on, the key takes two bytes: tag 16 gives 130, which
@@ -152,21 +131,18 @@ namespace com.quareno.got.protocol {
       get { return _scTreasureAuctionUnsoldNotice; }
       set { _scTreasureAuctionUnsoldNotice = value; }
     }
-    private com.quareno.got.protocol.SCTreasureAutoBidNotice _scTreasureAutoBidNotice;
     [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"scTreasureAutoBidNotice", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCTreasureAutoBidNotice scTreasureAutoBidNotice {
       get { return _scTreasureAutoBidNotice; }
       set { _scTreasureAutoBidNotice = value; }
     }
-    private com.quareno.got.protocol.SCAllianceWarExtData _scAllianceWarExtData;
     [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"scAllianceWarExtData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCAllianceWarExtData scAllianceWarExtData {
       get { return _scAllianceWarExtData; }
       set { _scAllianceWarExtData = value; }
     }
-    private com.quareno.got.protocol.GetHorseInfoResponse _getHorseInfoResponse;
     /// <summary>
     /// Tags 19 to 48 run without gaps. A member removed later should have its number retired rather
     /// than handed to a different type, or older peers will read the new payload as the old
@@ -178,203 +154,174 @@ namespace com.quareno.got.protocol {
       get { return _getHorseInfoResponse; }
       set { _getHorseInfoResponse = value; }
     }
-    private com.quareno.got.protocol.ChangeHorseRacingLevelResponse _changeHorseRacingLevelResponse;
     [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"changeHorseRacingLevelResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ChangeHorseRacingLevelResponse changeHorseRacingLevelResponse {
       get { return _changeHorseRacingLevelResponse; }
       set { _changeHorseRacingLevelResponse = value; }
     }
-    private com.quareno.got.protocol.CreateHorseWarResponse _createHorseWarResponse;
     [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"createHorseWarResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.CreateHorseWarResponse createHorseWarResponse {
       get { return _createHorseWarResponse; }
       set { _createHorseWarResponse = value; }
     }
-    private com.quareno.got.protocol.JoinHorseWarResponse _joinHorseWarResponse;
     [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"joinHorseWarResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.JoinHorseWarResponse joinHorseWarResponse {
       get { return _joinHorseWarResponse; }
       set { _joinHorseWarResponse = value; }
     }
-    private com.quareno.got.protocol.QuitHorseWarResponse _quitHorseWarResponse;
     [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"quitHorseWarResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.QuitHorseWarResponse quitHorseWarResponse {
       get { return _quitHorseWarResponse; }
       set { _quitHorseWarResponse = value; }
     }
-    private com.quareno.got.protocol.MatchHorseWarResponse _matchHorseWarResponse;
     [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"matchHorseWarResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.MatchHorseWarResponse matchHorseWarResponse {
       get { return _matchHorseWarResponse; }
       set { _matchHorseWarResponse = value; }
     }
-    private com.quareno.got.protocol.StartHorseWarResponse _startHorseWarResponse;
     [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"startHorseWarResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.StartHorseWarResponse startHorseWarResponse {
       get { return _startHorseWarResponse; }
       set { _startHorseWarResponse = value; }
     }
-    private com.quareno.got.protocol.PickHorseResponse _pickHorseResponse;
     [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"pickHorseResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.PickHorseResponse pickHorseResponse {
       get { return _pickHorseResponse; }
       set { _pickHorseResponse = value; }
     }
-    private com.quareno.got.protocol.PlayHorseCardResponse _playHorseCardResponse;
     [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"playHorseCardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.PlayHorseCardResponse playHorseCardResponse {
       get { return _playHorseCardResponse; }
       set { _playHorseCardResponse = value; }
     }
-    private com.quareno.got.protocol.ReceiveHorseWarRewardResponse _receiveHorseWarRewardResponse;
     [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"receiveHorseWarRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReceiveHorseWarRewardResponse receiveHorseWarRewardResponse {
       get { return _receiveHorseWarRewardResponse; }
       set { _receiveHorseWarRewardResponse = value; }
     }
-    private com.quareno.got.protocol.ReadyHorseWarResponse _readyHorseWarResponse;
     [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"readyHorseWarResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReadyHorseWarResponse readyHorseWarResponse {
       get { return _readyHorseWarResponse; }
       set { _readyHorseWarResponse = value; }
     }
-    private com.quareno.got.protocol.GetHorseTaskInfoResponse _getHorseTaskInfoResponse;
     [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"getHorseTaskInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.GetHorseTaskInfoResponse getHorseTaskInfoResponse {
       get { return _getHorseTaskInfoResponse; }
       set { _getHorseTaskInfoResponse = value; }
     }
-    private com.quareno.got.protocol.ReceiveHorseTaskRewardResponse _receiveHorseTaskRewardResponse;
     [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"receiveHorseTaskRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReceiveHorseTaskRewardResponse receiveHorseTaskRewardResponse {
       get { return _receiveHorseTaskRewardResponse; }
       set { _receiveHorseTaskRewardResponse = value; }
     }
-    private com.quareno.got.protocol.ReceiveHorseLevelRewardResponse _receiveHorseLevelRewardResponse;
     [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"receiveHorseLevelRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReceiveHorseLevelRewardResponse receiveHorseLevelRewardResponse {
       get { return _receiveHorseLevelRewardResponse; }
       set { _receiveHorseLevelRewardResponse = value; }
     }
-    private com.quareno.got.protocol.ReceiveHorseDayRewardResponse _receiveHorseDayRewardResponse;
     [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"receiveHorseDayRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.ReceiveHorseDayRewardResponse receiveHorseDayRewardResponse {
       get { return _receiveHorseDayRewardResponse; }
       set { _receiveHorseDayRewardResponse = value; }
     }
-    private com.quareno.got.protocol.HorseWarShareResponse _horseWarShareResponse;
     [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"horseWarShareResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.HorseWarShareResponse horseWarShareResponse {
       get { return _horseWarShareResponse; }
       set { _horseWarShareResponse = value; }
     }
-    private com.quareno.got.protocol.HorseRankLikeResponse _horseRankLikeResponse;
     [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name=@"horseRankLikeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.HorseRankLikeResponse horseRankLikeResponse {
       get { return _horseRankLikeResponse; }
       set { _horseRankLikeResponse = value; }
     }
-    private com.quareno.got.protocol.SCHorseWarInfo _scHorseWarInfo;
     [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name=@"scHorseWarInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHorseWarInfo scHorseWarInfo {
       get { return _scHorseWarInfo; }
       set { _scHorseWarInfo = value; }
     }
-    private com.quareno.got.protocol.SCPlayerIntoRoom _scPlayerIntoRoom;
     [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name=@"scPlayerIntoRoom", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCPlayerIntoRoom scPlayerIntoRoom {
       get { return _scPlayerIntoRoom; }
       set { _scPlayerIntoRoom = value; }
     }
-    private com.quareno.got.protocol.SCHorseWarCards _scHorseWarCards;
     [global::ProtoBuf.ProtoMember(38, IsRequired = false, Name=@"scHorseWarCards", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHorseWarCards scHorseWarCards {
       get { return _scHorseWarCards; }
       set { _scHorseWarCards = value; }
     }
-    private com.quareno.got.protocol.SCHorseWarMatchSuc _scHorseWarMatchSuc;
     [global::ProtoBuf.ProtoMember(39, IsRequired = false, Name=@"scHorseWarMatchSuc", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHorseWarMatchSuc scHorseWarMatchSuc {
       get { return _scHorseWarMatchSuc; }
       set { _scHorseWarMatchSuc = value; }
     }
-    private com.quareno.got.protocol.SCHorseWarPick _scHorseWarPick;
     [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"scHorseWarPick", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHorseWarPick scHorseWarPick {
       get { return _scHorseWarPick; }
       set { _scHorseWarPick = value; }
     }
-    private com.quareno.got.protocol.SCHorseWarPickResult _scHorseWarPickResult;
     [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name=@"scHorseWarPickResult", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHorseWarPickResult scHorseWarPickResult {
       get { return _scHorseWarPickResult; }
       set { _scHorseWarPickResult = value; }
     }
-    private com.quareno.got.protocol.SCHorseWarRacingHorse _scHorseWarRacingHorse;
     [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name=@"scHorseWarRacingHorse", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHorseWarRacingHorse scHorseWarRacingHorse {
       get { return _scHorseWarRacingHorse; }
       set { _scHorseWarRacingHorse = value; }
     }
-    private com.quareno.got.protocol.SCHorseWarResult _scHorseWarResult;
     [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"scHorseWarResult", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHorseWarResult scHorseWarResult {
       get { return _scHorseWarResult; }
       set { _scHorseWarResult = value; }
     }
-    private com.quareno.got.protocol.SCPlayerQuitRoom _scPlayerQuitRoom;
     [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name=@"scPlayerQuitRoom", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCPlayerQuitRoom scPlayerQuitRoom {
       get { return _scPlayerQuitRoom; }
       set { _scPlayerQuitRoom = value; }
     }
-    private com.quareno.got.protocol.SCHorseWarRacing _scHorseWarRacing;
     [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name=@"scHorseWarRacing", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHorseWarRacing scHorseWarRacing {
       get { return _scHorseWarRacing; }
       set { _scHorseWarRacing = value; }
     }
-    private com.quareno.got.protocol.SCHorseWarPlayerReady _scHorseWarPlayerReady;
     [global::ProtoBuf.ProtoMember(46, IsRequired = false, Name=@"scHorseWarPlayerReady", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCHorseWarPlayerReady scHorseWarPlayerReady {
       get { return _scHorseWarPlayerReady; }
       set { _scHorseWarPlayerReady = value; }
     }
-    private com.quareno.got.protocol.SCPlayHorseCard _scPlayHorseCard;
     [global::ProtoBuf.ProtoMember(47, IsRequired = false, Name=@"scPlayHorseCard", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public com.quareno.got.protocol.SCPlayHorseCard scPlayHorseCard {
       get { return _scPlayHorseCard; }
       set { _scPlayHorseCard = value; }
     }
-    private com.quareno.got.protocol.SCChatAutoTranslateSwitch _scChatAutoTranslateSwitch;
     /// <summary>
     /// Tag 48 is the highest used here. A member added at 49 or above is unknown to older readers,
     /// who keep it in the extension store instead of failing.
@@ -385,12 +332,6 @@ namespace com.quareno.got.protocol {
       get { return _scChatAutoTranslateSwitch; }
       set { _scChatAutoTranslateSwitch = value; }
     }
-    /// <summary>
-    /// Fields whose tags are not declared on this class are not discarded. protobuf-net keeps them
-    /// here so that reserializing the message writes them back unchanged. The field stays null
-    /// until such a field arrives or a caller asks with createIfMissing true.
-    /// </summary>
-    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
     /// Passing the field by ref lets the helper create the store lazily and keep it on this
     /// instance. With createIfMissing false the call returns null when nothing unknown has been

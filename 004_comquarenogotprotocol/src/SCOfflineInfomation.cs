@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using global::ProtoBuf;
-using NetworkProto;
 namespace com.quareno.got.protocol
 {
     //联盟对战结果弹出框，击杀跟死亡信息

@@ -187,14 +187,14 @@ namespace com.quareno.got.protocol
 			set { _useCoupon = value; }
 		}
 		/// <summary>
-		/// Sent as the numeric value of the enum member. COMMON_GIFT is both the initializer and
+		/// Sent as the numeric value of the enum member. NOT_BUY is both the initializer and
 		/// the DefaultValue, so it is left off the wire and restored by the initializer on read. If
 		/// the two ever differ, a sent value equal to the DefaultValue arrives as the initializer.
 		/// Renumbering SuperGiftType members also changes what is sent.
 		/// </summary>
-		private SuperGiftType _type = SuperGiftType.COMMON_GIFT;
+		private SuperGiftType _type = SuperGiftType.NOT_BUY;
 		[ProtoMember(19, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue(SuperGiftType.COMMON_GIFT)]
+		[DefaultValue(SuperGiftType.NOT_BUY)]
 		public SuperGiftType type
 		{
 			get { return _type; }

@@ -22,12 +22,12 @@ namespace com.quareno.got.protocol
             set { _eventId = value; }
         }
         /// <summary>
-        /// The initializer matches DefaultValue; EVENT_TASK is not written, and a reader gets it
+        /// The initializer matches DefaultValue; GAME_EVENT is not written, and a reader gets it
         /// back only from this initializer.
         /// </summary>
-        private SurpriseEventType _eventType = SurpriseEventType.EVENT_TASK;
+        private SurpriseEventType _eventType = SurpriseEventType.GAME_EVENT;
         [ProtoMember(2, IsRequired = false, Name=@"eventType", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue(SurpriseEventType.EVENT_TASK)]
+        [DefaultValue(SurpriseEventType.GAME_EVENT)]
         public SurpriseEventType eventType
         {
             get { return _eventType; }

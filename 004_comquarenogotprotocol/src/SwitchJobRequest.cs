@@ -1,6 +1,5 @@
 using System;
 using global::ProtoBuf;
-using NetworkProto;
 namespace com.quareno.got.protocol
 {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SwitchJobRequest")]

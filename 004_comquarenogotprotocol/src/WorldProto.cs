@@ -911,7 +911,7 @@ namespace com.quareno.got.protocol {
     }
 
     private InfluenceCamp _camp;
-    [global::System.ComponentModel.DefaultValue(InfluenceCamp.PLAYER_INFLUENCE)]
+    [global::System.ComponentModel.DefaultValue(InfluenceCamp.INVALIDCAMP)]
     public InfluenceCamp camp {
       get { return _camp; }
       set {

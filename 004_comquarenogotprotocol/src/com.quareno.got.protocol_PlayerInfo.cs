@@ -50,11 +50,7 @@ namespace com.quareno.got.protocol
         private string _chatRoomId = "";
         private int _appDown = default(int);
         private string _moodDesc = "";
-        /// <summary>
-        /// Null by default. A null mark is not written and reads back as null, so readers of the
-        /// profile must check for null before use.
-        /// </summary>
-        private PlayerMark _mark = null;
+        private PlayerMark _mark;
         private long _fromWorldId = default(long);
         private bool _isUasIdentified = default(bool);
         private bool _isNeedUasIdentified = default(bool);
@@ -286,9 +282,6 @@ namespace com.quareno.got.protocol
             set { _moodDesc = value; }
         }
 
-        /// <summary>
-        /// No DefaultValue attribute here; only a null reference is left out of the stream.
-        /// </summary>
         [global::ProtoBuf.ProtoMember(24, IsRequired = false)]
         public PlayerMark mark
         {

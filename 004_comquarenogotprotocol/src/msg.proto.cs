@@ -33,9 +33,9 @@ namespace com.quareno.got.protocol {
       set { _endTime = value; }
     }
     
-    private com.quareno.got.protocol.RuinGuardWarSpecialParamType _spType = com.quareno.got.protocol.RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_1;
+    private com.quareno.got.protocol.RuinGuardWarSpecialParamType _spType = com.quareno.got.protocol.RuinGuardWarSpecialParamType.CORPS_RANK;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"spType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.RuinGuardWarSpecialParamType.RG_BUILDING_EFFECT_1)]
+    [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.RuinGuardWarSpecialParamType.CORPS_RANK)]
     public com.quareno.got.protocol.RuinGuardWarSpecialParamType spType {
       get { return _spType; }
       set { _spType = value; }

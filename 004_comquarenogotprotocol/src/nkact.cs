@@ -169,10 +169,10 @@ namespace com.quareno.got.protocol
 		private NewRankData _myRank;
 		/// <summary>
 		/// The initializer must stay equal to the DefaultValue below. The writer skips smallType
-		/// when it equals KILL_NIGHT_KING, and the reader then keeps this initial value. If the two
-		/// differ, a KILL_NIGHT_KING sent by one side arrives as something else.
+		/// when it equals INFLUENCERANK_0, and the reader then keeps this initial value. If the two
+		/// differ, a INFLUENCERANK_0 sent by one side arrives as something else.
 		/// </summary>
-		private InfluenceSmallRank _smallType = InfluenceSmallRank.KILL_NIGHT_KING;
+		private InfluenceSmallRank _smallType = InfluenceSmallRank.INFLUENCERANK_0;
 		[global::ProtoBuf.ProtoMember(1, Name=@"ranks", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<NewRankData> ranks
 		{
@@ -191,7 +191,7 @@ namespace com.quareno.got.protocol
 			set { _myRank = value; }
 		}
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"smallType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(InfluenceSmallRank.KILL_NIGHT_KING)]
+		[global::System.ComponentModel.DefaultValue(InfluenceSmallRank.INFLUENCERANK_0)]
 		public InfluenceSmallRank smallType
 		{
 			get { return _smallType; }
@@ -847,7 +847,7 @@ namespace com.quareno.got.protocol
 		private long _id;
 		private int _grid;
 		/// <summary>
-		/// PLAYER_INFLUENCE is treated as the default. That value is not written, and a reader that
+		/// INVALIDCAMP is treated as the default. That value is not written, and a reader that
 		/// finds no field leaves camp at the backing field's initial value.
 		/// </summary>
 		private InfluenceCamp _camp;
@@ -876,7 +876,7 @@ namespace com.quareno.got.protocol
 			set { _grid = value; }
 		}
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"camp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(InfluenceCamp.PLAYER_INFLUENCE)]
+		[global::System.ComponentModel.DefaultValue(InfluenceCamp.INVALIDCAMP)]
 		public InfluenceCamp camp
 		{
 			get { return _camp; }

@@ -80,13 +80,13 @@ namespace com.quareno.got.protocol {
     }
 
     /// <summary>
-    /// The default is DRAGON_HISTORY_ACTIVITY_TASK, not the literal 0. A type equal to it is never
+    /// The default is DRAGON_SUB_ACTIVITY_BEGIN, not the literal 0. A type equal to it is never
     /// written, and a reader whose field 2 is absent gets it back. Changing this default on only
     /// one side makes absent fields decode as a different type.
     /// </summary>
-    private com.quareno.got.protocol.DragonHistorySubActivityType _type = com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_HISTORY_ACTIVITY_TASK;
+    private com.quareno.got.protocol.DragonHistorySubActivityType _type = com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_SUB_ACTIVITY_BEGIN;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_HISTORY_ACTIVITY_TASK)]
+    [global::System.ComponentModel.DefaultValue(com.quareno.got.protocol.DragonHistorySubActivityType.DRAGON_SUB_ACTIVITY_BEGIN)]
     public com.quareno.got.protocol.DragonHistorySubActivityType type {
       get { return _type; }
       set { _type = value; }

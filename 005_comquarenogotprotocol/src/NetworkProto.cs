@@ -39,41 +39,14 @@ namespace com.quareno.got.protocol
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
-    [global::ProtoBuf.ProtoContract(Name=@"SelectChapterHardRequest")]
-  public partial class SelectChapterHardRequest : global::ProtoBuf.IExtensible {
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public BurningCrusadeLevel level {
-      // An unset level reads as PEACE. To learn whether a value was actually received or assigned,
-      // use ShouldSerializelevel, not this getter.
-      get { return __pbn__level ?? BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE; }
-      set { __pbn__level = value; }
-    }
-    /// <summary>
-    /// protobuf-net finds this method by its name to decide whether to emit field 1. The Write in
-    /// NetworkProtoSerializer does not consult it and always writes the field for this request.
-    /// </summary>
-    public bool ShouldSerializelevel() { return __pbn__level != null; }
-    /// <summary>
-    /// Returns level to the unset state. Afterwards the getter yields PEACE and
-    /// ShouldSerializelevel returns false.
-    /// </summary>
-    public void Resetlevel() { __pbn__level = null; }
-    /// <summary>
-    /// The field is nullable so that "never set" stays distinct from an explicit PEACE.
-    /// </summary>
-    private BurningCrusadeLevel? __pbn__level;
-    private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-  }
 
     [global::ProtoBuf.ProtoContract(Name=@"SelectChapterHardResponse")]
   public partial class SelectChapterHardResponse : global::ProtoBuf.IExtensible {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public BurningCrusadeLevel level {
-      // Same PEACE fallback as in the request. The serializer does not write PEACE for this
-      // response, so a PEACE level sent here arrives as unset and the getter restores it.
-      get { return __pbn__level ?? BurningCrusadeLevel.BURNING_CRUSADE_LEVEL_PEACE; }
+      // Same BURNING_CRUSADE_SIMPLE fallback as in the request. The serializer does not write BURNING_CRUSADE_SIMPLE for this
+      // response, so a BURNING_CRUSADE_SIMPLE level sent here arrives as unset and the getter restores it.
+      get { return __pbn__level ?? BurningCrusadeLevel.BURNING_CRUSADE_SIMPLE; }
       set { __pbn__level = value; }
     }
     public bool ShouldSerializelevel() { return __pbn__level != null; }
@@ -110,38 +83,6 @@ namespace com.quareno.got.protocol
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
-    [global::ProtoBuf.ProtoContract(Name=@"SelectEventChoiceRequest")]
-  public partial class SelectEventChoiceRequest : global::ProtoBuf.IExtensible {
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"storyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int storyId {
-      // The serializer always writes storyId and eventId, even when unset (as 0). It writes
-      // choiceId only when it is non-zero.
-      get { return __pbn__storyId ?? default(int); }
-      set { __pbn__storyId = value; }
-    }
-    public bool ShouldSerializestoryId() { return __pbn__storyId != null; }
-    public void ResetstoryId() { __pbn__storyId = null; }
-    private int? __pbn__storyId;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"eventId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int eventId {
-      get { return __pbn__eventId ?? default(int); }
-      set { __pbn__eventId = value; }
-    }
-    public bool ShouldSerializeeventId() { return __pbn__eventId != null; }
-    public void ReseteventId() { __pbn__eventId = null; }
-    private int? __pbn__eventId;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"choiceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int choiceId {
-      get { return __pbn__choiceId ?? default(int); }
-      set { __pbn__choiceId = value; }
-    }
-    public bool ShouldSerializechoiceId() { return __pbn__choiceId != null; }
-    public void ResetchoiceId() { __pbn__choiceId = null; }
-    private int? __pbn__choiceId;
-    private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-  }
 
     [global::ProtoBuf.ProtoContract(Name=@"SelectEventChoiceResponse")]
   public partial class SelectEventChoiceResponse : global::ProtoBuf.IExtensible {
@@ -213,53 +154,7 @@ namespace com.quareno.got.protocol
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
-    [global::ProtoBuf.ProtoContract(Name=@"SelectWinterfellDifficultyRequest")]
-  public partial class SelectWinterfellDifficultyRequest : global::ProtoBuf.IExtensible {
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int difficulty {
-      // Both difficulty values are written only when non-zero, so on the receiving side 0 means
-      // either unset or zero.
-      get { return __pbn__difficulty ?? default(int); }
-      set { __pbn__difficulty = value; }
-    }
-    public bool ShouldSerializedifficulty() { return __pbn__difficulty != null; }
-    public void Resetdifficulty() { __pbn__difficulty = null; }
-    private int? __pbn__difficulty;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"subDifficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int subDifficulty {
-      get { return __pbn__subDifficulty ?? default(int); }
-      set { __pbn__subDifficulty = value; }
-    }
-    public bool ShouldSerializesubDifficulty() { return __pbn__subDifficulty != null; }
-    public void ResetsubDifficulty() { __pbn__subDifficulty = null; }
-    private int? __pbn__subDifficulty;
-    private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-  }
 
-    [global::ProtoBuf.ProtoContract(Name=@"SelectWinterfellDifficultyResponse")]
-  public partial class SelectWinterfellDifficultyResponse : global::ProtoBuf.IExtensible {
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int difficulty {
-      get { return __pbn__difficulty ?? default(int); }
-      set { __pbn__difficulty = value; }
-    }
-    public bool ShouldSerializedifficulty() { return __pbn__difficulty != null; }
-    public void Resetdifficulty() { __pbn__difficulty = null; }
-    private int? __pbn__difficulty;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"subDifficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int subDifficulty {
-      get { return __pbn__subDifficulty ?? default(int); }
-      set { __pbn__subDifficulty = value; }
-    }
-    public bool ShouldSerializesubDifficulty() { return __pbn__subDifficulty != null; }
-    public void ResetsubDifficulty() { __pbn__subDifficulty = null; }
-    private int? __pbn__subDifficulty;
-    private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-  }
 
     [global::ProtoBuf.ProtoContract(Name=@"SellMarriageRingsRequest")]
   public partial class SellMarriageRingsRequest : global::ProtoBuf.IExtensible {

@@ -23,7 +23,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// Required, like level, so both are written even when zero.
         /// </summary>
-        [ProtoMember(5, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="rank", DataType=ProtoBuf.FieldType.Int32)]
+        [ProtoMember(5, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="rank")]
         public int rank
         {
             get
@@ -37,7 +37,7 @@ namespace com.quareno.got.protocol
             }
         }
 
-        [ProtoMember(4, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="level", DataType=ProtoBuf.FieldType.Int32)]
+        [ProtoMember(4, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="level")]
         public int level
         {
             get
@@ -54,7 +54,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// Required bool, so false is sent explicitly.
         /// </summary>
-        [ProtoMember(2, IsRequired=true, Name="isOut", DataType=ProtoBuf.FieldType.Bool)]
+        [ProtoMember(2, IsRequired=true, Name="isOut")]
         public bool isOut
         {
             get
@@ -72,7 +72,7 @@ namespace com.quareno.got.protocol
         /// There is no setter, so the deserializer appends each stone to this list. Reading into a
         /// reused instance adds to its old stones.
         /// </summary>
-        [ProtoMember(13, Name="stones", DataType=ProtoBuf.FieldType.Message)]
+        [ProtoMember(13, Name="stones")]
         public List<DragonSoulStoneInfo> stones
         {
             get
@@ -84,7 +84,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// Only written when it differs from the declared default.
         /// </summary>
-        [ProtoMember(3, IsRequired=false, Name="name", DataType=ProtoBuf.FieldType.String), DefaultValue("")]
+        [ProtoMember(3, IsRequired=false, Name="name"), DefaultValue("")]
         public string name
         {
             get
@@ -103,7 +103,7 @@ namespace com.quareno.got.protocol
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
-        [ProtoMember(1, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="dragonId", DataType=ProtoBuf.FieldType.Int32)]
+        [ProtoMember(1, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="dragonId")]
         public int dragonId
         {
             get

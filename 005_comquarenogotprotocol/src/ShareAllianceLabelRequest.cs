@@ -17,11 +17,11 @@ namespace com.quareno.got.protocol
         }
         /// <summary>
         /// IsRequired = true wins over the DefaultValue, so worldType is written even when it is
-        /// AWT_NONE_CITY. The initializer still supplies AWT_NONE_CITY when the field is never set.
+        /// NONE_WAR. The initializer still supplies NONE_WAR when the field is never set.
         /// </summary>
-        private AllianceWarTypeEnum _worldType = AllianceWarTypeEnum.AWT_NONE_CITY;
+        private AllianceWarTypeEnum _worldType = AllianceWarTypeEnum.NONE_WAR;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"worldType", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.AWT_NONE_CITY)]
+        [global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
         public AllianceWarTypeEnum worldType
         {
             get { return _worldType; }

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AccumulateChargeGotRequest")]
+	public class AccumulateChargeGotRequest : IExtensible
+	{
+		private int _stage;
+		[ProtoMember(1, IsRequired = true, Name = @"stage", DataFormat = DataFormat.TwosComplement)]
+		public int stage
+		{
+			get { return _stage; }
+			set { _stage = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ActivityRedPointInfoRequest")]
+	public class ActivityRedPointInfoRequest : IExtensible
+	{
+		private RedPointTypeEnum _redPointType;
+		[ProtoMember(1, IsRequired = true, Name = @"redPointType", DataFormat = DataFormat.Default)]
+		public RedPointTypeEnum redPointType
+		{
+			get { return _redPointType; }
+			set { _redPointType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

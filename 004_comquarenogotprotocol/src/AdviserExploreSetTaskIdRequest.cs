@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AdviserExploreSetTaskIdRequest")]
+	public class AdviserExploreSetTaskIdRequest : IExtensible
+	{
+		private int _taskId;
+		[ProtoMember(1, IsRequired = false, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AdviserHelpOutResponse")]
+	public class AdviserHelpOutResponse : IExtensible
+	{
+		private int _heroId;
+		[ProtoMember(1, IsRequired = false, Name = @"heroId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int heroId
+		{
+			get { return _heroId; }
+			set { _heroId = value; }
+		}
+
+		private int _pos;
+		[ProtoMember(2, IsRequired = false, Name = @"pos", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int pos
+		{
+			get { return _pos; }
+			set { _pos = value; }
+		}
+
+		private int _adviserId;
+		[ProtoMember(3, IsRequired = false, Name = @"adviserId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int adviserId
+		{
+			get { return _adviserId; }
+			set { _adviserId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

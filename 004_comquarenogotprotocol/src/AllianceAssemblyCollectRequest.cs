@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AllianceAssemblyCollectRequest")]
+	public class AllianceAssemblyCollectRequest : IExtensible
+	{
+		private long _playerId;
+		[ProtoMember(1, IsRequired = true, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+		public long playerId
+		{
+			get { return _playerId; }
+			set { _playerId = value; }
+		}
+
+		private bool _collect;
+		[ProtoMember(2, IsRequired = true, Name = @"collect", DataFormat = DataFormat.Default)]
+		public bool collect
+		{
+			get { return _collect; }
+			set { _collect = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

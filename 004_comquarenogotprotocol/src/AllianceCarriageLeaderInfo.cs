@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AllianceCarriageLeaderInfo")]
+	public class AllianceCarriageLeaderInfo : IExtensible
+	{
+		private CarriagePlayerBaseInfo _player;
+		[ProtoMember(1, IsRequired = false, Name = @"player", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public CarriagePlayerBaseInfo player
+		{
+			get { return _player; }
+			set { _player = value; }
+		}
+
+		private readonly List<AllianceCarriageLeaderFormation> _marches = new List<AllianceCarriageLeaderFormation>();
+		[ProtoMember(2, Name = @"marches", DataFormat = DataFormat.Default)]
+		public List<AllianceCarriageLeaderFormation> marches
+		{
+			get { return _marches; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

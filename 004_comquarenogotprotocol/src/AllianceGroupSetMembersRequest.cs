@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AllianceGroupSetMembersRequest")]
+	public class AllianceGroupSetMembersRequest : IExtensible
+	{
+		private int _groupId;
+		[ProtoMember(1, IsRequired = true, Name = @"groupId", DataFormat = DataFormat.TwosComplement)]
+		public int groupId
+		{
+			get { return _groupId; }
+			set { _groupId = value; }
+		}
+
+		private readonly List<long> _playerIds = new List<long>();
+		[ProtoMember(2, Name = @"playerIds", DataFormat = DataFormat.TwosComplement)]
+		public List<long> playerIds
+		{
+			get { return _playerIds; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

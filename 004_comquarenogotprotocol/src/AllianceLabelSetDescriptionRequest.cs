@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AllianceLabelSetDescriptionRequest")]
+	public class AllianceLabelSetDescriptionRequest : IExtensible
+	{
+		private AllianceLabelType _type;
+		[ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = DataFormat.Default)]
+		public AllianceLabelType type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		private string _description;
+		[ProtoMember(2, IsRequired = false, Name = @"description", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public string description
+		{
+			get { return _description; }
+			set { _description = value; }
+		}
+
+		private AllianceWarTypeEnum _worldType;
+		[ProtoMember(3, IsRequired = true, Name = @"worldType", DataFormat = DataFormat.Default)]
+		public AllianceWarTypeEnum worldType
+		{
+			get { return _worldType; }
+			set { _worldType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

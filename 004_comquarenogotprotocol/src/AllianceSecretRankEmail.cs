@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AllianceSecretRankEmail")]
+	public class AllianceSecretRankEmail : IExtensible
+	{
+		private int _rankEnum;
+		[ProtoMember(1, IsRequired = false, Name = @"rankEnum", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int rankEnum
+		{
+			get { return _rankEnum; }
+			set { _rankEnum = value; }
+		}
+
+		private readonly List<NewRankData> _rankDatas = new List<NewRankData>();
+		[ProtoMember(2, Name = @"rankDatas", DataFormat = DataFormat.Default)]
+		public List<NewRankData> rankDatas
+		{
+			get { return _rankDatas; }
+		}
+
+		private int _secretId;
+		[ProtoMember(3, IsRequired = false, Name = @"secretId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int secretId
+		{
+			get { return _secretId; }
+			set { _secretId = value; }
+		}
+
+		private int _difficulty;
+		[ProtoMember(4, IsRequired = false, Name = @"difficulty", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int difficulty
+		{
+			get { return _difficulty; }
+			set { _difficulty = value; }
+		}
+
+		private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.NONE_WAR;
+		[ProtoMember(5, IsRequired = false, Name = @"warType", DataFormat = DataFormat.Default)]
+		[DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
+		public AllianceWarTypeEnum warType
+		{
+			get { return _warType; }
+			set { _warType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

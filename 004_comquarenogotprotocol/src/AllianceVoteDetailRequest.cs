@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AllianceVoteDetailRequest")]
+	public class AllianceVoteDetailRequest : IExtensible
+	{
+		private int _voteId;
+		[ProtoMember(1, IsRequired = true, Name = @"voteId", DataFormat = DataFormat.TwosComplement)]
+		public int voteId
+		{
+			get { return _voteId; }
+			set { _voteId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

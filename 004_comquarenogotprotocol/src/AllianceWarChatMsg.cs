@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AllianceWarChatMsg")]
+	public class AllianceWarChatMsg : IExtensible
+	{
+		private long _allianceId;
+		[ProtoMember(1, IsRequired = true, Name = @"allianceId", DataFormat = DataFormat.TwosComplement)]
+		public long allianceId
+		{
+			get { return _allianceId; }
+			set { _allianceId = value; }
+		}
+
+		private int _chatId;
+		[ProtoMember(2, IsRequired = true, Name = @"chatId", DataFormat = DataFormat.TwosComplement)]
+		public int chatId
+		{
+			get { return _chatId; }
+			set { _chatId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ArcheryLotteryChooseRewardResponse")]
+	public class ArcheryLotteryChooseRewardResponse : IExtensible
+	{
+		private int _activityId;
+		[ProtoMember(1, IsRequired = false, Name = @"activityId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int activityId
+		{
+			get { return _activityId; }
+			set { _activityId = value; }
+		}
+
+		private int _index;
+		[ProtoMember(2, IsRequired = false, Name = @"index", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int index
+		{
+			get { return _index; }
+			set { _index = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

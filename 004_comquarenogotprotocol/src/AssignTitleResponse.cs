@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"AssignTitleResponse")]
+	public class AssignTitleResponse : IExtensible
+	{
+		private int _status;
+		[ProtoMember(1, IsRequired = true, Name = @"status", DataFormat = DataFormat.TwosComplement)]
+		public int status
+		{
+			get { return _status; }
+			set { _status = value; }
+		}
+
+		private TitlePlayerInfo _titlePlayerInfo;
+		[ProtoMember(2, IsRequired = false, Name = @"titlePlayerInfo", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public TitlePlayerInfo titlePlayerInfo
+		{
+			get { return _titlePlayerInfo; }
+			set { _titlePlayerInfo = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

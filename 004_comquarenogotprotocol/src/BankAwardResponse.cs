@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"BankAwardResponse")]
+	public class BankAwardResponse : IExtensible
+	{
+		private bool _isLimit;
+		[ProtoMember(1, IsRequired = true, Name = @"isLimit", DataFormat = DataFormat.Default)]
+		public bool isLimit
+		{
+			get { return _isLimit; }
+			set { _isLimit = value; }
+		}
+
+		private int _id;
+		[ProtoMember(2, IsRequired = true, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private int _gold;
+		[ProtoMember(3, IsRequired = false, Name = @"gold", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int gold
+		{
+			get { return _gold; }
+			set { _gold = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

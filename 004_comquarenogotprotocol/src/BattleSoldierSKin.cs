@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"BattleSoldierSKin")]
+	public class BattleSoldierSKin : IExtensible
+	{
+		private int _soldierId;
+		[ProtoMember(1, IsRequired = true, Name = @"soldierId", DataFormat = DataFormat.TwosComplement)]
+		public int soldierId
+		{
+			get { return _soldierId; }
+			set { _soldierId = value; }
+		}
+
+		private int _skinId;
+		[ProtoMember(2, IsRequired = true, Name = @"skinId", DataFormat = DataFormat.TwosComplement)]
+		public int skinId
+		{
+			get { return _skinId; }
+			set { _skinId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"BountyDispatchRequest")]
+	public class BountyDispatchRequest : IExtensible
+	{
+		private int _taskId;
+		[ProtoMember(1, IsRequired = true, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private readonly List<int> _heroIds = new List<int>();
+		[ProtoMember(2, Name = @"heroIds", DataFormat = DataFormat.TwosComplement)]
+		public List<int> heroIds
+		{
+			get { return _heroIds; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

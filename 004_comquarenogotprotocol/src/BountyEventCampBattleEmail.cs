@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"BountyEventCampBattleEmail")]
+	public class BountyEventCampBattleEmail : IExtensible
+	{
+		private GvgBattleReport _report;
+		[ProtoMember(1, IsRequired = false, Name = @"report", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public GvgBattleReport report
+		{
+			get { return _report; }
+			set { _report = value; }
+		}
+
+		private int _eventId;
+		[ProtoMember(2, IsRequired = false, Name = @"eventId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int eventId
+		{
+			get { return _eventId; }
+			set { _eventId = value; }
+		}
+
+		private DisplayAssetPackage _drops;
+		[ProtoMember(3, IsRequired = false, Name = @"drops", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public DisplayAssetPackage drops
+		{
+			get { return _drops; }
+			set { _drops = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

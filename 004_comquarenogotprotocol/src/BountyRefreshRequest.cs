@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"BountyRefreshRequest")]
+	public class BountyRefreshRequest : IExtensible
+	{
+		private int _taskId;
+		[ProtoMember(1, IsRequired = false, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private int _refreshType;
+		[ProtoMember(2, IsRequired = false, Name = @"refreshType", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int refreshType
+		{
+			get { return _refreshType; }
+			set { _refreshType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

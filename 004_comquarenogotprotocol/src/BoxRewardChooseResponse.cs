@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"BoxRewardChooseResponse")]
+	public class BoxRewardChooseResponse : IExtensible
+	{
+		private BoxActivityEnum _boxType;
+		[ProtoMember(1, IsRequired = true, Name = @"boxType", DataFormat = DataFormat.Default)]
+		public BoxActivityEnum boxType
+		{
+			get { return _boxType; }
+			set { _boxType = value; }
+		}
+
+		private int _activityType;
+		[ProtoMember(2, IsRequired = false, Name = @"activityType", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int activityType
+		{
+			get { return _activityType; }
+			set { _activityType = value; }
+		}
+
+		private int _levelId;
+		[ProtoMember(3, IsRequired = false, Name = @"levelId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int levelId
+		{
+			get { return _levelId; }
+			set { _levelId = value; }
+		}
+
+		private IntPair _pos;
+		[ProtoMember(4, IsRequired = false, Name = @"pos", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public IntPair pos
+		{
+			get { return _pos; }
+			set { _pos = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"BuyDestinyItemResponse")]
+	public class BuyDestinyItemResponse : IExtensible
+	{
+		private int _season;
+		[ProtoMember(1, IsRequired = false, Name = @"season", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int season
+		{
+			get { return _season; }
+			set { _season = value; }
+		}
+
+		private int _count;
+		[ProtoMember(2, IsRequired = false, Name = @"count", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int count
+		{
+			get { return _count; }
+			set { _count = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"BuyDrownedGodTrackRequest")]
+	public class BuyDrownedGodTrackRequest : IExtensible
+	{
+		private IceFestivalActivityGroup _activityGroup;
+		[ProtoMember(1, IsRequired = true, Name = @"activityGroup", DataFormat = DataFormat.Default)]
+		public IceFestivalActivityGroup activityGroup
+		{
+			get { return _activityGroup; }
+			set { _activityGroup = value; }
+		}
+
+		private DrownedGodTrackType _trackType;
+		[ProtoMember(2, IsRequired = true, Name = @"trackType", DataFormat = DataFormat.Default)]
+		public DrownedGodTrackType trackType
+		{
+			get { return _trackType; }
+			set { _trackType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

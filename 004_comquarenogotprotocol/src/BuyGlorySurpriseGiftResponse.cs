@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"BuyGlorySurpriseGiftResponse")]
+	public class BuyGlorySurpriseGiftResponse : IExtensible
+	{
+		private int _uid;
+		[ProtoMember(1, IsRequired = true, Name = @"uid", DataFormat = DataFormat.TwosComplement)]
+		public int uid
+		{
+			get { return _uid; }
+			set { _uid = value; }
+		}
+
+		private bool _isFreeGift;
+		[ProtoMember(2, IsRequired = true, Name = @"isFreeGift", DataFormat = DataFormat.Default)]
+		public bool isFreeGift
+		{
+			get { return _isFreeGift; }
+			set { _isFreeGift = value; }
+		}
+
+		private int _giftEndTime;
+		[ProtoMember(3, IsRequired = false, Name = @"giftEndTime", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int giftEndTime
+		{
+			get { return _giftEndTime; }
+			set { _giftEndTime = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

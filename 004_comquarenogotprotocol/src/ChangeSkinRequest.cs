@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ChangeSkinRequest")]
+	public class ChangeSkinRequest : IExtensible
+	{
+		private int _skinId;
+		[ProtoMember(1, IsRequired = true, Name = @"skinId", DataFormat = DataFormat.TwosComplement)]
+		public int skinId
+		{
+			get { return _skinId; }
+			set { _skinId = value; }
+		}
+
+		private int _soldierId;
+		[ProtoMember(2, IsRequired = true, Name = @"soldierId", DataFormat = DataFormat.TwosComplement)]
+		public int soldierId
+		{
+			get { return _soldierId; }
+			set { _soldierId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

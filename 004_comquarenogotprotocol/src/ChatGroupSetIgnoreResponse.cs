@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ChatGroupSetIgnoreResponse")]
+	public class ChatGroupSetIgnoreResponse : IExtensible
+	{
+		private long _chatGroupId;
+		[ProtoMember(1, IsRequired = false, Name = @"chatGroupId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long chatGroupId
+		{
+			get { return _chatGroupId; }
+			set { _chatGroupId = value; }
+		}
+
+		private bool _isIgnore;
+		[ProtoMember(2, IsRequired = false, Name = @"isIgnore", DataFormat = DataFormat.Default)]
+		[DefaultValue(false)]
+		public bool isIgnore
+		{
+			get { return _isIgnore; }
+			set { _isIgnore = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

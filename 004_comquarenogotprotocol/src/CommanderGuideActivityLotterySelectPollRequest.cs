@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"CommanderGuideActivityLotterySelectPollRequest")]
+	public class CommanderGuideActivityLotterySelectPollRequest : IExtensible
+	{
+		private int _id;
+		[ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private int _pollId;
+		[ProtoMember(2, IsRequired = true, Name = @"pollId", DataFormat = DataFormat.TwosComplement)]
+		public int pollId
+		{
+			get { return _pollId; }
+			set { _pollId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"CommanderGuideLotteryRequest")]
+	public class CommanderGuideLotteryRequest : IExtensible
+	{
+		private int _id;
+		[ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private bool _isSingle;
+		[ProtoMember(2, IsRequired = true, Name = @"isSingle", DataFormat = DataFormat.Default)]
+		public bool isSingle
+		{
+			get { return _isSingle; }
+			set { _isSingle = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"CommanderRecallPassBuyRequest")]
+	public class CommanderRecallPassBuyRequest : IExtensible
+	{
+		private CommanderRecallPassBuyEnum _type;
+		[ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = DataFormat.Default)]
+		public CommanderRecallPassBuyEnum type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		private int _buyLevel;
+		[ProtoMember(2, IsRequired = false, Name = @"buyLevel", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int buyLevel
+		{
+			get { return _buyLevel; }
+			set { _buyLevel = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

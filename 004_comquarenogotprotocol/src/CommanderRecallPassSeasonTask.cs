@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"CommanderRecallPassSeasonTask")]
+	public class CommanderRecallPassSeasonTask : IExtensible
+	{
+		private int _taskId;
+		[ProtoMember(1, IsRequired = false, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private long _value;
+		[ProtoMember(2, IsRequired = false, Name = @"value", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long value
+		{
+			get { return _value; }
+			set { _value = value; }
+		}
+
+		private bool _isGot;
+		[ProtoMember(3, IsRequired = false, Name = @"isGot", DataFormat = DataFormat.Default)]
+		[DefaultValue(false)]
+		public bool isGot
+		{
+			get { return _isGot; }
+			set { _isGot = value; }
+		}
+
+		private bool _isDaily;
+		[ProtoMember(4, IsRequired = false, Name = @"isDaily", DataFormat = DataFormat.Default)]
+		[DefaultValue(false)]
+		public bool isDaily
+		{
+			get { return _isDaily; }
+			set { _isDaily = value; }
+		}
+
+		private int _weekId;
+		[ProtoMember(5, IsRequired = false, Name = @"weekId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int weekId
+		{
+			get { return _weekId; }
+			set { _weekId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

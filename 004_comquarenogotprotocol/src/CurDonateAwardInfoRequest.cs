@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"CurDonateAwardInfoRequest")]
+	public class CurDonateAwardInfoRequest : IExtensible
+	{
+		private long _pid;
+		[ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.TwosComplement)]
+		public long pid
+		{
+			get { return _pid; }
+			set { _pid = value; }
+		}
+
+		private int _id;
+		[ProtoMember(2, IsRequired = true, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"DestinyStarGetAccumulateRewardRequest")]
+	public class DestinyStarGetAccumulateRewardRequest : IExtensible
+	{
+		private int _activityId;
+		[ProtoMember(1, IsRequired = true, Name = @"activityId", DataFormat = DataFormat.TwosComplement)]
+		public int activityId
+		{
+			get { return _activityId; }
+			set { _activityId = value; }
+		}
+
+		private int _num;
+		[ProtoMember(2, IsRequired = true, Name = @"num", DataFormat = DataFormat.TwosComplement)]
+		public int num
+		{
+			get { return _num; }
+			set { _num = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"DonateItemRequest")]
+	public class DonateItemRequest : IExtensible
+	{
+		private long _pid;
+		[ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = DataFormat.TwosComplement)]
+		public long pid
+		{
+			get { return _pid; }
+			set { _pid = value; }
+		}
+
+		private int _itemId;
+		[ProtoMember(2, IsRequired = true, Name = @"itemId", DataFormat = DataFormat.TwosComplement)]
+		public int itemId
+		{
+			get { return _itemId; }
+			set { _itemId = value; }
+		}
+
+		private int _itemNum;
+		[ProtoMember(3, IsRequired = true, Name = @"itemNum", DataFormat = DataFormat.TwosComplement)]
+		public int itemNum
+		{
+			get { return _itemNum; }
+			set { _itemNum = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"DragonBlessingBaseInfo")]
+	public class DragonBlessingBaseInfo : IExtensible
+	{
+		private int _id;
+		[ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private int _level;
+		[ProtoMember(2, IsRequired = false, Name = @"level", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int level
+		{
+			get { return _level; }
+			set { _level = value; }
+		}
+
+		private int _drawNumber;
+		[ProtoMember(3, IsRequired = false, Name = @"drawNumber", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int drawNumber
+		{
+			get { return _drawNumber; }
+			set { _drawNumber = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

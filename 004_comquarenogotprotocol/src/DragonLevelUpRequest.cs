@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"DragonLevelUpRequest")]
+	public class DragonLevelUpRequest : IExtensible
+	{
+		private int _dragonId;
+		[ProtoMember(1, IsRequired = true, Name = @"dragonId", DataFormat = DataFormat.TwosComplement)]
+		public int dragonId
+		{
+			get { return _dragonId; }
+			set { _dragonId = value; }
+		}
+
+		private readonly List<ItemInfo> _expItem = new List<ItemInfo>();
+		[ProtoMember(2, Name = @"expItem", DataFormat = DataFormat.Default)]
+		public List<ItemInfo> expItem
+		{
+			get { return _expItem; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"DrawTaskRequest")]
+	public class DrawTaskRequest : IExtensible
+	{
+		private long _playerId;
+		[ProtoMember(1, IsRequired = true, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+		public long playerId
+		{
+			get { return _playerId; }
+			set { _playerId = value; }
+		}
+
+		private int _taskId;
+		[ProtoMember(2, IsRequired = true, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

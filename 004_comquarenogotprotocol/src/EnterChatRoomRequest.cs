@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EnterChatRoomRequest")]
+	public class EnterChatRoomRequest : IExtensible
+	{
+		private int _roomType;
+		[ProtoMember(1, IsRequired = true, Name = @"roomType", DataFormat = DataFormat.TwosComplement)]
+		public int roomType
+		{
+			get { return _roomType; }
+			set { _roomType = value; }
+		}
+
+		private int _chatRoomId;
+		[ProtoMember(2, IsRequired = true, Name = @"chatRoomId", DataFormat = DataFormat.TwosComplement)]
+		public int chatRoomId
+		{
+			get { return _chatRoomId; }
+			set { _chatRoomId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EnterChatRoomResponse")]
+	public class EnterChatRoomResponse : IExtensible
+	{
+		private int _roomType;
+		[ProtoMember(1, IsRequired = true, Name = @"roomType", DataFormat = DataFormat.TwosComplement)]
+		public int roomType
+		{
+			get { return _roomType; }
+			set { _roomType = value; }
+		}
+
+		private int _chatRoomId;
+		[ProtoMember(2, IsRequired = true, Name = @"chatRoomId", DataFormat = DataFormat.TwosComplement)]
+		public int chatRoomId
+		{
+			get { return _chatRoomId; }
+			set { _chatRoomId = value; }
+		}
+
+		private readonly List<ChatMessage> _msgList = new List<ChatMessage>();
+		[ProtoMember(3, Name = @"msgList", DataFormat = DataFormat.Default)]
+		public List<ChatMessage> msgList
+		{
+			get { return _msgList; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

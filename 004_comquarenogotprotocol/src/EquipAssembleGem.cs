@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EquipAssembleGem")]
+	public class EquipAssembleGem : IExtensible
+	{
+		private int _id;
+		[ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private string _name;
+		[ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public string name
+		{
+			get { return _name; }
+			set { _name = value; }
+		}
+
+		private readonly List<LordEquipAssembleGemSlot> _equipAssembleGemSlot = new List<LordEquipAssembleGemSlot>();
+		[ProtoMember(3, Name = @"equipAssembleGemSlot", DataFormat = DataFormat.Default)]
+		public List<LordEquipAssembleGemSlot> equipAssembleGemSlot
+		{
+			get { return _equipAssembleGemSlot; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EscortFunctionDepartureHistoryBriefBattleResponse")]
+	public class EscortFunctionDepartureHistoryBriefBattleResponse : IExtensible
+	{
+		private int _historyId;
+		[ProtoMember(1, IsRequired = true, Name = @"historyId", DataFormat = DataFormat.TwosComplement)]
+		public int historyId
+		{
+			get { return _historyId; }
+			set { _historyId = value; }
+		}
+
+		private readonly List<EscortFunctionBattleHistoryBriefData> _battleBriefData = new List<EscortFunctionBattleHistoryBriefData>();
+		[ProtoMember(2, Name = @"battleBriefData", DataFormat = DataFormat.Default)]
+		public List<EscortFunctionBattleHistoryBriefData> battleBriefData
+		{
+			get { return _battleBriefData; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EscortFunctionMarchAllianceData")]
+	public class EscortFunctionMarchAllianceData : IExtensible
+	{
+		private AllianceCarriageInfo _acInfo;
+		[ProtoMember(1, IsRequired = false, Name = @"acInfo", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public AllianceCarriageInfo acInfo
+		{
+			get { return _acInfo; }
+			set { _acInfo = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

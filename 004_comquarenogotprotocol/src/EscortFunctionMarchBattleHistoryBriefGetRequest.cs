@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EscortFunctionMarchBattleHistoryBriefGetRequest")]
+	public class EscortFunctionMarchBattleHistoryBriefGetRequest : IExtensible
+	{
+		private long _worldId;
+		[ProtoMember(1, IsRequired = true, Name = @"worldId", DataFormat = DataFormat.TwosComplement)]
+		public long worldId
+		{
+			get { return _worldId; }
+			set { _worldId = value; }
+		}
+
+		private long _marchId;
+		[ProtoMember(2, IsRequired = true, Name = @"marchId", DataFormat = DataFormat.TwosComplement)]
+		public long marchId
+		{
+			get { return _marchId; }
+			set { _marchId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EscortFunctionMarkInsureResponse")]
+	public class EscortFunctionMarkInsureResponse : IExtensible
+	{
+		private int _pos;
+		[ProtoMember(1, IsRequired = false, Name = @"pos", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int pos
+		{
+			get { return _pos; }
+			set { _pos = value; }
+		}
+
+		private readonly List<string> _allUid = new List<string>();
+		[ProtoMember(2, Name = @"allUid", DataFormat = DataFormat.Default)]
+		public List<string> allUid
+		{
+			get { return _allUid; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EscortFunctionMyPosHistoryDetailGetRequest")]
+	public class EscortFunctionMyPosHistoryDetailGetRequest : IExtensible
+	{
+		private int _pos;
+		[ProtoMember(1, IsRequired = true, Name = @"pos", DataFormat = DataFormat.TwosComplement)]
+		public int pos
+		{
+			get { return _pos; }
+			set { _pos = value; }
+		}
+
+		private int _historyId;
+		[ProtoMember(2, IsRequired = true, Name = @"historyId", DataFormat = DataFormat.TwosComplement)]
+		public int historyId
+		{
+			get { return _historyId; }
+			set { _historyId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

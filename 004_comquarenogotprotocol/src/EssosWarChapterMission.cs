@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EssosWarChapterMission")]
+	public class EssosWarChapterMission : IExtensible
+	{
+		private int _id;
+		[ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private int _status;
+		[ProtoMember(2, IsRequired = false, Name = @"status", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int status
+		{
+			get { return _status; }
+			set { _status = value; }
+		}
+
+		private int _param1;
+		[ProtoMember(3, IsRequired = false, Name = @"param1", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int param1
+		{
+			get { return _param1; }
+			set { _param1 = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

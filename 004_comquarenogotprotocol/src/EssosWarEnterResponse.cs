@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EssosWarEnterResponse")]
+	public class EssosWarEnterResponse : IExtensible
+	{
+		private bool _isEnter;
+		[ProtoMember(1, IsRequired = true, Name = @"isEnter", DataFormat = DataFormat.Default)]
+		public bool isEnter
+		{
+			get { return _isEnter; }
+			set { _isEnter = value; }
+		}
+
+		private long _essosWorldId;
+		[ProtoMember(2, IsRequired = true, Name = @"essosWorldId", DataFormat = DataFormat.TwosComplement)]
+		public long essosWorldId
+		{
+			get { return _essosWorldId; }
+			set { _essosWorldId = value; }
+		}
+
+		private int _grid;
+		[ProtoMember(3, IsRequired = true, Name = @"grid", DataFormat = DataFormat.TwosComplement)]
+		public int grid
+		{
+			get { return _grid; }
+			set { _grid = value; }
+		}
+
+		private int _resCode;
+		[ProtoMember(4, IsRequired = false, Name = @"resCode", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int resCode
+		{
+			get { return _resCode; }
+			set { _resCode = value; }
+		}
+
+		private long _immigrantCoolDown;
+		[ProtoMember(5, IsRequired = false, Name = @"immigrantCoolDown", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long immigrantCoolDown
+		{
+			get { return _immigrantCoolDown; }
+			set { _immigrantCoolDown = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"EssosWarPlayerStageStatRequest")]
+	public class EssosWarPlayerStageStatRequest : IExtensible
+	{
+		private int _stage;
+		[ProtoMember(1, IsRequired = true, Name = @"stage", DataFormat = DataFormat.TwosComplement)]
+		public int stage
+		{
+			get { return _stage; }
+			set { _stage = value; }
+		}
+
+		private bool _isGlobal;
+		[ProtoMember(2, IsRequired = true, Name = @"isGlobal", DataFormat = DataFormat.Default)]
+		public bool isGlobal
+		{
+			get { return _isGlobal; }
+			set { _isGlobal = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ExchangeCastleSkinRequest")]
+	public class ExchangeCastleSkinRequest : IExtensible
+	{
+		private PlayerSkinType _skinType;
+		[ProtoMember(1, IsRequired = true, Name = @"skinType", DataFormat = DataFormat.Default)]
+		public PlayerSkinType skinType
+		{
+			get { return _skinType; }
+			set { _skinType = value; }
+		}
+
+		private int _skinId;
+		[ProtoMember(2, IsRequired = true, Name = @"skinId", DataFormat = DataFormat.TwosComplement)]
+		public int skinId
+		{
+			get { return _skinId; }
+			set { _skinId = value; }
+		}
+
+		private int _day;
+		[ProtoMember(3, IsRequired = true, Name = @"day", DataFormat = DataFormat.TwosComplement)]
+		public int day
+		{
+			get { return _day; }
+			set { _day = value; }
+		}
+
+		private bool _isBuy;
+		[ProtoMember(4, IsRequired = true, Name = @"isBuy", DataFormat = DataFormat.Default)]
+		public bool isBuy
+		{
+			get { return _isBuy; }
+			set { _isBuy = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"FlushActivityResponse")]
+	public class FlushActivityResponse : IExtensible
+	{
+		private readonly List<ActivityInfo> _activities = new List<ActivityInfo>();
+		[ProtoMember(1, Name = @"activities", DataFormat = DataFormat.Default)]
+		public List<ActivityInfo> activities
+		{
+			get { return _activities; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ForgoOverlordWarTitleResponse")]
+	public class ForgoOverlordWarTitleResponse : IExtensible
+	{
+		private bool _result;
+		[ProtoMember(1, IsRequired = true, Name = @"result", DataFormat = DataFormat.Default)]
+		public bool result
+		{
+			get { return _result; }
+			set { _result = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

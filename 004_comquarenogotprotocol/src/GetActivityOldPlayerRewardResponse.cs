@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetActivityOldPlayerRewardResponse")]
+	public class GetActivityOldPlayerRewardResponse : IExtensible
+	{
+		private ActivityOldPlayerTaskType _activityOldPlayerTaskType;
+		[ProtoMember(1, IsRequired = true, Name = @"activityOldPlayerTaskType", DataFormat = DataFormat.Default)]
+		public ActivityOldPlayerTaskType activityOldPlayerTaskType
+		{
+			get { return _activityOldPlayerTaskType; }
+			set { _activityOldPlayerTaskType = value; }
+		}
+
+		private int _taskId;
+		[ProtoMember(2, IsRequired = true, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private TaskStatus _status;
+		[ProtoMember(3, IsRequired = true, Name = @"status", DataFormat = DataFormat.Default)]
+		public TaskStatus status
+		{
+			get { return _status; }
+			set { _status = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetAdviserPassTaskRequest")]
+	public class GetAdviserPassTaskRequest : IExtensible
+	{
+		private int _poolGroup;
+		[ProtoMember(1, IsRequired = false, Name = @"poolGroup", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int poolGroup
+		{
+			get { return _poolGroup; }
+			set { _poolGroup = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

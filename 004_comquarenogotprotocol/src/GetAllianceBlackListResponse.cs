@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetAllianceBlackListResponse")]
+	public class GetAllianceBlackListResponse : IExtensible
+	{
+		private readonly List<AllianceBlackListInfo> _playerInfo = new List<AllianceBlackListInfo>();
+		[ProtoMember(1, Name = @"playerInfo", DataFormat = DataFormat.Default)]
+		public List<AllianceBlackListInfo> playerInfo
+		{
+			get { return _playerInfo; }
+		}
+
+		private int _listType;
+		[ProtoMember(2, IsRequired = false, Name = @"listType", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int listType
+		{
+			get { return _listType; }
+			set { _listType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetAllianceWarFormationRequest")]
+	public class GetAllianceWarFormationRequest : IExtensible
+	{
+		private AllianceWarTypeEnum _warType;
+		[ProtoMember(1, IsRequired = true, Name = @"warType", DataFormat = DataFormat.Default)]
+		public AllianceWarTypeEnum warType
+		{
+			get { return _warType; }
+			set { _warType = value; }
+		}
+
+		private PlayerFormationType _type;
+		[ProtoMember(2, IsRequired = true, Name = @"type", DataFormat = DataFormat.Default)]
+		public PlayerFormationType type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetAncientRuinsMyTreasuresRequest")]
+	public class GetAncientRuinsMyTreasuresRequest : IExtensible
+	{
+		private int _seasonId;
+		[ProtoMember(1, IsRequired = false, Name = @"seasonId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int seasonId
+		{
+			get { return _seasonId; }
+			set { _seasonId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetAwardMemberRequest")]
+	public class GetAwardMemberRequest : IExtensible
+	{
+		private int _awardId;
+		[ProtoMember(1, IsRequired = true, Name = @"awardId", DataFormat = DataFormat.TwosComplement)]
+		public int awardId
+		{
+			get { return _awardId; }
+			set { _awardId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetBlessingHistoryResponse")]
+	public class GetBlessingHistoryResponse : IExtensible
+	{
+		private int _activityId;
+		[ProtoMember(1, IsRequired = false, Name = @"activityId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int activityId
+		{
+			get { return _activityId; }
+			set { _activityId = value; }
+		}
+
+		private readonly List<AnniversaryBlessingInfo> _info = new List<AnniversaryBlessingInfo>();
+		[ProtoMember(2, Name = @"info", DataFormat = DataFormat.Default)]
+		public List<AnniversaryBlessingInfo> info
+		{
+			get { return _info; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetBountyTaskLogResponse")]
+	public class GetBountyTaskLogResponse : IExtensible
+	{
+		private int _taskId;
+		[ProtoMember(1, IsRequired = false, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private readonly List<BountyTaskLog> _logs = new List<BountyTaskLog>();
+		[ProtoMember(2, Name = @"logs", DataFormat = DataFormat.Default)]
+		public List<BountyTaskLog> logs
+		{
+			get { return _logs; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetCommanderRecallPassExceedLevelRewardResponse")]
+	public class GetCommanderRecallPassExceedLevelRewardResponse : IExtensible
+	{
+		private int _startPos;
+		[ProtoMember(1, IsRequired = false, Name = @"startPos", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int startPos
+		{
+			get { return _startPos; }
+			set { _startPos = value; }
+		}
+
+		private int _endPos;
+		[ProtoMember(2, IsRequired = false, Name = @"endPos", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int endPos
+		{
+			get { return _endPos; }
+			set { _endPos = value; }
+		}
+
+		private readonly List<CommanderRecallPassReward> _freeRewardFlags = new List<CommanderRecallPassReward>();
+		[ProtoMember(3, Name = @"freeRewardFlags", DataFormat = DataFormat.Default)]
+		public List<CommanderRecallPassReward> freeRewardFlags
+		{
+			get { return _freeRewardFlags; }
+		}
+
+		private readonly List<CommanderRecallPassReward> _extraRewardFlags = new List<CommanderRecallPassReward>();
+		[ProtoMember(4, Name = @"extraRewardFlags", DataFormat = DataFormat.Default)]
+		public List<CommanderRecallPassReward> extraRewardFlags
+		{
+			get { return _extraRewardFlags; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

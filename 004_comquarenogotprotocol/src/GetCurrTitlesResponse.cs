@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetCurrTitlesResponse")]
+	public class GetCurrTitlesResponse : IExtensible
+	{
+		private readonly List<TitlePlayerInfo> _titlePlayerInfo = new List<TitlePlayerInfo>();
+		[ProtoMember(1, Name = @"titlePlayerInfo", DataFormat = DataFormat.Default)]
+		public List<TitlePlayerInfo> titlePlayerInfo
+		{
+			get { return _titlePlayerInfo; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetIceHoardRankInfoResponse")]
+	public class GetIceHoardRankInfoResponse : IExtensible
+	{
+		private IceFestivalActivityType _activityType;
+		[ProtoMember(1, IsRequired = true, Name = @"activityType", DataFormat = DataFormat.Default)]
+		public IceFestivalActivityType activityType
+		{
+			get { return _activityType; }
+			set { _activityType = value; }
+		}
+
+		private int _activityGroup;
+		[ProtoMember(2, IsRequired = true, Name = @"activityGroup", DataFormat = DataFormat.TwosComplement)]
+		public int activityGroup
+		{
+			get { return _activityGroup; }
+			set { _activityGroup = value; }
+		}
+
+		private readonly List<RankData> _rankInfo = new List<RankData>();
+		[ProtoMember(3, Name = @"rankInfo", DataFormat = DataFormat.Default)]
+		public List<RankData> rankInfo
+		{
+			get { return _rankInfo; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

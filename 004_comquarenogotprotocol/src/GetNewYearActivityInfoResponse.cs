@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetNewYearActivityInfoResponse")]
+	public class GetNewYearActivityInfoResponse : IExtensible
+	{
+		private NewYearActivityInfo _info;
+		[ProtoMember(1, IsRequired = false, Name = @"info", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public NewYearActivityInfo info
+		{
+			get { return _info; }
+			set { _info = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetPlayerQueuesResponse")]
+	public class GetPlayerQueuesResponse : IExtensible
+	{
+		private long _playerId;
+		[ProtoMember(1, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long playerId
+		{
+			get { return _playerId; }
+			set { _playerId = value; }
+		}
+
+		private readonly List<QueueDisplay> _queues = new List<QueueDisplay>();
+		[ProtoMember(2, Name = @"queues", DataFormat = DataFormat.Default)]
+		public List<QueueDisplay> queues
+		{
+			get { return _queues; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

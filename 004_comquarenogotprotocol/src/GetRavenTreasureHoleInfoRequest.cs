@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetRavenTreasureHoleInfoRequest")]
+	public class GetRavenTreasureHoleInfoRequest : IExtensible
+	{
+		private int _grid;
+		[ProtoMember(1, IsRequired = true, Name = @"grid", DataFormat = DataFormat.TwosComplement)]
+		public int grid
+		{
+			get { return _grid; }
+			set { _grid = value; }
+		}
+
+		private int _page;
+		[ProtoMember(2, IsRequired = true, Name = @"page", DataFormat = DataFormat.TwosComplement)]
+		public int page
+		{
+			get { return _page; }
+			set { _page = value; }
+		}
+
+		private int _groupId;
+		[ProtoMember(3, IsRequired = true, Name = @"groupId", DataFormat = DataFormat.TwosComplement)]
+		public int groupId
+		{
+			get { return _groupId; }
+			set { _groupId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetVipFreeGiftRequest")]
+	public class GetVipFreeGiftRequest : IExtensible
+	{
+		private ShopType _shopType;
+		[ProtoMember(1, IsRequired = true, Name = @"shopType", DataFormat = DataFormat.Default)]
+		public ShopType shopType
+		{
+			get { return _shopType; }
+			set { _shopType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GetWhiteWalkerSkillMiracleResponse")]
+	public class GetWhiteWalkerSkillMiracleResponse : IExtensible
+	{
+		private AllianceWarTypeEnum _warType;
+		[ProtoMember(1, IsRequired = true, Name = @"warType", DataFormat = DataFormat.Default)]
+		public AllianceWarTypeEnum warType
+		{
+			get { return _warType; }
+			set { _warType = value; }
+		}
+
+		private readonly List<WhiteWalkerMiracleInfo> _skillMiracleInfo = new List<WhiteWalkerMiracleInfo>();
+		[ProtoMember(2, Name = @"skillMiracleInfo", DataFormat = DataFormat.Default)]
+		public List<WhiteWalkerMiracleInfo> skillMiracleInfo
+		{
+			get { return _skillMiracleInfo; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GloryArenaApplyTransferenceAnsResponse")]
+	public class GloryArenaApplyTransferenceAnsResponse : IExtensible
+	{
+		private long _playerId;
+		[ProtoMember(1, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long playerId
+		{
+			get { return _playerId; }
+			set { _playerId = value; }
+		}
+
+		private bool _agree;
+		[ProtoMember(2, IsRequired = false, Name = @"agree", DataFormat = DataFormat.Default)]
+		[DefaultValue(false)]
+		public bool agree
+		{
+			get { return _agree; }
+			set { _agree = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

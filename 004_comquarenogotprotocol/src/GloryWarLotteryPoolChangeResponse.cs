@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GloryWarLotteryPoolChangeResponse")]
+	public class GloryWarLotteryPoolChangeResponse : IExtensible
+	{
+		private int _poolId;
+		[ProtoMember(1, IsRequired = false, Name = @"poolId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int poolId
+		{
+			get { return _poolId; }
+			set { _poolId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

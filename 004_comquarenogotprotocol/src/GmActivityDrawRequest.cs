@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"GmActivityDrawRequest")]
+	public class GmActivityDrawRequest : IExtensible
+	{
+		private string _activeId;
+		[ProtoMember(1, IsRequired = false, Name = @"activeId", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public string activeId
+		{
+			get { return _activeId; }
+			set { _activeId = value; }
+		}
+
+		private int _conditionId;
+		[ProtoMember(2, IsRequired = true, Name = @"conditionId", DataFormat = DataFormat.TwosComplement)]
+		public int conditionId
+		{
+			get { return _conditionId; }
+			set { _conditionId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"HeroShareRequest")]
+	public class HeroShareRequest : IExtensible
+	{
+		private int _heroId;
+		[ProtoMember(1, IsRequired = true, Name = @"heroId", DataFormat = DataFormat.TwosComplement)]
+		public int heroId
+		{
+			get { return _heroId; }
+			set { _heroId = value; }
+		}
+
+		private ChatChannel _channel;
+		[ProtoMember(2, IsRequired = true, Name = @"channel", DataFormat = DataFormat.Default)]
+		public ChatChannel channel
+		{
+			get { return _channel; }
+			set { _channel = value; }
+		}
+
+		private long _targetPlayerId;
+		[ProtoMember(3, IsRequired = false, Name = @"targetPlayerId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long targetPlayerId
+		{
+			get { return _targetPlayerId; }
+			set { _targetPlayerId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"IceFestivalLotteryResponse")]
+	public class IceFestivalLotteryResponse : IExtensible
+	{
+		private int _activityId;
+		[ProtoMember(1, IsRequired = false, Name = @"activityId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int activityId
+		{
+			get { return _activityId; }
+			set { _activityId = value; }
+		}
+
+		private readonly List<int> _rewardId = new List<int>();
+		[ProtoMember(2, Name = @"rewardId", DataFormat = DataFormat.TwosComplement)]
+		public List<int> rewardId
+		{
+			get { return _rewardId; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

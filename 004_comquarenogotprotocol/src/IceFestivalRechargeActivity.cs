@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"IceFestivalRechargeActivity")]
+	public class IceFestivalRechargeActivity : IExtensible
+	{
+		private readonly List<IceFestivalRechargeTask> _tasks = new List<IceFestivalRechargeTask>();
+		[ProtoMember(1, Name = @"tasks", DataFormat = DataFormat.Default)]
+		public List<IceFestivalRechargeTask> tasks
+		{
+			get { return _tasks; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"IceFestivalTaskAwardResponse")]
+	public class IceFestivalTaskAwardResponse : IExtensible
+	{
+		private int _taskId;
+		[ProtoMember(1, IsRequired = true, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private IceFestivalActivityGroup _activityGroup;
+		[ProtoMember(2, IsRequired = true, Name = @"activityGroup", DataFormat = DataFormat.Default)]
+		public IceFestivalActivityGroup activityGroup
+		{
+			get { return _activityGroup; }
+			set { _activityGroup = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"IceQGKZActivity")]
+	public class IceQGKZActivity : IExtensible
+	{
+		private bool _isReceive;
+		[ProtoMember(1, IsRequired = true, Name = @"isReceive", DataFormat = DataFormat.Default)]
+		public bool isReceive
+		{
+			get { return _isReceive; }
+			set { _isReceive = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

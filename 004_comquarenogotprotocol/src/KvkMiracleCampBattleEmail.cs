@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"KvkMiracleCampBattleEmail")]
+	public class KvkMiracleCampBattleEmail : IExtensible
+	{
+		private GvgBattleReport _report;
+		[ProtoMember(1, IsRequired = false, Name = @"report", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public GvgBattleReport report
+		{
+			get { return _report; }
+			set { _report = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"LevelupStarRequest")]
+	public class LevelupStarRequest : IExtensible
+	{
+		private int _hero_id;
+		[ProtoMember(1, IsRequired = true, Name = @"hero_id", DataFormat = DataFormat.TwosComplement)]
+		public int hero_id
+		{
+			get { return _hero_id; }
+			set { _hero_id = value; }
+		}
+
+		private bool _is_now;
+		[ProtoMember(2, IsRequired = true, Name = @"is_now", DataFormat = DataFormat.Default)]
+		public bool is_now
+		{
+			get { return _is_now; }
+			set { _is_now = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"LostPlaceArrowAttackInfoRequest")]
+	public class LostPlaceArrowAttackInfoRequest : IExtensible
+	{
+		private int _arrowTowerId;
+		[ProtoMember(1, IsRequired = true, Name = @"arrowTowerId", DataFormat = DataFormat.TwosComplement)]
+		public int arrowTowerId
+		{
+			get { return _arrowTowerId; }
+			set { _arrowTowerId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"LostPlaceCampConsumeResourceRecordGetRequest")]
+	public class LostPlaceCampConsumeResourceRecordGetRequest : IExtensible
+	{
+		private CampConsumeResourceType _type;
+		[ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = DataFormat.Default)]
+		public CampConsumeResourceType type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"LostPlaceCampGarageApplicationReplyRequest")]
+	public class LostPlaceCampGarageApplicationReplyRequest : IExtensible
+	{
+		private bool _agree;
+		[ProtoMember(1, IsRequired = true, Name = @"agree", DataFormat = DataFormat.Default)]
+		public bool agree
+		{
+			get { return _agree; }
+			set { _agree = value; }
+		}
+
+		private readonly List<int> _id = new List<int>();
+		[ProtoMember(2, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		public List<int> id
+		{
+			get { return _id; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

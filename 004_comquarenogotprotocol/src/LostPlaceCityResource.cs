@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"LostPlaceCityResource")]
+	public class LostPlaceCityResource : IExtensible
+	{
+		private int _cityId;
+		[ProtoMember(1, IsRequired = true, Name = @"cityId", DataFormat = DataFormat.TwosComplement)]
+		public int cityId
+		{
+			get { return _cityId; }
+			set { _cityId = value; }
+		}
+
+		private LostPlacePackage _resource;
+		[ProtoMember(2, IsRequired = false, Name = @"resource", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public LostPlacePackage resource
+		{
+			get { return _resource; }
+			set { _resource = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"MaterialResolveRequest")]
+	public class MaterialResolveRequest : IExtensible
+	{
+		private int _materialId;
+		[ProtoMember(1, IsRequired = true, Name = @"materialId", DataFormat = DataFormat.TwosComplement)]
+		public int materialId
+		{
+			get { return _materialId; }
+			set { _materialId = value; }
+		}
+
+		private int _type;
+		[ProtoMember(2, IsRequired = true, Name = @"type", DataFormat = DataFormat.TwosComplement)]
+		public int type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

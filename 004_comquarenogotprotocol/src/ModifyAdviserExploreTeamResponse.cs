@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ModifyAdviserExploreTeamResponse")]
+	public class ModifyAdviserExploreTeamResponse : IExtensible
+	{
+		private bool _result;
+		[ProtoMember(1, IsRequired = false, Name = @"result", DataFormat = DataFormat.Default)]
+		[DefaultValue(false)]
+		public bool result
+		{
+			get { return _result; }
+			set { _result = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ModifyDragonDiscolorResponse")]
+	public class ModifyDragonDiscolorResponse : IExtensible
+	{
+		private int _dragonId;
+		[ProtoMember(1, IsRequired = false, Name = @"dragonId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int dragonId
+		{
+			get { return _dragonId; }
+			set { _dragonId = value; }
+		}
+
+		private readonly List<DragonDiscolorSetInfo> _setInfo = new List<DragonDiscolorSetInfo>();
+		[ProtoMember(2, Name = @"setInfo", DataFormat = DataFormat.Default)]
+		public List<DragonDiscolorSetInfo> setInfo
+		{
+			get { return _setInfo; }
+		}
+
+		private DragonInfo _dragonInfo;
+		[ProtoMember(3, IsRequired = false, Name = @"dragonInfo", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public DragonInfo dragonInfo
+		{
+			get { return _dragonInfo; }
+			set { _dragonInfo = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

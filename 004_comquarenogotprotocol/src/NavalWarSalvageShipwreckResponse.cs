@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"NavalWarSalvageShipwreckResponse")]
+	public class NavalWarSalvageShipwreckResponse : IExtensible
+	{
+		private int _shipwreckId;
+		[ProtoMember(1, IsRequired = false, Name = @"shipwreckId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int shipwreckId
+		{
+			get { return _shipwreckId; }
+			set { _shipwreckId = value; }
+		}
+
+		private int _grid;
+		[ProtoMember(2, IsRequired = false, Name = @"grid", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int grid
+		{
+			get { return _grid; }
+			set { _grid = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"NewPveRank")]
+	public class NewPveRank : IExtensible
+	{
+		private int _pveId;
+		[ProtoMember(1, IsRequired = true, Name = @"pveId", DataFormat = DataFormat.TwosComplement)]
+		public int pveId
+		{
+			get { return _pveId; }
+			set { _pveId = value; }
+		}
+
+		private readonly List<NewPvePlayer> _players = new List<NewPvePlayer>();
+		[ProtoMember(2, Name = @"players", DataFormat = DataFormat.Default)]
+		public List<NewPvePlayer> players
+		{
+			get { return _players; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"NewsSharingRequest")]
+	public class NewsSharingRequest : IExtensible
+	{
+		private string _newsId;
+		[ProtoMember(1, IsRequired = false, Name = @"newsId", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public string newsId
+		{
+			get { return _newsId; }
+			set { _newsId = value; }
+		}
+
+		private string _label;
+		[ProtoMember(2, IsRequired = false, Name = @"label", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public string label
+		{
+			get { return _label; }
+			set { _label = value; }
+		}
+
+		private ChatChannel _channel;
+		[ProtoMember(3, IsRequired = true, Name = @"channel", DataFormat = DataFormat.Default)]
+		public ChatChannel channel
+		{
+			get { return _channel; }
+			set { _channel = value; }
+		}
+
+		private long _targetPlayerID;
+		[ProtoMember(4, IsRequired = false, Name = @"targetPlayerID", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long targetPlayerID
+		{
+			get { return _targetPlayerID; }
+			set { _targetPlayerID = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"NkRobotGridInfoGetResponse")]
+	public class NkRobotGridInfoGetResponse : IExtensible
+	{
+		private readonly List<NkInvadeWarRobotGridInfo> _infos = new List<NkInvadeWarRobotGridInfo>();
+		[ProtoMember(1, Name = @"infos", DataFormat = DataFormat.Default)]
+		public List<NkInvadeWarRobotGridInfo> infos
+		{
+			get { return _infos; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

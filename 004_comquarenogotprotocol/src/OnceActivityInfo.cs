@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"OnceActivityInfo")]
+	public class OnceActivityInfo : IExtensible
+	{
+		private int _activityId;
+		[ProtoMember(1, IsRequired = false, Name = @"activityId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int activityId
+		{
+			get { return _activityId; }
+			set { _activityId = value; }
+		}
+
+		private readonly List<OnceActivityTask> _taskInfo = new List<OnceActivityTask>();
+		[ProtoMember(2, Name = @"taskInfo", DataFormat = DataFormat.Default)]
+		public List<OnceActivityTask> taskInfo
+		{
+			get { return _taskInfo; }
+		}
+
+		private long _startTime;
+		[ProtoMember(3, IsRequired = false, Name = @"startTime", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long startTime
+		{
+			get { return _startTime; }
+			set { _startTime = value; }
+		}
+
+		private long _endTime;
+		[ProtoMember(4, IsRequired = false, Name = @"endTime", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long endTime
+		{
+			get { return _endTime; }
+			set { _endTime = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"OneKeyAddAdviserStaminaRequest")]
+	public class OneKeyAddAdviserStaminaRequest : IExtensible
+	{
+		private readonly List<int> _adviserId = new List<int>();
+		[ProtoMember(1, Name = @"adviserId", DataFormat = DataFormat.TwosComplement)]
+		public List<int> adviserId
+		{
+			get { return _adviserId; }
+		}
+
+		private readonly List<IntPair> _itemInfo = new List<IntPair>();
+		[ProtoMember(2, Name = @"itemInfo", DataFormat = DataFormat.Default)]
+		public List<IntPair> itemInfo
+		{
+			get { return _itemInfo; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

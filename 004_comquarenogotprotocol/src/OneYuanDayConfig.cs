@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"OneYuanDayConfig")]
+	public class OneYuanDayConfig : IExtensible
+	{
+		private int _day;
+		[ProtoMember(1, IsRequired = true, Name = @"day", DataFormat = DataFormat.TwosComplement)]
+		public int day
+		{
+			get { return _day; }
+			set { _day = value; }
+		}
+
+		private readonly List<OneYuanRoundConfig> _rounds = new List<OneYuanRoundConfig>();
+		[ProtoMember(2, Name = @"rounds", DataFormat = DataFormat.Default)]
+		public List<OneYuanRoundConfig> rounds
+		{
+			get { return _rounds; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

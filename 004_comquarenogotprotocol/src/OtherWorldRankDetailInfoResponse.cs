@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"OtherWorldRankDetailInfoResponse")]
+	public class OtherWorldRankDetailInfoResponse : IExtensible
+	{
+		private long _worldId;
+		[ProtoMember(1, IsRequired = true, Name = @"worldId", DataFormat = DataFormat.TwosComplement)]
+		public long worldId
+		{
+			get { return _worldId; }
+			set { _worldId = value; }
+		}
+
+		private int _rankType;
+		[ProtoMember(2, IsRequired = true, Name = @"rankType", DataFormat = DataFormat.TwosComplement)]
+		public int rankType
+		{
+			get { return _rankType; }
+			set { _rankType = value; }
+		}
+
+		private readonly List<RankData> _rankData = new List<RankData>();
+		[ProtoMember(3, Name = @"rankData", DataFormat = DataFormat.Default)]
+		public List<RankData> rankData
+		{
+			get { return _rankData; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PBPVEBattleGroupResult")]
+	public class PBPVEBattleGroupResult : IExtensible
+	{
+		private string _name;
+		[ProtoMember(1, IsRequired = false, Name = @"name", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public string name
+		{
+			get { return _name; }
+			set { _name = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PassApplyRequest")]
+	public class PassApplyRequest : IExtensible
+	{
+		private long _playerId;
+		[ProtoMember(1, IsRequired = true, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+		public long playerId
+		{
+			get { return _playerId; }
+			set { _playerId = value; }
+		}
+
+		private TeamTypeEnum _teamType;
+		[ProtoMember(2, IsRequired = true, Name = @"teamType", DataFormat = DataFormat.Default)]
+		public TeamTypeEnum teamType
+		{
+			get { return _teamType; }
+			set { _teamType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PickHorseRequest")]
+	public class PickHorseRequest : IExtensible
+	{
+		private HorseIdEnum _horseId;
+		[ProtoMember(1, IsRequired = true, Name = @"horseId", DataFormat = DataFormat.Default)]
+		public HorseIdEnum horseId
+		{
+			get { return _horseId; }
+			set { _horseId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PlanBodyPartInfo")]
+	public class PlanBodyPartInfo : IExtensible
+	{
+		private EquipSlotRefinePlanId _planId;
+		[ProtoMember(1, IsRequired = true, Name = @"planId", DataFormat = DataFormat.Default)]
+		public EquipSlotRefinePlanId planId
+		{
+			get { return _planId; }
+			set { _planId = value; }
+		}
+
+		private readonly List<BodyPartInfo> _bodyPartInfo = new List<BodyPartInfo>();
+		[ProtoMember(2, Name = @"bodyPartInfo", DataFormat = DataFormat.Default)]
+		public List<BodyPartInfo> bodyPartInfo
+		{
+			get { return _bodyPartInfo; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

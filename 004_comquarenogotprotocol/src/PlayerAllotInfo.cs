@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PlayerAllotInfo")]
+	public class PlayerAllotInfo : IExtensible
+	{
+		private long _pid;
+		[ProtoMember(1, IsRequired = false, Name = @"pid", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long pid
+		{
+			get { return _pid; }
+			set { _pid = value; }
+		}
+
+		private int _giftNum;
+		[ProtoMember(2, IsRequired = false, Name = @"giftNum", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int giftNum
+		{
+			get { return _giftNum; }
+			set { _giftNum = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PlayerKnightCodeQueryInfoRequest")]
+	public class PlayerKnightCodeQueryInfoRequest : IExtensible
+	{
+		private string _code;
+		[ProtoMember(1, IsRequired = false, Name = @"code", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public string code
+		{
+			get { return _code; }
+			set { _code = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

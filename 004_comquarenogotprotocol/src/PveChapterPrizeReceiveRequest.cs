@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PveChapterPrizeReceiveRequest")]
+	public class PveChapterPrizeReceiveRequest : IExtensible
+	{
+		private int _chapterId;
+		[ProtoMember(1, IsRequired = true, Name = @"chapterId", DataFormat = DataFormat.TwosComplement)]
+		public int chapterId
+		{
+			get { return _chapterId; }
+			set { _chapterId = value; }
+		}
+
+		private int _boxId;
+		[ProtoMember(2, IsRequired = true, Name = @"boxId", DataFormat = DataFormat.TwosComplement)]
+		public int boxId
+		{
+			get { return _boxId; }
+			set { _boxId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

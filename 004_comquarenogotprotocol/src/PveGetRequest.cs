@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PveGetRequest")]
+	public class PveGetRequest : IExtensible
+	{
+		private int _modeType;
+		[ProtoMember(1, IsRequired = false, Name = @"modeType", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int modeType
+		{
+			get { return _modeType; }
+			set { _modeType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

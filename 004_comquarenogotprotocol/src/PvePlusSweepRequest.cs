@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PvePlusSweepRequest")]
+	public class PvePlusSweepRequest : IExtensible
+	{
+		private int _pveId;
+		[ProtoMember(1, IsRequired = true, Name = @"pveId", DataFormat = DataFormat.TwosComplement)]
+		public int pveId
+		{
+			get { return _pveId; }
+			set { _pveId = value; }
+		}
+
+		private int _vitality;
+		[ProtoMember(2, IsRequired = true, Name = @"vitality", DataFormat = DataFormat.TwosComplement)]
+		public int vitality
+		{
+			get { return _vitality; }
+			set { _vitality = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

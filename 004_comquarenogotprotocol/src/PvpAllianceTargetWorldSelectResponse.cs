@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"PvpAllianceTargetWorldSelectResponse")]
+	public class PvpAllianceTargetWorldSelectResponse : IExtensible
+	{
+		private long _worldId;
+		[ProtoMember(1, IsRequired = false, Name = @"worldId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long worldId
+		{
+			get { return _worldId; }
+			set { _worldId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

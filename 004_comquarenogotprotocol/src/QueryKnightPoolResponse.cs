@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"QueryKnightPoolResponse")]
+	public class QueryKnightPoolResponse : IExtensible
+	{
+		private KnightTypeEnum _type;
+		[ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = DataFormat.Default)]
+		public KnightTypeEnum type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		private readonly List<PlayerKnightSampleInfo> _playerSampleInfo = new List<PlayerKnightSampleInfo>();
+		[ProtoMember(2, Name = @"playerSampleInfo", DataFormat = DataFormat.Default)]
+		public List<PlayerKnightSampleInfo> playerSampleInfo
+		{
+			get { return _playerSampleInfo; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"QueryPlayerKnightResponse")]
+	public class QueryPlayerKnightResponse : IExtensible
+	{
+		private KnightQueryEnum _queryEnum;
+		[ProtoMember(1, IsRequired = true, Name = @"queryEnum", DataFormat = DataFormat.Default)]
+		public KnightQueryEnum queryEnum
+		{
+			get { return _queryEnum; }
+			set { _queryEnum = value; }
+		}
+
+		private readonly List<PlayerKnightSampleInfo> _playerSampleInfo = new List<PlayerKnightSampleInfo>();
+		[ProtoMember(2, Name = @"playerSampleInfo", DataFormat = DataFormat.Default)]
+		public List<PlayerKnightSampleInfo> playerSampleInfo
+		{
+			get { return _playerSampleInfo; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"QuickFunctionRedPoint")]
+	public class QuickFunctionRedPoint : IExtensible
+	{
+		private bool _status;
+		[ProtoMember(1, IsRequired = true, Name = @"status", DataFormat = DataFormat.Default)]
+		public bool status
+		{
+			get { return _status; }
+			set { _status = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

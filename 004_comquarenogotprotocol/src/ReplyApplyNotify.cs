@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ReplyApplyNotify")]
+	public class ReplyApplyNotify : IExtensible
+	{
+		private ChatChannel _channel;
+		[ProtoMember(1, IsRequired = true, Name = @"channel", DataFormat = DataFormat.Default)]
+		public ChatChannel channel
+		{
+			get { return _channel; }
+			set { _channel = value; }
+		}
+
+		private long _msgId;
+		[ProtoMember(2, IsRequired = true, Name = @"msgId", DataFormat = DataFormat.TwosComplement)]
+		public long msgId
+		{
+			get { return _msgId; }
+			set { _msgId = value; }
+		}
+
+		private ApplyStatus _result;
+		[ProtoMember(3, IsRequired = true, Name = @"result", DataFormat = DataFormat.Default)]
+		public ApplyStatus result
+		{
+			get { return _result; }
+			set { _result = value; }
+		}
+
+		private MessageType _type;
+		[ProtoMember(4, IsRequired = true, Name = @"type", DataFormat = DataFormat.Default)]
+		public MessageType type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		private int _updateType;
+		[ProtoMember(5, IsRequired = false, Name = @"updateType", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int updateType
+		{
+			get { return _updateType; }
+			set { _updateType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

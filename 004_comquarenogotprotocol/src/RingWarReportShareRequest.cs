@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"RingWarReportShareRequest")]
+	public class RingWarReportShareRequest : IExtensible
+	{
+		private string _reportId;
+		[ProtoMember(1, IsRequired = false, Name = @"reportId", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public string reportId
+		{
+			get { return _reportId; }
+			set { _reportId = value; }
+		}
+
+		private ChatChannel _channel;
+		[ProtoMember(2, IsRequired = true, Name = @"channel", DataFormat = DataFormat.Default)]
+		public ChatChannel channel
+		{
+			get { return _channel; }
+			set { _channel = value; }
+		}
+
+		private long _receiverId;
+		[ProtoMember(3, IsRequired = true, Name = @"receiverId", DataFormat = DataFormat.TwosComplement)]
+		public long receiverId
+		{
+			get { return _receiverId; }
+			set { _receiverId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"RingWarSaveArmyFormationResponse")]
+	public class RingWarSaveArmyFormationResponse : IExtensible
+	{
+		private RingWarArmyType _type;
+		[ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = DataFormat.Default)]
+		public RingWarArmyType type
+		{
+			get { return _type; }
+			set { _type = value; }
+		}
+
+		private RingWarArmyPos _pos;
+		[ProtoMember(2, IsRequired = true, Name = @"pos", DataFormat = DataFormat.Default)]
+		public RingWarArmyPos pos
+		{
+			get { return _pos; }
+			set { _pos = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

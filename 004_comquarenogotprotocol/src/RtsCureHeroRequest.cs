@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"RtsCureHeroRequest")]
+	public class RtsCureHeroRequest : IExtensible
+	{
+		private int _heroId;
+		[ProtoMember(1, IsRequired = true, Name = @"heroId", DataFormat = DataFormat.TwosComplement)]
+		public int heroId
+		{
+			get { return _heroId; }
+			set { _heroId = value; }
+		}
+
+		private AllianceWarTypeEnum _warType;
+		[ProtoMember(2, IsRequired = true, Name = @"warType", DataFormat = DataFormat.Default)]
+		public AllianceWarTypeEnum warType
+		{
+			get { return _warType; }
+			set { _warType = value; }
+		}
+
+		private bool _isEmploy;
+		[ProtoMember(3, IsRequired = false, Name = @"isEmploy", DataFormat = DataFormat.Default)]
+		[DefaultValue(false)]
+		public bool isEmploy
+		{
+			get { return _isEmploy; }
+			set { _isEmploy = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCDragonDressUpdate")]
+	public class SCDragonDressUpdate : IExtensible
+	{
+		private int _dragonId;
+		[ProtoMember(1, IsRequired = true, Name = @"dragonId", DataFormat = DataFormat.TwosComplement)]
+		public int dragonId
+		{
+			get { return _dragonId; }
+			set { _dragonId = value; }
+		}
+
+		private readonly List<DragonDressBase> _dragonDressInfo = new List<DragonDressBase>();
+		[ProtoMember(2, Name = @"dragonDressInfo", DataFormat = DataFormat.Default)]
+		public List<DragonDressBase> dragonDressInfo
+		{
+			get { return _dragonDressInfo; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCDrownedGodPassActivity")]
+	public class SCDrownedGodPassActivity : IExtensible
+	{
+		private DrownedGodPassActivity _activityInfo;
+		[ProtoMember(1, IsRequired = false, Name = @"activityInfo", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
+		public DrownedGodPassActivity activityInfo
+		{
+			get { return _activityInfo; }
+			set { _activityInfo = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

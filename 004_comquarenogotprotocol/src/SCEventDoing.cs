@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCEventDoing")]
+	public class SCEventDoing : IExtensible
+	{
+		private readonly List<DisplayEventDoingType> _marks = new List<DisplayEventDoingType>();
+		[ProtoMember(1, Name = @"marks", DataFormat = DataFormat.Default)]
+		public List<DisplayEventDoingType> marks
+		{
+			get { return _marks; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCGloryArenaApplyTransferenceInfo")]
+	public class SCGloryArenaApplyTransferenceInfo : IExtensible
+	{
+		private readonly List<GloryArenaPlayerInfo> _applyPlayer = new List<GloryArenaPlayerInfo>();
+		[ProtoMember(1, Name = @"applyPlayer", DataFormat = DataFormat.Default)]
+		public List<GloryArenaPlayerInfo> applyPlayer
+		{
+			get { return _applyPlayer; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCGloryArenaUseCardInfo")]
+	public class SCGloryArenaUseCardInfo : IExtensible
+	{
+		private int _cardId;
+		[ProtoMember(1, IsRequired = false, Name = @"cardId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int cardId
+		{
+			get { return _cardId; }
+			set { _cardId = value; }
+		}
+
+		private int _campId;
+		[ProtoMember(2, IsRequired = false, Name = @"campId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int campId
+		{
+			get { return _campId; }
+			set { _campId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCMailSettingNotify")]
+	public class SCMailSettingNotify : IExtensible
+	{
+		private bool _isSuccess;
+		[ProtoMember(1, IsRequired = false, Name = @"isSuccess", DataFormat = DataFormat.Default)]
+		[DefaultValue(false)]
+		public bool isSuccess
+		{
+			get { return _isSuccess; }
+			set { _isSuccess = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

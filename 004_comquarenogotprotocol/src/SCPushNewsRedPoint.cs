@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCPushNewsRedPoint")]
+	public class SCPushNewsRedPoint : IExtensible
+	{
+		private readonly List<string> _opIds = new List<string>();
+		[ProtoMember(1, Name = @"opIds", DataFormat = DataFormat.Default)]
+		public List<string> opIds
+		{
+			get { return _opIds; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

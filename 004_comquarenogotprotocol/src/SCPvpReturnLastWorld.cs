@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCPvpReturnLastWorld")]
+	public class SCPvpReturnLastWorld : IExtensible
+	{
+		private int _grid;
+		[ProtoMember(1, IsRequired = false, Name = @"grid", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int grid
+		{
+			get { return _grid; }
+			set { _grid = value; }
+		}
+
+		private long _targetWorldId;
+		[ProtoMember(2, IsRequired = false, Name = @"targetWorldId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long targetWorldId
+		{
+			get { return _targetWorldId; }
+			set { _targetWorldId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

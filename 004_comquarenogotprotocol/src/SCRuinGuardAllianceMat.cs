@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCRuinGuardAllianceMat")]
+	public class SCRuinGuardAllianceMat : IExtensible
+	{
+		private long _allianceMat;
+		[ProtoMember(1, IsRequired = false, Name = @"allianceMat", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long allianceMat
+		{
+			get { return _allianceMat; }
+			set { _allianceMat = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

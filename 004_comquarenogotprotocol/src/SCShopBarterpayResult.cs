@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCShopBarterpayResult")]
+	public class SCShopBarterpayResult : IExtensible
+	{
+		private bool _isSuccess;
+		[ProtoMember(1, IsRequired = true, Name = @"isSuccess", DataFormat = DataFormat.Default)]
+		public bool isSuccess
+		{
+			get { return _isSuccess; }
+			set { _isSuccess = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCUpdateEquipSlotRefineInfo")]
+	public class SCUpdateEquipSlotRefineInfo : IExtensible
+	{
+		private EquipSlotRefinePlanId _planId;
+		[ProtoMember(1, IsRequired = true, Name = @"planId", DataFormat = DataFormat.Default)]
+		public EquipSlotRefinePlanId planId
+		{
+			get { return _planId; }
+			set { _planId = value; }
+		}
+
+		private readonly List<BodyPartInfo> _bodyPartInfos = new List<BodyPartInfo>();
+		[ProtoMember(2, Name = @"bodyPartInfos", DataFormat = DataFormat.Default)]
+		public List<BodyPartInfo> bodyPartInfos
+		{
+			get { return _bodyPartInfos; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

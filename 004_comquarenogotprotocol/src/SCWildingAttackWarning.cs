@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SCWildingAttackWarning")]
+	public class SCWildingAttackWarning : IExtensible
+	{
+		private long _endTime;
+		[ProtoMember(1, IsRequired = false, Name = @"endTime", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long endTime
+		{
+			get { return _endTime; }
+			set { _endTime = value; }
+		}
+
+		private int _wave;
+		[ProtoMember(2, IsRequired = false, Name = @"wave", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int wave
+		{
+			get { return _wave; }
+			set { _wave = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SaveAllianceWarSystemArmyAttackSortResponse")]
+	public class SaveAllianceWarSystemArmyAttackSortResponse : IExtensible
+	{
+		private int _buildId;
+		[ProtoMember(1, IsRequired = true, Name = @"buildId", DataFormat = DataFormat.TwosComplement)]
+		public int buildId
+		{
+			get { return _buildId; }
+			set { _buildId = value; }
+		}
+
+		private readonly List<int> _targetIds = new List<int>();
+		[ProtoMember(2, Name = @"targetIds", DataFormat = DataFormat.TwosComplement)]
+		public List<int> targetIds
+		{
+			get { return _targetIds; }
+		}
+
+		private AllianceWarTypeEnum _warType = AllianceWarTypeEnum.NONE_WAR;
+		[ProtoMember(3, IsRequired = false, Name = @"warType", DataFormat = DataFormat.Default)]
+		[DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
+		public AllianceWarTypeEnum warType
+		{
+			get { return _warType; }
+			set { _warType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SaveUnlockIdRequest")]
+	public class SaveUnlockIdRequest : IExtensible
+	{
+		private readonly List<int> _unlockIds = new List<int>();
+		[ProtoMember(1, Name = @"unlockIds", DataFormat = DataFormat.TwosComplement)]
+		public List<int> unlockIds
+		{
+			get { return _unlockIds; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SendCastleAwardRequest")]
+	public class SendCastleAwardRequest : IExtensible
+	{
+		private int _awardId;
+		[ProtoMember(1, IsRequired = true, Name = @"awardId", DataFormat = DataFormat.TwosComplement)]
+		public int awardId
+		{
+			get { return _awardId; }
+			set { _awardId = value; }
+		}
+
+		private long _playerId;
+		[ProtoMember(2, IsRequired = true, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+		public long playerId
+		{
+			get { return _playerId; }
+			set { _playerId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

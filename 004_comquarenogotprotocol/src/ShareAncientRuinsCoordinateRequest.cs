@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ShareAncientRuinsCoordinateRequest")]
+	public class ShareAncientRuinsCoordinateRequest : IExtensible
+	{
+		private int _seasonId;
+		[ProtoMember(1, IsRequired = false, Name = @"seasonId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int seasonId
+		{
+			get { return _seasonId; }
+			set { _seasonId = value; }
+		}
+
+		private int _gridId;
+		[ProtoMember(2, IsRequired = false, Name = @"gridId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int gridId
+		{
+			get { return _gridId; }
+			set { _gridId = value; }
+		}
+
+		private ChatChannel _channel = ChatChannel.CHAT_WORLD;
+		[ProtoMember(3, IsRequired = false, Name = @"channel", DataFormat = DataFormat.Default)]
+		[DefaultValue(ChatChannel.CHAT_WORLD)]
+		public ChatChannel channel
+		{
+			get { return _channel; }
+			set { _channel = value; }
+		}
+
+		private long _targetPlayerId;
+		[ProtoMember(4, IsRequired = false, Name = @"targetPlayerId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long targetPlayerId
+		{
+			get { return _targetPlayerId; }
+			set { _targetPlayerId = value; }
+		}
+
+		private int _x;
+		[ProtoMember(5, IsRequired = false, Name = @"x", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int x
+		{
+			get { return _x; }
+			set { _x = value; }
+		}
+
+		private int _y;
+		[ProtoMember(6, IsRequired = false, Name = @"y", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int y
+		{
+			get { return _y; }
+			set { _y = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ShareTeamInviteResponse")]
+	public class ShareTeamInviteResponse : IExtensible
+	{
+		private TeamTypeEnum _teamType;
+		[ProtoMember(1, IsRequired = true, Name = @"teamType", DataFormat = DataFormat.Default)]
+		public TeamTypeEnum teamType
+		{
+			get { return _teamType; }
+			set { _teamType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ShieldSKinOpenMarriageSetRequest")]
+	public class ShieldSKinOpenMarriageSetRequest : IExtensible
+	{
+		private bool _isOpen;
+		[ProtoMember(1, IsRequired = true, Name = @"isOpen", DataFormat = DataFormat.Default)]
+		public bool isOpen
+		{
+			get { return _isOpen; }
+			set { _isOpen = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

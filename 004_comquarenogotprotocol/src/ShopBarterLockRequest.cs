@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ShopBarterLockRequest")]
+	public class ShopBarterLockRequest : IExtensible
+	{
+		private int _good_position;
+		[ProtoMember(1, IsRequired = true, Name = @"good_position", DataFormat = DataFormat.TwosComplement)]
+		public int good_position
+		{
+			get { return _good_position; }
+			set { _good_position = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

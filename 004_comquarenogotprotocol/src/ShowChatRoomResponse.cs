@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"ShowChatRoomResponse")]
+	public class ShowChatRoomResponse : IExtensible
+	{
+		private int _roomType;
+		[ProtoMember(1, IsRequired = true, Name = @"roomType", DataFormat = DataFormat.TwosComplement)]
+		public int roomType
+		{
+			get { return _roomType; }
+			set { _roomType = value; }
+		}
+
+		private readonly List<ChatRoom> _roomList = new List<ChatRoom>();
+		[ProtoMember(2, Name = @"roomList", DataFormat = DataFormat.Default)]
+		public List<ChatRoom> roomList
+		{
+			get { return _roomList; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

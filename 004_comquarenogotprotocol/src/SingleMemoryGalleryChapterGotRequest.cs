@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SingleMemoryGalleryChapterGotRequest")]
+	public class SingleMemoryGalleryChapterGotRequest : IExtensible
+	{
+		private int _id;
+		[ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private int _chapterId;
+		[ProtoMember(2, IsRequired = true, Name = @"chapterId", DataFormat = DataFormat.TwosComplement)]
+		public int chapterId
+		{
+			get { return _chapterId; }
+			set { _chapterId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SingleMemoryGalleryChapterTaskGotRequest")]
+	public class SingleMemoryGalleryChapterTaskGotRequest : IExtensible
+	{
+		private int _id;
+		[ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private int _chapterId;
+		[ProtoMember(2, IsRequired = true, Name = @"chapterId", DataFormat = DataFormat.TwosComplement)]
+		public int chapterId
+		{
+			get { return _chapterId; }
+			set { _chapterId = value; }
+		}
+
+		private int _taskId;
+		[ProtoMember(3, IsRequired = true, Name = @"taskId", DataFormat = DataFormat.TwosComplement)]
+		public int taskId
+		{
+			get { return _taskId; }
+			set { _taskId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SmallPassLevelUpResponse")]
+	public class SmallPassLevelUpResponse : IExtensible
+	{
+		private int _passId;
+		[ProtoMember(1, IsRequired = false, Name = @"passId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int passId
+		{
+			get { return _passId; }
+			set { _passId = value; }
+		}
+
+		private int _level;
+		[ProtoMember(2, IsRequired = false, Name = @"level", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int level
+		{
+			get { return _level; }
+			set { _level = value; }
+		}
+
+		private int _exp;
+		[ProtoMember(3, IsRequired = false, Name = @"exp", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int exp
+		{
+			get { return _exp; }
+			set { _exp = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SoldierInfo")]
+	public class SoldierInfo : IExtensible
+	{
+		private int _soldierId;
+		[ProtoMember(1, IsRequired = true, Name = @"soldierId", DataFormat = DataFormat.TwosComplement)]
+		public int soldierId
+		{
+			get { return _soldierId; }
+			set { _soldierId = value; }
+		}
+
+		private int _num;
+		[ProtoMember(2, IsRequired = true, Name = @"num", DataFormat = DataFormat.TwosComplement)]
+		public int num
+		{
+			get { return _num; }
+			set { _num = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SpeedUpQueueRequest")]
+	public class SpeedUpQueueRequest : IExtensible
+	{
+		private int _uid;
+		[ProtoMember(1, IsRequired = true, Name = @"uid", DataFormat = DataFormat.TwosComplement)]
+		public int uid
+		{
+			get { return _uid; }
+			set { _uid = value; }
+		}
+
+		private readonly List<QueueItem> _items = new List<QueueItem>();
+		[ProtoMember(2, Name = @"items", DataFormat = DataFormat.Default)]
+		public List<QueueItem> items
+		{
+			get { return _items; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

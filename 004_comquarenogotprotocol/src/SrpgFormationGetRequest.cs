@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"SrpgFormationGetRequest")]
+	public class SrpgFormationGetRequest : IExtensible
+	{
+		private SrpgFormationType _formationType;
+		[ProtoMember(1, IsRequired = true, Name = @"formationType", DataFormat = DataFormat.Default)]
+		public SrpgFormationType formationType
+		{
+			get { return _formationType; }
+			set { _formationType = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

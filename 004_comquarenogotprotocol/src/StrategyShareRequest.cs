@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"StrategyShareRequest")]
+	public class StrategyShareRequest : IExtensible
+	{
+		private int _strategyId;
+		[ProtoMember(1, IsRequired = true, Name = @"strategyId", DataFormat = DataFormat.TwosComplement)]
+		public int strategyId
+		{
+			get { return _strategyId; }
+			set { _strategyId = value; }
+		}
+
+		private ChatChannel _channel;
+		[ProtoMember(2, IsRequired = true, Name = @"channel", DataFormat = DataFormat.Default)]
+		public ChatChannel channel
+		{
+			get { return _channel; }
+			set { _channel = value; }
+		}
+
+		private long _targetPlayerId;
+		[ProtoMember(3, IsRequired = false, Name = @"targetPlayerId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long targetPlayerId
+		{
+			get { return _targetPlayerId; }
+			set { _targetPlayerId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

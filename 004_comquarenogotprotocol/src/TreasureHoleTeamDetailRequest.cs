@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"TreasureHoleTeamDetailRequest")]
+	public class TreasureHoleTeamDetailRequest : IExtensible
+	{
+		private long _teamId;
+		[ProtoMember(1, IsRequired = true, Name = @"teamId", DataFormat = DataFormat.TwosComplement)]
+		public long teamId
+		{
+			get { return _teamId; }
+			set { _teamId = value; }
+		}
+
+		private long _worldId;
+		[ProtoMember(2, IsRequired = true, Name = @"worldId", DataFormat = DataFormat.TwosComplement)]
+		public long worldId
+		{
+			get { return _worldId; }
+			set { _worldId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"TriggerAdventureEventRequest")]
+	public class TriggerAdventureEventRequest : IExtensible
+	{
+		private int _adventure_id;
+		[ProtoMember(1, IsRequired = true, Name = @"adventure_id", DataFormat = DataFormat.TwosComplement)]
+		public int adventure_id
+		{
+			get { return _adventure_id; }
+			set { _adventure_id = value; }
+		}
+
+		private int _adventure_sub_id;
+		[ProtoMember(2, IsRequired = true, Name = @"adventure_sub_id", DataFormat = DataFormat.TwosComplement)]
+		public int adventure_sub_id
+		{
+			get { return _adventure_sub_id; }
+			set { _adventure_sub_id = value; }
+		}
+
+		private int _trigger_id;
+		[ProtoMember(3, IsRequired = true, Name = @"trigger_id", DataFormat = DataFormat.TwosComplement)]
+		public int trigger_id
+		{
+			get { return _trigger_id; }
+			set { _trigger_id = value; }
+		}
+
+		private int _trigger_sub_id;
+		[ProtoMember(4, IsRequired = true, Name = @"trigger_sub_id", DataFormat = DataFormat.TwosComplement)]
+		public int trigger_sub_id
+		{
+			get { return _trigger_sub_id; }
+			set { _trigger_sub_id = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

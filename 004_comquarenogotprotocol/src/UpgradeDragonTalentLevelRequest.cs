@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"UpgradeDragonTalentLevelRequest")]
+	public class UpgradeDragonTalentLevelRequest : IExtensible
+	{
+		private int _dragonId;
+		[ProtoMember(1, IsRequired = true, Name = @"dragonId", DataFormat = DataFormat.TwosComplement)]
+		public int dragonId
+		{
+			get { return _dragonId; }
+			set { _dragonId = value; }
+		}
+
+		private int _talentId;
+		[ProtoMember(2, IsRequired = true, Name = @"talentId", DataFormat = DataFormat.TwosComplement)]
+		public int talentId
+		{
+			get { return _talentId; }
+			set { _talentId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

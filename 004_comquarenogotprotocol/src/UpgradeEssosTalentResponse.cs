@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"UpgradeEssosTalentResponse")]
+	public class UpgradeEssosTalentResponse : IExtensible
+	{
+		private int _talentId;
+		[ProtoMember(1, IsRequired = true, Name = @"talentId", DataFormat = DataFormat.TwosComplement)]
+		public int talentId
+		{
+			get { return _talentId; }
+			set { _talentId = value; }
+		}
+
+		private int _level;
+		[ProtoMember(2, IsRequired = true, Name = @"level", DataFormat = DataFormat.TwosComplement)]
+		public int level
+		{
+			get { return _level; }
+			set { _level = value; }
+		}
+
+		private bool _isMaxUpgrade;
+		[ProtoMember(3, IsRequired = false, Name = @"isMaxUpgrade", DataFormat = DataFormat.Default)]
+		[DefaultValue(false)]
+		public bool isMaxUpgrade
+		{
+			get { return _isMaxUpgrade; }
+			set { _isMaxUpgrade = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

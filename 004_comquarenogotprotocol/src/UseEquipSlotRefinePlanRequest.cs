@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"UseEquipSlotRefinePlanRequest")]
+	public class UseEquipSlotRefinePlanRequest : IExtensible
+	{
+		private EquipSlotRefinePlanId _planId;
+		[ProtoMember(1, IsRequired = true, Name = @"planId", DataFormat = DataFormat.Default)]
+		public EquipSlotRefinePlanId planId
+		{
+			get { return _planId; }
+			set { _planId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

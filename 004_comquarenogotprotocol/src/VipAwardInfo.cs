@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"VipAwardInfo")]
+	public class VipAwardInfo : IExtensible
+	{
+		private int _pos;
+		[ProtoMember(1, IsRequired = true, Name = @"pos", DataFormat = DataFormat.TwosComplement)]
+		public int pos
+		{
+			get { return _pos; }
+			set { _pos = value; }
+		}
+
+		private bool _isAward;
+		[ProtoMember(2, IsRequired = true, Name = @"isAward", DataFormat = DataFormat.Default)]
+		public bool isAward
+		{
+			get { return _isAward; }
+			set { _isAward = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

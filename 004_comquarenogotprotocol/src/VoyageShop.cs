@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"VoyageShop")]
+	public class VoyageShop : IExtensible
+	{
+		private int _id;
+		[ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+
+		private int _buyNum;
+		[ProtoMember(2, IsRequired = false, Name = @"buyNum", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int buyNum
+		{
+			get { return _buyNum; }
+			set { _buyNum = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

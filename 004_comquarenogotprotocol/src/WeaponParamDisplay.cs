@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"WeaponParamDisplay")]
+	public class WeaponParamDisplay : IExtensible
+	{
+		private int _paramId;
+		[ProtoMember(1, IsRequired = true, Name = @"paramId", DataFormat = DataFormat.TwosComplement)]
+		public int paramId
+		{
+			get { return _paramId; }
+			set { _paramId = value; }
+		}
+
+		private long _paramValue;
+		[ProtoMember(2, IsRequired = true, Name = @"paramValue", DataFormat = DataFormat.TwosComplement)]
+		public long paramValue
+		{
+			get { return _paramValue; }
+			set { _paramValue = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"WeeklySpecialGroupGiftBuyRequest")]
+	public class WeeklySpecialGroupGiftBuyRequest : IExtensible
+	{
+		private int _giftId;
+		[ProtoMember(1, IsRequired = true, Name = @"giftId", DataFormat = DataFormat.TwosComplement)]
+		public int giftId
+		{
+			get { return _giftId; }
+			set { _giftId = value; }
+		}
+
+		private int _couponItemId;
+		[ProtoMember(2, IsRequired = false, Name = @"couponItemId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int couponItemId
+		{
+			get { return _couponItemId; }
+			set { _couponItemId = value; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

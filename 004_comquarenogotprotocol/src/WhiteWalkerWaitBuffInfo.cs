@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"WhiteWalkerWaitBuffInfo")]
+	public class WhiteWalkerWaitBuffInfo : IExtensible
+	{
+		private int _level;
+		[ProtoMember(1, IsRequired = true, Name = @"level", DataFormat = DataFormat.TwosComplement)]
+		public int level
+		{
+			get { return _level; }
+			set { _level = value; }
+		}
+
+		private readonly List<int> _buffIds = new List<int>();
+		[ProtoMember(2, Name = @"buffIds", DataFormat = DataFormat.TwosComplement)]
+		public List<int> buffIds
+		{
+			get { return _buffIds; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

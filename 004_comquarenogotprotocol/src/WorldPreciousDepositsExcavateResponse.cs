@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"WorldPreciousDepositsExcavateResponse")]
+	public class WorldPreciousDepositsExcavateResponse : IExtensible
+	{
+		private long _worldId;
+		[ProtoMember(1, IsRequired = false, Name = @"worldId", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0L)]
+		public long worldId
+		{
+			get { return _worldId; }
+			set { _worldId = value; }
+		}
+
+		private int _grid;
+		[ProtoMember(2, IsRequired = false, Name = @"grid", DataFormat = DataFormat.TwosComplement)]
+		[DefaultValue(0)]
+		public int grid
+		{
+			get { return _grid; }
+			set { _grid = value; }
+		}
+
+		private bool _isCancel;
+		[ProtoMember(3, IsRequired = false, Name = @"isCancel", DataFormat = DataFormat.Default)]
+		[DefaultValue(false)]
+		public bool isCancel
+		{
+			get { return _isCancel; }
+			set { _isCancel = value; }
+		}
+
+		private readonly List<PreciousDepositsPlayerInfo> _playerInfo = new List<PreciousDepositsPlayerInfo>();
+		[ProtoMember(4, Name = @"playerInfo", DataFormat = DataFormat.Default)]
+		public List<PreciousDepositsPlayerInfo> playerInfo
+		{
+			get { return _playerInfo; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}
