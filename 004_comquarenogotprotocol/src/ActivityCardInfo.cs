@@ -13,6 +13,7 @@ namespace com.quareno.got.protocol
     {
 
         private int _pos;
+        [ProtoMember(1, IsRequired = false, Name = @"pos", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int pos
         {
@@ -25,6 +26,7 @@ namespace com.quareno.got.protocol
         /// DefaultValue attribute.
         /// </summary>
         private ActivityCardType _cardType = ActivityCardType.CARD_SMALL_PRIZE;
+        [ProtoMember(2, IsRequired = false, Name = @"cardType", DataFormat = DataFormat.Default)]
         [DefaultValue(ActivityCardType.CARD_SMALL_PRIZE)]
         public ActivityCardType cardType
         {
@@ -33,6 +35,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _itemId;
+        [ProtoMember(3, IsRequired = false, Name = @"itemId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int itemId
         {
@@ -41,6 +44,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _baseItemNum;
+        [ProtoMember(4, IsRequired = false, Name = @"baseItemNum", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int baseItemNum
         {
@@ -49,6 +53,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _multiplier;
+        [ProtoMember(5, IsRequired = false, Name = @"multiplier", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int multiplier
         {
@@ -57,6 +62,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _turnSort;
+        [ProtoMember(6, IsRequired = false, Name = @"turnSort", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int turnSort
         {

@@ -33,6 +33,7 @@ namespace com.quareno.got.protocol
     private long _scheduleOpenTime;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"levelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int levelId
     {
@@ -40,6 +41,7 @@ namespace com.quareno.got.protocol
       set { _levelId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"hp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int hp
     {
@@ -47,11 +49,13 @@ namespace com.quareno.got.protocol
       set { _hp = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, Name = @"ranks", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<BossDamageData> ranks
     {
       get { return _ranks; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"scheduleOpenTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long scheduleOpenTime
     {
@@ -78,18 +82,21 @@ namespace com.quareno.got.protocol
     private AllianceBossRank _rankType = AllianceBossRank.ALLIANCE_BOSS;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceBossSmallRank type
     {
       get { return _type; }
       set { _type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"levelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int levelId
     {
       get { return _levelId; }
       set { _levelId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"rankType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(AllianceBossRank.ALLIANCE_BOSS)]
     public AllianceBossRank rankType
     {
@@ -123,11 +130,13 @@ namespace com.quareno.got.protocol
     private AllianceBossRank _rankType = AllianceBossRank.ALLIANCE_BOSS;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, Name = @"ranks", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<BossDamageData> ranks
     {
       get { return _ranks; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"myRank", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public BossDamageData myRank
     {
@@ -135,6 +144,7 @@ namespace com.quareno.got.protocol
       set { _myRank = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"levelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int levelId
     {
@@ -142,6 +152,7 @@ namespace com.quareno.got.protocol
       set { _levelId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(AllianceBossSmallRank.TODAY_DAMAGE)]
     public AllianceBossSmallRank type
     {
@@ -149,6 +160,7 @@ namespace com.quareno.got.protocol
       set { _type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"rankType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(AllianceBossRank.ALLIANCE_BOSS)]
     public AllianceBossRank rankType
     {
@@ -169,6 +181,7 @@ namespace com.quareno.got.protocol
     private int _levelId;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"levelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int levelId
     {
       get { return _levelId; }
@@ -191,12 +204,14 @@ namespace com.quareno.got.protocol
     private long _timestamp;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"levelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int levelId
     {
       get { return _levelId; }
       set { _levelId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public BattleUIResult result
     {
@@ -204,6 +219,7 @@ namespace com.quareno.got.protocol
       set { _result = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"timestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long timestamp
     {
@@ -228,6 +244,7 @@ namespace com.quareno.got.protocol
     private long _timestamp;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"timestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long timestamp
     {

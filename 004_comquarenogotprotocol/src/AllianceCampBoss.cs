@@ -10,12 +10,14 @@ namespace com.quareno.got.protocol
     private int _bonusGroup;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level
     {
       get { return _level; }
       set { _level = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"bonusGroup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bonusGroup
     {
       get { return _bonusGroup; }
@@ -44,18 +46,21 @@ namespace com.quareno.got.protocol
     private long _worldId;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level
     {
       get { return _level; }
       set { _level = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"bonusGroup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bonusGroup
     {
       get { return _bonusGroup; }
       set { _bonusGroup = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"mapGrid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int mapGrid
     {
@@ -63,6 +68,7 @@ namespace com.quareno.got.protocol
       set { _mapGrid = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"expireTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long expireTime
     {
@@ -70,6 +76,7 @@ namespace com.quareno.got.protocol
       set { _expireTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int stage
     {
@@ -77,6 +84,7 @@ namespace com.quareno.got.protocol
       set { _stage = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long worldId
     {
@@ -97,6 +105,7 @@ namespace com.quareno.got.protocol
     private int _type;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
       get { return _type; }
@@ -136,24 +145,28 @@ namespace com.quareno.got.protocol
     private long _worldId;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"unlockLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int unlockLevel
     {
       get { return _unlockLevel; }
       set { _unlockLevel = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"bossAlive", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool bossAlive
     {
       get { return _bossAlive; }
       set { _bossAlive = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"nextSummonTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long nextSummonTime
     {
       get { return _nextSummonTime; }
       set { _nextSummonTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int level
     {
@@ -161,6 +174,7 @@ namespace com.quareno.got.protocol
       set { _level = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"bonusGroup", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int bonusGroup
     {
@@ -168,6 +182,7 @@ namespace com.quareno.got.protocol
       set { _bonusGroup = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"mapGrid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int mapGrid
     {
@@ -175,6 +190,7 @@ namespace com.quareno.got.protocol
       set { _mapGrid = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"hpPercent", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int hpPercent
     {
@@ -182,6 +198,7 @@ namespace com.quareno.got.protocol
       set { _hpPercent = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"expireTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long expireTime
     {
@@ -189,6 +206,7 @@ namespace com.quareno.got.protocol
       set { _expireTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int stage
     {
@@ -196,6 +214,7 @@ namespace com.quareno.got.protocol
       set { _stage = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int type
     {
@@ -203,6 +222,7 @@ namespace com.quareno.got.protocol
       set { _type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"openTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long openTime
     {
@@ -210,6 +230,7 @@ namespace com.quareno.got.protocol
       set { _openTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long worldId
     {
@@ -246,6 +267,7 @@ namespace com.quareno.got.protocol
     private readonly global::System.Collections.Generic.List<string> _hasReceiveFlag = new global::System.Collections.Generic.List<string>();
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"attackTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int attackTimes
     {
@@ -253,6 +275,7 @@ namespace com.quareno.got.protocol
       set { _attackTimes = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, Name = @"hasReceiveFlag", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<string> hasReceiveFlag
     {
       get { return _hasReceiveFlag; }
@@ -288,6 +311,7 @@ namespace com.quareno.got.protocol
     private int _attackTimes;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long pid
     {
@@ -295,6 +319,7 @@ namespace com.quareno.got.protocol
       set { _pid = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
@@ -302,6 +327,7 @@ namespace com.quareno.got.protocol
       set { _name = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"attackTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int attackTimes
     {
@@ -322,6 +348,7 @@ namespace com.quareno.got.protocol
     private readonly global::System.Collections.Generic.List<AllianceCampBossMemberInfo> _memberList = new global::System.Collections.Generic.List<AllianceCampBossMemberInfo>();
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, Name = @"memberList", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceCampBossMemberInfo> memberList
     {
       get { return _memberList; }

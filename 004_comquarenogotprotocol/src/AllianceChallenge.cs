@@ -14,12 +14,14 @@ namespace com.quareno.got.protocol
     private bool _ifOnceFight = false;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activityType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int activityType
     {
       get { return _activityType; }
       set { _activityType = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"ifOnceFight", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool ifOnceFight
     {
@@ -45,12 +47,14 @@ namespace com.quareno.got.protocol
     private AllianceChallengeOnceFightType _fightType;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activityType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int activityType
     {
       get { return _activityType; }
       set { _activityType = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"fightType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceChallengeOnceFightType fightType
     {
       get { return _fightType; }
@@ -75,11 +79,13 @@ namespace com.quareno.got.protocol
     private readonly global::System.Collections.Generic.List<int> _bossList = new global::System.Collections.Generic.List<int>();
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, Name = @"battleList", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceChallengeBossBattleResponse> battleList
     {
       get { return _battleList; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, Name = @"bossList", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> bossList
     {
       get { return _bossList; }
@@ -123,18 +129,21 @@ namespace com.quareno.got.protocol
     private bool _ifOnceFight = false;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"flag", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceChallengeFlagEnum flag
     {
       get { return _flag; }
       set { _flag = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"leagueId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int leagueId
     {
       get { return _leagueId; }
       set { _leagueId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"integral", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int integral
     {
@@ -142,6 +151,7 @@ namespace com.quareno.got.protocol
       set { _integral = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"pveId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int pveId
     {
@@ -149,6 +159,7 @@ namespace com.quareno.got.protocol
       set { _pveId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"hp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int hp
     {
@@ -156,16 +167,19 @@ namespace com.quareno.got.protocol
       set { _hp = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, Name = @"buffPveIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceChallengeBuffPveInfo> buffPveIds
     {
       get { return _buffPveIds; }
     }
 
+    [global::ProtoBuf.ProtoMember(7, Name = @"buffs", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceChallengeBuffInfo> buffs
     {
       get { return _buffs; }
     }
 
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"integralReward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int integralReward
     {
@@ -173,6 +187,7 @@ namespace com.quareno.got.protocol
       set { _integralReward = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"activityType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int activityType
     {
@@ -180,11 +195,13 @@ namespace com.quareno.got.protocol
       set { _activityType = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(10, Name = @"ranks", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<BossDamageData> ranks
     {
       get { return _ranks; }
     }
 
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"onceFightType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(AllianceChallengeOnceFightType.NORMAL_PRIORITY)]
     public AllianceChallengeOnceFightType onceFightType
     {
@@ -192,6 +209,7 @@ namespace com.quareno.got.protocol
       set { _onceFightType = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"onceFightLastTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long onceFightLastTime
     {
@@ -199,6 +217,7 @@ namespace com.quareno.got.protocol
       set { _onceFightLastTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"ifOnceFight", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool ifOnceFight
     {
@@ -226,6 +245,7 @@ namespace com.quareno.got.protocol
     private int _pveId;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"buffId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int buffId
     {
@@ -233,6 +253,7 @@ namespace com.quareno.got.protocol
       set { _buffId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"subBuffId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int subBuffId
     {
@@ -240,6 +261,7 @@ namespace com.quareno.got.protocol
       set { _subBuffId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int num
     {
@@ -247,6 +269,7 @@ namespace com.quareno.got.protocol
       set { _num = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"pveId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int pveId
     {
@@ -274,24 +297,28 @@ namespace com.quareno.got.protocol
     private bool _isCanPick = false;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"pveId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int pveId
     {
       get { return _pveId; }
       set { _pveId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"hp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int hp
     {
       get { return _hp; }
       set { _hp = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"isPick", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool isPick
     {
       get { return _isPick; }
       set { _isPick = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"isCanPick", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool isCanPick
     {
@@ -321,6 +348,7 @@ namespace com.quareno.got.protocol
     private int _activityId;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"activityType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int activityType
     {
@@ -328,6 +356,7 @@ namespace com.quareno.got.protocol
       set { _activityType = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"noticeBeginTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long noticeBeginTime
     {
@@ -335,6 +364,7 @@ namespace com.quareno.got.protocol
       set { _noticeBeginTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"activityBeginTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long activityBeginTime
     {
@@ -342,6 +372,7 @@ namespace com.quareno.got.protocol
       set { _activityBeginTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"activityEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long activityEndTime
     {
@@ -349,6 +380,7 @@ namespace com.quareno.got.protocol
       set { _activityEndTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"resultEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long resultEndTime
     {
@@ -356,6 +388,7 @@ namespace com.quareno.got.protocol
       set { _resultEndTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int activityId
     {
@@ -385,11 +418,13 @@ namespace com.quareno.got.protocol
     private int _flag;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, Name = @"AllianceChallengeTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceChallengeTimeModel> AllianceChallengeTime
     {
       get { return _AllianceChallengeTime; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int flag
     {
@@ -416,18 +451,21 @@ namespace com.quareno.got.protocol
     private int _integral;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rank
     {
       get { return _rank; }
       set { _rank = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string name
     {
       get { return _name; }
       set { _name = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"integral", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int integral
     {
       get { return _integral; }
@@ -457,12 +495,14 @@ namespace com.quareno.got.protocol
     private long _playerId;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"rankCommon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceChallengeRankCommon rankCommon
     {
       get { return _rankCommon; }
       set { _rankCommon = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"todayIntegral", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int todayIntegral
     {
@@ -470,6 +510,7 @@ namespace com.quareno.got.protocol
       set { _todayIntegral = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"code", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string code
     {
@@ -477,6 +518,7 @@ namespace com.quareno.got.protocol
       set { _code = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0L)]
     public long playerId
     {
@@ -497,6 +539,7 @@ namespace com.quareno.got.protocol
     private int _activityType;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activityType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int activityType
     {
       get { return _activityType; }
@@ -525,6 +568,7 @@ namespace com.quareno.got.protocol
     private int _activityType;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"myRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int myRank
     {
@@ -532,11 +576,13 @@ namespace com.quareno.got.protocol
       set { _myRank = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, Name = @"rankInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceChallengePlayerRankInfo> rankInfo
     {
       get { return _rankInfo; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"activityType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int activityType
     {

@@ -12,6 +12,7 @@ namespace com.quareno.got.protocol
     {
 
         private int _num;
+        [ProtoMember(1, IsRequired = false, Name = @"num", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int num
         {
@@ -23,6 +24,7 @@ namespace com.quareno.got.protocol
         /// Starts null, so check it before reading the reward.
         /// </summary>
         private DisplayAssetPackage _reward = default(DisplayAssetPackage);
+        [ProtoMember(2, IsRequired = false, Name = @"reward", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DisplayAssetPackage reward
         {
@@ -31,6 +33,7 @@ namespace com.quareno.got.protocol
         }
 
         private ActivityCardBoxStatus _status;
+        [ProtoMember(3, IsRequired = false, Name = @"status", DataFormat = DataFormat.Default)]
         [DefaultValue(ActivityCardBoxStatus.CARD_BOX_NOT_OPEN)]
         public ActivityCardBoxStatus status
         {
@@ -42,6 +45,7 @@ namespace com.quareno.got.protocol
         /// Both icon strings start empty, not null.
         /// </summary>
         private string _iconClose = "";
+        [ProtoMember(4, IsRequired = false, Name = @"iconClose", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string iconClose
         {
@@ -50,6 +54,7 @@ namespace com.quareno.got.protocol
         }
 
         private string _iconOpen = "";
+        [ProtoMember(5, IsRequired = false, Name = @"iconOpen", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string iconOpen
         {

@@ -21,6 +21,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _score;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int score {
       get { return _score; }
       set {
@@ -29,6 +30,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _dropId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"dropId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int dropId {
       get { return _dropId; }
       set {
@@ -37,6 +39,7 @@ namespace com.quareno.got.protocol {
     }
 
     private bool _claimed;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"claimed", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool claimed {
       get { return _claimed; }
       set {
@@ -65,6 +68,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _itemId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int itemId {
       get { return _itemId; }
       set {
@@ -78,6 +82,7 @@ namespace com.quareno.got.protocol {
     /// Int32.MaxValue.
     /// </summary>
     private long _stoneId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"stoneId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long stoneId {
       get { return _stoneId; }
       set {
@@ -86,6 +91,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _level;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level {
       get { return _level; }
       set {
@@ -94,6 +100,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _exp;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int exp {
       get { return _exp; }
       set {
@@ -106,6 +113,7 @@ namespace com.quareno.got.protocol {
     /// stops both pairs from holding non-zero values at the same time.
     /// </summary>
     private int _pos;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int pos {
       get { return _pos; }
@@ -115,6 +123,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _dragonId;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"dragonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int dragonId {
       get { return _dragonId; }
@@ -124,6 +133,7 @@ namespace com.quareno.got.protocol {
     }
 
     private bool _locked;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"locked", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool locked {
       get { return _locked; }
@@ -137,6 +147,7 @@ namespace com.quareno.got.protocol {
     /// Widening to long is implicit, but narrowing back needs an explicit cast and can overflow.
     /// </summary>
     private int _expiredTime;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"expiredTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int expiredTime {
       get { return _expiredTime; }
@@ -146,6 +157,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _rtsDragonId;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"rtsDragonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int rtsDragonId {
       get { return _rtsDragonId; }
@@ -155,6 +167,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _rtsPos;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"rtsPos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int rtsPos {
       get { return _rtsPos; }
@@ -168,6 +181,7 @@ namespace com.quareno.got.protocol {
     /// given.
     /// </summary>
     private int _num;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int num {
       get { return _num; }
@@ -177,6 +191,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _star;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"star", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(0)]
     public int star {
       get { return _star; }
@@ -196,6 +211,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _dragonId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"dragonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int dragonId {
       get { return _dragonId; }
       set {
@@ -204,6 +220,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _stoneId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"stoneId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long stoneId {
       get { return _stoneId; }
       set {
@@ -212,6 +229,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _pos;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int pos {
       get { return _pos; }
       set {
@@ -223,6 +241,7 @@ namespace com.quareno.got.protocol {
     /// Leaving isRtsOp unset is the same as sending false.
     /// </summary>
     private bool _isRtsOp;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"isRtsOp", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool isRtsOp {
       get { return _isRtsOp; }
@@ -246,6 +265,7 @@ namespace com.quareno.got.protocol {
     /// here.
     /// </summary>
     private global::com.quareno.got.protocol.DragonSoulStoneInfo _stone;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"stone", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.DragonSoulStoneInfo stone {
       get { return _stone; }
       set {
@@ -254,6 +274,7 @@ namespace com.quareno.got.protocol {
     }
 
     private global::com.quareno.got.protocol.DragonSoulStoneInfo _replacedOne;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"replacedOne", DataFormat = global::ProtoBuf.DataFormat.Default)]
     /// <summary>
     /// Null unless the sender set it, so read it only after a null check.
     /// </summary>
@@ -276,6 +297,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private long _stoneId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"stoneId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long stoneId {
       get { return _stoneId; }
       set {
@@ -287,6 +309,7 @@ namespace com.quareno.got.protocol {
     /// Leaving isRtsOp unset is the same as sending false.
     /// </summary>
     private bool _isRtsOp;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"isRtsOp", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool isRtsOp {
       get { return _isRtsOp; }
@@ -306,6 +329,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private global::com.quareno.got.protocol.DragonSoulStoneInfo _stone;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"stone", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.DragonSoulStoneInfo stone {
       get { return _stone; }
       set {
@@ -314,6 +338,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _dragonId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"dragonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int dragonId {
       get { return _dragonId; }
       set {
@@ -336,6 +361,7 @@ namespace com.quareno.got.protocol {
     /// callers fill it with Add instead of assigning a new list. An empty list is a valid value.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.DragonStoneConsumeList> _stones = new scg::List<global::com.quareno.got.protocol.DragonStoneConsumeList>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"stones", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.DragonStoneConsumeList> stones {
       get { return _stones; }
     }
@@ -344,6 +370,7 @@ namespace com.quareno.got.protocol {
     /// Holds a 64-bit stone id, the same width as stoneId in DragonSoulStoneInfo.
     /// </summary>
     private long _targetStone;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"targetStone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long targetStone {
       get { return _targetStone; }
       set {
@@ -365,11 +392,13 @@ namespace com.quareno.got.protocol {
     /// Created with the instance and never null. An empty list still serializes as a valid message.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.DragonStoneConsumeList> _stones = new scg::List<global::com.quareno.got.protocol.DragonStoneConsumeList>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"stones", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.DragonStoneConsumeList> stones {
       get { return _stones; }
     }
 
     private global::com.quareno.got.protocol.DragonSoulStoneInfo _soulStoneInfo;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"soulStoneInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.DragonSoulStoneInfo soulStoneInfo {
       get { return _soulStoneInfo; }
       set {
@@ -391,6 +420,7 @@ namespace com.quareno.got.protocol {
     /// Holds a single long value, not a list.
     /// </summary>
     private long _stones;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"stones", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long stones {
       get { return _stones; }
       set {
@@ -409,6 +439,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private long _stoneId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"stoneId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long stoneId {
       get { return _stoneId; }
       set {
@@ -427,6 +458,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private global::com.quareno.got.protocol.DragonSoulStoneInfo _dragonStone;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"dragonStone", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.DragonSoulStoneInfo dragonStone {
       get { return _dragonStone; }
       set {
@@ -450,6 +482,7 @@ namespace com.quareno.got.protocol {
     /// underlying type, so an undefined LotteryType number can still be stored.
     /// </summary>
     private global::com.quareno.got.protocol.LotteryType _timesType;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"timesType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.LotteryType timesType {
       get { return _timesType; }
       set {
@@ -458,6 +491,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _lotteryType;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"lotteryType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int lotteryType {
       get { return _lotteryType; }
       set {
@@ -479,11 +513,13 @@ namespace com.quareno.got.protocol {
     /// Never null. A response with no rewards carries an empty list.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.LotteryReward> _asset = new scg::List<global::com.quareno.got.protocol.LotteryReward>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.LotteryReward> asset {
       get { return _asset; }
     }
 
     private global::com.quareno.got.protocol.DragonStoneLotteryInfo _info;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.DragonStoneLotteryInfo info {
       get { return _info; }
       set {
@@ -492,6 +528,7 @@ namespace com.quareno.got.protocol {
     }
 
     private global::com.quareno.got.protocol.LotteryType _type;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.LotteryType type {
       get { return _type; }
       set {
@@ -500,6 +537,7 @@ namespace com.quareno.got.protocol {
     }
 
     private global::com.quareno.got.protocol.DisplayAssetPackage _droppedItem;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"droppedItem", DataFormat = global::ProtoBuf.DataFormat.Default)]
     /// <summary>
     /// Null unless the sender set it, so check before reading.
     /// </summary>
@@ -522,6 +560,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private global::com.quareno.got.protocol.DisplayAssetPackage _asset;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.DisplayAssetPackage asset {
       get { return _asset; }
       set {
@@ -540,6 +579,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _exchangeType;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"exchangeType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int exchangeType {
       get { return _exchangeType; }
       set {
@@ -548,6 +588,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _exchangeId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"exchangeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int exchangeId {
       get { return _exchangeId; }
       set {
@@ -559,6 +600,7 @@ namespace com.quareno.got.protocol {
     /// No bounds are enforced, so zero or negative counts are sent unchanged.
     /// </summary>
     private int _exchangeTimes;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"exchangeTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int exchangeTimes {
       get { return _exchangeTimes; }
       set {
@@ -577,6 +619,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private global::com.quareno.got.protocol.DragonStoneExchangeInfo _info;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.DragonStoneExchangeInfo info {
       get { return _info; }
       set {
@@ -589,6 +632,7 @@ namespace com.quareno.got.protocol {
     /// equal.
     /// </summary>
     private int _exchangedTimes;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"exchangedTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int exchangedTimes {
       get { return _exchangedTimes; }
       set {
@@ -621,6 +665,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private readonly scg::List<global::com.quareno.got.protocol.DragonStoneExchangeInfo> _exchangeInfos = new scg::List<global::com.quareno.got.protocol.DragonStoneExchangeInfo>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"exchangeInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.DragonStoneExchangeInfo> exchangeInfos {
       get { return _exchangeInfos; }
     }
@@ -636,6 +681,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _exchangeType;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"exchangeType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int exchangeType {
       get { return _exchangeType; }
       set {
@@ -644,6 +690,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _exchangeId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"exchangeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int exchangeId {
       get { return _exchangeId; }
       set {
@@ -652,6 +699,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _exchangedTimes;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"exchangedTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int exchangedTimes {
       get { return _exchangedTimes; }
       set {
@@ -663,6 +711,7 @@ namespace com.quareno.got.protocol {
     /// Both times are longs, and nothing here requires startTime to be at or before endTime.
     /// </summary>
     private long _startTime;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long startTime {
       get { return _startTime; }
       set {
@@ -671,6 +720,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _endTime;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long endTime {
       get { return _endTime; }
       set {
@@ -692,6 +742,7 @@ namespace com.quareno.got.protocol {
     /// Sent as a plain int with no range check.
     /// </summary>
     private int _score;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int score {
       get { return _score; }
       set {
@@ -710,6 +761,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _score;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int score {
       get { return _score; }
       set {
@@ -731,6 +783,7 @@ namespace com.quareno.got.protocol {
     /// Created with the instance and never null. An empty list is a valid notify.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.DragonSoulStoneInfo> _dragonStone = new scg::List<global::com.quareno.got.protocol.DragonSoulStoneInfo>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"dragonStone", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.DragonSoulStoneInfo> dragonStone {
       get { return _dragonStone; }
     }
@@ -759,6 +812,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private readonly scg::List<global::com.quareno.got.protocol.DragonStoneLotteryInfo> _lotteryInfos = new scg::List<global::com.quareno.got.protocol.DragonStoneLotteryInfo>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"lotteryInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.DragonStoneLotteryInfo> lotteryInfos {
       get { return _lotteryInfos; }
     }
@@ -774,6 +828,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _dragonId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"dragonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int dragonId {
       get { return _dragonId; }
       set {
@@ -792,6 +847,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _dragonId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"dragonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int dragonId {
       get { return _dragonId; }
       set {
@@ -810,6 +866,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _photoId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"photoId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int photoId {
       get { return _photoId; }
       set {
@@ -818,6 +875,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _bgId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"bgId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int bgId {
       get { return _bgId; }
       set {
@@ -830,11 +888,13 @@ namespace com.quareno.got.protocol {
     /// keeps insertion order.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.PhotoVariable> _variable = new scg::List<global::com.quareno.got.protocol.PhotoVariable>();
+    [global::ProtoBuf.ProtoMember(3, Name = @"variable", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.PhotoVariable> variable {
       get { return _variable; }
     }
 
     private int _level;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int level {
       get { return _level; }
       set {
@@ -853,6 +913,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _variableType;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"variableType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int variableType {
       get { return _variableType; }
       set {
@@ -861,6 +922,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _variableId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"variableId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int variableId {
       get { return _variableId; }
       set {
@@ -893,11 +955,13 @@ namespace com.quareno.got.protocol {
     /// length.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.DragonPhoto> _photo = new scg::List<global::com.quareno.got.protocol.DragonPhoto>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"photo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.DragonPhoto> photo {
       get { return _photo; }
     }
 
     private int _boxesNum;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"boxesNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int boxesNum {
       get { return _boxesNum; }
       set {
@@ -919,6 +983,7 @@ namespace com.quareno.got.protocol {
     /// A List of ids allows duplicates and may be empty. Nothing in this class removes repeats.
     /// </summary>
     private readonly scg::List<int> _photoId = new scg::List<int>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"photoId", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<int> photoId {
       get { return _photoId; }
     }
@@ -937,11 +1002,13 @@ namespace com.quareno.got.protocol {
     /// Never null, so an empty list means no photos were sent back.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.DragonPhoto> _photo = new scg::List<global::com.quareno.got.protocol.DragonPhoto>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"photo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.DragonPhoto> photo {
       get { return _photo; }
     }
 
     private int _boxesNum;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"boxesNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int boxesNum {
       get { return _boxesNum; }
       set {
@@ -960,6 +1027,7 @@ namespace com.quareno.got.protocol {
     private pb::IExtension _extensions;
 
     private int _num;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int num {
       get { return _num; }
       set {
@@ -982,6 +1050,7 @@ namespace com.quareno.got.protocol {
     /// look the same.
     /// </summary>
     private bool _status;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool status {
       get { return _status; }
       set {
@@ -990,6 +1059,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _boxesNum;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"boxesNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int boxesNum {
       get { return _boxesNum; }
       set {
@@ -1011,6 +1081,7 @@ namespace com.quareno.got.protocol {
     /// Null unless the sender set it.
     /// </summary>
     private global::com.quareno.got.protocol.DragonPhoto _photo;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"photo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.DragonPhoto photo {
       get { return _photo; }
       set {
@@ -1032,6 +1103,7 @@ namespace com.quareno.got.protocol {
     /// Player ids are 64-bit, so keep them as long when passing them on.
     /// </summary>
     private long _playerId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long playerId {
       get { return _playerId; }
       set {
@@ -1053,6 +1125,7 @@ namespace com.quareno.got.protocol {
     /// Created with the instance and never null. An empty list is a valid response.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.TargetDragonEffectInfo> _effectInfo = new scg::List<global::com.quareno.got.protocol.TargetDragonEffectInfo>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"effectInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.TargetDragonEffectInfo> effectInfo {
       get { return _effectInfo; }
     }

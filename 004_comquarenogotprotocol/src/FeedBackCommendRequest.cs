@@ -17,18 +17,21 @@ namespace com.quareno.got.protocol
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     #endregion
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"topicId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int topicId
     {
       get { return _topicId; }
       set { _topicId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long id
     {
       get { return _id; }
       set { _id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"comment", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool comment
     {
       get { return _comment; }

@@ -25,24 +25,28 @@ namespace com.quareno.got.protocol
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     #endregion
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"topicId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int topicId
     {
       get { return _topicId; }
       set { _topicId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"content", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string content
     {
       get { return _content; }
       set { _content = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.FeedBackType type
     {
       get { return _type; }
       set { _type = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"platform", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string platform
     {
       get { return _platform; }

@@ -18,18 +18,21 @@ namespace com.quareno.got.protocol
     { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     #endregion
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"topicId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int topicId
     {
       get { return _topicId; }
       set { _topicId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long id
     {
       get { return _id; }
       set { _id = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
       get { return _type; }

@@ -15,12 +15,14 @@ namespace com.quareno.got.protocol
     
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"topicId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int topicId
     {
       get { return _topicId; }
       set { _topicId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
       get { return _type; }

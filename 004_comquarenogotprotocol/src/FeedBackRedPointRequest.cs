@@ -11,6 +11,7 @@ namespace com.quareno.got.protocol
     private readonly global::System.Collections.Generic.List<long> _id = new global::System.Collections.Generic.List<long>();
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"topicId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int topicId
     {
       get { return _topicId; }

@@ -13,18 +13,21 @@ namespace com.quareno.got.protocol
 
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"topicId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int topicId
     {
         get { return _topicId; }
         set { _topicId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"proposeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long proposeId
     {
         get { return _proposeId; }
         set { _proposeId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"reason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int reason
     {
         get { return _reason; }

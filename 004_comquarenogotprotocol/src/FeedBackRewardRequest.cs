@@ -14,6 +14,7 @@ namespace com.quareno.got.protocol
 
     private global::ProtoBuf.IExtension extensionObject;
         
+    [ProtoMember(1, IsRequired = true, Name = @"topicId", DataFormat = DataFormat.TwosComplement)]
     public int topicId
     {
       get { return _topicId; }

@@ -76,7 +76,7 @@ namespace com.quareno.got.protocol
 				return this._wishPos;
 			}
 		}
-		[ProtoMember(5, DataFormat=DataFormat.Default, Name="wishReward", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(5, DataFormat=DataFormat.Default, Name="wishReward")]
 		public List<MakeAWishRewardConfig> wishReward
 		{
 			get
@@ -84,7 +84,7 @@ namespace com.quareno.got.protocol
 				return this._wishReward;
 			}
 		}
-		[ProtoMember(6, DataFormat=DataFormat.Default, Name="accumulateReward", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(6, DataFormat=DataFormat.Default, Name="accumulateReward")]
 		public List<TreasuryAccumulateReward> accumulateReward
 		{
 			get
@@ -92,7 +92,7 @@ namespace com.quareno.got.protocol
 				return this._accumulateReward;
 			}
 		}
-		[ProtoMember(7, DataFormat=DataFormat.Default, Name="lotteryConsumeConfig", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(7, DataFormat=DataFormat.Default, Name="lotteryConsumeConfig")]
 		public List<LotteryConsumeConfig> lotteryConsumeConfig
 		{
 			get

@@ -55,7 +55,7 @@ namespace com.quareno.got.protocol
 		/// <summary>
 		/// Each reward entry is its own length-delimited item, kept in list order.
 		/// </summary>
-		[ProtoMember(4, DataFormat=DataFormat.Default, Name="reward", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(4, DataFormat=DataFormat.Default, Name="reward")]
 		public List<MakeAWishRewardInfo> reward
 		{
 			get

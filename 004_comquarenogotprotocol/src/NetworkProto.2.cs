@@ -10,6 +10,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CurDonateAwardInfoResponse")]
   public class CurDonateAwardInfoResponse : global::ProtoBuf.IExtensible {
     private long _pid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long pid {
       get { return _pid; }
       set { _pid = value; }
@@ -20,6 +21,7 @@ namespace com.quareno.got.protocol {
     /// differently from how it was written.
     /// </summary>
     private string _playerName = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"playerName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string playerName {
       get { return _playerName; }
@@ -27,6 +29,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _allianceCode = "";
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceCode {
       get { return _allianceCode; }
@@ -34,12 +37,14 @@ namespace com.quareno.got.protocol {
     }
 
     private int _id;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int id {
       get { return _id; }
       set { _id = value; }
     }
 
     private int _boxId;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"boxId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int boxId {
       get { return _boxId; }
       set { _boxId = value; }
@@ -50,11 +55,13 @@ namespace com.quareno.got.protocol {
     /// list. A fresh instance holds an empty list, never null.
     /// </summary>
     private readonly global::System.Collections.Generic.List<DonateAwardInfo> _donateAwardInfo = new global::System.Collections.Generic.List<DonateAwardInfo>();
+    [global::ProtoBuf.ProtoMember(6, Name = @"donateAwardInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<DonateAwardInfo> donateAwardInfo {
       get { return _donateAwardInfo; }
     }
 
   	private long _endTime = default(long);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime {
       get { return _endTime; }
@@ -82,11 +89,13 @@ namespace com.quareno.got.protocol {
     /// Same ownership rule as donateAwardInfo: the list is never replaced, only added to.
     /// </summary>
     private readonly global::System.Collections.Generic.List<AllianceWarPrepareTaskInfo> _taskInfo = new global::System.Collections.Generic.List<AllianceWarPrepareTaskInfo>();
+    [global::ProtoBuf.ProtoMember(5, Name = @"taskInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceWarPrepareTaskInfo> taskInfo {
       get { return _taskInfo; }
     }
 
     private readonly global::System.Collections.Generic.List<AllianceWarPrePareBuff> _buff = new global::System.Collections.Generic.List<AllianceWarPrePareBuff>();
+    [global::ProtoBuf.ProtoMember(6, Name = @"buff", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceWarPrePareBuff> buff {
       get { return _buff; }
     }
@@ -96,24 +105,28 @@ namespace com.quareno.got.protocol {
   	/// startTime &lt;= endTime or that nextStartTime comes after endTime.
   	/// </summary>
   	private long _startTime = default(long);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long startTime {
       get { return _startTime; }
       set { _startTime = value; }
     }
   	private long _endTime = default(long);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime {
       get { return _endTime; }
       set { _endTime = value; }
     }
   	private long _nextStartTime = default(long);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"nextStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long nextStartTime {
       get { return _nextStartTime; }
       set { _nextStartTime = value; }
     }
   	private long _nextEndTime = default(long);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"nextEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long nextEndTime {
       get { return _nextEndTime; }
@@ -131,6 +144,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"AllianceWarPrePareBuff")]
   public class AllianceWarPrePareBuff : global::ProtoBuf.IExtensible {
   	private int _buffId = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"buffId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int buffId {
       get { return _buffId; }
@@ -141,6 +155,7 @@ namespace com.quareno.got.protocol {
     /// argument. _value = value stores that argument and does not recurse into the property.
     /// </summary>
     private long _value = default(long);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long value
     {
@@ -159,18 +174,21 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"AllianceWarPrepareTaskInfo")]
   public class AllianceWarPrepareTaskInfo : global::ProtoBuf.IExtensible {
     private int _round = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int round {
       get { return _round; }
       set { _round = value; }
     }
     private int _taskId = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"taskId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int taskId {
       get { return _taskId; }
       set { _taskId = value; }
     }
     private long _process = default(long);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"process", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long process {
       get { return _process; }
@@ -180,6 +198,7 @@ namespace com.quareno.got.protocol {
     /// Same naming point as AllianceWarPrePareBuff.value: in the setter, value is the argument.
     /// </summary>
     private long _value = default(long);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long value
     {
@@ -192,6 +211,7 @@ namespace com.quareno.got.protocol {
     /// value.
     /// </summary>
     private AllianceWarTaskStatus _taskStatus;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"taskStatus", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(AllianceWarTaskStatus.AW_TASK_NO)]
     public AllianceWarTaskStatus taskStatus
     {
@@ -210,11 +230,13 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GetAllianceWarPrePareTaskRewardRequest")]
   public class GetAllianceWarPrePareTaskRewardRequest : global::ProtoBuf.IExtensible {
     private int _round;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int round {
       get { return _round; }
       set { _round = value; }
     }
     private int _taskId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"taskId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int taskId {
       get { return _taskId; }
       set { _taskId = value; }
@@ -234,6 +256,7 @@ namespace com.quareno.got.protocol {
     /// fields.
     /// </summary>
     private AllianceWarPrepareTaskInfo _info = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AllianceWarPrepareTaskInfo info
     {
@@ -251,6 +274,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SCAllianceWarPrePareTask")]
   public class SCAllianceWarPrePareTask : global::ProtoBuf.IExtensible {
     private readonly global::System.Collections.Generic.List<AllianceWarPrePareBuff> _buff = new global::System.Collections.Generic.List<AllianceWarPrePareBuff>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"buff", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceWarPrePareBuff> buff {
       get { return _buff; }
     }
@@ -259,6 +283,7 @@ namespace com.quareno.got.protocol {
     /// May be null even when buff has entries. Handle the two parts separately.
     /// </summary>
     private AllianceWarPrepareTaskInfo _taskInfo = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"taskInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AllianceWarPrepareTaskInfo taskInfo
     {
@@ -281,6 +306,7 @@ namespace com.quareno.got.protocol {
   	/// SetMultipleAllianceWarParticipantRequest send back.
   	/// </summary>
   	private long _pid = default(long);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long pid {
       get { return _pid; }
       set { _pid = value; }
@@ -291,6 +317,7 @@ namespace com.quareno.got.protocol {
     /// null.
     /// </summary>
     private string _name = "";
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string name {
       get { return _name; }
@@ -298,11 +325,13 @@ namespace com.quareno.got.protocol {
     }
 
     private bool _wish = default(bool);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"wish", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool wish {
       get { return _wish; }
       set { _wish = value; }
     }
     private long _power = default(long);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long power
     {
@@ -310,6 +339,7 @@ namespace com.quareno.got.protocol {
       set { _power = value; }
     }
     private string _icon = "";
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string icon
     {
@@ -317,6 +347,7 @@ namespace com.quareno.got.protocol {
       set { _icon = value; }
     }
     private int _iconBox = default(int);
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox
     {
@@ -324,6 +355,7 @@ namespace com.quareno.got.protocol {
       set { _iconBox = value; }
     }
     private int _lordId = default(int);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"lordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int lordId
     {
@@ -341,6 +373,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GetAllianceWarParticipantRequest")]
   public class GetAllianceWarParticipantRequest : global::ProtoBuf.IExtensible {
   	private AllianceWarTypeEnum _warType = default(AllianceWarTypeEnum);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -357,16 +390,19 @@ namespace com.quareno.got.protocol {
     /// the entry.
     /// </summary>
     private readonly global::System.Collections.Generic.List<AllianceWarParticipantPlayerData> _participatePlayers = new global::System.Collections.Generic.List<AllianceWarParticipantPlayerData>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"participatePlayers", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceWarParticipantPlayerData> participatePlayers {
       get { return _participatePlayers; }
     }
 
     private readonly global::System.Collections.Generic.List<AllianceWarParticipantPlayerData> _alternatePlayers = new global::System.Collections.Generic.List<AllianceWarParticipantPlayerData>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"alternatePlayers", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceWarParticipantPlayerData> alternatePlayers {
       get { return _alternatePlayers; }
     }
 
   	private AllianceWarTypeEnum _warType = default(AllianceWarTypeEnum);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -383,16 +419,19 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SetOneAllianceWarParticipantRequest")]
   public class SetOneAllianceWarParticipantRequest : global::ProtoBuf.IExtensible {
     private bool _isParticipant;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"isParticipant", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool isParticipant {
       get { return _isParticipant; }
       set { _isParticipant = value; }
     }
     private long _pid;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long pid {
       get { return _pid; }
       set { _pid = value; }
     }
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -405,18 +444,21 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SetOneAllianceWarParticipantResponse")]
   public class SetOneAllianceWarParticipantResponse : global::ProtoBuf.IExtensible {
   	private bool _isParticipant = default(bool);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"isParticipant", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isParticipant {
       get { return _isParticipant; }
       set { _isParticipant = value; }
     }
   	private long _pid = default(long);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long pid {
       get { return _pid; }
       set { _pid = value; }
     }
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -434,16 +476,19 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SetMultipleAllianceWarParticipantRequest")]
   public class SetMultipleAllianceWarParticipantRequest : global::ProtoBuf.IExtensible {
     private readonly global::System.Collections.Generic.List<long> _participates = new global::System.Collections.Generic.List<long>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"participates", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<long> participates {
       get { return _participates; }
     }
 
     private readonly global::System.Collections.Generic.List<long> _alternates = new global::System.Collections.Generic.List<long>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"alternates", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<long> alternates {
       get { return _alternates; }
     }
 
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -459,16 +504,19 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SetMultipleAllianceWarParticipantResponse")]
   public class SetMultipleAllianceWarParticipantResponse : global::ProtoBuf.IExtensible {
     private readonly global::System.Collections.Generic.List<AllianceWarParticipantPlayerData> _participatePlayers = new global::System.Collections.Generic.List<AllianceWarParticipantPlayerData>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"participatePlayers", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceWarParticipantPlayerData> participatePlayers {
       get { return _participatePlayers; }
     }
 
     private readonly global::System.Collections.Generic.List<AllianceWarParticipantPlayerData> _alternatePlayers = new global::System.Collections.Generic.List<AllianceWarParticipantPlayerData>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"alternatePlayers", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<AllianceWarParticipantPlayerData> alternatePlayers {
       get { return _alternatePlayers; }
     }
 
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -484,11 +532,13 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"ChangeAllianceWarPlayOffsWishRequest")]
   public class ChangeAllianceWarPlayOffsWishRequest : global::ProtoBuf.IExtensible {
     private bool _wish;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"wish", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool wish {
       get { return _wish; }
       set { _wish = value; }
     }
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -501,12 +551,14 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"ChangeAllianceWarPlayOffsWishResponse")]
   public class ChangeAllianceWarPlayOffsWishResponse : global::ProtoBuf.IExtensible {
     private bool _wish = default(bool);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"wish", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool wish {
       get { return _wish; }
       set { _wish = value; }
     }
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -522,11 +574,13 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SCShowAnimation")]
   public class SCShowAnimation : global::ProtoBuf.IExtensible {
     private int _animationId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"animationId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int animationId {
       get { return _animationId; }
       set { _animationId = value; }
     }
     private readonly global::System.Collections.Generic.List<string> _subjectParam = new global::System.Collections.Generic.List<string>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"subjectParam", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<string> subjectParam {
       get { return _subjectParam; }
     }
@@ -543,11 +597,13 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SCAllianceWarBattleInfo")]
   public class SCAllianceWarBattleInfo : global::ProtoBuf.IExtensible {
   	private AllianceWarBattleInfoTemplate _template = default(AllianceWarBattleInfoTemplate);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"template", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarBattleInfoTemplate template {
       get { return _template; }
       set { _template = value; }
     }
     private readonly global::System.Collections.Generic.List<string> _subjectParam = new global::System.Collections.Generic.List<string>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"subjectParam", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<string> subjectParam {
       get { return _subjectParam; }
     }
@@ -560,6 +616,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"PlayerAWReceiveGiftRankInfoRequest")]
   public class PlayerAWReceiveGiftRankInfoRequest : global::ProtoBuf.IExtensible {
     private RankType _rankType;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"rankType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public RankType rankType {
       get { return _rankType; }
       set { _rankType = value; }
@@ -575,6 +632,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"PlayerAWReceiveGiftRankInfoResponse")]
   public class PlayerAWReceiveGiftRankInfoResponse : global::ProtoBuf.IExtensible {
     private readonly global::System.Collections.Generic.List<RankData> _rankData = new global::System.Collections.Generic.List<RankData>();
+    [global::ProtoBuf.ProtoMember(1, Name = @"rankData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<RankData> rankData {
       get { return _rankData; }
     }
@@ -584,6 +642,7 @@ namespace com.quareno.got.protocol {
     /// one arriving without rankType read the same.
     /// </summary>
     private RankType _rankType = RankType.PLAYER_POWER;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"rankType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(RankType.PLAYER_POWER)]
     public RankType rankType {
       get { return _rankType; }
@@ -600,6 +659,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SetAllianceWarDifficultyRequest")]
   public class SetAllianceWarDifficultyRequest : global::ProtoBuf.IExtensible {
     private int _difficulty;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int difficulty {
       get { return _difficulty; }
       set { _difficulty = value; }
@@ -612,6 +672,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SetAllianceWarDifficultyResponse")]
   public class SetAllianceWarDifficultyResponse : global::ProtoBuf.IExtensible {
     private int _difficulty;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int difficulty {
       get { return _difficulty; }
       set { _difficulty = value; }
@@ -628,6 +689,7 @@ namespace com.quareno.got.protocol {
     /// instance holds the member numbered 0.
     /// </summary>
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
@@ -635,6 +697,7 @@ namespace com.quareno.got.protocol {
     }
       
     private string _data1 = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"data1", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string data1 {
       get { return _data1; }
@@ -642,6 +705,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _warId = default(long);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"warId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long warId {
       get { return _warId; }
@@ -652,6 +716,7 @@ namespace com.quareno.got.protocol {
     /// anything above 2147483647.
     /// </summary>
     private int _expireTs = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"expireTs", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int expireTs {
       get { return _expireTs; }
@@ -659,6 +724,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _data2 = "";
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"data2", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string data2 {
       get { return _data2; }
@@ -666,6 +732,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _version = default(int);
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int version {
       get { return _version; }
@@ -682,17 +749,20 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SetCastleGridRequest")]
   public class SetCastleGridRequest : global::ProtoBuf.IExtensible {
     private int _grid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int grid {
       get { return _grid; }
       set { _grid = value; }
     }
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
     }
 
     private long _worldId = default(long);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId {
       get { return _worldId; }
@@ -706,11 +776,13 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"SetCastleGridResponse")]
   public class SetCastleGridResponse : global::ProtoBuf.IExtensible {
     private int _grid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int grid {
       get { return _grid; }
       set { _grid = value; }
     }
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -719,6 +791,7 @@ namespace com.quareno.got.protocol {
     /// resCode defaults to 0. This type gives no meaning to any other value.
     /// </summary>
     private int _resCode = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"resCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int resCode {
       get { return _resCode; }
@@ -729,6 +802,7 @@ namespace com.quareno.got.protocol {
     /// in int before it is stored here.
     /// </summary>
     private int _warId = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"warId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int warId {
       get { return _warId; }
@@ -745,11 +819,13 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"CastleGridToggleBackWorldRequest")]
   public class CastleGridToggleBackWorldRequest : global::ProtoBuf.IExtensible {
     private int _grid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int grid {
       get { return _grid; }
       set { _grid = value; }
     }
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
@@ -762,16 +838,19 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"CastleGridToggleBackWorldResponse")]
   public class CastleGridToggleBackWorldResponse : global::ProtoBuf.IExtensible {
     private int _grid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int grid {
       get { return _grid; }
       set { _grid = value; }
     }
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
       set { _warType = value; }
     }
     private int _resCode = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"resCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int resCode {
       get { return _resCode; }
@@ -781,6 +860,7 @@ namespace com.quareno.got.protocol {
     /// immigrantCoolDown is a long and starts at 0 when not set.
     /// </summary>
     private long _immigrantCoolDown = default(long);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"immigrantCoolDown", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long immigrantCoolDown {
       get { return _immigrantCoolDown; }
@@ -798,16 +878,19 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"AllianceWarQueueDisplay")]
   public class AllianceWarQueueDisplay : global::ProtoBuf.IExtensible {
     private long _uid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long uid {
       get { return _uid; }
       set { _uid = value; }
     }
     private int _main_type;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"main_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int main_type {
       get { return _main_type; }
       set { _main_type = value; }
     }
     private int _sub_type;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"sub_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int sub_type {
       get { return _sub_type; }
       set { _sub_type = value; }
@@ -817,45 +900,53 @@ namespace com.quareno.got.protocol {
     /// cannot overflow: 1600 - 1000 gives 600. Adding two large ints can overflow.
     /// </summary>
     private int _start_time;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"start_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int start_time {
       get { return _start_time; }
       set { _start_time = value; }
     }
     private int _finish_time;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"finish_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int finish_time {
       get { return _finish_time; }
       set { _finish_time = value; }
     }
     private int _speedup_seconds;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"speedup_seconds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int speedup_seconds {
       get { return _speedup_seconds; }
       set { _speedup_seconds = value; }
     }
     private int _param1 = default(int);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int param1 {
       get { return _param1; }
       set { _param1 = value; }
     }
     private long _param2 = default(long);
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"param2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long param2 {
       get { return _param2; }
       set { _param2 = value; }
     }
     private long _param3 = default(long);
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"param3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long param3 {
       get { return _param3; }
       set { _param3 = value; }
     }
     private long _param4 = default(long);
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"param4", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long param4 {
       get { return _param4; }
       set { _param4 = value; }
     }
     private long _param5 = default(long);
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"param5", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long param5 {
       get { return _param5; }

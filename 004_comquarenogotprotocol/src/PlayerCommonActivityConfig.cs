@@ -36,7 +36,7 @@ namespace com.quareno.got.protocol
 		/// <summary>
 		/// Each sub-config is a separate length-delimited entry, and list order is kept.
 		/// </summary>
-		[ProtoMember(2, DataFormat=DataFormat.Default, Name="subConfigs", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(2, DataFormat=DataFormat.Default, Name="subConfigs")]
 		public List<PlayerCommonActivitySubConfig> subConfigs
 		{
 			get

@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
 		/// than replacing it.
 		/// </summary>
 		private readonly List<MakeAWishConfig> _configs = new List<MakeAWishConfig>();
-		[ProtoMember(1, DataFormat=DataFormat.Default, Name="configs", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(1, DataFormat=DataFormat.Default, Name="configs")]
 		public List<MakeAWishConfig> configs
 		{
 			get

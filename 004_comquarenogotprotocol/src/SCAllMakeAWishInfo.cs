@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
 		/// when no infos arrive.
 		/// </summary>
 		private readonly List<MakeAWishInfo> _infos = new List<MakeAWishInfo>();
-		[ProtoMember(1, DataFormat=DataFormat.Default, Name="infos", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(1, DataFormat=DataFormat.Default, Name="infos")]
 		public List<MakeAWishInfo> infos
 		{
 			get

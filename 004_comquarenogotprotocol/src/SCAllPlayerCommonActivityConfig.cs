@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
 		/// reads back empty.
 		/// </summary>
 		private readonly List<PlayerCommonActivityConfig> _configs = new List<PlayerCommonActivityConfig>();
-		[ProtoMember(1, DataFormat=DataFormat.Default, Name="configs", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(1, DataFormat=DataFormat.Default, Name="configs")]
 		public List<PlayerCommonActivityConfig> configs
 		{
 			get

@@ -16,7 +16,7 @@ namespace com.quareno.got.protocol
 		/// puts nothing on the wire.
 		/// </summary>
 		private readonly List<CrowLetter> _letters = new List<CrowLetter>();
-		[ProtoMember(1, DataFormat=DataFormat.Default, Name="letters", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(1, DataFormat=DataFormat.Default, Name="letters")]
 		public List<CrowLetter> letters
 		{
 			get

@@ -4,6 +4,7 @@ namespace com.quareno.got.protocol
 {
     public partial class SCMessage_2 : IExtensible
     {
+        [ProtoMember(43794, IsRequired = false, Name = @"GetJoinMoreAllianceApplyResponse", DataFormat = DataFormat.Default)]
         /// <summary>
         /// DefaultValue(null) tells protobuf-net that null means "not present" for this slot. A
         /// null property is left out when writing, and a field missing from the input leaves the
@@ -30,6 +31,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(43795, IsRequired = false, Name = @"applyJoinMoreAllianceResponse", DataFormat = DataFormat.Default)]
         /// <summary>
         /// Each membership slot is independent of the others. The shown setters touch only their
         /// own backing field, so any mix of them can be filled in one batch, and a handler should
@@ -48,6 +50,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(43796, IsRequired = false, Name = @"approvalMoreAllianceApplyResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public ApprovalMoreAllianceApplyResponse approvalMoreAllianceApplyResponse
         {
@@ -61,6 +64,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(43797, IsRequired = false, Name = @"kickMoreAllianceMemberResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public KickMoreAllianceMemberResponse kickMoreAllianceMemberResponse
         {
@@ -74,6 +78,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(43798, IsRequired = false, Name = @"quitMoreAllianceResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public QuitMoreAllianceResponse quitMoreAllianceResponse
         {
@@ -87,6 +92,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(43799, IsRequired = false, Name = @"getApplyJoinMoreAllianceResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetApplyJoinMoreAllianceResponse getApplyJoinMoreAllianceResponse
         {
@@ -100,6 +106,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(43800, IsRequired = false, Name = @"dissolveMoreAllianceResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DissolveMoreAllianceResponse dissolveMoreAllianceResponse
         {
@@ -131,6 +138,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(43841, IsRequired = false, Name = @"getSpreadCanonizedResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetSpreadCanonizedResponse getSpreadCanonizedResponse
         {
@@ -144,6 +152,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(43842, IsRequired = false, Name = @"drawTaskResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DrawTaskResponse drawTaskResponse
         {
@@ -157,6 +166,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(43843, IsRequired = false, Name = @"drawBoxResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DrawBoxResponse drawBoxResponse
         {
@@ -183,6 +193,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44000, IsRequired = false, Name = @"lostPlaceSetHomeCityResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public LostPlaceSetHomeCityResponse lostPlaceSetHomeCityResponse
         {
@@ -209,6 +220,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44002, IsRequired = false, Name = @"lostPlaceSetCollectReturnCityResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public LostPlaceSetCollectReturnCityResponse lostPlaceSetCollectReturnCityResponse
         {
@@ -248,6 +260,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44005, IsRequired = false, Name = @"shareLostPlaceFieldArmyResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public ShareLostPlaceFieldArmyResponse shareLostPlaceFieldArmyResponse
         {
@@ -261,6 +274,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44006, IsRequired = false, Name = @"lostPlaceDeclareDungeonWarResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public LostPlaceDeclareDungeonWarResponse lostPlaceDeclareDungeonWarResponse
         {
@@ -287,6 +301,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44008, IsRequired = false, Name = @"lostPlaceKickAssemblyMemberResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public LostPlaceKickAssemblyMemberResponse lostPlaceKickAssemblyMemberResponse
         {
@@ -300,6 +315,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44009, IsRequired = false, Name = @"lostPlaceCancelDepositResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public LostPlaceCancelDepositResponse lostPlaceCancelDepositResponse
         {
@@ -313,6 +329,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44010, IsRequired = false, Name = @"lostPlaceOpenRealTimeRankResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public LostPlaceOpenRealTimeRankResponse lostPlaceOpenRealTimeRankResponse
         {
@@ -339,6 +356,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44012, IsRequired = false, Name = @"lostPlaceNpcSearchResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public LostPlaceNpcSearchResponse lostPlaceNpcSearchResponse
         {
@@ -391,6 +409,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44276, IsRequired = false, Name = @"getPrepareTaskRewardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetPrepareTaskRewardResponse getPrepareTaskRewardResponse
         {
@@ -417,6 +436,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44121, IsRequired = false, Name = @"getPeeragePrinceInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetPeeragePrinceInfoResponse getPeeragePrinceInfoResponse
         {
@@ -430,6 +450,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44131, IsRequired = false, Name = @"autoAssemblySetUpResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public AutoAssemblySetUpResponse autoAssemblySetUpResponse
         {
@@ -443,6 +464,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44132, IsRequired = false, Name = @"autoAssemblyInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public AutoAssemblyInfoResponse autoAssemblyInfoResponse
         {
@@ -456,6 +478,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44133, IsRequired = false, Name = @"autoAssemblyRecordResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public AutoAssemblyRecordResponse autoAssemblyRecordResponse
         {
@@ -469,6 +492,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44134, IsRequired = false, Name = @"autoAssemblyRecordReportResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public AutoAssemblyRecordReportResponse autoAssemblyRecordReportResponse
         {
@@ -482,6 +506,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44135, IsRequired = false, Name = @"autoAssemblyRedPointReadResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public AutoAssemblyRedPointReadResponse autoAssemblyRedPointReadResponse
         {
@@ -508,6 +533,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44150, IsRequired = false, Name = @"getDonatePlayerInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetDonatePlayerInfoResponse getDonatePlayerInfoResponse
         {
@@ -521,6 +547,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44151, IsRequired = false, Name = @"buyGiftItemResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public BuyGiftItemResponse buyGiftItemResponse
         {
@@ -534,6 +561,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44152, IsRequired = false, Name = @"donateItemResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DonateItemResponse donateItemResponse
         {
@@ -547,6 +575,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44153, IsRequired = false, Name = @"receiveDonateAwardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public ReceiveDonateAwardResponse receiveDonateAwardResponse
         {
@@ -560,6 +589,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44154, IsRequired = false, Name = @"curDonateAwardInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public CurDonateAwardInfoResponse curDonateAwardInfoResponse
         {
@@ -573,6 +603,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44181, IsRequired = false, Name = @"getWorldPlayerPowerRankInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetWorldPlayerPowerRankInfoResponse getWorldPlayerPowerRankInfoResponse
         {
@@ -586,6 +617,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44191, IsRequired = false, Name = @"getAllianceSecretRankResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetAllianceSecretRankResponse getAllianceSecretRankResponse
         {
@@ -599,6 +631,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44192, IsRequired = false, Name = @"challengeAllianceSecretResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public ChallengeAllianceSecretResponse challengeAllianceSecretResponse
         {
@@ -612,6 +645,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44193, IsRequired = false, Name = @"getAllianceSecretEndlessModeRankResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetAllianceSecretEndlessModeRankResponse getAllianceSecretEndlessModeRankResponse
         {
@@ -625,6 +659,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44194, IsRequired = false, Name = @"getAllianceSecretLogResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetAllianceSecretLogResponse getAllianceSecretLogResponse
         {
@@ -638,6 +673,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44195, IsRequired = false, Name = @"allotAllianceSecretGiftResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public AllotAllianceSecretGiftResponse allotAllianceSecretGiftResponse
         {
@@ -742,6 +778,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44227, IsRequired = false, Name = @"refreshEveryDayTaskResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public RefreshEveryDayTaskResponse refreshEveryDayTaskResponse
         {
@@ -755,6 +792,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44221, IsRequired = false, Name = @"activityOldPlayerMainInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public ActivityOldPlayerMainInfoResponse activityOldPlayerMainInfoResponse
         {
@@ -768,6 +806,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44222, IsRequired = false, Name = @"giantArrowFireResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GiantArrowFireResponse giantArrowFireResponse
         {
@@ -781,6 +820,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44223, IsRequired = false, Name = @"getActivityOldPlayerRewardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetActivityOldPlayerRewardResponse getActivityOldPlayerRewardResponse
         {
@@ -794,6 +834,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44224, IsRequired = false, Name = @"oldPlayerShopBuyResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public OldPlayerShopBuyResponse oldPlayerShopBuyResponse
         {
@@ -807,6 +848,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44225, IsRequired = false, Name = @"getOldPlayerGiftResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetOldPlayerGiftResponse getOldPlayerGiftResponse
         {
@@ -820,6 +862,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44226, IsRequired = false, Name = @"getOldPlayerGiftInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetOldPlayerGiftInfoResponse getOldPlayerGiftInfoResponse
         {
@@ -833,6 +876,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44228, IsRequired = false, Name = @"refreshFreeGiftResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public RefreshFreeGiftResponse refreshFreeGiftResponse
         {
@@ -846,6 +890,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44229, IsRequired = false, Name = @"otherRelationActivityResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public OtherRelationActivityResponse otherRelationActivityResponse
         {
@@ -872,6 +917,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44241, IsRequired = false, Name = @"unlockSPCommanderResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public UnlockSPCommanderResponse unlockSPCommanderResponse
         {
@@ -885,6 +931,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44242, IsRequired = false, Name = @"useExpItemResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public UseExpItemResponse useExpItemResponse
         {
@@ -898,6 +945,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44243, IsRequired = false, Name = @"useUpGradeResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public UseUpGradeResponse useUpGradeResponse
         {
@@ -911,6 +959,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44244, IsRequired = false, Name = @"operateDecorationResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public OperateDecorationResponse operateDecorationResponse
         {
@@ -924,6 +973,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44245, IsRequired = false, Name = @"finishStoryTaskOrDialogueResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public FinishStoryTaskOrDialogueResponse finishStoryTaskOrDialogueResponse
         {
@@ -950,6 +1000,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44261, IsRequired = false, Name = @"qqGameInfoGetResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public QqGameInfoGetResponse qqGameInfoGetResponse
         {
@@ -963,6 +1014,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44262, IsRequired = false, Name = @"qqGameGotRewardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public QqGameGotRewardResponse qqGameGotRewardResponse
         {
@@ -1015,6 +1067,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44263, IsRequired = false, Name = @"agreeUserAgreementResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public AgreeUserAgreementResponse agreeUserAgreementResponse
         {
@@ -1028,6 +1081,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44271, IsRequired = false, Name = @"norveFenChannelGetRewardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public NorveFenChannelGetRewardResponse norveFenChannelGetRewardResponse
         {
@@ -1054,6 +1108,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44272, IsRequired = false, Name = @"norveFenMainInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public NorveFenMainInfoResponse norveFenMainInfoResponse
         {
@@ -1080,6 +1135,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44277, IsRequired = false, Name = @"harvestInfoResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public HarvestInfoResponse harvestInfoResponse
         {
@@ -1093,6 +1149,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44278, IsRequired = false, Name = @"harvestSettingSaveResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public HarvestSettingSaveResponse harvestSettingSaveResponse
         {
@@ -1106,6 +1163,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44279, IsRequired = false, Name = @"oneClickHarvestResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public OneClickHarvestResponse oneClickHarvestResponse
         {
@@ -1119,6 +1177,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44280, IsRequired = false, Name = @"autoHarvestSwitchResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public AutoHarvestSwitchResponse autoHarvestSwitchResponse
         {
@@ -1145,6 +1204,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44281, IsRequired = false, Name = @"fishingActivityInfoGetResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public FishingActivityInfoGetResponse fishingActivityInfoGetResponse
         {
@@ -1158,6 +1218,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44282, IsRequired = false, Name = @"fishingHandbookGotRewardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public FishingHandbookGotRewardResponse fishingHandbookGotRewardResponse
         {
@@ -1197,6 +1258,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44283, IsRequired = false, Name = @"fishingResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public FishingResponse fishingResponse
         {
@@ -1210,6 +1272,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44284, IsRequired = false, Name = @"fishingShopBuyResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public FishingShopBuyResponse fishingShopBuyResponse
         {
@@ -1223,6 +1286,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44285, IsRequired = false, Name = @"getFishingTaskRewardResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public GetFishingTaskRewardResponse getFishingTaskRewardResponse
         {
@@ -1262,6 +1326,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44286, IsRequired = false, Name = @"fishingRecordResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public FishingRecordResponse fishingRecordResponse
         {
@@ -1275,6 +1340,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44287, IsRequired = false, Name = @"worldFishingRankTopResponse", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public WorldFishingRankTopResponse worldFishingRankTopResponse
         {
@@ -1288,6 +1354,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [ProtoMember(44303, IsRequired = false, Name = @"getGloryArenaTeamRoomInfoResponse", DataFormat = DataFormat.Default)]
         /// <summary>
         /// Like every slot here, this one is kept only if its field number matches the message
         /// definition. A field with any other number goes to the extension object instead of a

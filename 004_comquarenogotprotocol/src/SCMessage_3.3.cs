@@ -2,6 +2,7 @@ namespace com.quareno.got.protocol
 {
     public partial class SCMessage_3 : global::ProtoBuf.IExtensible
     {
+        [global::ProtoBuf.ProtoMember(44712, IsRequired = false, Name = @"gloryWarCampMatchChatResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         /// <summary>
         /// The default is null, so a slot left unset counts as absent and protobuf-net writes
         /// nothing for it. Any number of slots in this class may be filled in the same packet, and
@@ -24,6 +25,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44713, IsRequired = false, Name = @"gloryWarSeedAllianceResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         /// <summary>
         /// Every slot in this class follows the same pattern. The default is null and the getter
         /// and setter hold no logic, so presence is judged only by comparing against null.
@@ -72,6 +74,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44751, IsRequired = false, Name = @"anniversarySpecialDropInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(AnniversarySpecialDropInfoResponse))]
         public AnniversarySpecialDropInfoResponse anniversarySpecialDropInfoResponse
         {
@@ -98,6 +101,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44756, IsRequired = false, Name = @"channelBindGtaResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(ChannelBindGtaResponse))]
         public ChannelBindGtaResponse channelBindGtaResponse
         {
@@ -137,6 +141,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44766, IsRequired = false, Name = @"getRecommendKingdomResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetRecommendKingdomResponse))]
         public GetRecommendKingdomResponse getRecommendKingdomResponse
         {
@@ -150,6 +155,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44767, IsRequired = false, Name = @"getPlayerImmigrateActivityInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetPlayerImmigrateActivityInfoResponse))]
         public GetPlayerImmigrateActivityInfoResponse getPlayerImmigrateActivityInfoResponse
         {
@@ -202,6 +208,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44776, IsRequired = false, Name = @"getDragonSkillHandBookTaskRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetDragonSkillHandBookTaskRewardResponse))]
         public GetDragonSkillHandBookTaskRewardResponse getDragonSkillHandBookTaskRewardResponse
         {
@@ -215,6 +222,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44777, IsRequired = false, Name = @"dragonSkillHandBookMainInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonSkillHandBookMainInfoResponse))]
         public DragonSkillHandBookMainInfoResponse dragonSkillHandBookMainInfoResponse
         {
@@ -228,6 +236,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44801, IsRequired = false, Name = @"gloryArenaImpeachStartResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GloryArenaImpeachStartResponse))]
         public GloryArenaImpeachStartResponse gloryArenaImpeachStartResponse
         {
@@ -241,6 +250,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44802, IsRequired = false, Name = @"gloryArenaImpeachVoteResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GloryArenaImpeachVoteResponse))]
         public GloryArenaImpeachVoteResponse gloryArenaImpeachVoteResponse
         {
@@ -254,6 +264,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44803, IsRequired = false, Name = @"gloryArenaSetCommanderResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GloryArenaSetCommanderResponse))]
         public GloryArenaSetCommanderResponse gloryArenaSetCommanderResponse
         {
@@ -267,6 +278,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44804, IsRequired = false, Name = @"gloryArenaApplyTransferenceAnsResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GloryArenaApplyTransferenceAnsResponse))]
         public GloryArenaApplyTransferenceAnsResponse gloryArenaApplyTransferenceAnsResponse
         {
@@ -280,6 +292,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44805, IsRequired = false, Name = @"gloryArenaRecommendBuildResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GloryArenaRecommendBuildResponse))]
         public GloryArenaRecommendBuildResponse gloryArenaRecommendBuildResponse
         {
@@ -293,6 +306,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44806, IsRequired = false, Name = @"gloryArenaDoubleClickResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GloryArenaDoubleClickResponse))]
         public GloryArenaDoubleClickResponse gloryArenaDoubleClickResponse
         {
@@ -306,6 +320,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44807, IsRequired = false, Name = @"gloryArenaApplyCommanderAnsResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GloryArenaApplyCommanderAnsResponse))]
         public GloryArenaApplyCommanderAnsResponse gloryArenaApplyCommanderAnsResponse
         {
@@ -319,6 +334,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44808, IsRequired = false, Name = @"gloryArenaBattleReportResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GloryArenaBattleReportResponse))]
         public GloryArenaBattleReportResponse gloryArenaBattleReportResponse
         {
@@ -332,6 +348,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44809, IsRequired = false, Name = @"gloryArenaPlayerSingleRegResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GloryArenaPlayerSingleRegResponse))]
         public GloryArenaPlayerSingleRegResponse gloryArenaPlayerSingleRegResponse
         {
@@ -462,6 +479,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44851, IsRequired = false, Name = @"getNewLightKingHistoryResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetNewLightKingHistoryResponse))]
         public GetNewLightKingHistoryResponse getNewLightKingHistoryResponse
         {
@@ -475,6 +493,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44852, IsRequired = false, Name = @"receiveNewLightKingStarStageRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(ReceiveNewLightKingStarStageRewardResponse))]
         public ReceiveNewLightKingStarStageRewardResponse receiveNewLightKingStarStageRewardResponse
         {
@@ -488,6 +507,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44901, IsRequired = false, Name = @"dragonUnsealResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonUnsealResponse))]
         public DragonUnsealResponse dragonUnsealResponse
         {
@@ -501,6 +521,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44902, IsRequired = false, Name = @"dragonEvolutionResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonEvolutionResponse))]
         public DragonEvolutionResponse dragonEvolutionResponse
         {
@@ -514,6 +535,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44903, IsRequired = false, Name = @"dragonSealInfoGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonSealInfoGetResponse))]
         public DragonSealInfoGetResponse dragonSealInfoGetResponse
         {
@@ -527,6 +549,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44904, IsRequired = false, Name = @"dragonEvolutionInfoGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonEvolutionInfoGetResponse))]
         public DragonEvolutionInfoGetResponse dragonEvolutionInfoGetResponse
         {
@@ -540,6 +563,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44905, IsRequired = false, Name = @"dragonEvolutionResettingResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonEvolutionResettingResponse))]
         public DragonEvolutionResettingResponse dragonEvolutionResettingResponse
         {
@@ -566,6 +590,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44907, IsRequired = false, Name = @"dragonSkillConditionSaveResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonSkillConditionSaveResponse))]
         public DragonSkillConditionSaveResponse dragonSkillConditionSaveResponse
         {
@@ -579,6 +604,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44861, IsRequired = false, Name = @"recallQshkSignResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(RecallQshkSignResponse))]
         public RecallQshkSignResponse recallQshkSignResponse
         {
@@ -592,6 +618,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44862, IsRequired = false, Name = @"recallQshkBuyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(RecallQshkBuyResponse))]
         public RecallQshkBuyResponse recallQshkBuyResponse
         {
@@ -605,6 +632,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44871, IsRequired = false, Name = @"GetLostPlaceNewsResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         /// <summary>
         /// This property name starts with a capital letter, unlike most of its neighbours. Code
         /// that looks it up by name must use this exact casing.
@@ -622,6 +650,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44931, IsRequired = false, Name = @"dragonStonePresetDataGetAllResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonStonePresetDataGetAllResponse))]
         public DragonStonePresetDataGetAllResponse dragonStonePresetDataGetAllResponse
         {
@@ -635,6 +664,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44932, IsRequired = false, Name = @"dragonStonePresetSaveResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonStonePresetSaveResponse))]
         public DragonStonePresetSaveResponse dragonStonePresetSaveResponse
         {
@@ -648,6 +678,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44933, IsRequired = false, Name = @"dragonStonePresetUseResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(DragonStonePresetUseResponse))]
         public DragonStonePresetUseResponse dragonStonePresetUseResponse
         {
@@ -661,6 +692,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44934, IsRequired = false, Name = @"setDragonBlessingWishResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(SetDragonBlessingWishResponse))]
         public SetDragonBlessingWishResponse setDragonBlessingWishResponse
         {
@@ -674,6 +706,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44935, IsRequired = false, Name = @"getDragonBlessingTaskInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetDragonBlessingTaskInfoResponse))]
         public GetDragonBlessingTaskInfoResponse getDragonBlessingTaskInfoResponse
         {
@@ -687,6 +720,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44936, IsRequired = false, Name = @"receiveDragonBlessingTaskRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(ReceiveDragonBlessingTaskRewardResponse))]
         public ReceiveDragonBlessingTaskRewardResponse receiveDragonBlessingTaskRewardResponse
         {
@@ -713,6 +747,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44941, IsRequired = false, Name = @"oneClickSynthesisGemResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(OneClickSynthesisGemResponse))]
         public OneClickSynthesisGemResponse oneClickSynthesisGemResponse
         {
@@ -726,6 +761,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44951, IsRequired = false, Name = @"newFundActivityBuyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(NewFundActivityBuyResponse))]
         public NewFundActivityBuyResponse newFundActivityBuyResponse
         {
@@ -739,6 +775,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44952, IsRequired = false, Name = @"newFundActivityGotResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(NewFundActivityGotResponse))]
         public NewFundActivityGotResponse newFundActivityGotResponse
         {
@@ -752,6 +789,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44953, IsRequired = false, Name = @"newFundActivityChooseResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(NewFundActivityChooseResponse))]
         public NewFundActivityChooseResponse newFundActivityChooseResponse
         {
@@ -791,6 +829,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44966, IsRequired = false, Name = @"receiveIceQGKZAwardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(ReceiveIceQGKZAwardResponse))]
         public ReceiveIceQGKZAwardResponse receiveIceQGKZAwardResponse
         {
@@ -817,6 +856,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44971, IsRequired = false, Name = @"everydayChallengeScoreBoxReceiveResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EverydayChallengeScoreBoxReceiveResponse))]
         public EverydayChallengeScoreBoxReceiveResponse everydayChallengeScoreBoxReceiveResponse
         {
@@ -830,6 +870,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44972, IsRequired = false, Name = @"everydayChallengeGoalReceiveResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EverydayChallengeGoalReceiveResponse))]
         public EverydayChallengeGoalReceiveResponse everydayChallengeGoalReceiveResponse
         {
@@ -843,6 +884,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44973, IsRequired = false, Name = @"everydayChallengeInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EverydayChallengeInfoResponse))]
         public EverydayChallengeInfoResponse everydayChallengeInfoResponse
         {
@@ -856,6 +898,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44974, IsRequired = false, Name = @"everydayChallengeCalendarResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EverydayChallengeCalendarResponse))]
         public EverydayChallengeCalendarResponse everydayChallengeCalendarResponse
         {
@@ -869,6 +912,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44981, IsRequired = false, Name = @"talentResetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(TalentResetResponse))]
         public TalentResetResponse talentResetResponse
         {
@@ -882,6 +926,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44986, IsRequired = false, Name = @"clientSimplifiedModeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(ClientSimplifiedModeResponse))]
         public ClientSimplifiedModeResponse clientSimplifiedModeResponse
         {
@@ -908,6 +953,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44991, IsRequired = false, Name = @"getAllianceBlackListResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetAllianceBlackListResponse))]
         public GetAllianceBlackListResponse getAllianceBlackListResponse
         {
@@ -921,6 +967,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44992, IsRequired = false, Name = @"operateAllianceBlackListResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(OperateAllianceBlackListResponse))]
         public OperateAllianceBlackListResponse operateAllianceBlackListResponse
         {
@@ -934,6 +981,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44996, IsRequired = false, Name = @"setOffSpecialFireworksResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(SetOffSpecialFireworksResponse))]
         public SetOffSpecialFireworksResponse setOffSpecialFireworksResponse
         {
@@ -947,6 +995,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(44997, IsRequired = false, Name = @"getSpecialFireworksBoxResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetSpecialFireworksBoxResponse))]
         public GetSpecialFireworksBoxResponse getSpecialFireworksBoxResponse
         {
@@ -999,6 +1048,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45011, IsRequired = false, Name = @"totalPreSetDataResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(TotalPreSetDataResponse))]
         public TotalPreSetDataResponse totalPreSetDataResponse
         {
@@ -1012,6 +1062,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45012, IsRequired = false, Name = @"totalPreSetSaveResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(TotalPreSetSaveResponse))]
         public TotalPreSetSaveResponse totalPreSetSaveResponse
         {
@@ -1025,6 +1076,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45013, IsRequired = false, Name = @"totalPreSetUseResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(TotalPreSetUseResponse))]
         public TotalPreSetUseResponse totalPreSetUseResponse
         {
@@ -1038,6 +1090,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45021, IsRequired = false, Name = @"rechargeStoreShopInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(RechargeStoreShopInfoResponse))]
         public RechargeStoreShopInfoResponse rechargeStoreShopInfoResponse
         {
@@ -1051,6 +1104,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45022, IsRequired = false, Name = @"rechargeStoreShopBuyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(RechargeStoreShopBuyResponse))]
         public RechargeStoreShopBuyResponse rechargeStoreShopBuyResponse
         {
@@ -1064,6 +1118,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45031, IsRequired = false, Name = @"getBountyInfoResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetBountyInfoResponse))]
         public GetBountyInfoResponse getBountyInfoResponse
         {
@@ -1077,6 +1132,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45032, IsRequired = false, Name = @"getBountyCanHelpTaskResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetBountyCanHelpTaskResponse))]
         public GetBountyCanHelpTaskResponse getBountyCanHelpTaskResponse
         {
@@ -1090,6 +1146,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45033, IsRequired = false, Name = @"bountyRefreshResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(BountyRefreshResponse))]
         public BountyRefreshResponse bountyRefreshResponse
         {
@@ -1103,6 +1160,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45034, IsRequired = false, Name = @"bountyDispatchResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(BountyDispatchResponse))]
         public BountyDispatchResponse bountyDispatchResponse
         {
@@ -1116,6 +1174,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45035, IsRequired = false, Name = @"receiveBountyTaskRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(ReceiveBountyTaskRewardResponse))]
         public ReceiveBountyTaskRewardResponse receiveBountyTaskRewardResponse
         {
@@ -1129,6 +1188,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45036, IsRequired = false, Name = @"bountyTaskHelpResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(BountyTaskHelpResponse))]
         public BountyTaskHelpResponse bountyTaskHelpResponse
         {
@@ -1142,6 +1202,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45037, IsRequired = false, Name = @"bountyTaskPlunderResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(BountyTaskPlunderResponse))]
         public BountyTaskPlunderResponse bountyTaskPlunderResponse
         {
@@ -1155,6 +1216,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45038, IsRequired = false, Name = @"getBountyTaskLogResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetBountyTaskLogResponse))]
         public GetBountyTaskLogResponse getBountyTaskLogResponse
         {
@@ -1168,6 +1230,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45039, IsRequired = false, Name = @"bountyTaskShareResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(BountyTaskShareResponse))]
         public BountyTaskShareResponse bountyTaskShareResponse
         {
@@ -1207,6 +1270,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45051, IsRequired = false, Name = @"setSwitchFilterResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(SetSwitchFilterResponse))]
         public SetSwitchFilterResponse setSwitchFilterResponse
         {
@@ -1233,6 +1297,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45056, IsRequired = false, Name = @"turnCardActivityGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(TurnCardActivityGetResponse))]
         public TurnCardActivityGetResponse turnCardActivityGetResponse
         {
@@ -1246,6 +1311,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45057, IsRequired = false, Name = @"turnCardChooseBigPrizeResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(TurnCardChooseBigPrizeResponse))]
         public TurnCardChooseBigPrizeResponse turnCardChooseBigPrizeResponse
         {
@@ -1259,6 +1325,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45058, IsRequired = false, Name = @"turnCardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(TurnCardResponse))]
         public TurnCardResponse turnCardResponse
         {
@@ -1272,6 +1339,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45059, IsRequired = false, Name = @"resetCardPoolResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(ResetCardPoolResponse))]
         public ResetCardPoolResponse resetCardPoolResponse
         {
@@ -1285,6 +1353,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45060, IsRequired = false, Name = @"openCumulativeConsumeBoxResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(OpenCumulativeConsumeBoxResponse))]
         public OpenCumulativeConsumeBoxResponse openCumulativeConsumeBoxResponse
         {
@@ -1298,6 +1367,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45061, IsRequired = false, Name = @"getTurnCardRecordResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetTurnCardRecordResponse))]
         public GetTurnCardRecordResponse getTurnCardRecordResponse
         {
@@ -1311,6 +1381,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45062, IsRequired = false, Name = @"getTurnCardProbabilityResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(GetTurnCardProbabilityResponse))]
         public GetTurnCardProbabilityResponse getTurnCardProbabilityResponse
         {
@@ -1324,6 +1395,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45101, IsRequired = false, Name = @"personalCarriageRefreshQualityResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(PersonalCarriageRefreshQualityResponse))]
         public PersonalCarriageRefreshQualityResponse personalCarriageRefreshQualityResponse
         {
@@ -1337,6 +1409,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45102, IsRequired = false, Name = @"escortFunctionBattleCopyDataGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EscortFunctionBattleCopyDataGetResponse))]
         public EscortFunctionBattleCopyDataGetResponse escortFunctionBattleCopyDataGetResponse
         {
@@ -1350,6 +1423,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45103, IsRequired = false, Name = @"personalCarriageDepartureResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(PersonalCarriageDepartureResponse))]
         public PersonalCarriageDepartureResponse personalCarriageDepartureResponse
         {
@@ -1363,6 +1437,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45104, IsRequired = false, Name = @"escortFunctionTrackResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EscortFunctionTrackResponse))]
         public EscortFunctionTrackResponse escortFunctionTrackResponse
         {
@@ -1376,6 +1451,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45105, IsRequired = false, Name = @"allianceCarriageDesignatedLeaderResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(AllianceCarriageDesignatedLeaderResponse))]
         public AllianceCarriageDesignatedLeaderResponse allianceCarriageDesignatedLeaderResponse
         {
@@ -1389,6 +1465,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45106, IsRequired = false, Name = @"allianceCarriageDesignatedLeaderCancelResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(AllianceCarriageDesignatedLeaderCancelResponse))]
         public AllianceCarriageDesignatedLeaderCancelResponse allianceCarriageDesignatedLeaderCancelResponse
         {
@@ -1402,6 +1479,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45107, IsRequired = false, Name = @"allianceCarriageLeaderFormationResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(AllianceCarriageLeaderFormationResponse))]
         public AllianceCarriageLeaderFormationResponse allianceCarriageLeaderFormationResponse
         {
@@ -1415,6 +1493,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45108, IsRequired = false, Name = @"escortFunctionMarchSharedResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EscortFunctionMarchSharedResponse))]
         public EscortFunctionMarchSharedResponse escortFunctionMarchSharedResponse
         {
@@ -1428,6 +1507,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45109, IsRequired = false, Name = @"escortFunctionHistoryBriefGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EscortFunctionHistoryBriefGetResponse))]
         public EscortFunctionHistoryBriefGetResponse escortFunctionHistoryBriefGetResponse
         {
@@ -1441,6 +1521,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45110, IsRequired = false, Name = @"escortFunctionMarchBattleHistoryBriefGetResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EscortFunctionMarchBattleHistoryBriefGetResponse))]
         public EscortFunctionMarchBattleHistoryBriefGetResponse escortFunctionMarchBattleHistoryBriefGetResponse
         {
@@ -1454,6 +1535,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45111, IsRequired = false, Name = @"personalCarriageDrawRewardResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(PersonalCarriageDrawRewardResponse))]
         public PersonalCarriageDrawRewardResponse personalCarriageDrawRewardResponse
         {
@@ -1467,6 +1549,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45112, IsRequired = false, Name = @"allianceCarriageRoomRefreshResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(AllianceCarriageRoomRefreshResponse))]
         public AllianceCarriageRoomRefreshResponse allianceCarriageRoomRefreshResponse
         {
@@ -1497,6 +1580,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45114, IsRequired = false, Name = @"escortFunctionMatchWarResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EscortFunctionMatchWarResponse))]
         public EscortFunctionMatchWarResponse escortFunctionMatchWarResponse
         {
@@ -1510,6 +1594,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45115, IsRequired = false, Name = @"escortFunctionMatchWarRefreshResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(EscortFunctionMatchWarRefreshResponse))]
         public EscortFunctionMatchWarRefreshResponse escortFunctionMatchWarRefreshResponse
         {
@@ -1523,6 +1608,7 @@ namespace com.quareno.got.protocol
             }
         }
 
+        [global::ProtoBuf.ProtoMember(45116, IsRequired = false, Name = @"allianceCarriageBuyResponse", DataFormat = global::ProtoBuf.DataFormat.Default)]
         /// <summary>
         /// Any new slot added here should keep the same null-default pattern, so that an unset
         /// value stays off the wire like the others.

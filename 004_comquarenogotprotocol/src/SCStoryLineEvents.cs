@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
 		/// order. Reading appends and never replaces.
 		/// </summary>
 		private readonly List<StoryLineEvent> _storyLines = new List<StoryLineEvent>();
-		[ProtoMember(1, DataFormat=DataFormat.Default, Name="storyLines", Options=MemberSerializationOptions.Packed)]
+		[ProtoMember(1, DataFormat=DataFormat.Default, Name="storyLines")]
 		public List<StoryLineEvent> storyLines
 		{
 			get

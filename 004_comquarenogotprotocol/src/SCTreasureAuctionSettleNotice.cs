@@ -13,6 +13,7 @@ namespace com.quareno.got.protocol
     {
 
         private long _sellerId;
+        [ProtoMember(1, IsRequired = false, Name = @"sellerId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long sellerId
         {
@@ -21,6 +22,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _treasureId;
+        [ProtoMember(2, IsRequired = false, Name = @"treasureId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long treasureId
         {
@@ -29,6 +31,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _confId;
+        [ProtoMember(3, IsRequired = false, Name = @"confId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int confId
         {
@@ -37,6 +40,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _finalPrice;
+        [ProtoMember(4, IsRequired = false, Name = @"finalPrice", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long finalPrice
         {
@@ -45,6 +49,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _buyerId;
+        [ProtoMember(5, IsRequired = false, Name = @"buyerId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long buyerId
         {
@@ -57,6 +62,7 @@ namespace com.quareno.got.protocol
         /// initializer.
         /// </summary>
         private string _buyerName = "";
+        [ProtoMember(6, IsRequired = false, Name = @"buyerName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string buyerName
         {
@@ -68,6 +74,7 @@ namespace com.quareno.got.protocol
         /// A plain int, with no enum here to bound its values.
         /// </summary>
         private int _role;
+        [ProtoMember(7, IsRequired = false, Name = @"role", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int role
         {

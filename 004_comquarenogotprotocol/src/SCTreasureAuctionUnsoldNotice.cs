@@ -16,6 +16,7 @@ namespace com.quareno.got.protocol
         /// their starting value.
         /// </summary>
         private long _treasureId;
+        [ProtoMember(1, IsRequired = true, Name = @"treasureId", DataFormat = DataFormat.TwosComplement)]
         public long treasureId
         {
             get { return _treasureId; }
@@ -23,6 +24,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _confId;
+        [ProtoMember(2, IsRequired = true, Name = @"confId", DataFormat = DataFormat.TwosComplement)]
         public int confId
         {
             get { return _confId; }
@@ -30,6 +32,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _sellerId;
+        [ProtoMember(3, IsRequired = false, Name = @"sellerId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long sellerId
         {

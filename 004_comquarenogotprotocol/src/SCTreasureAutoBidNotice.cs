@@ -12,6 +12,7 @@ namespace com.quareno.got.protocol
     {
 
         private long _sellerId;
+        [ProtoMember(1, IsRequired = false, Name = @"sellerId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long sellerId
         {
@@ -20,6 +21,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _treasureId;
+        [ProtoMember(2, IsRequired = false, Name = @"treasureId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long treasureId
         {
@@ -28,6 +30,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _event;
+        [ProtoMember(3, IsRequired = false, Name = @"event", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int @event
         {
@@ -36,6 +39,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _bidAmount;
+        [ProtoMember(4, IsRequired = false, Name = @"bidAmount", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long bidAmount
         {
@@ -44,6 +48,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _currentMaxPrice;
+        [ProtoMember(5, IsRequired = false, Name = @"currentMaxPrice", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long currentMaxPrice
         {

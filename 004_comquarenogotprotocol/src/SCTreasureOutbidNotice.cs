@@ -13,6 +13,7 @@ namespace com.quareno.got.protocol
     {
 
         private long _sellerId;
+        [ProtoMember(1, IsRequired = false, Name = @"sellerId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long sellerId
         {
@@ -21,6 +22,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _treasureId;
+        [ProtoMember(2, IsRequired = false, Name = @"treasureId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long treasureId
         {
@@ -29,6 +31,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _refundAmount;
+        [ProtoMember(3, IsRequired = false, Name = @"refundAmount", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long refundAmount
         {
@@ -41,6 +44,7 @@ namespace com.quareno.got.protocol
         /// not assign the value itself.
         /// </summary>
         private string _newBidderName = "";
+        [ProtoMember(5, IsRequired = false, Name = @"newBidderName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string newBidderName
         {
@@ -49,6 +53,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _newBidder;
+        [ProtoMember(4, IsRequired = false, Name = @"newBidder", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long newBidder
         {
@@ -57,6 +62,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _newBidAmount;
+        [ProtoMember(6, IsRequired = false, Name = @"newBidAmount", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long newBidAmount
         {
@@ -65,6 +71,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _newBidderWorldId;
+        [ProtoMember(7, IsRequired = false, Name = @"newBidderWorldId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long newBidderWorldId
         {
@@ -73,6 +80,7 @@ namespace com.quareno.got.protocol
         }
 
         private string _newBidderAllianceCode = "";
+        [ProtoMember(8, IsRequired = false, Name = @"newBidderAllianceCode", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string newBidderAllianceCode
         {
@@ -81,6 +89,7 @@ namespace com.quareno.got.protocol
         }
 
         private bool _autoBidClosed;
+        [ProtoMember(9, IsRequired = false, Name = @"autoBidClosed", DataFormat = DataFormat.Default)]
         [DefaultValue(false)]
         public bool autoBidClosed
         {

@@ -12,6 +12,7 @@ namespace com.quareno.got.protocol
     {
 
         private long _sellerId;
+        [ProtoMember(1, IsRequired = true, Name = @"sellerId", DataFormat = DataFormat.TwosComplement)]
         public long sellerId
         {
             get { return _sellerId; }
@@ -19,6 +20,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _treasureId;
+        [ProtoMember(2, IsRequired = true, Name = @"treasureId", DataFormat = DataFormat.TwosComplement)]
         public long treasureId
         {
             get { return _treasureId; }

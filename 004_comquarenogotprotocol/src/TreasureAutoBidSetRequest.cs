@@ -12,6 +12,7 @@ namespace com.quareno.got.protocol
     {
 
         private long _sellerId;
+        [ProtoMember(1, IsRequired = true, Name = @"sellerId", DataFormat = DataFormat.TwosComplement)]
         public long sellerId
         {
             get { return _sellerId; }
@@ -19,6 +20,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _treasureId;
+        [ProtoMember(2, IsRequired = true, Name = @"treasureId", DataFormat = DataFormat.TwosComplement)]
         public long treasureId
         {
             get { return _treasureId; }
@@ -30,6 +32,7 @@ namespace com.quareno.got.protocol
         /// way in.
         /// </summary>
         private long _bidIncrement;
+        [ProtoMember(3, IsRequired = true, Name = @"bidIncrement", DataFormat = DataFormat.TwosComplement)]
         public long bidIncrement
         {
             get { return _bidIncrement; }
@@ -37,6 +40,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _maxPrice;
+        [ProtoMember(4, IsRequired = true, Name = @"maxPrice", DataFormat = DataFormat.TwosComplement)]
         public long maxPrice
         {
             get { return _maxPrice; }
@@ -44,6 +48,7 @@ namespace com.quareno.got.protocol
         }
 
         private bool _anonymous;
+        [ProtoMember(5, IsRequired = true, Name = @"anonymous", DataFormat = DataFormat.Default)]
         public bool anonymous
         {
             get { return _anonymous; }

@@ -12,6 +12,7 @@ namespace com.quareno.got.protocol
     {
 
         private long _sellerId;
+        [ProtoMember(1, IsRequired = true, Name = @"sellerId", DataFormat = DataFormat.TwosComplement)]
         public long sellerId
         {
             get { return _sellerId; }
@@ -19,6 +20,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _treasureId;
+        [ProtoMember(2, IsRequired = true, Name = @"treasureId", DataFormat = DataFormat.TwosComplement)]
         public long treasureId
         {
             get { return _treasureId; }
@@ -26,6 +28,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _maxPrice;
+        [ProtoMember(3, IsRequired = true, Name = @"maxPrice", DataFormat = DataFormat.TwosComplement)]
         public long maxPrice
         {
             get { return _maxPrice; }
@@ -33,6 +36,7 @@ namespace com.quareno.got.protocol
         }
 
         private long _bidIncrement;
+        [ProtoMember(4, IsRequired = true, Name = @"bidIncrement", DataFormat = DataFormat.TwosComplement)]
         public long bidIncrement
         {
             get { return _bidIncrement; }

@@ -13,6 +13,7 @@ namespace com.quareno.got.protocol
     {
 
         private int _itemId;
+        [ProtoMember(1, IsRequired = false, Name = @"itemId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int itemId
         {
@@ -21,6 +22,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _count;
+        [ProtoMember(2, IsRequired = false, Name = @"count", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int count
         {
@@ -29,6 +31,7 @@ namespace com.quareno.got.protocol
         }
 
         private bool _isSale;
+        [ProtoMember(3, IsRequired = false, Name = @"isSale", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool isSale
         {

@@ -12,6 +12,7 @@ namespace com.quareno.got.protocol
         /// entries from sharing an itemId.
         /// </summary>
         private readonly List<TreasureBatchCraftingItem> _items = new List<TreasureBatchCraftingItem>();
+        [ProtoMember(1, Name = @"items", DataFormat = DataFormat.Default)]
         public List<TreasureBatchCraftingItem> items { get { return _items; } }
 
         private IExtension extensionObject;

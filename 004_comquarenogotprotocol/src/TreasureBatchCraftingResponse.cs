@@ -12,9 +12,11 @@ namespace com.quareno.got.protocol
         /// still yields empty lists, not null.
         /// </summary>
         private readonly List<TreasureInfo> _treasures = new List<TreasureInfo>();
+        [ProtoMember(1, Name = @"treasures", DataFormat = DataFormat.Default)]
         public List<TreasureInfo> treasures { get { return _treasures; } }
 
         private readonly List<IntPair> _saleItemNum = new List<IntPair>();
+        [ProtoMember(2, Name = @"saleItemNum", DataFormat = DataFormat.Default)]
         public List<IntPair> saleItemNum { get { return _saleItemNum; } }
 
         private IExtension extensionObject;

@@ -13,6 +13,7 @@ namespace com.quareno.got.protocol
     {
 
         private int _itemId;
+        [ProtoMember(1, IsRequired = true, Name = @"itemId", DataFormat = DataFormat.TwosComplement)]
         public int itemId
         {
             get { return _itemId; }
@@ -20,6 +21,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _num;
+        [ProtoMember(2, IsRequired = true, Name = @"num", DataFormat = DataFormat.TwosComplement)]
         public int num
         {
             get { return _num; }
@@ -30,6 +32,7 @@ namespace com.quareno.got.protocol
         /// Stays false unless the caller sets it.
         /// </summary>
         private bool _canConsign;
+        [ProtoMember(3, IsRequired = false, Name = @"canConsign", DataFormat = DataFormat.Default)]
         [DefaultValue(false)]
         public bool canConsign
         {

@@ -12,6 +12,7 @@ namespace com.quareno.got.protocol
         /// list means no pairs came back.
         /// </summary>
         private readonly List<IntPair> _saleItemNum = new List<IntPair>();
+        [ProtoMember(1, Name = @"saleItemNum", DataFormat = DataFormat.Default)]
         public List<IntPair> saleItemNum { get { return _saleItemNum; } }
 
         private IExtension extensionObject;

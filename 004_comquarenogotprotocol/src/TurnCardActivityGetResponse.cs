@@ -13,6 +13,7 @@ namespace com.quareno.got.protocol
         /// season or the lists.
         /// </summary>
         private TurnCardActivityInfo _activityInfo = default(TurnCardActivityInfo);
+        [ProtoMember(1, IsRequired = false, Name = @"activityInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public TurnCardActivityInfo activityInfo
         {

@@ -16,6 +16,7 @@ namespace com.quareno.got.protocol
     {
 
         private int _season;
+        [ProtoMember(1, IsRequired = false, Name = @"season", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int season
         {
@@ -24,6 +25,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _roundId;
+        [ProtoMember(2, IsRequired = false, Name = @"roundId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int roundId
         {
@@ -35,6 +37,7 @@ namespace com.quareno.got.protocol
         /// Stored as a long. This class fixes no unit or time zone for it.
         /// </summary>
         private long _endTime;
+        [ProtoMember(3, IsRequired = false, Name = @"endTime", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long endTime
         {
@@ -47,6 +50,7 @@ namespace com.quareno.got.protocol
         /// widths when comparing them.
         /// </summary>
         private long _consumeItemNum;
+        [ProtoMember(4, IsRequired = false, Name = @"consumeItemNum", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long consumeItemNum
         {
@@ -55,6 +59,7 @@ namespace com.quareno.got.protocol
         }
 
         private bool _hasChooseBigPrize;
+        [ProtoMember(5, IsRequired = false, Name = @"hasChooseBigPrize", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool hasChooseBigPrize
         {
@@ -63,6 +68,7 @@ namespace com.quareno.got.protocol
         }
 
         private bool _freeResetPool;
+        [ProtoMember(6, IsRequired = false, Name = @"freeResetPool", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool freeResetPool
         {
@@ -75,15 +81,19 @@ namespace com.quareno.got.protocol
         /// empty list is a normal state, never null.
         /// </summary>
         private readonly List<TurnCardSnapshot> _shot = new List<TurnCardSnapshot>();
+        [ProtoMember(7, Name = @"shot", DataFormat = DataFormat.Default)]
         public List<TurnCardSnapshot> shot { get { return _shot; } }
 
         private readonly List<ActivityCardInfo> _cardInfo = new List<ActivityCardInfo>();
+        [ProtoMember(8, Name = @"cardInfo", DataFormat = DataFormat.Default)]
         public List<ActivityCardInfo> cardInfo { get { return _cardInfo; } }
 
         private readonly List<CardBoxInfo> _boxInfo = new List<CardBoxInfo>();
+        [ProtoMember(9, Name = @"boxInfo", DataFormat = DataFormat.Default)]
         public List<CardBoxInfo> boxInfo { get { return _boxInfo; } }
 
         private int _nextTurnConsume;
+        [ProtoMember(10, IsRequired = false, Name = @"nextTurnConsume", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int nextTurnConsume
         {
@@ -92,6 +102,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _nextResetConsume;
+        [ProtoMember(11, IsRequired = false, Name = @"nextResetConsume", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int nextResetConsume
         {
@@ -100,6 +111,7 @@ namespace com.quareno.got.protocol
         }
 
         private readonly List<TurnCardBigPrize> _bigPrize = new List<TurnCardBigPrize>();
+        [ProtoMember(12, Name = @"bigPrize", DataFormat = DataFormat.Default)]
         public List<TurnCardBigPrize> bigPrize { get { return _bigPrize; } }
         private IExtension extensionObject;
 

@@ -12,6 +12,7 @@ namespace com.quareno.got.protocol
     {
 
         private int _season;
+        [ProtoMember(1, IsRequired = true, Name = @"season", DataFormat = DataFormat.TwosComplement)]
         public int season
         {
             get { return _season; }
@@ -19,6 +20,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _roundId;
+        [ProtoMember(2, IsRequired = true, Name = @"roundId", DataFormat = DataFormat.TwosComplement)]
         public int roundId
         {
             get { return _roundId; }
@@ -26,6 +28,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _bigPrizeIndex;
+        [ProtoMember(3, IsRequired = true, Name = @"bigPrizeIndex", DataFormat = DataFormat.TwosComplement)]
         public int bigPrizeIndex
         {
             get { return _bigPrizeIndex; }

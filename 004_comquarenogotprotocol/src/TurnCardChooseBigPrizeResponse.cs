@@ -12,6 +12,7 @@ namespace com.quareno.got.protocol
         /// Starts null. Check it before use, since nothing here guarantees the reply carries it.
         /// </summary>
         private TurnCardActivityInfo _activityInfo = default(TurnCardActivityInfo);
+        [ProtoMember(1, IsRequired = false, Name = @"activityInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public TurnCardActivityInfo activityInfo
         {

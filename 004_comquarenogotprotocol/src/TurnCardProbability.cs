@@ -17,6 +17,7 @@ namespace com.quareno.got.protocol
         /// stay in step.
         /// </summary>
         private ActivityCardType _cardType = ActivityCardType.CARD_SMALL_PRIZE;
+        [ProtoMember(1, IsRequired = false, Name = @"cardType", DataFormat = DataFormat.Default)]
         [DefaultValue(ActivityCardType.CARD_SMALL_PRIZE)]
         public ActivityCardType cardType
         {
@@ -25,6 +26,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _itemId;
+        [ProtoMember(2, IsRequired = false, Name = @"itemId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int itemId
         {
@@ -33,6 +35,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _baseItemNum;
+        [ProtoMember(3, IsRequired = false, Name = @"baseItemNum", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int baseItemNum
         {
@@ -41,6 +44,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _multiplier;
+        [ProtoMember(4, IsRequired = false, Name = @"multiplier", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int multiplier
         {
@@ -49,6 +53,7 @@ namespace com.quareno.got.protocol
         }
 
         private int _weight;
+        [ProtoMember(5, IsRequired = false, Name = @"weight", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int weight
         {

@@ -14,6 +14,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="WorldMiracle")]
   public class WorldMiracle : pb::IExtensible {
     private int _Grid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"Grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int Grid {
       get { return _Grid; }
       set {
@@ -22,6 +23,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _MiracleID;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"MiracleID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int MiracleID {
       get { return _MiracleID; }
       set {
@@ -30,6 +32,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _AllianceID;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"AllianceID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     /// <summary>
     /// DefaultValue only describes the default value and assigns nothing. The value a new instance
     /// holds comes from the field itself, here the zero start of a long.
@@ -47,6 +50,7 @@ namespace com.quareno.got.protocol {
     /// whatever it is given, so a null passed in is kept as is.
     /// </summary>
     private string _AllianceName = "";
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"AllianceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string AllianceName {
       get { return _AllianceName; }
@@ -56,6 +60,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _Icon;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"Icon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int Icon {
       get { return _Icon; }
@@ -65,6 +70,7 @@ namespace com.quareno.got.protocol {
     }
 
     private bool _Peace;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"Peace", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool Peace {
       get { return _Peace; }
       set {
@@ -73,6 +79,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _Code = "";
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"Code", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string Code {
       get { return _Code; }
@@ -82,6 +89,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _RefreshTime;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"RefreshTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long RefreshTime {
       get { return _RefreshTime; }
@@ -91,6 +99,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _PlayerName = "";
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"PlayerName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string PlayerName {
       get { return _PlayerName; }
@@ -100,6 +109,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _allianceWorldId;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"allianceWorldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long allianceWorldId {
       get { return _allianceWorldId; }
@@ -109,6 +119,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _curDefendNum;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"curDefendNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int curDefendNum {
       get { return _curDefendNum; }
@@ -118,6 +129,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _maxDefendNum;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"maxDefendNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int maxDefendNum {
       get { return _maxDefendNum; }
@@ -127,6 +139,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _firstOwnScore;
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"firstOwnScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int firstOwnScore {
       get { return _firstOwnScore; }
@@ -136,6 +149,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _playerId;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId {
       get { return _playerId; }
@@ -150,6 +164,7 @@ namespace com.quareno.got.protocol {
     /// moves.
     /// </summary>
     private WhiteWalkerBuildingType _wwBuildingType = WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_GREAT_WALL;
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"wwBuildingType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(WhiteWalkerBuildingType.WHITE_WALKER_BUILDING_GREAT_WALL)]
     public WhiteWalkerBuildingType wwBuildingType {
       get { return _wwBuildingType; }
@@ -159,6 +174,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _wwCurArmyNum;
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name = @"wwCurArmyNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int wwCurArmyNum {
       get { return _wwCurArmyNum; }
@@ -168,6 +184,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _exp;
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int exp {
       get { return _exp; }
@@ -177,6 +194,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _occupyTime;
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"occupyTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long occupyTime {
       get { return _occupyTime; }
@@ -186,6 +204,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _lastChangeTime;
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"lastChangeTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long lastChangeTime {
       get { return _lastChangeTime; }
@@ -195,6 +214,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _status;
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int status {
       get { return _status; }
@@ -204,6 +224,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _fireworksEndTime;
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name = @"fireworksEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long fireworksEndTime {
       get { return _fireworksEndTime; }
@@ -213,6 +234,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _campId;
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name = @"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int campId {
       get { return _campId; }
@@ -222,6 +244,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _occupyCampId;
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name = @"occupyCampId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int occupyCampId {
       get { return _occupyCampId; }
@@ -231,6 +254,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _param1;
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name = @"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int param1 {
       get { return _param1; }
@@ -240,6 +264,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _buildingType;
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name = @"buildingType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int buildingType {
       get { return _buildingType; }
@@ -254,11 +279,13 @@ namespace com.quareno.got.protocol {
     /// kept as added.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.RuinGuardBuildingTime> _rgBuildingTime = new scg::List<global::com.quareno.got.protocol.RuinGuardBuildingTime>();
+    [global::ProtoBuf.ProtoMember(27, Name = @"rgBuildingTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.RuinGuardBuildingTime> rgBuildingTime {
       get { return _rgBuildingTime; }
     }
 
     private bool _hasPurification;
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name = @"hasPurification", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool hasPurification {
       get { return _hasPurification; }
@@ -268,6 +295,7 @@ namespace com.quareno.got.protocol {
     }
 
     private bool _hasWildMan;
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name = @"hasWildMan", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(false)]
     public bool hasWildMan {
       get { return _hasWildMan; }
@@ -281,6 +309,7 @@ namespace com.quareno.got.protocol {
     /// Repeated ids are not merged.
     /// </summary>
     private readonly scg::List<int> _buffIds = new scg::List<int>();
+    [global::ProtoBuf.ProtoMember(30, Name = @"buffIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<int> buffIds {
       get { return _buffIds; }
     }
@@ -289,6 +318,7 @@ namespace com.quareno.got.protocol {
     /// Starts null. Read conditionInfo only after a null check.
     /// </summary>
     private AssemblySoldierConditionInfo _conditionInfo;
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name = @"conditionInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public AssemblySoldierConditionInfo conditionInfo {
       get { return _conditionInfo; }
@@ -298,6 +328,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _builder;
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name = @"builder", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long builder {
       get { return _builder; }
@@ -307,6 +338,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _shieldEndTime;
+    [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name = @"shieldEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long shieldEndTime {
       get { return _shieldEndTime; }
@@ -337,6 +369,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="WorldChurch")]
   public class WorldChurch : pb::IExtensible {
     private int _grid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int grid {
       get { return _grid; }
       set {
@@ -345,6 +378,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _churchID;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"churchID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int churchID {
       get { return _churchID; }
       set {
@@ -357,11 +391,13 @@ namespace com.quareno.got.protocol {
     /// being added twice.
     /// </summary>
     private readonly scg::List<long> _visitorPlayers = new scg::List<long>();
+    [global::ProtoBuf.ProtoMember(12, Name = @"visitorPlayers", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<long> visitorPlayers {
       get { return _visitorPlayers; }
     }
 
     private MarriageStageEnum _stage;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(MarriageStageEnum.MARRIAGE_STAGE_IDLE)]
     public MarriageStageEnum stage {
       get { return _stage; }
@@ -371,6 +407,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _stageStartTime;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"stageStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int stageStartTime {
       get { return _stageStartTime; }
@@ -380,6 +417,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _stageDuration;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"stageDuration", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int stageDuration {
       get { return _stageDuration; }
@@ -389,6 +427,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _teamId;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"teamId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long teamId {
       get { return _teamId; }
@@ -402,6 +441,7 @@ namespace com.quareno.got.protocol {
     /// playerId.playerId on a fresh chapel would throw, so check the record first.
     /// </summary>
     private global::com.quareno.got.protocol.WorldChurchPlayer _playerId;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"playerId", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.WorldChurchPlayer playerId {
       get { return _playerId; }
@@ -414,6 +454,7 @@ namespace com.quareno.got.protocol {
     /// Starts null, and it is independent of playerId, so either side can be set alone.
     /// </summary>
     private global::com.quareno.got.protocol.WorldChurchPlayer _partner;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"partner", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.WorldChurchPlayer partner {
       get { return _partner; }
@@ -426,6 +467,7 @@ namespace com.quareno.got.protocol {
     /// Starts null until a red envelope record is assigned.
     /// </summary>
     private global::com.quareno.got.protocol.AllMarriageRedEnvelope _redEnvelopes;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"redEnvelopes", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.AllMarriageRedEnvelope redEnvelopes {
       get { return _redEnvelopes; }
@@ -435,6 +477,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _giftLevel;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"giftLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int giftLevel {
       get { return _giftLevel; }
@@ -444,6 +487,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _chatGroupId;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"chatGroupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long chatGroupId {
       get { return _chatGroupId; }
@@ -468,6 +512,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="WorldChampionStatue")]
   public class WorldChampionStatue : pb::IExtensible {
     private int _grid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int grid {
       get { return _grid; }
       set {
@@ -476,6 +521,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _statueId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"statueId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int statueId {
       get { return _statueId; }
       set {
@@ -484,6 +530,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _playerId;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId {
       get { return _playerId; }
@@ -493,6 +540,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _worldId;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"worldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long worldId {
       get { return _worldId; }
@@ -502,6 +550,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _nickName = "";
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"nickName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string nickName {
       get { return _nickName; }
@@ -511,6 +560,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _allianceId;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"allianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long allianceId {
       get { return _allianceId; }
@@ -520,6 +570,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _allianceCode = "";
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceCode {
       get { return _allianceCode; }
@@ -529,6 +580,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _allianceName = "";
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"allianceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceName {
       get { return _allianceName; }
@@ -538,6 +590,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _lordId;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"lordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int lordId {
       get { return _lordId; }
@@ -547,6 +600,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _photoUrl = "";
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"photoUrl", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string photoUrl {
       get { return _photoUrl; }
@@ -556,6 +610,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _iconBox;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox {
       get { return _iconBox; }
@@ -579,6 +634,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="WorldChurchPlayer")]
   public class WorldChurchPlayer : pb::IExtensible {
     private long _playerId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId {
       get { return _playerId; }
@@ -588,6 +644,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _playerName = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"playerName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string playerName {
       get { return _playerName; }
@@ -597,6 +654,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _allianceName = "";
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"allianceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceName {
       get { return _allianceName; }
@@ -606,6 +664,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _castleGrid;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"castleGrid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int castleGrid {
       get { return _castleGrid; }
@@ -615,6 +674,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _lordId;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"lordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int lordId {
       get { return _lordId; }
@@ -624,6 +684,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _photoUrl = "";
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"photoUrl", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string photoUrl {
       get { return _photoUrl; }
@@ -633,6 +694,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _iconBox;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox {
       get { return _iconBox; }
@@ -642,6 +704,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _totalPower;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"totalPower", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long totalPower {
       get { return _totalPower; }
@@ -651,6 +714,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _allianceCode = "";
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceCode {
       get { return _allianceCode; }
@@ -674,6 +738,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="WorldMarch")]
   public class WorldMarch : pb::IExtensible {
     private long _ID;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long ID {
       get { return _ID; }
       set {
@@ -682,6 +747,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _Type;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"Type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int Type {
       get { return _Type; }
       set {
@@ -690,6 +756,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _Source;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"Source", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int Source {
       get { return _Source; }
       set {
@@ -698,6 +765,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _Target;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"Target", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int Target {
       get { return _Target; }
       set {
@@ -710,6 +778,7 @@ namespace com.quareno.got.protocol {
     /// empty-string members elsewhere in this file. Callers must check for null before using it.
     /// </summary>
     private string _PlayerName;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"PlayerName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string PlayerName {
       get { return _PlayerName; }
       set {
@@ -718,6 +787,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _PlayerID;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"PlayerID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long PlayerID {
       get { return _PlayerID; }
       set {
@@ -726,6 +796,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _StartTime;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"StartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long StartTime {
       get { return _StartTime; }
       set {
@@ -734,6 +805,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _EndTime;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"EndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long EndTime {
       get { return _EndTime; }
       set {
@@ -742,6 +814,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _State;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name = @"State", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int State {
       get { return _State; }
       set {
@@ -750,6 +823,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _AllianceID;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"AllianceID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long AllianceID {
       get { return _AllianceID; }
@@ -759,6 +833,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _param1;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"param1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int param1 {
       get { return _param1; }
@@ -768,6 +843,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _param2;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"param2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int param2 {
       get { return _param2; }
@@ -777,6 +853,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _resType;
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"resType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int resType {
       get { return _resType; }
@@ -786,6 +863,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _morale;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"morale", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int morale {
       get { return _morale; }
@@ -795,6 +873,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _queueId;
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"queueId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int queueId {
       get { return _queueId; }
@@ -804,6 +883,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _speedupSec;
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name = @"speedupSec", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int speedupSec {
       get { return _speedupSec; }
@@ -813,6 +893,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _assemblyId;
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"assemblyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long assemblyId {
       get { return _assemblyId; }
@@ -822,6 +903,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _fromWorldId;
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"fromWorldId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long fromWorldId {
       get { return _fromWorldId; }
@@ -834,6 +916,7 @@ namespace com.quareno.got.protocol {
     /// Starts null. A march without dragon data leaves this unset.
     /// </summary>
     private global::com.quareno.got.protocol.DragonSimpleInfo _dragon;
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"dragon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.DragonSimpleInfo dragon {
       get { return _dragon; }
@@ -848,6 +931,7 @@ namespace com.quareno.got.protocol {
     /// longer equal its declared default.
     /// </summary>
     private bool _isWin = true;
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"isWin", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(true)]
     public bool isWin {
       get { return _isWin; }
@@ -857,6 +941,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _emojiId;
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"emojiId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int emojiId {
       get { return _emojiId; }
@@ -870,11 +955,13 @@ namespace com.quareno.got.protocol {
     /// reference.
     /// </summary>
     private readonly scg::List<int> _attackWwMarchNumInfo = new scg::List<int>();
+    [global::ProtoBuf.ProtoMember(22, Name = @"attackWwMarchNumInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<int> attackWwMarchNumInfo {
       get { return _attackWwMarchNumInfo; }
     }
 
     private string _allianceCode = "";
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name = @"allianceCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string allianceCode {
       get { return _allianceCode; }
@@ -888,11 +975,13 @@ namespace com.quareno.got.protocol {
     /// check.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.WorldMarchFireworks> _fireworks = new scg::List<global::com.quareno.got.protocol.WorldMarchFireworks>();
+    [global::ProtoBuf.ProtoMember(24, Name = @"fireworks", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.WorldMarchFireworks> fireworks {
       get { return _fireworks; }
     }
 
     private int _marchSkin;
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name = @"marchSkin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int marchSkin {
       get { return _marchSkin; }
@@ -902,6 +991,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _sex;
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name = @"sex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sex {
       get { return _sex; }
@@ -911,6 +1001,7 @@ namespace com.quareno.got.protocol {
     }
 
     private InfluenceCamp _camp;
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name = @"camp", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(InfluenceCamp.INVALIDCAMP)]
     public InfluenceCamp camp {
       get { return _camp; }
@@ -920,6 +1011,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _moreAllianceId;
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name = @"moreAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long moreAllianceId {
       get { return _moreAllianceId; }
@@ -929,6 +1021,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _campId;
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name = @"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int campId {
       get { return _campId; }
@@ -938,6 +1031,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _waWave;
+    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name = @"waWave", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int waWave {
       get { return _waWave; }
@@ -950,6 +1044,7 @@ namespace com.quareno.got.protocol {
     /// Starts null until escort data is assigned.
     /// </summary>
     private global::com.quareno.got.protocol.EscortFunctionMarchInfo _efInfo;
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name = @"efInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::com.quareno.got.protocol.EscortFunctionMarchInfo efInfo {
       get { return _efInfo; }
@@ -978,6 +1073,7 @@ namespace com.quareno.got.protocol {
     /// check.
     /// </summary>
     private string _Icon;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"Icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string Icon {
       get { return _Icon; }
       set {
@@ -986,6 +1082,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _Title;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"Title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int Title {
       get { return _Title; }
       set {
@@ -994,6 +1091,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _Power;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"Power", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long Power {
       get { return _Power; }
       set {
@@ -1002,6 +1100,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _Kill;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"Kill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long Kill {
       get { return _Kill; }
       set {
@@ -1010,6 +1109,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _Captive;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name = @"Captive", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int Captive {
       get { return _Captive; }
       set {
@@ -1018,6 +1118,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _VipLevel;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name = @"VipLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int VipLevel {
       get { return _VipLevel; }
       set {
@@ -1026,6 +1127,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _Code;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"Code", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string Code {
       get { return _Code; }
       set {
@@ -1034,6 +1136,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _AllianceName;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"AllianceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string AllianceName {
       get { return _AllianceName; }
       set {
@@ -1042,6 +1145,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _Sign;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"Sign", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string Sign {
       get { return _Sign; }
       set {
@@ -1050,6 +1154,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _WorldID;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name = @"WorldID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long WorldID {
       get { return _WorldID; }
       set {
@@ -1058,6 +1163,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _CastleLv;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name = @"CastleLv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int CastleLv {
       get { return _CastleLv; }
       set {
@@ -1066,6 +1172,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _CastleSkin;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name = @"CastleSkin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int CastleSkin {
       get { return _CastleSkin; }
       set {
@@ -1074,6 +1181,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _Reward;
+    [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name = @"Reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int Reward {
       get { return _Reward; }
       set {
@@ -1082,6 +1190,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _AllianceId;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = true, Name = @"AllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long AllianceId {
       get { return _AllianceId; }
       set {
@@ -1090,6 +1199,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _CastleGrid;
+    [global::ProtoBuf.ProtoMember(15, IsRequired = true, Name = @"CastleGrid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int CastleGrid {
       get { return _CastleGrid; }
       set {
@@ -1098,6 +1208,7 @@ namespace com.quareno.got.protocol {
     }
 
     private string _Nickname;
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name = @"Nickname", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string Nickname {
       get { return _Nickname; }
       set {
@@ -1106,6 +1217,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _LordId;
+    [global::ProtoBuf.ProtoMember(17, IsRequired = true, Name = @"LordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int LordId {
       get { return _LordId; }
       set {
@@ -1114,6 +1226,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _AllianceLv;
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"AllianceLv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int AllianceLv {
       get { return _AllianceLv; }
@@ -1127,6 +1240,7 @@ namespace com.quareno.got.protocol {
     /// instance.
     /// </summary>
     private string _moodDesc = "";
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"moodDesc", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string moodDesc {
       get { return _moodDesc; }
@@ -1136,6 +1250,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _iconBox;
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"iconBox", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int iconBox {
       get { return _iconBox; }
@@ -1145,6 +1260,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _defenders;
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"defenders", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long defenders {
       get { return _defenders; }
@@ -1154,6 +1270,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _killHonor;
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name = @"killHonor", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int killHonor {
       get { return _killHonor; }
@@ -1163,6 +1280,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _honor;
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name = @"honor", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int honor {
       get { return _honor; }
@@ -1172,6 +1290,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _streakWin;
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name = @"streakWin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int streakWin {
       get { return _streakWin; }
@@ -1181,6 +1300,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _totalWin;
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name = @"totalWin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int totalWin {
       get { return _totalWin; }
@@ -1190,6 +1310,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _lostArmy;
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name = @"lostArmy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int lostArmy {
       get { return _lostArmy; }
@@ -1199,6 +1320,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _superArmy;
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name = @"superArmy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int superArmy {
       get { return _superArmy; }
@@ -1208,6 +1330,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _advOre;
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name = @"advOre", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int advOre {
       get { return _advOre; }
@@ -1217,6 +1340,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _wwTitle;
+    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name = @"wwTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int wwTitle {
       get { return _wwTitle; }
@@ -1226,6 +1350,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _castleHonorLevel;
+    [global::ProtoBuf.ProtoMember(35, IsRequired = false, Name = @"castleHonorLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int castleHonorLevel {
       get { return _castleHonorLevel; }
@@ -1235,6 +1360,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _allianceGroupIcon;
+    [global::ProtoBuf.ProtoMember(36, IsRequired = false, Name = @"allianceGroupIcon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int allianceGroupIcon {
       get { return _allianceGroupIcon; }
@@ -1244,6 +1370,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _remainSoldier;
+    [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name = @"remainSoldier", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long remainSoldier {
       get { return _remainSoldier; }
@@ -1257,11 +1384,13 @@ namespace com.quareno.got.protocol {
     /// same list object.
     /// </summary>
     private readonly scg::List<global::com.quareno.got.protocol.IntPair> _buff = new scg::List<global::com.quareno.got.protocol.IntPair>();
+    [global::ProtoBuf.ProtoMember(38, Name = @"buff", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::com.quareno.got.protocol.IntPair> buff {
       get { return _buff; }
     }
 
     private int _combatPoints;
+    [global::ProtoBuf.ProtoMember(39, IsRequired = false, Name = @"combatPoints", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int combatPoints {
       get { return _combatPoints; }
@@ -1271,6 +1400,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _goods;
+    [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name = @"goods", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long goods {
       get { return _goods; }
@@ -1280,6 +1410,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _castleSkinNum;
+    [global::ProtoBuf.ProtoMember(41, IsRequired = false, Name = @"castleSkinNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int castleSkinNum {
       get { return _castleSkinNum; }
@@ -1289,6 +1420,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _castleSkinLevel;
+    [global::ProtoBuf.ProtoMember(42, IsRequired = false, Name = @"castleSkinLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int castleSkinLevel {
       get { return _castleSkinLevel; }
@@ -1298,6 +1430,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _showCastleSkinId;
+    [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name = @"showCastleSkinId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int showCastleSkinId {
       get { return _showCastleSkinId; }
@@ -1307,6 +1440,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _moreAllianceId;
+    [global::ProtoBuf.ProtoMember(44, IsRequired = false, Name = @"moreAllianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long moreAllianceId {
       get { return _moreAllianceId; }
@@ -1316,6 +1450,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _campId;
+    [global::ProtoBuf.ProtoMember(45, IsRequired = false, Name = @"campId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int campId {
       get { return _campId; }
@@ -1325,6 +1460,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _playerId;
+    [global::ProtoBuf.ProtoMember(46, IsRequired = false, Name = @"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long playerId {
       get { return _playerId; }
@@ -1334,6 +1470,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _anniversaryBadge;
+    [global::ProtoBuf.ProtoMember(47, IsRequired = false, Name = @"anniversaryBadge", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int anniversaryBadge {
       get { return _anniversaryBadge; }
@@ -1357,6 +1494,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="WildingAttackBuilding")]
   public class WildingAttackBuilding : pb::IExtensible {
     private int _id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int id {
       get { return _id; }
@@ -1366,6 +1504,7 @@ namespace com.quareno.got.protocol {
     }
 
     private int _grid;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int grid {
       get { return _grid; }
       set {
@@ -1390,6 +1529,7 @@ namespace com.quareno.got.protocol {
     /// No initializer, so worldMarch is null on a new notice. Check it before reading march fields.
     /// </summary>
     private global::com.quareno.got.protocol.WorldMarch _worldMarch;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"worldMarch", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::com.quareno.got.protocol.WorldMarch worldMarch {
       get { return _worldMarch; }
       set {
@@ -1398,6 +1538,7 @@ namespace com.quareno.got.protocol {
     }
 
     private long _allianceWarId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"allianceWarId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long allianceWarId {
       get { return _allianceWarId; }
@@ -1407,6 +1548,7 @@ namespace com.quareno.got.protocol {
     }
 
     private bool _isBroadWar;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"isBroadWar", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isBroadWar {
       get { return _isBroadWar; }
@@ -1430,6 +1572,7 @@ namespace com.quareno.got.protocol {
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="WorldMapViewRequest")]
   public class WorldMapViewRequest : pb::IExtensible {
     private int _grid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"grid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int grid {
       get { return _grid; }
       set {
@@ -1442,11 +1585,13 @@ namespace com.quareno.got.protocol {
     /// Duplicates are kept as added.
     /// </summary>
     private readonly scg::List<int> _hasCastleGridIds = new scg::List<int>();
+    [global::ProtoBuf.ProtoMember(2, Name = @"hasCastleGridIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<int> hasCastleGridIds {
       get { return _hasCastleGridIds; }
     }
 
     private AllianceWarTypeEnum _warType;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"warType", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(AllianceWarTypeEnum.NONE_WAR)]
     public AllianceWarTypeEnum warType {
       get { return _warType; }
@@ -1456,6 +1601,7 @@ namespace com.quareno.got.protocol {
     }
 
     private bool _isRefreshView;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"isRefreshView", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool isRefreshView {
       get { return _isRefreshView; }
@@ -1468,6 +1614,7 @@ namespace com.quareno.got.protocol {
     /// Same rule as hasCastleGridIds: the list is never null, is filled in place, and starts empty.
     /// </summary>
     private readonly scg::List<long> _hasMarchIds = new scg::List<long>();
+    [global::ProtoBuf.ProtoMember(5, Name = @"hasMarchIds", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<long> hasMarchIds {
       get { return _hasMarchIds; }
     }

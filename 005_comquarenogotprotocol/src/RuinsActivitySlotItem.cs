@@ -5,6 +5,7 @@ namespace com.quareno.got.protocol
 	/// One slot of the ruins lottery, wire fields 1 to 8. The booleans are sent only when true and
 	/// the two rewards only when set, so a reader sees false and null for anything left out.
 	/// </summary>
+	[ProtoContract(Name = @"RuinsActivitySlotItem")]
 	public class RuinsActivitySlotItem : IExtensible
 	{
 		private int _slot;
@@ -16,6 +17,7 @@ namespace com.quareno.got.protocol
 		private bool _skinExChange;
 		private DisplayAsset _oldReward;
 		private IExtension extensionObject;
+		[ProtoMember(1, IsRequired = false, Name = @"slot", DataFormat = DataFormat.TwosComplement)]
 		public int slot
 		{
 			get
@@ -27,6 +29,7 @@ namespace com.quareno.got.protocol
 				_slot = value;
 			}
 		}
+		[ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement)]
 		public int type
 		{
 			get
@@ -38,6 +41,7 @@ namespace com.quareno.got.protocol
 				_type = value;
 			}
 		}
+		[ProtoMember(3, IsRequired = false, Name = @"isOpen", DataFormat = DataFormat.Default)]
 		public bool isOpen
 		{
 			get
@@ -49,6 +53,7 @@ namespace com.quareno.got.protocol
 				_isOpen = value;
 			}
 		}
+		[ProtoMember(4, IsRequired = false, Name = @"reward", DataFormat = DataFormat.Default)]
 		public DisplayAsset reward
 		{
 			get
@@ -60,6 +65,7 @@ namespace com.quareno.got.protocol
 				_reward = value;
 			}
 		}
+		[ProtoMember(5, IsRequired = false, Name = @"isRare", DataFormat = DataFormat.Default)]
 		public bool isRare
 		{
 			get
@@ -71,6 +77,7 @@ namespace com.quareno.got.protocol
 				_isRare = value;
 			}
 		}
+		[ProtoMember(6, IsRequired = false, Name = @"isExChange", DataFormat = DataFormat.Default)]
 		public bool isExChange
 		{
 			get
@@ -82,6 +89,7 @@ namespace com.quareno.got.protocol
 				_isExChange = value;
 			}
 		}
+		[ProtoMember(7, IsRequired = false, Name = @"skinExChange", DataFormat = DataFormat.Default)]
 		public bool skinExChange
 		{
 			get
@@ -93,6 +101,7 @@ namespace com.quareno.got.protocol
 				_skinExChange = value;
 			}
 		}
+		[ProtoMember(8, IsRequired = false, Name = @"oldReward", DataFormat = DataFormat.Default)]
 		public DisplayAsset oldReward
 		{
 			get

@@ -6,12 +6,14 @@ namespace com.quareno.got.protocol
 	/// Saves the attack order for one grid. grid is always sent, targetIds keep their list order on
 	/// the wire, and the enum's zero value is not sent.
 	/// </summary>
+	[ProtoContract(Name = @"SaveAllianceWarSystemArmyAttackSortRequest")]
 	public class SaveAllianceWarSystemArmyAttackSortRequest : IExtensible
 	{
 		private int _grid;
 		private List<int> _targetIds = new List<int>();
 		private AllianceWarTypeEnum _warType;
 		private IExtension extensionObject;
+		[ProtoMember(1, IsRequired = true, Name = @"grid", DataFormat = DataFormat.TwosComplement)]
 		public int grid
 		{
 			get
@@ -23,6 +25,7 @@ namespace com.quareno.got.protocol
 				_grid = value;
 			}
 		}
+		[ProtoMember(2, Name = @"targetIds", DataFormat = DataFormat.TwosComplement)]
 		public List<int> targetIds
 		{
 			get
@@ -34,6 +37,7 @@ namespace com.quareno.got.protocol
 				_targetIds = value;
 			}
 		}
+		[ProtoMember(3, IsRequired = false, Name = @"warType", DataFormat = DataFormat.Default)]
 		public AllianceWarTypeEnum warType
 		{
 			get
