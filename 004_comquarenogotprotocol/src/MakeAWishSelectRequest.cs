@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.quareno.got.protocol
+{
+	[Serializable, ProtoContract(Name = @"MakeAWishSelectRequest")]
+	public class MakeAWishSelectRequest : IExtensible
+	{
+		private int _activityId;
+		[ProtoMember(1, IsRequired = true, Name = @"activityId", DataFormat = DataFormat.TwosComplement)]
+		public int activityId
+		{
+			get { return _activityId; }
+			set { _activityId = value; }
+		}
+
+		private readonly List<MakeAWishSelectInfo> _reward = new List<MakeAWishSelectInfo>();
+		[ProtoMember(2, Name = @"reward", DataFormat = DataFormat.Default)]
+		public List<MakeAWishSelectInfo> reward
+		{
+			get { return _reward; }
+		}
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}
