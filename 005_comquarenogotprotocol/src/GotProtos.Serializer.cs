@@ -121,7 +121,7 @@ namespace com.quareno.got.protocol
       bool isAdd = instance.isAdd;
       // isAdd is written even when false, so the output always carries field 1. Its header is the
       // single byte 0x08, from field 1 shifted left by 3 combined with wire type 0 (varint).
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isAdd, writer);
       System.Collections.Generic.List<com.quareno.got.protocol.ChatMessage> messages = instance.messages;
       if (messages != null)
@@ -230,10 +230,10 @@ namespace com.quareno.got.protocol
       // Both ids are written even when 0, unlike the messages that skip default values. A negative
       // value is sign-extended to 64 bits before varint encoding. For example, -1 takes ten bytes
       // on the wire while 1 takes one.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(pveId, writer);
       int elitePveId = instance.elitePveId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(elitePveId, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, writer);
     }
@@ -378,10 +378,10 @@ namespace com.quareno.got.protocol
       long startTime = instance.startTime;
       // startTime and endTime are written even when 0, so an explicit 0 reaches the reader and
       // overwrites any value already on the target instance.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
       long endTime = instance.endTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
       bool isOpen = instance.isOpen;
       // isOpen is written only when true, and action only when non-zero. A reader then gets false
@@ -389,7 +389,7 @@ namespace com.quareno.got.protocol
       // with those defaults. Reading into an existing instance with isOpen true keeps it true.
       if (isOpen)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(isOpen, writer);
       }
       int action = instance.action;
@@ -397,7 +397,7 @@ namespace com.quareno.got.protocol
       // for field 3.
       if (action != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(action, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, writer);
@@ -556,13 +556,13 @@ namespace com.quareno.got.protocol
       // 0x05.
       if (teamId != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(teamId, writer);
       }
       long pid = instance.pid;
       if (pid != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(pid, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, writer);
@@ -857,7 +857,7 @@ namespace com.quareno.got.protocol
       // Only a non-zero time is written. Header 0x08 is followed by the value as a varint.
       if (kingDieTime != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(kingDieTime, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, writer);

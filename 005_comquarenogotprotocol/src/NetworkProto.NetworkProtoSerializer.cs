@@ -91,10 +91,10 @@ namespace com.quareno.got.protocol
       // has 0x10, so grid = 5 encodes as 0x10 0x05. A negative grid is sign-extended by WriteInt32
       // to a ten-byte varint.
       long num = (long)P_0.worldId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
       int num2 = (int)P_0.grid;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       // Extension data is appended last, so preserved unknown fields follow the known ones on the
       // wire.
@@ -243,31 +243,31 @@ namespace com.quareno.got.protocol
       int num = P_0.endlessModeLevel;
       if (num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       long num2 = P_0.passTime;
       if (num2 != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       }
       int num3 = P_0.myDamageRank;
       if (num3 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
       }
       int num4 = P_0.myCureRank;
       if (num4 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       }
       int num5 = P_0.myEnduranceRank;
       if (num5 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num5, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -439,15 +439,15 @@ namespace com.quareno.got.protocol
       // allianceSecretId and status are written even when zero. The remaining fields are skipped
       // at zero or false.
       long num = P_0.allianceSecretId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
       int num2 = P_0.status;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       long num3 = P_0.endTime;
       if (num3 != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
       }
       // Field number 4 is not mapped in either direction. If it arrives, Read keeps it as
@@ -455,13 +455,13 @@ namespace com.quareno.got.protocol
       int num4 = P_0.difficulty;
       if (num4 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       }
       int num5 = P_0.bossId;
       if (num5 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num5, P_1);
       }
       // Booleans are written only when true, as a one-byte varint 1. Field 7 then takes two bytes,
@@ -469,26 +469,26 @@ namespace com.quareno.got.protocol
       bool flag = P_0.isEndlessMode;
       if (flag)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, P_1);
       }
       long num6 = P_0.nextBossCreateTime;
       if (num6 != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(num6, P_1);
       }
       int num7 = P_0.endlessModeLevel;
       if (num7 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num7, P_1);
       }
       bool flag2 = P_0.isFeverMode;
       if (flag2)
       {
         // The header for field 10 is (10 << 3) | 0 = 80, which still fits in one byte.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag2, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -635,13 +635,13 @@ namespace com.quareno.got.protocol
       int num = P_0.season;
       if (num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       long num2 = P_0.totalScore;
       if (num2 != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -784,7 +784,7 @@ namespace com.quareno.got.protocol
       // is never taken.
       if (allianceWarApplyEnum != com.quareno.got.protocol.AllianceWarApplyEnum.L_1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         com.quareno.got.protocol.AllianceWarApplyEnum _5 = allianceWarApplyEnum;
         // Every declared member of AllianceWarApplyEnum has its own case. Any other value, such as
         // one made by casting an int, reaches the default branch, and ThrowEnumException throws
@@ -836,7 +836,7 @@ namespace com.quareno.got.protocol
       com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = P_0.warType;
       // Unlike type, warType is written even when it holds L_1, so field 2 is present in every
       // message this method produces.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       com.quareno.got.protocol.AllianceWarTypeEnum _6 = allianceWarTypeEnum;
       switch (_6) {
         case com.quareno.got.protocol.AllianceWarTypeEnum.L_1: {
@@ -920,7 +920,7 @@ namespace com.quareno.got.protocol
           // The list is written unpacked. Each element repeats the field 3 header and is followed
           // by its own varint, so three elements cost three headers. Elements go out in list
           // order.
-          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
           com.quareno.got.protocol.AllianceWarApplyEnum _8 = allianceWarApplyEnum2;
           // This uses the same rule as the type switch. An undeclared value throws partway through
           // the list, after the earlier elements and this element's header have been written.

@@ -25,7 +25,7 @@ namespace com.quareno.got.protocol
       // switch instead of reaching the wire.
       if(camp != RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (camp)
         {
           case RuinGuardCampEnum.RUIN_GUARD_CAMP_DESOLATE:
@@ -60,7 +60,7 @@ namespace com.quareno.got.protocol
       // bytes, because int64 varints sign-extend.
       if((totalPowerScore = message.totalPowerScore) != 0L)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(totalPowerScore, writer);
       }
       // Unknown fields kept from an earlier read are written after the known ones. This lets a
@@ -220,7 +220,7 @@ namespace com.quareno.got.protocol
       else
         TypeModel.ThrowUnexpectedSubtype(typeof(RuinGuardDemolishRequest), message.GetType());
       int grid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(grid = message.grid, writer);
       ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -258,7 +258,7 @@ namespace com.quareno.got.protocol
       long returnMat;
       if((returnMat = message.returnMat) != 0L)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(returnMat, writer);
       }
       ProtoWriter.AppendExtensionData(message, writer);
@@ -298,16 +298,16 @@ namespace com.quareno.got.protocol
       // Field numbers 1 to 5 are the wire contract with the other end. Renumbering or reusing them
       // breaks existing data.
       int id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(id = message.id, writer);
       long time;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt64(time = message.time, writer);
       int grid;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(grid = message.grid, writer);
       RuinGuardLogType type = message.type;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       switch (type)
       {
         case RuinGuardLogType.RL_OCCUPY:
@@ -327,7 +327,7 @@ namespace com.quareno.got.protocol
           break;
       }
       int buildingId;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(buildingId = message.buildingId, writer);
       ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -448,7 +448,7 @@ namespace com.quareno.got.protocol
       int readLogId;
       if((readLogId = message.readLogId) != 0)
       {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(readLogId, writer);
       }
       ProtoWriter.AppendExtensionData(message, writer);
@@ -501,7 +501,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     static void Write(RuinGuardLogType value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
         case RuinGuardLogType.RL_OCCUPY:
@@ -558,7 +558,7 @@ namespace com.quareno.got.protocol
       long time;
       if((time = message.time) != 0L)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(time, writer);
       }
       RuinGuardPersonScoreType type = message.type;
@@ -566,7 +566,7 @@ namespace com.quareno.got.protocol
       // 2 keeps it.
       if(type != RuinGuardPersonScoreType.PERSON_SCORE_CONTRIBUTION)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (type)
         {
           case RuinGuardPersonScoreType.PERSON_SCORE_CONTRIBUTION:
@@ -598,13 +598,13 @@ namespace com.quareno.got.protocol
       long score;
       if((score = message.score) != 0L)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(score, writer);
       }
       long value;
       if((value = message.value) != 0L)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
       }
       ProtoWriter.AppendExtensionData(message, writer);
@@ -717,7 +717,7 @@ namespace com.quareno.got.protocol
       long totalScore;
       if((totalScore = message.totalScore) != 0L)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(totalScore, writer);
       }
       List<int> receivedStageIds = message.receivedStageIds;
@@ -727,7 +727,7 @@ namespace com.quareno.got.protocol
         // Negative ids take ten bytes each.
         foreach(int stageId in receivedStageIds)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteInt32(stageId, writer);
         }
       }

@@ -124,10 +124,10 @@ namespace com.quareno.got.protocol
 		}
 
 		var valExtValConvResult = obj.startPos;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(valExtValConvResult, dest);
 		var valExtValConvResult2 = obj.endPos;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(valExtValConvResult2, dest);
 		// Unknown fields captured on read are written after the known ones, so a relayed message
 		// keeps them.
@@ -174,13 +174,13 @@ namespace com.quareno.got.protocol
 		var valExtValConvResult = obj.startPos;
 		if (valExtValConvResult != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(valExtValConvResult, dest);
 		}
 		var valExtValConvResult2 = obj.endPos;
 		if (valExtValConvResult2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(valExtValConvResult2, dest);
 		}
 		var valExtListConvResult = obj.freeRewardFlags;
@@ -296,7 +296,7 @@ namespace com.quareno.got.protocol
 		}
 
 		var valExtValConvResult = obj.targetWorldId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Varints carry 7 bits per byte, low bits first. For example, 300 encodes as 0xAC 0x02:
 		// 300 & 0x7F = 0x2C, with the continuation bit set, gives 0xAC, and 300 >> 7 = 2.
 		ProtoWriter.WriteInt64(valExtValConvResult, dest);
@@ -334,7 +334,7 @@ namespace com.quareno.got.protocol
 		var valExtValConvResult = obj.curKillNum;
 		if (valExtValConvResult != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(valExtValConvResult, dest);
 		}
 		// Fields are emitted in ascending number order (1, 2, 3), while the reader accepts them in
@@ -358,7 +358,7 @@ namespace com.quareno.got.protocol
 		var valExtValConvResult2 = obj.targetWorldId;
 		if (valExtValConvResult2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(valExtValConvResult2, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -507,11 +507,11 @@ namespace com.quareno.got.protocol
 		// season and roundId are both written even when 0, so this message is never shorter than 4
 		// bytes: 08 00 10 00. The field 2 header is (2 << 3) | 0 = 0x10.
 		var valExtValConvResult = obj.season;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// A negative Int32 is sign-extended to 64 bits as a varint and takes 10 bytes on the wire.
 		ProtoWriter.WriteInt32(valExtValConvResult, dest);
 		var valExtValConvResult2 = obj.roundId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(valExtValConvResult2, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -610,7 +610,7 @@ namespace com.quareno.got.protocol
 		// taskId is written even when 0, so the request always carries field 1 in at least two
 		// bytes.
 		var valExtValConvResult = obj.taskId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(valExtValConvResult, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -648,13 +648,13 @@ namespace com.quareno.got.protocol
 		var valExtValConvResult = obj.taskId;
 		if (valExtValConvResult != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(valExtValConvResult, dest);
 		}
 		var valExtValConvResult2 = obj.status;
 		if (valExtValConvResult2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(valExtValConvResult2, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NetworkProto;
 
 namespace com.quareno.got.protocol{
     public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{

@@ -166,7 +166,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       {
         // The header byte is (field << 3) | wire type: field 1 as Varint is 0x08, and field 2 is
         // 0x10. An adviserId of 300 then follows as 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // WriteInt32 sign-extends a negative value to a 64-bit varint. For example, -1 takes ten
         // bytes after the header.
         ProtoBuf.ProtoWriter.WriteInt32(field_1, writer);
@@ -174,7 +174,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       int field_2 = instance.heroId;
       if (field_2 != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field_2, writer);
       }
       // Extension data is written after the known fields, so unknown fields kept from an earlier
@@ -222,13 +222,13 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       int field_1 = instance.adviserId;
       if (field_1 != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field_1, writer);
       }
       int field_2 = instance.heroId;
       if (field_2 != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field_2, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -276,20 +276,20 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
     private static void Write(com.quareno.got.protocol.AdviserDispatchRequest instance, ProtoBuf.ProtoWriter writer) {
       if (instance.GetType() != typeof(com.quareno.got.protocol.AdviserDispatchRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AdviserDispatchRequest), instance.GetType()); }
       int val = instance.adviserId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       // positionId and adviserPos are skipped when 0, so a reader sees field 2 or 3 only when they
       // are nonzero.
       int field_2 = instance.positionId;
       if (field_2 != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field_2, writer);
       }
       int field_3 = instance.adviserPos;
       if (field_3 != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field_3, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -349,18 +349,18 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       // adviserId is always written here too, whatever its value. Only positionId and adviserPos
       // are skipped when 0.
       int val = instance.adviserId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       int field_2 = instance.positionId;
       if (field_2 != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field_2, writer);
       }
       int field_3 = instance.adviserPos;
       if (field_3 != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(field_3, writer);
       }
       // The nested AdviserInfo is written as a length-delimited sub-message (wire type String).
@@ -519,7 +519,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       if (instance.GetType() != typeof(com.quareno.got.protocol.AdviserExchangeRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AdviserExchangeRequest), instance.GetType()); }
       // exchangeType is written unconditionally, so field 1 appears even when its value is 0.
       int val = instance.exchangeType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       // The repeated field is not packed. Every IntPair gets its own field-2 header and
       // length-delimited body, so three pairs write three headers. A null or empty list writes no
@@ -595,7 +595,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       if (instance.GetType() != typeof(com.quareno.got.protocol.AdviserExchangeResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.AdviserExchangeResponse), instance.GetType()); }
       // exchangeType is always emitted, the same as in the request.
       int val = instance.exchangeType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       System.Collections.Generic.List<com.quareno.got.protocol.IntPair> list_2 = instance.itemInfo;
       if (list_2 != null)
@@ -662,7 +662,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       bool field_1 = instance.isAuto;
       if (field_1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(field_1, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -704,7 +704,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
       bool field_1 = instance.isAuto;
       if (field_1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(field_1, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

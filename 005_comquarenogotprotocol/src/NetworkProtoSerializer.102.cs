@@ -8,7 +8,7 @@ namespace com.quareno.got.protocol
 	/// This overload handles the battle report summary, and a PlayerBrief overload handles its two
 	/// nested player entries.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : TypeModel
+	public sealed partial class NetworkProtoSerializer : TypeModel
 	{
 		/// <summary>
 		/// This reads one BattleEmailShareSummary from the reader's current message. A non-null

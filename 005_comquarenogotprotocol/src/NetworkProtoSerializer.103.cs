@@ -3,10 +3,10 @@ namespace com.quareno.got.protocol {
   public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
   
     #pragma warning disable 1591
-    static private void Write(global::BattleFieldIntelligence obj, ProtoBuf.ProtoWriter dest) {
+    static private void Write(global::com.quareno.got.protocol.BattleFieldIntelligence obj, ProtoBuf.ProtoWriter dest) {
       // Subtypes are rejected because only the fields declared here would be written, and anything
       // extra would be dropped without notice.
-      if(obj.GetType() != typeof(global::BattleFieldIntelligence)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BattleFieldIntelligence), obj.GetType());
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.BattleFieldIntelligence)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.BattleFieldIntelligence), obj.GetType());
 
       int num;
       // campId, occupyCities and occupyVillages are written even when zero, so they always appear
@@ -27,7 +27,7 @@ namespace com.quareno.got.protocol {
 
       if (obj.members != null)
       {
-        foreach (global::LostPlaceCampMember recurseditem in obj.members)
+        foreach (global::com.quareno.got.protocol.LostPlaceCampMember recurseditem in obj.members)
         {
           // Every element gets its own header with wire type String (length-delimited), and the
           // list is never packed. A null list and an empty list both produce no bytes.
@@ -43,7 +43,7 @@ namespace com.quareno.got.protocol {
       // lets fields unknown to this code survive a read-then-write round trip.
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
-    static private global::BattleFieldIntelligence Read(global::BattleFieldIntelligence obj, ProtoBuf.ProtoReader source) {
+    static private global::com.quareno.got.protocol.BattleFieldIntelligence Read(global::com.quareno.got.protocol.BattleFieldIntelligence obj, ProtoBuf.ProtoReader source) {
       int num;
       // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which ends
       // the loop.
@@ -53,29 +53,29 @@ namespace com.quareno.got.protocol {
           case 1:
             // The instance is created lazily on the first field and registered with the reader
             // through NoteObject as soon as it exists.
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleFieldIntelligence(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleFieldIntelligence(), source);
             
             System.Int32 read_campId = source.ReadInt32();
             obj.campId = read_campId;
             break;
           case 2:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleFieldIntelligence(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleFieldIntelligence(), source);
             
             System.Int32 read_occupyCities = source.ReadInt32();
             obj.occupyCities = read_occupyCities;
             break;
           case 3:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleFieldIntelligence(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleFieldIntelligence(), source);
             
             System.Int32 read_occupyVillages = source.ReadInt32();
             obj.occupyVillages = read_occupyVillages;
             break;
           case 4:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleFieldIntelligence(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleFieldIntelligence(), source);
             
             {
-              System.Collections.Generic.List<global::LostPlaceCampMember> list_members = obj.members;
-              if(list_members == null) list_members = new System.Collections.Generic.List<global::LostPlaceCampMember>();
+              System.Collections.Generic.List<global::com.quareno.got.protocol.LostPlaceCampMember> list_members = obj.members;
+              if(list_members == null) list_members = new System.Collections.Generic.List<global::com.quareno.got.protocol.LostPlaceCampMember>();
               // The do/while drains one run of consecutive entries that share this field number.
               // TryReadFieldHeader consumes the next header only when it matches, so any other
               // header is left for the outer loop. Entries separated by other fields come back to
@@ -83,14 +83,14 @@ namespace com.quareno.got.protocol {
               int field = source.FieldNumber;
               do {
                   ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::LostPlaceCampMember newitem = Read((global::LostPlaceCampMember)null, source);
+                  global::com.quareno.got.protocol.LostPlaceCampMember newitem = Read((global::com.quareno.got.protocol.LostPlaceCampMember)null, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
                   list_members.Add(newitem);
               } while (source.TryReadFieldHeader(field));
             }
             break;
           default:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleFieldIntelligence(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleFieldIntelligence(), source);
             
             // The raw bytes of an unrecognised field are stored on obj. The cast requires the type
             // to implement IExtensible.
@@ -98,11 +98,11 @@ namespace com.quareno.got.protocol {
             break;
         }
       // A message with no fields still yields a fresh instance, never null.
-      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleFieldIntelligence(), source);
+      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleFieldIntelligence(), source);
       
       return obj;
     }
-    static private void Write(global::BattleGamePlayType value, ProtoBuf.ProtoWriter dest) {
+    static private void Write(global::com.quareno.got.protocol.BattleGamePlayType value, ProtoBuf.ProtoWriter dest) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // The wire numbers below are literals, while Read compares against the enum's own values. A
       // round trip therefore holds only while NONE through FINITE_TIMES_OF_CHALLENGE are numbered
@@ -110,37 +110,37 @@ namespace com.quareno.got.protocol {
       // written.
       switch(value)
       {
-        case global::BattleGamePlayType.NONE:
+        case global::com.quareno.got.protocol.BattleGamePlayType.NONE:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::BattleGamePlayType.BATTLEGROUND_TIANSHUIGU:
+        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_FORBIDDENCITY:
+        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_FORBIDDENCITY:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_PVP:
+        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_PVP:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::BattleGamePlayType.BATTLEGROUND_LOSTPLACE:
+        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_LOSTPLACE:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_BOSS:
+        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_BOSS:
           ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case global::BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_CHALLENGE:
+        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_CHALLENGE:
           ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
-        case global::BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_AUTOKILL:
+        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_AUTOKILL:
           ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
-        case global::BattleGamePlayType.BATTLEGROUND_GUANQIA:
+        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUANQIA:
           ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
-        case global::BattleGamePlayType.BATTLEGROUND_AUTO_KILL:
+        case global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_AUTO_KILL:
           ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
-        case global::BattleGamePlayType.FINITE_TIMES_OF_CHALLENGE:
+        case global::com.quareno.got.protocol.BattleGamePlayType.FINITE_TIMES_OF_CHALLENGE:
           ProtoBuf.ProtoWriter.WriteInt32(11, dest);
           break;
         default:
@@ -148,29 +148,29 @@ namespace com.quareno.got.protocol {
           break;
       }
     }
-    static private global::BattleGamePlayType Read(global::BattleGamePlayType value, ProtoBuf.ProtoReader source) {
+    static private global::com.quareno.got.protocol.BattleGamePlayType Read(global::com.quareno.got.protocol.BattleGamePlayType value, ProtoBuf.ProtoReader source) {
       int num = source.ReadInt32();
       // The value parameter only selects this overload and is never read. A number with no
       // matching member throws, which aborts reading of the enclosing message.
       switch(num) {
-        case (int) global::BattleGamePlayType.NONE: return global::BattleGamePlayType.NONE;
-        case (int) global::BattleGamePlayType.BATTLEGROUND_TIANSHUIGU: return global::BattleGamePlayType.BATTLEGROUND_TIANSHUIGU;
-        case (int) global::BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_FORBIDDENCITY: return global::BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_FORBIDDENCITY;
-        case (int) global::BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_PVP: return global::BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_PVP;
-        case (int) global::BattleGamePlayType.BATTLEGROUND_LOSTPLACE: return global::BattleGamePlayType.BATTLEGROUND_LOSTPLACE;
-        case (int) global::BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_BOSS: return global::BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_BOSS;
-        case (int) global::BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_CHALLENGE: return global::BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_CHALLENGE;
-        case (int) global::BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_AUTOKILL: return global::BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_AUTOKILL;
-        case (int) global::BattleGamePlayType.BATTLEGROUND_GUANQIA: return global::BattleGamePlayType.BATTLEGROUND_GUANQIA;
-        case (int) global::BattleGamePlayType.BATTLEGROUND_AUTO_KILL: return global::BattleGamePlayType.BATTLEGROUND_AUTO_KILL;
-        case (int) global::BattleGamePlayType.FINITE_TIMES_OF_CHALLENGE: return global::BattleGamePlayType.FINITE_TIMES_OF_CHALLENGE;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.NONE: return global::com.quareno.got.protocol.BattleGamePlayType.NONE;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_FORBIDDENCITY: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_FORBIDDENCITY;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_PVP: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_TIANSHUIGU_PVP;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_LOSTPLACE: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_LOSTPLACE;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_BOSS: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_BOSS;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_CHALLENGE: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_CHALLENGE;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_AUTOKILL: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUILD_DUNGEON_AUTOKILL;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUANQIA: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_GUANQIA;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_AUTO_KILL: return global::com.quareno.got.protocol.BattleGamePlayType.BATTLEGROUND_AUTO_KILL;
+        case (int) global::com.quareno.got.protocol.BattleGamePlayType.FINITE_TIMES_OF_CHALLENGE: return global::com.quareno.got.protocol.BattleGamePlayType.FINITE_TIMES_OF_CHALLENGE;
       }
       // The return below only satisfies the compiler, because ThrowEnumException raises.
-      source.ThrowEnumException(typeof(global::BattleGamePlayType), num);
-      return default(global::BattleGamePlayType);
+      source.ThrowEnumException(typeof(global::com.quareno.got.protocol.BattleGamePlayType), num);
+      return default(global::com.quareno.got.protocol.BattleGamePlayType);
     }
-    static private void Write(global::BattleHeroExp obj, ProtoBuf.ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::BattleHeroExp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BattleHeroExp), obj.GetType());
+    static private void Write(global::com.quareno.got.protocol.BattleHeroExp obj, ProtoBuf.ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.BattleHeroExp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.BattleHeroExp), obj.GetType());
 
       int num;
       num = obj.id;
@@ -190,35 +190,35 @@ namespace com.quareno.got.protocol {
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
-    static private global::BattleHeroExp Read(global::BattleHeroExp obj, ProtoBuf.ProtoReader source) {
+    static private global::com.quareno.got.protocol.BattleHeroExp Read(global::com.quareno.got.protocol.BattleHeroExp obj, ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
         switch (num)
         {
           case 1:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroExp(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroExp(), source);
             
             System.Int32 read_id = source.ReadInt32();
             obj.id = read_id;
             break;
           case 2:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroExp(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroExp(), source);
             
             System.Int32 read_exp = source.ReadInt32();
             obj.exp = read_exp;
             break;
           default:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroExp(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroExp(), source);
             
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
             break;
         }
-      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroExp(), source);
+      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroExp(), source);
       
       return obj;
     }
-    static private void Write(global::BattleHeroInfo obj, ProtoBuf.ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::BattleHeroInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BattleHeroInfo), obj.GetType());
+    static private void Write(global::com.quareno.got.protocol.BattleHeroInfo obj, ProtoBuf.ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.BattleHeroInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.BattleHeroInfo), obj.GetType());
 
       int num;
       num = obj.heroId;
@@ -279,7 +279,7 @@ namespace com.quareno.got.protocol {
       // Each potential is written as its own field 9 entry. A null list writes nothing.
       if (obj.potentials != null)
       {
-        foreach (global::HeroPotential recurseditem in obj.potentials)
+        foreach (global::com.quareno.got.protocol.HeroPotential recurseditem in obj.potentials)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
           ProtoBuf.SubItemToken token_recursedpotentials = ProtoBuf.ProtoWriter.StartSubItem(recurseditem, dest);
@@ -337,7 +337,7 @@ namespace com.quareno.got.protocol {
       // (15 << 3) | 0 = 120.
       if (obj.helpOutAdviser != null)
       {
-        foreach (global::AdviserAssistantInfo recurseditem in obj.helpOutAdviser)
+        foreach (global::com.quareno.got.protocol.AdviserAssistantInfo recurseditem in obj.helpOutAdviser)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
           ProtoBuf.SubItemToken token_recursedhelpOutAdviser = ProtoBuf.ProtoWriter.StartSubItem(recurseditem, dest);
@@ -347,149 +347,149 @@ namespace com.quareno.got.protocol {
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
-    static private global::BattleHeroInfo Read(global::BattleHeroInfo obj, ProtoBuf.ProtoReader source) {
+    static private global::com.quareno.got.protocol.BattleHeroInfo Read(global::com.quareno.got.protocol.BattleHeroInfo obj, ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
         switch (num)
         {
           case 1:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_heroId = source.ReadInt32();
             obj.heroId = read_heroId;
             break;
           case 2:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_order = source.ReadInt32();
             obj.order = read_order;
             break;
           case 3:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_level = source.ReadInt32();
             obj.level = read_level;
             break;
           case 4:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_star = source.ReadInt32();
             obj.star = read_star;
             break;
           case 5:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_oldExp = source.ReadInt32();
             obj.oldExp = read_oldExp;
             break;
           case 6:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_addExp = source.ReadInt32();
             obj.addExp = read_addExp;
             break;
           case 7:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_damage = source.ReadInt32();
             obj.damage = read_damage;
             break;
           case 8:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_awakeLevel = source.ReadInt32();
             obj.awakeLevel = read_awakeLevel;
             break;
           case 9:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             {
-              System.Collections.Generic.List<global::HeroPotential> list_potentials = obj.potentials;
-              if(list_potentials == null) list_potentials = new System.Collections.Generic.List<global::HeroPotential>();
+              System.Collections.Generic.List<global::com.quareno.got.protocol.HeroPotential> list_potentials = obj.potentials;
+              if(list_potentials == null) list_potentials = new System.Collections.Generic.List<global::com.quareno.got.protocol.HeroPotential>();
               // Same run-draining loop as members. Each potential is its own length-delimited
               // sub-message.
               int field = source.FieldNumber;
               do {
                   ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::HeroPotential newitem = Read((global::HeroPotential)null, source);
+                  global::com.quareno.got.protocol.HeroPotential newitem = Read((global::com.quareno.got.protocol.HeroPotential)null, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
                   list_potentials.Add(newitem);
               } while (source.TryReadFieldHeader(field));
             }
             break;
           case 10:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_killNum = source.ReadInt32();
             obj.killNum = read_killNum;
             break;
           case 11:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_awakenKillNum = source.ReadInt32();
             obj.awakenKillNum = read_awakenKillNum;
             break;
           case 12:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_skillKillNum = source.ReadInt32();
             obj.skillKillNum = read_skillKillNum;
             break;
           case 13:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             // The existing weaponInfo is passed to Read, so a second field 13 merges into it
             // rather than replacing it. A null result keeps the current value.
-            global::WeaponInfo read_weaponInfo = obj.weaponInfo;
+            global::com.quareno.got.protocol.WeaponInfo read_weaponInfo = obj.weaponInfo;
             ProtoBuf.SubItemToken token_read_weaponInfo = ProtoBuf.ProtoReader.StartSubItem(source);
-            global::WeaponInfo newread_weaponInfo = Read(read_weaponInfo, source);
+            global::com.quareno.got.protocol.WeaponInfo newread_weaponInfo = Read(read_weaponInfo, source);
             ProtoBuf.ProtoReader.EndSubItem(token_read_weaponInfo, source);
-            global::WeaponInfo finalread_weaponInfo = newread_weaponInfo;
+            global::com.quareno.got.protocol.WeaponInfo finalread_weaponInfo = newread_weaponInfo;
             if (finalread_weaponInfo != null)
             {
               obj.weaponInfo = finalread_weaponInfo;
             }
             break;
           case 14:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
                     
             System.Boolean read_isSP = source.ReadBoolean();
             obj.isSP = read_isSP;
             break;
           case 15:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             System.Int32 read_decoration1Id = source.ReadInt32();
             obj.decoration1Id = read_decoration1Id;
             break;
           case 16:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             {
-              System.Collections.Generic.List<global::AdviserAssistantInfo> list_helpOutAdviser = obj.helpOutAdviser;
-              if(list_helpOutAdviser == null) list_helpOutAdviser = new System.Collections.Generic.List<global::AdviserAssistantInfo>();
+              System.Collections.Generic.List<global::com.quareno.got.protocol.AdviserAssistantInfo> list_helpOutAdviser = obj.helpOutAdviser;
+              if(list_helpOutAdviser == null) list_helpOutAdviser = new System.Collections.Generic.List<global::com.quareno.got.protocol.AdviserAssistantInfo>();
               // Same run-draining loop for field 16.
               int field = source.FieldNumber;
               do {
                   ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::AdviserAssistantInfo newitem = Read((global::AdviserAssistantInfo)null, source);
+                  global::com.quareno.got.protocol.AdviserAssistantInfo newitem = Read((global::com.quareno.got.protocol.AdviserAssistantInfo)null, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
                   list_helpOutAdviser.Add(newitem);
               } while (source.TryReadFieldHeader(field));
             }
             break;
           default:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
             
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
             break;
         }
-      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleHeroInfo(), source);
+      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleHeroInfo(), source);
       
       return obj;
     }
-    static private void Write(global::BattleIntelligenceInfo obj, ProtoBuf.ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::BattleIntelligenceInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BattleIntelligenceInfo), obj.GetType());
+    static private void Write(global::com.quareno.got.protocol.BattleIntelligenceInfo obj, ProtoBuf.ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.BattleIntelligenceInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.BattleIntelligenceInfo), obj.GetType());
 
       int num;
       num = obj.campId;
@@ -524,25 +524,25 @@ namespace com.quareno.got.protocol {
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
-    static private global::BattleIntelligenceInfo Read(global::BattleIntelligenceInfo obj, ProtoBuf.ProtoReader source) {
+    static private global::com.quareno.got.protocol.BattleIntelligenceInfo Read(global::com.quareno.got.protocol.BattleIntelligenceInfo obj, ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
         switch (num)
         {
           case 1:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleIntelligenceInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleIntelligenceInfo(), source);
             
             System.Int32 read_campId = source.ReadInt32();
             obj.campId = read_campId;
             break;
           case 2:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleIntelligenceInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleIntelligenceInfo(), source);
             
             System.Int32 read_participateNum = source.ReadInt32();
             obj.participateNum = read_participateNum;
             break;
           case 3:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleIntelligenceInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleIntelligenceInfo(), source);
             
             // Reading must use ReadInt64 to match WriteInt64. Reading it as Int32 would reject or
             // truncate counts above the Int32 range.
@@ -550,47 +550,47 @@ namespace com.quareno.got.protocol {
             obj.killNum = read_killNum;
             break;
           case 4:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleIntelligenceInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleIntelligenceInfo(), source);
             
             System.Int32 read_campScore = source.ReadInt32();
             obj.campScore = read_campScore;
             break;
           case 5:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleIntelligenceInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleIntelligenceInfo(), source);
             
             System.Int32 read_addScore = source.ReadInt32();
             obj.addScore = read_addScore;
             break;
           default:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleIntelligenceInfo(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleIntelligenceInfo(), source);
             
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
             break;
         }
-      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattleIntelligenceInfo(), source);
+      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattleIntelligenceInfo(), source);
       
       return obj;
     }
-    static private void Write(global::BattlePassBuyEnum value, ProtoBuf.ProtoWriter dest) {
+    static private void Write(global::com.quareno.got.protocol.BattlePassBuyEnum value, ProtoBuf.ProtoWriter dest) {
       // The standalone enum is wrapped as field 1 so it forms a complete message on its own.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // Same rule as the mode writer. Literals 1 to 5 agree with Read only while BUY_NONE through
       // BUY_LEVELS are numbered 1 to 5 in this order.
       switch(value)
       {
-        case global::BattlePassBuyEnum.BUY_NONE:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_NONE:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::BattlePassBuyEnum.BUY_GROWUP:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_GROWUP:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::BattlePassBuyEnum.BUY_ADVANCE:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_ADVANCE:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::BattlePassBuyEnum.BUY_LEVELSS:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELSS:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::BattlePassBuyEnum.BUY_LEVELS:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELS:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -598,40 +598,40 @@ namespace com.quareno.got.protocol {
           break;
       }
     }
-    static private global::BattlePassBuyEnum Read(global::BattlePassBuyEnum value, ProtoBuf.ProtoReader source) {
+    static private global::com.quareno.got.protocol.BattlePassBuyEnum Read(global::com.quareno.got.protocol.BattlePassBuyEnum value, ProtoBuf.ProtoReader source) {
       int num = source.ReadInt32();
       switch(num) {
-        case (int) global::BattlePassBuyEnum.BUY_NONE: return global::BattlePassBuyEnum.BUY_NONE;
-        case (int) global::BattlePassBuyEnum.BUY_GROWUP: return global::BattlePassBuyEnum.BUY_GROWUP;
-        case (int) global::BattlePassBuyEnum.BUY_ADVANCE: return global::BattlePassBuyEnum.BUY_ADVANCE;
-        case (int) global::BattlePassBuyEnum.BUY_LEVELSS: return global::BattlePassBuyEnum.BUY_LEVELSS;
-        case (int) global::BattlePassBuyEnum.BUY_LEVELS: return global::BattlePassBuyEnum.BUY_LEVELS;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_NONE: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_NONE;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_GROWUP: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_GROWUP;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_ADVANCE: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_ADVANCE;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELSS: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELSS;
+        case (int) global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELS: return global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELS;
       }
-      source.ThrowEnumException(typeof(global::BattlePassBuyEnum), num);
-      return default(global::BattlePassBuyEnum);
+      source.ThrowEnumException(typeof(global::com.quareno.got.protocol.BattlePassBuyEnum), num);
+      return default(global::com.quareno.got.protocol.BattlePassBuyEnum);
     }
-    static private void Write(global::BattlePassBuyRequest obj, ProtoBuf.ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::BattlePassBuyRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BattlePassBuyRequest), obj.GetType());
+    static private void Write(global::com.quareno.got.protocol.BattlePassBuyRequest obj, ProtoBuf.ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.BattlePassBuyRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.BattlePassBuyRequest), obj.GetType());
 
-      global::BattlePassBuyEnum type = obj.type;
+      global::com.quareno.got.protocol.BattlePassBuyEnum type = obj.type;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // This repeats the standalone BattlePassBuyEnum mapping, so the two must change together.
       // type is written even for BUY_NONE, so field 1 is always present on the wire.
       switch(type)
       {
-        case global::BattlePassBuyEnum.BUY_NONE:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_NONE:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::BattlePassBuyEnum.BUY_GROWUP:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_GROWUP:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::BattlePassBuyEnum.BUY_ADVANCE:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_ADVANCE:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::BattlePassBuyEnum.BUY_LEVELSS:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELSS:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::BattlePassBuyEnum.BUY_LEVELS:
+        case global::com.quareno.got.protocol.BattlePassBuyEnum.BUY_LEVELS:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -649,7 +649,7 @@ namespace com.quareno.got.protocol {
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
-    static private global::BattlePassBuyRequest Read(global::BattlePassBuyRequest obj, ProtoBuf.ProtoReader source) {
+    static private global::com.quareno.got.protocol.BattlePassBuyRequest Read(global::com.quareno.got.protocol.BattlePassBuyRequest obj, ProtoBuf.ProtoReader source) {
       int num;
       // Declared outside the loop, so a repeated field 1 leaves the last valid value. An unknown
       // number throws before obj.type is assigned.
@@ -658,7 +658,7 @@ namespace com.quareno.got.protocol {
         switch (num)
         {
           case 1:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattlePassBuyRequest(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattlePassBuyRequest(), source);
             
             int snum = source.ReadInt32();
             switch(snum) {
@@ -674,18 +674,18 @@ namespace com.quareno.got.protocol {
             obj.type = read_type;
             break;
           case 2:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattlePassBuyRequest(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattlePassBuyRequest(), source);
             
             System.Int32 read_buyLevel = source.ReadInt32();
             obj.buyLevel = read_buyLevel;
             break;
           default:
-            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattlePassBuyRequest(), source);
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattlePassBuyRequest(), source);
             
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
             break;
         }
-      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::BattlePassBuyRequest(), source);
+      if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.BattlePassBuyRequest(), source);
       
       return obj;
     }

@@ -204,7 +204,7 @@ namespace com.quareno.got.protocol
             {
                 // The header for field 1 with varint wire type is (1 << 3) | 0 = 0x08, a single
                 // byte.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 switch (type)
                 {
                     case com.quareno.got.protocol.BattleSoldierExtraType.BSET_MRTG:
@@ -357,7 +357,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(com.quareno.got.protocol.BattleSoldierExtraType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case com.quareno.got.protocol.BattleSoldierExtraType.BSET_MRTG:
@@ -417,12 +417,12 @@ namespace com.quareno.got.protocol
             }
 
             int soldierId = obj.soldierId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // WriteInt32 uses plain varint, not zigzag. A skin id of 300 encodes as 0xAC 0x02. Any
             // negative value sign-extends to 10 bytes.
             ProtoBuf.ProtoWriter.WriteInt32(soldierId, writer);
             int skinId = obj.skinId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(skinId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -501,16 +501,16 @@ namespace com.quareno.got.protocol
             }
 
             int id = obj.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
             int count = obj.count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(count, writer);
             int wounded = obj.wounded;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(wounded, writer);
             int lost = obj.lost;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lost, writer);
             int slightlyWound = obj.slightlyWound;
             // A zero value is left off the wire entirely, and the reader then keeps whatever the
@@ -520,35 +520,35 @@ namespace com.quareno.got.protocol
             {
                 // For field 5 the header is (5 << 3) | 0 = 40, one byte, followed by the varint
                 // value.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(slightlyWound, writer);
             }
 
             int duplicateNum = obj.duplicateNum;
             if (duplicateNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(duplicateNum, writer);
             }
 
             int deathNoHospital = obj.deathNoHospital;
             if (deathNoHospital != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(deathNoHospital, writer);
             }
 
             int fatalDeadNum = obj.fatalDeadNum;
             if (fatalDeadNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(fatalDeadNum, writer);
             }
 
             int treatNum = obj.treatNum;
             if (treatNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(treatNum, writer);
             }
 
@@ -721,19 +721,19 @@ namespace com.quareno.got.protocol
             }
 
             int formation = obj.formation;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(formation, writer);
             int power = obj.power;
             if (power != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(power, writer);
             }
 
             int total = obj.total;
             if (total != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(total, writer);
             }
 
@@ -742,28 +742,28 @@ namespace com.quareno.got.protocol
             int wounded = obj.Wounded;
             if (wounded != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(wounded, writer);
             }
 
             int rescued = obj.rescued;
             if (rescued != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(rescued, writer);
             }
 
             int lost = obj.lost;
             if (lost != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(lost, writer);
             }
 
             int surplus = obj.surplus;
             if (surplus != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(surplus, writer);
             }
 
@@ -784,35 +784,35 @@ namespace com.quareno.got.protocol
             int killNum = obj.killNum;
             if (killNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(killNum, writer);
             }
 
             int param1 = obj.param1;
             if (param1 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(param1, writer);
             }
 
             int treatNum = obj.treatNum;
             if (treatNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(treatNum, writer);
             }
 
             int survivor = obj.survivor;
             if (survivor != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(survivor, writer);
             }
 
             int flightWounded = obj.flightWounded;
             if (flightWounded != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(flightWounded, writer);
             }
 
@@ -822,14 +822,14 @@ namespace com.quareno.got.protocol
             if (marchId != 0L)
             {
                 // Field 14 is the last that fits a one-byte tag: (14 << 3) | 0 = 0x70.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(marchId, writer);
             }
 
             int totalDuplicateNum = obj.totalDuplicateNum;
             if (totalDuplicateNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(totalDuplicateNum, writer);
             }
 
@@ -874,35 +874,35 @@ namespace com.quareno.got.protocol
             int normalKillNum = obj.normalKillNum;
             if (normalKillNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(normalKillNum, writer);
             }
 
             int weaknessKill = obj.weaknessKill;
             if (weaknessKill != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(weaknessKill, writer);
             }
 
             int dragonKill = obj.dragonKill;
             if (dragonKill != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(dragonKill, writer);
             }
 
             int selfKill = obj.selfKill;
             if (selfKill != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(selfKill, writer);
             }
 
             int enemySelfKill = obj.enemySelfKill;
             if (enemySelfKill != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(enemySelfKill, writer);
             }
 

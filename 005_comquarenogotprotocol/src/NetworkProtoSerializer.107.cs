@@ -500,13 +500,13 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(BattleTestRequest), P_0.GetType());
             }
             int num = P_0.type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             int num2 = P_0.atkId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num2, P_1);
             int num3 = P_0.defId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num3, P_1);
             // Extension data goes last, after the known fields, so unknown fields captured by Read
             // are sent on unchanged.
@@ -648,7 +648,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(BattleTitlePlayerInfo), P_0.GetType());
             }
             long num = P_0.pid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             string name = P_0.name;
             // Empty strings are skipped as well as null, unlike BattleTestResponse.id. On the
@@ -675,37 +675,37 @@ namespace com.quareno.got.protocol
             // | 0), plus the varint.
             if (iconBox != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(iconBox, P_1);
             }
             int lordId = P_0.lordId;
             if (lordId != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(lordId, P_1);
             }
             int wounded = P_0.Wounded;
             if (wounded != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(wounded, P_1);
             }
             int lost = P_0.lost;
             if (lost != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(lost, P_1);
             }
             int surplus = P_0.surplus;
             if (surplus != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(surplus, P_1);
             }
             int catchValue = P_0.catchValue;
             if (catchValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(catchValue, P_1);
             }
             System.Collections.Generic.List<long> joinPids = P_0.joinPids;
@@ -716,7 +716,7 @@ namespace com.quareno.got.protocol
                 // write nothing, so a reader cannot tell them apart.
                 foreach (long num8 in joinPids)
                 {
-                    ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+                    ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
                     ProtoWriter.WriteInt64(num8, P_1);
                 }
             }
@@ -725,7 +725,7 @@ namespace com.quareno.got.protocol
             // bytes: header 96 (12 << 3 | 0) and the value 1.
             if (isSavage)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(isSavage, P_1);
             }
             long worldId = P_0.worldId;
@@ -733,7 +733,7 @@ namespace com.quareno.got.protocol
             // unconditionally.
             if (worldId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(worldId, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -882,7 +882,7 @@ namespace com.quareno.got.protocol
                             // HasSubValue keeps returning true until the packed block's length is
                             // used up. Inside the block the values are bare varints with no header
                             // of their own.
-                            while (ProtoReader.HasSubValue(WireType.Varint, P_1))
+                            while (ProtoReader.HasSubValue(WireType.Variant, P_1))
                             {
                                 list.Add(P_1.ReadInt64());
                             }
@@ -958,7 +958,7 @@ namespace com.quareno.got.protocol
             long num = P_0.winPid;
             if (num != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num, P_1);
             }
             BattleTitlePlayerInfo attacker = P_0.attacker;

@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol
     /// given, or creates one when it gets null. Each Write emits the known fields in ascending
     /// field number, then any kept extension data.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// P_0 may be null, in which case the instance is created on the first field.

@@ -92,7 +92,7 @@ namespace com.quareno.got.protocol
 				long val = instance.waitRewardTeamId;
 				if (val != default(long))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     // A negative long still goes out as a plain varint and takes ten bytes. For
                     // example, -1 encodes as ten bytes, while 1 encodes as one.
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -102,7 +102,7 @@ namespace com.quareno.got.protocol
 				int val = instance.waitRewardExploreSerial;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -110,7 +110,7 @@ namespace com.quareno.got.protocol
 				int val = instance.recommendNum;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -118,7 +118,7 @@ namespace com.quareno.got.protocol
 				long val = instance.teamId;
 				if (val != default(long))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 				}
 			}
@@ -205,7 +205,7 @@ namespace com.quareno.got.protocol
 				int val = instance.exploreSerial;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -219,7 +219,7 @@ namespace com.quareno.got.protocol
 				global::System.Collections.Generic.List<long> localList = instance.pids;
                 foreach(long localVal in localList)
                 {
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(localVal, dest);
                 }
             }
@@ -286,7 +286,7 @@ namespace com.quareno.got.protocol
 								// HasSubValue stops at the end of that block, and EndSubItem
 								// checks that the whole block was consumed.
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) object1.Add(source.ReadInt64());
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) object1.Add(source.ReadInt64());
 								global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							}
 							break;
@@ -307,7 +307,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(global::com.quareno.got.protocol.AdviserExploreEventBattleType instance, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (instance)
 			{
 				case global::com.quareno.got.protocol.AdviserExploreEventBattleType.Pve:
@@ -346,7 +346,7 @@ namespace com.quareno.got.protocol
 				int val = instance.id;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -354,7 +354,7 @@ namespace com.quareno.got.protocol
 				int val = instance.optional;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -374,7 +374,7 @@ namespace com.quareno.got.protocol
 				// A false value writes nothing, so only true appears on the wire.
 				if (val != default(bool))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 				}
 			}
@@ -470,7 +470,7 @@ namespace com.quareno.got.protocol
 				int val = instance.id;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -478,7 +478,7 @@ namespace com.quareno.got.protocol
 				int val = instance.option;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -543,7 +543,7 @@ namespace com.quareno.got.protocol
 				int val = instance.id;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -551,7 +551,7 @@ namespace com.quareno.got.protocol
 				int val = instance.option;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -643,14 +643,14 @@ namespace com.quareno.got.protocol
 				int val = instance.id;
 				// Do not add a default check here without checking the receiver. Dropping the
 				// field would turn an explicit 0 into absent.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = instance.option;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -715,7 +715,7 @@ namespace com.quareno.got.protocol
 				int val = instance.id;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -723,7 +723,7 @@ namespace com.quareno.got.protocol
 				int val = instance.option;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -813,7 +813,7 @@ namespace com.quareno.got.protocol
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AdviserExploreEventFightRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AdviserExploreEventFightRequest), instance.GetType());
 			{
 				global::com.quareno.got.protocol.AdviserExploreEventBattleType val = instance.fightType;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// This is the same mapping as the standalone enum writer: Pve is 1 and Pvp is 2.
 				// Both places must change together.
 				switch (val)
@@ -862,7 +862,7 @@ namespace com.quareno.got.protocol
 				int val = instance.dragonId;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -871,7 +871,7 @@ namespace com.quareno.got.protocol
 				int val = instance.rpgAttNum;
 				if (val != default(int))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 				}
 			}

@@ -19,14 +19,14 @@ namespace com.quareno.got.protocol
 			long pid = obj.pid;
 			// pid is written even when 0, unlike taskId, so field 1 is always on the wire. The
 			// header byte is (1<<3)|0 = 0x08.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt64(pid, writer);
 			int taskId = obj.taskId;
 			// A zero taskId is left out, and a reader then keeps the value the new instance starts
 			// with. For example, 300 is written as header 0x10, then varint AC 02.
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			// Re-emits fields captured by AppendExtensionData on read, so unknown fields survive a
@@ -95,12 +95,12 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(BountyTaskHelpResponse), type);
 			}
 			long pid = obj.pid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt64(pid, writer);
 			int taskId = obj.taskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			DisplayAssetPackage asset;
@@ -197,17 +197,17 @@ namespace com.quareno.got.protocol
 			int taskId = obj.taskId;
 			// taskId and taskCfgId are written unconditionally, so both fields 1 and 2 always
 			// appear, even when they are 0.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(taskId, writer);
 			int taskCfgId = obj.taskCfgId;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(taskCfgId, writer);
 			BountyTaskStatus status = obj.status;
 			// BTS_CAN_ACCEPT is treated as the default and not sent. A reader sees no field 3 and
 			// keeps whatever status the new instance starts with.
 			if (status != BountyTaskStatus.BTS_CAN_ACCEPT)
 			{
-				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				// Enum members map to wire numbers 1 to 4, not to their CLR values. An unmapped
 				// member throws instead of writing a guessed number.
 				BountyTaskStatus bountyTaskStatus = status;
@@ -235,13 +235,13 @@ namespace com.quareno.got.protocol
 			// from an absent one.
 			if (isOld)
 			{
-				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(isOld, writer);
 			}
 			int grid = obj.grid;
 			if (grid != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(grid, writer);
 			}
 			List<int> heroIds = obj.heroIds;
@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol
 					while (enumerator.MoveNext())
 					{
 						int heroId = enumerator.Current;
-						ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 						ProtoWriter.WriteInt32(heroId, writer);
 					}
 				}
@@ -263,13 +263,13 @@ namespace com.quareno.got.protocol
 			long endTime = obj.endTime;
 			if (endTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(endTime, writer);
 			}
 			int showSubId = obj.showSubId;
 			if (showSubId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(showSubId, writer);
 			}
 			List<BountyPlayerInfo> helpPlayerInfo = obj.helpPlayerInfo;
@@ -292,25 +292,25 @@ namespace com.quareno.got.protocol
 			int beAttackNum = obj.beAttackNum;
 			if (beAttackNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(beAttackNum, writer);
 			}
 			int dropRewardIndex = obj.dropRewardIndex;
 			if (dropRewardIndex != 0)
 			{
-				ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(dropRewardIndex, writer);
 			}
 			int bountyPlusEventPos = obj.bountyPlusEventPos;
 			if (bountyPlusEventPos != 0)
 			{
-				ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(bountyPlusEventPos, writer);
 			}
 			bool canDispatch = obj.canDispatch;
 			if (canDispatch)
 			{
-				ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(canDispatch, writer);
 			}
 			List<int> recommendHeroIds = obj.recommendHeroIds;
@@ -321,7 +321,7 @@ namespace com.quareno.got.protocol
 					while (enumerator3.MoveNext())
 					{
 						int recommendHeroId = enumerator3.Current;
-						ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
 						ProtoWriter.WriteInt32(recommendHeroId, writer);
 					}
 				}
@@ -432,7 +432,7 @@ namespace com.quareno.got.protocol
 					if (reader.WireType == global::ProtoBuf.WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -567,7 +567,7 @@ namespace com.quareno.got.protocol
 					if (reader.WireType == global::ProtoBuf.WireType.String)
 					{
 						SubItemToken token3 = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
 							list4.Add(reader.ReadInt32());
 						}
@@ -615,7 +615,7 @@ namespace com.quareno.got.protocol
 			// Unlike the help messages, taskId here is omitted when 0.
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			BountyTaskLogType logType = obj.logType;
@@ -623,7 +623,7 @@ namespace com.quareno.got.protocol
 			// field 2, with value 2.
 			if (logType != BountyTaskLogType.TASK_HELP)
 			{
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				BountyTaskLogType bountyTaskLogType = logType;
 				switch (bountyTaskLogType)
 				{
@@ -649,7 +649,7 @@ namespace com.quareno.got.protocol
 			long time = obj.time;
 			if (time != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(time, writer);
 			}
 			DisplayAssetPackage assetPackage;
@@ -784,7 +784,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(BountyTaskLogType value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
 			case BountyTaskLogType.TASK_HELP:
@@ -836,13 +836,13 @@ namespace com.quareno.got.protocol
 			// always send it.
 			if (pid != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(pid, writer);
 			}
 			int taskId = obj.taskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			// worldId and endTime are Int64 varints. Negative values are sign-extended, so they
@@ -850,31 +850,31 @@ namespace com.quareno.got.protocol
 			long worldId = obj.worldId;
 			if (worldId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(worldId, writer);
 			}
 			int grid = obj.grid;
 			if (grid != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(grid, writer);
 			}
 			int beAttackNum = obj.beAttackNum;
 			if (beAttackNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(beAttackNum, writer);
 			}
 			int beAttackLimit = obj.beAttackLimit;
 			if (beAttackLimit != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(beAttackLimit, writer);
 			}
 			long endTime = obj.endTime;
 			if (endTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt64(endTime, writer);
 			}
 			string name = obj.name;
@@ -896,7 +896,7 @@ namespace com.quareno.got.protocol
 			int taskCfgId = obj.taskCfgId;
 			if (taskCfgId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskCfgId, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);

@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol
       // power has no default check, so it is always on the wire, even when zero. As field 1 it
       // starts with tag byte 0x08, and a negative value takes ten varint bytes.
       long local1 = instance.power;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(local1, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum local = instance.warType;
       // A warType equal to the enum's default value is left off the wire entirely. The reader then
@@ -23,7 +23,7 @@ namespace com.quareno.got.protocol
       // that same default.
       if(local != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         // The switch pins each member to a fixed wire number instead of casting, so the bytes do
         // not depend on the C# enum's numeric values. This table must match the one in the
         // matching Read, and it is repeated for every message carrying warType. For example,
@@ -127,7 +127,7 @@ namespace com.quareno.got.protocol
       {
         // Here warType is field 1, while the two requests carry it as field 2 or 3. Each number is
         // part of its own message's contract, and changing it breaks peers reading that message.
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         switch(local)
         {
           case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH: pb::ProtoWriter.WriteInt32(0, dest); break;
@@ -226,7 +226,7 @@ namespace com.quareno.got.protocol
       // cautionType has no default-skip and only CAUTION_KING and CAUTION_GLOBAL are mapped. Every
       // BriefCautionInfo must therefore hold one of the two, or the write throws after this header
       // is already out. Wire values start at 1: CAUTION_KING becomes tag 0x18 followed by 0x01.
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
       switch(local3)
       {
         case com.quareno.got.protocol.BriefCautionType.CAUTION_KING : pb::ProtoWriter.WriteInt32(1, dest); break;
@@ -235,20 +235,20 @@ namespace com.quareno.got.protocol
       }
       // worldId is always written, zero included.
       long local4 = instance.worldId;
-      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(local4, dest);
       bool local5 = instance.isIgnore;
       // isIgnore, surplusSec and waWave are written only when non-default. False or 0 produce no
       // bytes, and the reader leaves the target's existing value in place.
       if(local5 != default(bool))
       {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteBoolean(local5, dest);
       }
       int local6 = instance.surplusSec;
       if(local6 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(local6, dest);
       }
       global::com.quareno.got.protocol.NewQueueMarchData local7 = instance.newMarchData;
@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol
       int local8 = instance.waWave;
       if(local8 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(local8, dest);
       }
       pb::ProtoWriter.AppendExtensionData(instance, dest);
@@ -366,7 +366,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.BriefCautionType instance, pb::ProtoWriter dest)
     {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       switch(instance)
       {
         case com.quareno.got.protocol.BriefCautionType.CAUTION_KING: pb::ProtoWriter.WriteInt32(1, dest); break;
@@ -399,17 +399,17 @@ namespace com.quareno.got.protocol
       long local1 = instance.marchId;
       // marchId and isIgnore are always written. An isIgnore of false still appears on the wire as
       // tag 0x10 followed by 0x00.
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(local1, dest);
       bool local2 = instance.isIgnore;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(local2, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum local = instance.warType;
       // As in the other messages, a default warType is omitted, and the receiver falls back to its
       // own default.
       if(local != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
       {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         switch(local)
         {
           case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH: pb::ProtoWriter.WriteInt32(0, dest); break;
@@ -501,7 +501,7 @@ namespace com.quareno.got.protocol
       global::com.quareno.got.protocol.AllianceWarTypeEnum local = instance.warType;
       if(local != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         switch(local)
         {
           case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_MATCH: pb::ProtoWriter.WriteInt32(0, dest); break;

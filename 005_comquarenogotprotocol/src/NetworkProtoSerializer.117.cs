@@ -11,7 +11,7 @@ namespace com.quareno.got.protocol
     /// contract with the peer. Changing either breaks compatibility with anyone still using the old
     /// numbering, while unknown numbers from newer peers are kept as extension data.
     /// </summary>
-    public sealed class NetworkProtoSerializer : TypeModel {
+    public sealed partial class NetworkProtoSerializer : TypeModel {
         /// <summary>
         /// Only field 1 is understood; every other field is kept as extension data. An empty
         /// message returns a fresh instance with warType at its default.

@@ -5,7 +5,7 @@ namespace com.quareno.got.protocol {
   /// numbers and wire types in each Write must match the case labels in the matching Read, or
   /// values end up in extension data.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     
     private static void Write(global::com.quareno.got.protocol.BurningCrusadeCalcPowerRequest message, global::ProtoBuf.ProtoWriter writer) {
       // Only the exact type is accepted. A subclass would carry members this method never writes,

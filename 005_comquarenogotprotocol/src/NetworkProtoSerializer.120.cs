@@ -86,7 +86,7 @@ namespace com.quareno.got.protocol
 			int num = message.poolGroup;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				// WriteInt32 encodes negatives as ten-byte varints. For example, -1 takes ten
 				// bytes, while 1 takes one and 300 takes two.
 				ProtoWriter.WriteInt32(num, writer);
@@ -94,13 +94,13 @@ namespace com.quareno.got.protocol
 			int num2 = message.addLevel;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num2, writer);
 			}
 			int num3 = message.curLevel;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num3, writer);
 			}
 			// Extension data goes after the known fields, replaying any unknown fields that Read
@@ -184,7 +184,7 @@ namespace com.quareno.got.protocol
 			int num = message.poolGroup;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -232,7 +232,7 @@ namespace com.quareno.got.protocol
 			int num = message.poolGroup;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -280,7 +280,7 @@ namespace com.quareno.got.protocol
 			// Unlike the int fields of the pass messages, gift is always written, since the switch
 			// below handles every outcome.
 			BaseGift baseGift = message.gift;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each member maps to a fixed wire number rather than a cast, so the numbers 1, 2 and
 			// 3 on the wire stay tied to these members whatever numeric values the enum itself
 			// uses. Any other value, including an undefined cast, throws, so the message is never
@@ -376,7 +376,7 @@ namespace com.quareno.got.protocol
 			// The mapping here must match the one in the matching Read, or a response written by
 			// one side decodes as a different gift or fails on the other.
 			BaseGift baseGift = message.gift;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (baseGift)
 			{
 			case BaseGift.BASE_GIFT_COMMANDER:
@@ -461,7 +461,7 @@ namespace com.quareno.got.protocol
 			// num is written even when zero, so a zero count is sent explicitly rather than left
 			// to the receiver's initial value.
 			int num = message.num;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -509,10 +509,10 @@ namespace com.quareno.got.protocol
 			// Both fields are written unconditionally, so false and 0 still appear on the wire.
 			// status costs one byte either way.
 			bool status = message.status;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(status, writer);
 			int boxesNum = message.boxesNum;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(boxesNum, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -573,13 +573,13 @@ namespace com.quareno.got.protocol
 			// All three fields are always written, in field order. The response mirrors this
 			// layout, so both sides share the same field numbers for id, isBlack and buyNum.
 			int id = message.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			bool isBlack = message.isBlack;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isBlack, writer);
 			int buyNum = message.buyNum;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(buyNum, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -650,13 +650,13 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(BuyCommanderGuideLotteryCoinResponse), message.GetType());
 			}
 			int id = message.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			bool isBlack = message.isBlack;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isBlack, writer);
 			int buyNum = message.buyNum;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(buyNum, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -729,10 +729,10 @@ namespace com.quareno.got.protocol
 			// season and count are always written here, whereas the response omits them when zero.
 			// A zero request still reaches the receiver as explicit values.
 			int season = message.season;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(season, writer);
 			int count = message.count;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(count, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -794,13 +794,13 @@ namespace com.quareno.got.protocol
 			int season = message.season;
 			if (season != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(season, writer);
 			}
 			int count = message.count;
 			if (count != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(count, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);

@@ -24,7 +24,7 @@ namespace com.quareno.got.protocol
             // when the default branch throws, the field-1 header is already in the writer.
             // Example: HS_BUY_GIFT goes out as 08 E8 07, which is header 0x08 (field 1, varint)
             // followed by 1000 as a two-byte varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (iceFestivalActivityGroup)
             {
             case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE3:
@@ -198,7 +198,7 @@ namespace com.quareno.got.protocol
             // bytes, because protobuf int32 varints are sign-extended to 64 bits.
             if (addLevel != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(addLevel, writer);
             }
             // Unknown fields that Read captured are appended after the known fields. A round trip
@@ -446,7 +446,7 @@ namespace com.quareno.got.protocol
             IceFestivalActivityGroup iceFestivalActivityGroup = instance.activityGroup;
             // As in the request, field 1 is always written and its header goes out before the
             // value is validated.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (iceFestivalActivityGroup)
             {
             case IceFestivalActivityGroup.ICE_FESTIVAL_ACT_GROUP_DIG_ICE3:
@@ -613,7 +613,7 @@ namespace com.quareno.got.protocol
             // Zero is omitted, so a merging reader keeps its existing addLevel when this is zero.
             if (addLevel != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(addLevel, writer);
             }
             var curLevel = instance.curLevel;
@@ -622,7 +622,7 @@ namespace com.quareno.got.protocol
             // 05.
             if (curLevel != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(curLevel, writer);
             }
             // Unknown fields are re-emitted after field 3, regardless of where they sat in the

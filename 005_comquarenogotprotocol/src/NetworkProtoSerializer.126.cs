@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol
             RecallActivitySubType valsubType = poco.subType;
             // The subType header is always written, with no skip for the default value, so field 1
             // is present in every encoded message.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (valsubType)
             {
                 // Wire numbers come from this switch, not from the enum's own values: restore1
@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol
             int valgiftId = poco.giftId;
             // giftId is written even when 0. Example: 300 encodes as 0x10 0xAC 0x02. A negative
             // value takes ten bytes as a varint.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valgiftId, dest);
             // selectIndex = 3
             if (poco.selectIndex != null)
@@ -66,7 +66,7 @@ namespace com.quareno.got.protocol
                 // apart.
                 foreach(int i in poco.selectIndex)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
                 }
             }
@@ -77,7 +77,7 @@ namespace com.quareno.got.protocol
             // 0x20 0x01.
             if (valisFree) 
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean((bool)valisFree, dest);
             }
             // Re-emits the unknown fields captured by Read, after the known ones, so a message
@@ -189,7 +189,7 @@ namespace com.quareno.got.protocol
                                 // Reads varints until the length of the packed block is used up.
                                 // EndSubItem then closes the block so the outer loop resumes after
                                 // it.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     tmp.Add(source.ReadInt32());
                                 }
@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol
             }
             // subType = 1
             RecallActivitySubType valsubType = poco.subType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (valsubType)
             {
                 // Must stay identical to the mapping in the request writer and in both read
@@ -277,14 +277,14 @@ namespace com.quareno.got.protocol
             }
             // giftId = 2
             int valgiftId = poco.giftId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valgiftId, dest);
             // selectIndex = 3
             if (poco.selectIndex != null)
             {
                 foreach(int i in poco.selectIndex)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
                 }
             }
@@ -292,7 +292,7 @@ namespace com.quareno.got.protocol
             bool valisFree = poco.isFree;
             if (valisFree) 
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean((bool)valisFree, dest);
             }
             // curSurplusNum = 5
@@ -301,7 +301,7 @@ namespace com.quareno.got.protocol
             // which is 0 on a new object.
             if (valcurSurplusNum != default(int)) 
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valcurSurplusNum, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(poco, dest);
@@ -388,7 +388,7 @@ namespace com.quareno.got.protocol
                             else
                             {
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     tmp.Add(source.ReadInt32());
                                 }
@@ -456,7 +456,7 @@ namespace com.quareno.got.protocol
             // retained unknown fields.
             if (valid != default(int)) 
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valid, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(poco, dest);
@@ -589,11 +589,11 @@ namespace com.quareno.got.protocol
             int valuid = poco.uid;
             // uid and isFreeGift are always written, zero and false included. isFree in the
             // self-select messages works differently and is dropped when false.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valuid, dest);
             // isFreeGift = 2
             bool valisFreeGift = poco.isFreeGift;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(valisFreeGift, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(poco, dest);
         }
@@ -664,11 +664,11 @@ namespace com.quareno.got.protocol
             }
             // uid = 1
             int valuid = poco.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(valuid, dest);
             // isFreeGift = 2
             bool valisFreeGift = poco.isFreeGift;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(valisFreeGift, dest);
             // giftEndTime = 3
             int valgiftEndTime = poco.giftEndTime;
@@ -676,7 +676,7 @@ namespace com.quareno.got.protocol
             // existing one keeps its prior value.
             if (valgiftEndTime != default(int)) 
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(valgiftEndTime, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(poco, dest);
@@ -764,7 +764,7 @@ namespace com.quareno.got.protocol
             // retained unknown fields.
             if (valisReceive) 
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean((bool)valisReceive, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(poco, dest);

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
 			int id = P_0.id;
 			// Field 1 is written even when id is 0, unlike the zero-skipped fields elsewhere. The
 			// header byte is (1 << 3) | 0 = 8, so id 5 goes out as bytes 8, 5.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(id, P_1);
 			// Unknown fields captured on read are written back after the known ones. This lets a
 			// message from a newer peer pass through without loss.
@@ -166,7 +166,7 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(BuyVIPBagRequest), P_0.GetType());
 			}
 			int vipLvl = P_0.vipLvl;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(vipLvl, P_1);
 			ProtoWriter.AppendExtensionData(P_0, P_1);
 		}
@@ -345,7 +345,7 @@ namespace com.quareno.got.protocol
 			// zero into an existing instance keeps that instance's old nonzero value.
 			if (endTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(endTime, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -446,7 +446,7 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(CallLightKingTargetRequest), P_0.GetType());
 			}
 			int curId = P_0.curId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(curId, P_1);
 			ProtoWriter.AppendExtensionData(P_0, P_1);
 		}
@@ -545,12 +545,12 @@ namespace com.quareno.got.protocol
 			// cityId is always written, while endTime and process are written only when nonzero or
 			// non-null. Fields go out in order 1, 2, 3.
 			int cityId = P_0.cityId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(cityId, P_1);
 			long endTime = P_0.endTime;
 			if (endTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(endTime, P_1);
 			}
 			LostPlaceOccupyProcess process = P_0.process;
@@ -631,7 +631,7 @@ namespace com.quareno.got.protocol
 		private static void Write(CampConsumeResourceType P_0, ProtoWriter P_1)
 		{
 			// The enum goes out as a standalone value wrapped in field 1.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (P_0)
 			{
 			// Wire values come from this switch, 1 and 2, not from a cast of the enum. No member
@@ -675,7 +675,7 @@ namespace com.quareno.got.protocol
 			// instance's field untouched.
 			if (totalPower != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				// Small totals stay compact: a value up to 127 takes one byte after the header
 				// byte 8.
 				ProtoWriter.WriteInt64(totalPower, P_1);
@@ -683,19 +683,19 @@ namespace com.quareno.got.protocol
 			long soldierPower = P_0.soldierPower;
 			if (soldierPower != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(soldierPower, P_1);
 			}
 			long dragonPower = P_0.dragonPower;
 			if (dragonPower != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(dragonPower, P_1);
 			}
 			int heroWeaponAdd = P_0.heroWeaponAdd;
 			if (heroWeaponAdd != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				// A negative int32 is sign-extended to 64 bits on the wire, so -1 takes ten bytes
 				// after its header.
 				ProtoWriter.WriteInt32(heroWeaponAdd, P_1);
@@ -703,13 +703,13 @@ namespace com.quareno.got.protocol
 			int adviserAdd = P_0.adviserAdd;
 			if (adviserAdd != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(adviserAdd, P_1);
 			}
 			int dragonSkillAdd = P_0.dragonSkillAdd;
 			if (dragonSkillAdd != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(dragonSkillAdd, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -806,7 +806,7 @@ namespace com.quareno.got.protocol
 		}
 		private static void Write(CampTaskEnum P_0, ProtoWriter P_1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			// Wire values are fixed here: Guide 1, Daily 2, Easter 3. Any other value throws
 			// instead of being written.
 			switch (P_0)

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using NetworkProto;
 
 namespace com.quareno.got.protocol
 {
@@ -10,7 +9,7 @@ namespace com.quareno.got.protocol
     /// Reads CancelPostLikeResponse: postId (field 1), historianId (field 2) and curLikeTimes
     /// (field 3), all plain varints.
     /// </summary>
-    private static NetworkProto.CancelPostLikeResponse Read(NetworkProto.CancelPostLikeResponse message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelPostLikeResponse Read(global::com.quareno.got.protocol.CancelPostLikeResponse message, ProtoBuf.ProtoReader reader)
     {
       int num1;
       // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Fields may
@@ -24,26 +23,26 @@ namespace com.quareno.got.protocol
             // The instance is created only when the first field arrives, and is then registered
             // with the reader through NoteObject. A null message stays null until then.
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostLikeResponse(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostLikeResponse(), reader);
             long int64_1 = reader.ReadInt64();
             message.postId = int64_1;
             continue;
           case 2:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostLikeResponse(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostLikeResponse(), reader);
             long int64_2 = reader.ReadInt64();
             message.historianId = int64_2;
             continue;
           case 3:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostLikeResponse(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostLikeResponse(), reader);
             // curLikeTimes is read as a 32-bit value, unlike the two 64-bit ids before it.
             int int32 = reader.ReadInt32();
             message.curLikeTimes = int32;
             continue;
           default:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostLikeResponse(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostLikeResponse(), reader);
             // Any field number other than 1 to 3 is stored as extension data instead of being
             // rejected.
             reader.AppendExtensionData((ProtoBuf.IExtensible) message);
@@ -53,7 +52,7 @@ namespace com.quareno.got.protocol
       // An empty body yields no fields, so this branch still returns a fresh instance with default
       // values rather than null.
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostLikeResponse(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostLikeResponse(), reader);
       return message;
     }
 
@@ -61,12 +60,12 @@ namespace com.quareno.got.protocol
     /// Writes CancelPostRequest as the single varint field playerId, followed by any extension
     /// data.
     /// </summary>
-    private static void Write(NetworkProto.CancelPostRequest message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelPostRequest message, ProtoBuf.ProtoWriter writer)
     {
       // Only the exact type is written. A derived instance throws, because this fixed field list
       // would silently drop its extra members.
-      if (message.GetType() != typeof (NetworkProto.CancelPostRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelPostRequest), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelPostRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelPostRequest), message.GetType());
       long playerId = message.playerId;
       // The header is (1 << 3) | 0 = 0x08, a varint in field 1. So playerId 300 becomes 0x08 0xAC
       // 0x02, followed by any extension data.
@@ -81,7 +80,7 @@ namespace com.quareno.got.protocol
     /// Reads CancelPostRequest. Field 1 fills playerId and everything else is kept as extension
     /// data.
     /// </summary>
-    private static NetworkProto.CancelPostRequest Read(NetworkProto.CancelPostRequest message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelPostRequest Read(global::com.quareno.got.protocol.CancelPostRequest message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -89,29 +88,29 @@ namespace com.quareno.got.protocol
         if (num == 1)
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostRequest(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostRequest(), reader);
           long int64 = reader.ReadInt64();
           message.playerId = int64;
         }
         else
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostRequest(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostRequest(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostRequest(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostRequest(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelPostResponse with the same layout as the request: playerId in field 1.
     /// </summary>
-    private static void Write(NetworkProto.CancelPostResponse message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelPostResponse message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelPostResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelPostResponse), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelPostResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelPostResponse), message.GetType());
       long playerId = message.playerId;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
@@ -122,7 +121,7 @@ namespace com.quareno.got.protocol
     /// Reads CancelPostResponse. The layout matches CancelPostRequest, so either Read accepts bytes
     /// written for the other.
     /// </summary>
-    private static NetworkProto.CancelPostResponse Read(NetworkProto.CancelPostResponse message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelPostResponse Read(global::com.quareno.got.protocol.CancelPostResponse message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -130,79 +129,79 @@ namespace com.quareno.got.protocol
         if (num == 1)
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostResponse(), reader);
           long int64 = reader.ReadInt64();
           message.playerId = int64;
         }
         else
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostResponse(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPostResponse(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPostResponse(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelPublishKnightRequest, which has no fields of its own.
     /// </summary>
-    private static void Write(NetworkProto.CancelPublishKnightRequest message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelPublishKnightRequest message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelPublishKnightRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelPublishKnightRequest), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelPublishKnightRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelPublishKnightRequest), message.GetType());
       // With no fields of its own, the output is only extension data. An instance holding none
       // serializes to zero bytes.
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
 
-    private static NetworkProto.CancelPublishKnightRequest Read(NetworkProto.CancelPublishKnightRequest message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelPublishKnightRequest Read(global::com.quareno.got.protocol.CancelPublishKnightRequest message, ProtoBuf.ProtoReader reader)
     {
       // This message has no known fields. Every field read goes to extension data, and the paired
       // Write re-emits only that data.
       while (reader.ReadFieldHeader() > 0)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPublishKnightRequest(), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPublishKnightRequest(), reader);
         reader.AppendExtensionData((ProtoBuf.IExtensible) message);
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPublishKnightRequest(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPublishKnightRequest(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelPublishKnightResponse. Like the request, it carries only extension data.
     /// </summary>
-    private static void Write(NetworkProto.CancelPublishKnightResponse message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelPublishKnightResponse message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelPublishKnightResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelPublishKnightResponse), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelPublishKnightResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelPublishKnightResponse), message.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
 
-    private static NetworkProto.CancelPublishKnightResponse Read(NetworkProto.CancelPublishKnightResponse message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelPublishKnightResponse Read(global::com.quareno.got.protocol.CancelPublishKnightResponse message, ProtoBuf.ProtoReader reader)
     {
       while (reader.ReadFieldHeader() > 0)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPublishKnightResponse(), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPublishKnightResponse(), reader);
         reader.AppendExtensionData((ProtoBuf.IExtensible) message);
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelPublishKnightResponse(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelPublishKnightResponse(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelQueueRequest with uid as a 32-bit varint in field 1.
     /// </summary>
-    private static void Write(NetworkProto.CancelQueueRequest message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelQueueRequest message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelQueueRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelQueueRequest), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelQueueRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelQueueRequest), message.GetType());
       int uid = message.uid;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // WriteInt32 sign-extends negative values, so a negative uid takes ten bytes. A small value
@@ -211,7 +210,7 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
 
-    private static NetworkProto.CancelQueueRequest Read(NetworkProto.CancelQueueRequest message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelQueueRequest Read(global::com.quareno.got.protocol.CancelQueueRequest message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -219,29 +218,29 @@ namespace com.quareno.got.protocol
         if (num == 1)
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelQueueRequest(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelQueueRequest(), reader);
           int int32 = reader.ReadInt32();
           message.uid = int32;
         }
         else
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelQueueRequest(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelQueueRequest(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelQueueRequest(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelQueueRequest(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelQueueResponse with the succ flag in field 1.
     /// </summary>
-    private static void Write(NetworkProto.CancelQueueResponse message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelQueueResponse message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelQueueResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelQueueResponse), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelQueueResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelQueueResponse), message.GetType());
       bool succ = message.succ;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // true encodes as 0x08 0x01 and false as 0x08 0x00. false is still written; it is not
@@ -250,7 +249,7 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
 
-    private static NetworkProto.CancelQueueResponse Read(NetworkProto.CancelQueueResponse message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelQueueResponse Read(global::com.quareno.got.protocol.CancelQueueResponse message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -258,7 +257,7 @@ namespace com.quareno.got.protocol
         if (num == 1)
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelQueueResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelQueueResponse(), reader);
           // A nonzero varint reads as true.
           bool boolean = reader.ReadBoolean();
           message.succ = boolean;
@@ -266,12 +265,12 @@ namespace com.quareno.got.protocol
         else
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelQueueResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelQueueResponse(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelQueueResponse(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelQueueResponse(), reader);
       return message;
     }
 
@@ -279,24 +278,24 @@ namespace com.quareno.got.protocol
     /// Writes CancelRelationRequest: type as an enum in field 1, always written, and cancelPlayerId
     /// in field 2, only when nonzero.
     /// </summary>
-    private static void Write(NetworkProto.CancelRelationRequest message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelRelationRequest message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelRelationRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelRelationRequest), message.GetType());
-      NetworkProto.KnightTypeEnum type = message.type;
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelRelationRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelRelationRequest), message.GetType());
+      global::com.quareno.got.protocol.KnightTypeEnum type = message.type;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // Each enum member is mapped by hand to its wire number: first to 0, second to 1, third to
       // 2. Any other value throws after the header for field 1 has already gone out, and
       // serialization stops there.
       switch (type)
       {
-        case NetworkProto.KnightTypeEnum.first:
+        case global::com.quareno.got.protocol.KnightTypeEnum.first:
           ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case NetworkProto.KnightTypeEnum.second:
+        case global::com.quareno.got.protocol.KnightTypeEnum.second:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case NetworkProto.KnightTypeEnum.third:
+        case global::com.quareno.got.protocol.KnightTypeEnum.third:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -318,19 +317,19 @@ namespace com.quareno.got.protocol
     /// Reads CancelRelationRequest. A missing field 2 leaves cancelPlayerId at the default of the
     /// new instance.
     /// </summary>
-    private static NetworkProto.CancelRelationRequest Read(NetworkProto.CancelRelationRequest message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelRelationRequest Read(global::com.quareno.got.protocol.CancelRelationRequest message, ProtoBuf.ProtoReader reader)
     {
       int num1;
       // This local starts at first, the member numbered 0. Every accepted read overwrites it, so
       // the initial value never reaches message.type.
-      NetworkProto.KnightTypeEnum knightTypeEnum = NetworkProto.KnightTypeEnum.first;
+      global::com.quareno.got.protocol.KnightTypeEnum knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.first;
       while ((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch (num1)
         {
           case 1:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelRelationRequest(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelRelationRequest(), reader);
             int int32 = reader.ReadInt32();
             // Only wire numbers 0, 1 and 2 are accepted. Any other number throws rather than being
             // kept as extension data, so a new KnightTypeEnum member needs a case here and in both
@@ -338,39 +337,39 @@ namespace com.quareno.got.protocol
             switch (int32)
             {
               case 0:
-                knightTypeEnum = NetworkProto.KnightTypeEnum.first;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.first;
                 break;
               case 1:
-                knightTypeEnum = NetworkProto.KnightTypeEnum.second;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.second;
                 break;
               case 2:
-                knightTypeEnum = NetworkProto.KnightTypeEnum.third;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.third;
                 break;
               default:
-                reader.ThrowEnumException(typeof (NetworkProto.KnightTypeEnum), int32);
+                reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.KnightTypeEnum), int32);
                 break;
             }
             // message.type is assigned each time field 1 appears, so with repeats the last valid
             // number wins.
-            NetworkProto.KnightTypeEnum knightTypeEnum1 = knightTypeEnum;
+            global::com.quareno.got.protocol.KnightTypeEnum knightTypeEnum1 = knightTypeEnum;
             message.type = knightTypeEnum1;
             knightTypeEnum = knightTypeEnum1;
             continue;
           case 2:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelRelationRequest(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelRelationRequest(), reader);
             long int64 = reader.ReadInt64();
             message.cancelPlayerId = int64;
             continue;
           default:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelRelationRequest(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelRelationRequest(), reader);
             reader.AppendExtensionData((ProtoBuf.IExtensible) message);
             continue;
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelRelationRequest(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelRelationRequest(), reader);
       return message;
     }
 
@@ -378,21 +377,21 @@ namespace com.quareno.got.protocol
     /// Writes CancelRelationResponse. It has the same two fields and the same zero-skipping rule as
     /// the request.
     /// </summary>
-    private static void Write(NetworkProto.CancelRelationResponse message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelRelationResponse message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelRelationResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelRelationResponse), message.GetType());
-      NetworkProto.KnightTypeEnum type = message.type;
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelRelationResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelRelationResponse), message.GetType());
+      global::com.quareno.got.protocol.KnightTypeEnum type = message.type;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (type)
       {
-        case NetworkProto.KnightTypeEnum.first:
+        case global::com.quareno.got.protocol.KnightTypeEnum.first:
           ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case NetworkProto.KnightTypeEnum.second:
+        case global::com.quareno.got.protocol.KnightTypeEnum.second:
           ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case NetworkProto.KnightTypeEnum.third:
+        case global::com.quareno.got.protocol.KnightTypeEnum.third:
           ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -411,62 +410,62 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Reads CancelRelationResponse, with the same enum range check as the request.
     /// </summary>
-    private static NetworkProto.CancelRelationResponse Read(NetworkProto.CancelRelationResponse message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelRelationResponse Read(global::com.quareno.got.protocol.CancelRelationResponse message, ProtoBuf.ProtoReader reader)
     {
       int num1;
-      NetworkProto.KnightTypeEnum knightTypeEnum = NetworkProto.KnightTypeEnum.first;
+      global::com.quareno.got.protocol.KnightTypeEnum knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.first;
       while ((num1 = reader.ReadFieldHeader()) > 0)
       {
         switch (num1)
         {
           case 1:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelRelationResponse(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelRelationResponse(), reader);
             int int32 = reader.ReadInt32();
             switch (int32)
             {
               case 0:
-                knightTypeEnum = NetworkProto.KnightTypeEnum.first;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.first;
                 break;
               case 1:
-                knightTypeEnum = NetworkProto.KnightTypeEnum.second;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.second;
                 break;
               case 2:
-                knightTypeEnum = NetworkProto.KnightTypeEnum.third;
+                knightTypeEnum = global::com.quareno.got.protocol.KnightTypeEnum.third;
                 break;
               default:
-                reader.ThrowEnumException(typeof (NetworkProto.KnightTypeEnum), int32);
+                reader.ThrowEnumException(typeof (global::com.quareno.got.protocol.KnightTypeEnum), int32);
                 break;
             }
-            NetworkProto.KnightTypeEnum knightTypeEnum1 = knightTypeEnum;
+            global::com.quareno.got.protocol.KnightTypeEnum knightTypeEnum1 = knightTypeEnum;
             message.type = knightTypeEnum1;
             knightTypeEnum = knightTypeEnum1;
             continue;
           case 2:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelRelationResponse(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelRelationResponse(), reader);
             long int64 = reader.ReadInt64();
             message.cancelPlayerId = int64;
             continue;
           default:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelRelationResponse(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelRelationResponse(), reader);
             reader.AppendExtensionData((ProtoBuf.IExtensible) message);
             continue;
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelRelationResponse(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelRelationResponse(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelResourceDepositoryApplyRequest as playerId in field 1, written even when zero.
     /// </summary>
-    private static void Write(NetworkProto.CancelResourceDepositoryApplyRequest message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelResourceDepositoryApplyRequest message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelResourceDepositoryApplyRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelResourceDepositoryApplyRequest), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelResourceDepositoryApplyRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelResourceDepositoryApplyRequest), message.GetType());
       long playerId = message.playerId;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
@@ -476,7 +475,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Reads CancelResourceDepositoryApplyRequest. Any field other than 1 goes to extension data.
     /// </summary>
-    private static NetworkProto.CancelResourceDepositoryApplyRequest Read(NetworkProto.CancelResourceDepositoryApplyRequest message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelResourceDepositoryApplyRequest Read(global::com.quareno.got.protocol.CancelResourceDepositoryApplyRequest message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -484,19 +483,19 @@ namespace com.quareno.got.protocol
         if (num == 1)
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelResourceDepositoryApplyRequest(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelResourceDepositoryApplyRequest(), reader);
           long int64 = reader.ReadInt64();
           message.playerId = int64;
         }
         else
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelResourceDepositoryApplyRequest(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelResourceDepositoryApplyRequest(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelResourceDepositoryApplyRequest(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelResourceDepositoryApplyRequest(), reader);
       return message;
     }
 
@@ -504,17 +503,17 @@ namespace com.quareno.got.protocol
     /// Writes CancelResourceDepositoryApplyResponse with the same single-field layout as the
     /// request.
     /// </summary>
-    private static void Write(NetworkProto.CancelResourceDepositoryApplyResponse message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelResourceDepositoryApplyResponse message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelResourceDepositoryApplyResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelResourceDepositoryApplyResponse), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelResourceDepositoryApplyResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelResourceDepositoryApplyResponse), message.GetType());
       long playerId = message.playerId;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
 
-    private static NetworkProto.CancelResourceDepositoryApplyResponse Read(NetworkProto.CancelResourceDepositoryApplyResponse message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelResourceDepositoryApplyResponse Read(global::com.quareno.got.protocol.CancelResourceDepositoryApplyResponse message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -522,19 +521,19 @@ namespace com.quareno.got.protocol
         if (num == 1)
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelResourceDepositoryApplyResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelResourceDepositoryApplyResponse(), reader);
           long int64 = reader.ReadInt64();
           message.playerId = int64;
         }
         else
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelResourceDepositoryApplyResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelResourceDepositoryApplyResponse(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelResourceDepositoryApplyResponse(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelResourceDepositoryApplyResponse(), reader);
       return message;
     }
 
@@ -542,10 +541,10 @@ namespace com.quareno.got.protocol
     /// Writes CancelSevenGodExchangeRequest. An instance with exchangeId 0 and no extension data
     /// serializes to zero bytes.
     /// </summary>
-    private static void Write(NetworkProto.CancelSevenGodExchangeRequest message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelSevenGodExchangeRequest message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelSevenGodExchangeRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelSevenGodExchangeRequest), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelSevenGodExchangeRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelSevenGodExchangeRequest), message.GetType());
       int exchangeId = message.exchangeId;
       // Zero is treated as absent and not written, unlike playerId and uid elsewhere in this
       // class, which are written even when zero.
@@ -561,7 +560,7 @@ namespace com.quareno.got.protocol
     /// Reads CancelSevenGodExchangeRequest. An empty body gives exchangeId at the default of the
     /// new instance.
     /// </summary>
-    private static NetworkProto.CancelSevenGodExchangeRequest Read(NetworkProto.CancelSevenGodExchangeRequest message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelSevenGodExchangeRequest Read(global::com.quareno.got.protocol.CancelSevenGodExchangeRequest message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -569,29 +568,29 @@ namespace com.quareno.got.protocol
         if (num == 1)
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSevenGodExchangeRequest(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSevenGodExchangeRequest(), reader);
           int int32 = reader.ReadInt32();
           message.exchangeId = int32;
         }
         else
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSevenGodExchangeRequest(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSevenGodExchangeRequest(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSevenGodExchangeRequest(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSevenGodExchangeRequest(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelSevenGodExchangeResponse, with the same zero-skipping rule as the request.
     /// </summary>
-    private static void Write(NetworkProto.CancelSevenGodExchangeResponse message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelSevenGodExchangeResponse message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelSevenGodExchangeResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelSevenGodExchangeResponse), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelSevenGodExchangeResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelSevenGodExchangeResponse), message.GetType());
       int exchangeId = message.exchangeId;
       // Zero is treated as absent and not written.
       if (exchangeId != 0)
@@ -602,7 +601,7 @@ namespace com.quareno.got.protocol
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
 
-    private static NetworkProto.CancelSevenGodExchangeResponse Read(NetworkProto.CancelSevenGodExchangeResponse message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelSevenGodExchangeResponse Read(global::com.quareno.got.protocol.CancelSevenGodExchangeResponse message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -610,66 +609,66 @@ namespace com.quareno.got.protocol
         if (num == 1)
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSevenGodExchangeResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSevenGodExchangeResponse(), reader);
           int int32 = reader.ReadInt32();
           message.exchangeId = int32;
         }
         else
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSevenGodExchangeResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSevenGodExchangeResponse(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSevenGodExchangeResponse(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSevenGodExchangeResponse(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelSpreadAssemblyRequest, which has no fields of its own, only extension data.
     /// </summary>
-    private static void Write(NetworkProto.CancelSpreadAssemblyRequest message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelSpreadAssemblyRequest message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelSpreadAssemblyRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelSpreadAssemblyRequest), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelSpreadAssemblyRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelSpreadAssemblyRequest), message.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
 
-    private static NetworkProto.CancelSpreadAssemblyRequest Read(NetworkProto.CancelSpreadAssemblyRequest message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelSpreadAssemblyRequest Read(global::com.quareno.got.protocol.CancelSpreadAssemblyRequest message, ProtoBuf.ProtoReader reader)
     {
       // Every field goes to extension data, because this message declares none.
       while (reader.ReadFieldHeader() > 0)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSpreadAssemblyRequest(), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSpreadAssemblyRequest(), reader);
         reader.AppendExtensionData((ProtoBuf.IExtensible) message);
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSpreadAssemblyRequest(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSpreadAssemblyRequest(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelSpreadAssemblyResponse. It has no fields of its own, like the request.
     /// </summary>
-    private static void Write(NetworkProto.CancelSpreadAssemblyResponse message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelSpreadAssemblyResponse message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelSpreadAssemblyResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelSpreadAssemblyResponse), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelSpreadAssemblyResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelSpreadAssemblyResponse), message.GetType());
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
 
-    private static NetworkProto.CancelSpreadAssemblyResponse Read(NetworkProto.CancelSpreadAssemblyResponse message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelSpreadAssemblyResponse Read(global::com.quareno.got.protocol.CancelSpreadAssemblyResponse message, ProtoBuf.ProtoReader reader)
     {
       while (reader.ReadFieldHeader() > 0)
       {
         if (message == null)
-          ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSpreadAssemblyResponse(), reader);
+          ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSpreadAssemblyResponse(), reader);
         reader.AppendExtensionData((ProtoBuf.IExtensible) message);
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelSpreadAssemblyResponse(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelSpreadAssemblyResponse(), reader);
       return message;
     }
 
@@ -677,10 +676,10 @@ namespace com.quareno.got.protocol
     /// Writes CancelTitleRequest: playerId in field 1, then titleId in field 2, both
     /// unconditionally.
     /// </summary>
-    private static void Write(NetworkProto.CancelTitleRequest message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelTitleRequest message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelTitleRequest))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelTitleRequest), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelTitleRequest))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelTitleRequest), message.GetType());
       long playerId = message.playerId;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
@@ -695,7 +694,7 @@ namespace com.quareno.got.protocol
     /// <summary>
     /// Reads CancelTitleRequest. Fields 1 and 2 may come in either order.
     /// </summary>
-    private static NetworkProto.CancelTitleRequest Read(NetworkProto.CancelTitleRequest message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelTitleRequest Read(global::com.quareno.got.protocol.CancelTitleRequest message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -704,42 +703,42 @@ namespace com.quareno.got.protocol
         {
           case 1:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelTitleRequest(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelTitleRequest(), reader);
             long int64 = reader.ReadInt64();
             message.playerId = int64;
             continue;
           case 2:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelTitleRequest(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelTitleRequest(), reader);
             int int32 = reader.ReadInt32();
             message.titleId = int32;
             continue;
           default:
             if (message == null)
-              ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelTitleRequest(), reader);
+              ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelTitleRequest(), reader);
             reader.AppendExtensionData((ProtoBuf.IExtensible) message);
             continue;
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelTitleRequest(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelTitleRequest(), reader);
       return message;
     }
 
     /// <summary>
     /// Writes CancelTitleResponse with the succ flag in field 1.
     /// </summary>
-    private static void Write(NetworkProto.CancelTitleResponse message, ProtoBuf.ProtoWriter writer)
+    private static void Write(global::com.quareno.got.protocol.CancelTitleResponse message, ProtoBuf.ProtoWriter writer)
     {
-      if (message.GetType() != typeof (NetworkProto.CancelTitleResponse))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (NetworkProto.CancelTitleResponse), message.GetType());
+      if (message.GetType() != typeof (global::com.quareno.got.protocol.CancelTitleResponse))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.CancelTitleResponse), message.GetType());
       bool succ = message.succ;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(succ, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
     }
 
-    private static NetworkProto.CancelTitleResponse Read(NetworkProto.CancelTitleResponse message, ProtoBuf.ProtoReader reader)
+    private static global::com.quareno.got.protocol.CancelTitleResponse Read(global::com.quareno.got.protocol.CancelTitleResponse message, ProtoBuf.ProtoReader reader)
     {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0)
@@ -747,7 +746,7 @@ namespace com.quareno.got.protocol
         if (num == 1)
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelTitleResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelTitleResponse(), reader);
           // A nonzero varint reads as true.
           bool boolean = reader.ReadBoolean();
           message.succ = boolean;
@@ -755,12 +754,12 @@ namespace com.quareno.got.protocol
         else
         {
           if (message == null)
-            ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelTitleResponse(), reader);
+            ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelTitleResponse(), reader);
           reader.AppendExtensionData((ProtoBuf.IExtensible) message);
         }
       }
       if (message == null)
-        ProtoBuf.ProtoReader.NoteObject(message = new NetworkProto.CancelTitleResponse(), reader);
+        ProtoBuf.ProtoReader.NoteObject(message = new global::com.quareno.got.protocol.CancelTitleResponse(), reader);
       return message;
     }
   }

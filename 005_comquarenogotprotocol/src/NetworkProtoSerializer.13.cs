@@ -27,7 +27,7 @@ namespace com.quareno.got.protocol
             {
                 // The header for field 1 with varint wire type is the single byte (1 << 3) | 0 =
                 // 0x08, and true follows as 0x01.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(value1, dest);
             }
             // Each element is written under its own field-2 header and length prefix, not as one
@@ -65,7 +65,7 @@ namespace com.quareno.got.protocol
             int num = obj.speedUpSec;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             // This is a nested message on field 5, and a null value writes nothing.
@@ -323,14 +323,14 @@ namespace com.quareno.got.protocol
             bool value1 = obj.isImmediately;
             if (value1)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(value1, dest);
             }
             // 0 is skipped, as with every int32 field here.
             int num = obj.selfResNum;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             List<IntPair> value2 = obj.selfItems;
@@ -463,13 +463,13 @@ namespace com.quareno.got.protocol
             bool value1 = obj.isImmediately;
             if (value1)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(value1, dest);
             }
             int num1 = obj.selfResNum;
             if (num1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
             List<IntPair> value2 = obj.selfItems;
@@ -499,7 +499,7 @@ namespace com.quareno.got.protocol
             int num2 = obj.addResNum;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -613,13 +613,13 @@ namespace com.quareno.got.protocol
             int num1 = obj.curExploreId;
             if (num1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num1, dest);
             }
             int num2 = obj.curTaskId;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             // startTime is a 64-bit varint. Any nonzero value is written, while 0 reads back as
@@ -627,13 +627,13 @@ namespace com.quareno.got.protocol
             long num3 = obj.startTime;
             if (num3 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num3, dest);
             }
             int num4 = obj.completeValue;
             if (num4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num4, dest);
             }
             // NoneEvent is treated as the unset state and is never written, so a reader keeps
@@ -646,7 +646,7 @@ namespace com.quareno.got.protocol
                 // The header goes out before the value is checked. If the state is undefined,
                 // ThrowEnumException is reached with the header already in dest, and the output is
                 // left partly written.
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 AdviserExploreState stateVal;
                 stateVal = state;
                 switch (stateVal)
@@ -700,7 +700,7 @@ namespace com.quareno.got.protocol
             int num5 = obj.curSpeedUpValue;
             if (num5 != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible) obj, dest);

@@ -61,7 +61,7 @@ namespace com.quareno.got.protocol
 			// Field 1 carries the wire code, not the CLR enum value. AIR_ENTERPRISE=1 through
 			// MINING_ENTERPRISE=4 must stay identical in every CardTypeEnum writer and reader in
 			// this class. Any other value throws after the header is already written.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (val0)
 			{
 				case global::com.quareno.got.protocol.CardTypeEnum.AIR_ENTERPRISE:
@@ -83,18 +83,18 @@ namespace com.quareno.got.protocol
 			// Unlike CarnivalReward, these fields are written even when zero, so a zero cardId or
 			// time is always present on the wire.
 			int val1 = (int)_.cardId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val1, writer);
 			// Times are 64-bit varints. A small positive value takes 1 byte, and a negative one
 			// takes 10.
 			long val2 = (long)_.startTime;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64((long)val2, writer);
 			int val3 = (int)_.renewalId;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val3, writer);
 			long val4 = (long)_.lastClaimedTime;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64((long)val4, writer);
 			// Extension data from an earlier read goes after all known fields.
 			ProtoWriter.AppendExtensionData((IExtensible)_, writer);
@@ -171,7 +171,7 @@ namespace com.quareno.got.protocol
 		{
 			if (_.GetType() != typeof(global::com.quareno.got.protocol.CardInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CardInfoRequest), _.GetType());
 			global::com.quareno.got.protocol.CardTypeEnum val0 = (global::com.quareno.got.protocol.CardTypeEnum)_.cardType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (val0)
 			{
 				case global::com.quareno.got.protocol.CardTypeEnum.AIR_ENTERPRISE:
@@ -292,7 +292,7 @@ namespace com.quareno.got.protocol
 		{
 			// This is the form used when the enum itself is the serialized value, so it writes its
 			// own field-1 header.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_)
 			{
 				// Wire codes 1 to 26 follow declaration order, not the numbers in member names.
@@ -429,7 +429,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(global::com.quareno.got.protocol.CardTypeEnum _, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_)
 			{
 				case global::com.quareno.got.protocol.CardTypeEnum.AIR_ENTERPRISE:
@@ -471,7 +471,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(global::com.quareno.got.protocol.CarnivalActivityRewardTimesType _, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_)
 			{
 				case global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.COUNT_ARTIFACT:
@@ -508,19 +508,19 @@ namespace com.quareno.got.protocol
 			// constructor gave, so 0 survives a round trip only if the constructor also yields 0.
 			if (val0 != (int)0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32((int)val0, writer);
 			}
 			int val1 = (int)_.first;
 			if (val1 != (int)0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32((int)val1, writer);
 			}
 			int val2 = (int)_.second;
 			if (val2 != (int)0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32((int)val2, writer);
 			}
 			ProtoWriter.AppendExtensionData((IExtensible)_, writer);
@@ -558,7 +558,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(global::com.quareno.got.protocol.CarnivalTypeEnum _, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (_)
 			{
 				case global::com.quareno.got.protocol.CarnivalTypeEnum.CARNIVAL_TYPE_SIGN_IN:
@@ -605,7 +605,7 @@ namespace com.quareno.got.protocol
 			// pos and formationId are written even when zero, while the three lists between them
 			// are written only when non-null.
 			int val0 = (int)_.pos;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Varint size grows with the value: 0 to 127 takes 1 byte, 300 takes 2 (0xAC 0x02),
 			// and a negative int32 takes 10.
 			ProtoWriter.WriteInt32((int)val0, writer);
@@ -642,7 +642,7 @@ namespace com.quareno.got.protocol
 				}
 			}
 			int val4 = (int)_.formationId;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)val4, writer);
 			ProtoWriter.AppendExtensionData((IExtensible)_, writer);
 		}

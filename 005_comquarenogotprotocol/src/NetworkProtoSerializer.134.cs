@@ -23,7 +23,7 @@ namespace com.quareno.got.protocol {
             {
                 for (int i = 0; i < newSkinIds.Count; i++)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(newSkinIds[i], writer);
                 }
             }
@@ -70,7 +70,7 @@ namespace com.quareno.got.protocol {
                             if (reader.WireType == WireType.String)
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     newSkinIds.Add(reader.ReadInt32());
                                 }
@@ -126,12 +126,12 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof (CastleSkinTopRequest), obj.GetType());
             }
             int skinId = obj.skinId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skinId, writer);
             bool isTop = obj.isTop;
             if (isTop)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isTop, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -210,13 +210,13 @@ namespace com.quareno.got.protocol {
             int skinId = obj.skinId;
             if (skinId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(skinId, writer);
             }
             bool isTop = obj.isTop;
             if (isTop)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isTop, writer);
             }
             // isTopTime is written as a plain int64 varint under field 3, with header byte 0x18. A
@@ -224,7 +224,7 @@ namespace com.quareno.got.protocol {
             long isTopTime = obj.isTopTime;
             if (isTopTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(isTopTime, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -307,7 +307,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof (CastleSkinUpgradeRequest), obj.GetType());
             }
             var skinType = obj.skinType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (skinType)
             {
                 case PlayerSkinType.ECastleSkin:
@@ -324,7 +324,7 @@ namespace com.quareno.got.protocol {
                     break;
             }
             int skinId = obj.skinId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skinId, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -413,7 +413,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof (CastleSkinUpgradeResponse), obj.GetType());
             }
             var skinType = obj.skinType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (skinType)
             {
                 case PlayerSkinType.ECastleSkin:
@@ -430,10 +430,10 @@ namespace com.quareno.got.protocol {
                     break;
             }
             int skinId = obj.skinId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skinId, writer);
             int level = obj.level;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -532,7 +532,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof (CastleSkinUseRequest), obj.GetType());
             }
             var skinType = obj.skinType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (skinType)
             {
                 case PlayerSkinType.ECastleSkin:
@@ -549,12 +549,12 @@ namespace com.quareno.got.protocol {
                     break;
             }
             int skinId = obj.skinId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skinId, writer);
             int effect = obj.effect;
             if (effect != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(effect, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -650,18 +650,18 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof (CastleSkinUseResponse), obj.GetType());
             }
             int skinId = obj.skinId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skinId, writer);
             int skinLevel = obj.skinLevel;
             if (skinLevel != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(skinLevel, writer);
             }
             int effect = obj.effect;
             if (effect != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(effect, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -742,7 +742,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof (CastleSkinUseSkillRequest), obj.GetType());
             }
             int skinId = obj.skinId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skinId, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -797,21 +797,21 @@ namespace com.quareno.got.protocol {
             int skinId = obj.skinId;
             if (skinId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(skinId, writer);
             }
             // lastUseSkillTime is a 64-bit varint under field 2, with header byte 0x10.
             long lastUseSkillTime = obj.lastUseSkillTime;
             if (lastUseSkillTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(lastUseSkillTime, writer);
             }
             // param1 is sent as wire field 3.
             int param = obj.param1;
             if (param != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(param, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -893,23 +893,23 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof (CastSkill), obj.GetType());
             }
             int skillId = obj.skillId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skillId, writer);
             int subId = obj.subId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(subId, writer);
             long targetId = obj.targetId;
             if (targetId != 0L)
             {
                 // Header byte 0x18 marks field 3 as a varint. A negative targetId still takes ten
                 // bytes.
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(targetId, writer);
             }
             int heroId = obj.heroId;
             if (heroId != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(heroId, writer);
             }
             bool heroIsEmploy = obj.heroIsEmploy;
@@ -917,7 +917,7 @@ namespace com.quareno.got.protocol {
             {
                 // A true heroIsEmploy encodes as 28 01. False writes nothing, and an absent field
                 // reads as false.
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(heroIsEmploy, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -1021,7 +1021,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof (ChallengeAllianceBossRequest), obj.GetType());
             }
             int levelId = obj.levelId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(levelId, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }

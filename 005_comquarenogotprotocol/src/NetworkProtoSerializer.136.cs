@@ -118,13 +118,13 @@ namespace com.quareno.got.protocol
             // obj that already holds another id.
             if((commanderId != 0))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(commanderId, writer);
             }
             var dragonId = obj.dragon_id;
             if((dragonId != 0))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(dragonId, writer);
             }
             // The list is walked through its enumerator in order, so the wire order matches the
@@ -139,7 +139,7 @@ namespace com.quareno.got.protocol
                         var skinId = enumerator.Current;
                         // Each id gets its own header, which is the unpacked form. A null list and
                         // an empty list both write nothing, so a reader cannot tell them apart.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                         ProtoBuf.ProtoWriter.WriteInt32(skinId, writer);
                     }
                 }
@@ -220,7 +220,7 @@ namespace com.quareno.got.protocol
                             var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // HasSubValue turns false at the end of the length prefix, so a
                             // zero-length packed block adds no ids.
-                            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                            while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                             {
                                 var skinId = reader.ReadInt32();
                                 skinIds.Add(skinId);
@@ -322,10 +322,10 @@ namespace com.quareno.got.protocol
             // Unlike ChangeDisplayInfoRequest, sex and redPoint are always written, even when they
             // are 0 or false. For example, sex 0 with redPoint false encodes as 08 00 10 00.
             var sex = obj.sex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(sex, writer);
             var redPoint = obj.redPoint;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // A bool is written as the varint 0 or 1.
             ProtoBuf.ProtoWriter.WriteBoolean(redPoint, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -384,7 +384,7 @@ namespace com.quareno.got.protocol
             // sex is always written here, including 0, so the field is present on the wire
             // whatever its value.
             var sex = obj.sex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(sex, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -431,10 +431,10 @@ namespace com.quareno.got.protocol
             // Both ids are written unconditionally, including 0. Under protobuf varint rules a
             // negative int32 takes ten bytes on the wire.
             var itemId = obj.itemId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
             var heroId = obj.heroId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -491,16 +491,16 @@ namespace com.quareno.got.protocol
             // All four values are written unconditionally and in field order 1 to 4. Read accepts
             // them in any order, and a later duplicate overwrites an earlier one.
             var itemId = obj.itemId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
             var costNum = obj.costNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(costNum, writer);
             var giveItemId = obj.giveItemId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(giveItemId, writer);
             var giveNum = obj.giveNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(giveNum, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -579,7 +579,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.ChangeHorseRacingLevelRequest), ((object)obj).GetType());
             }
             var racingLevel = obj.racingLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Only 1 to 4 are written. A racingLevel of 0 or any other number throws, so the field
             // must hold one of those values before writing. The field header above is written
             // before this check.
@@ -685,7 +685,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.ChangeHorseRacingLevelResponse), ((object)obj).GetType());
             }
             var racingLevel = obj.racingLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Same rule as the request: only 1 to 4 are valid, and any other value, including 0,
             // throws.
             switch(racingLevel)
@@ -878,7 +878,7 @@ namespace com.quareno.got.protocol
             }
             // lordId is always written, including 0.
             var lordId = obj.lordId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -925,7 +925,7 @@ namespace com.quareno.got.protocol
             }
             // Written unconditionally, the same as the request.
             var lordId = obj.lordId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }

@@ -22,10 +22,10 @@ namespace com.quareno.got.protocol
             bool member1 = message.isAutoFillSoldiers;
             // A header is (field number << 3) | wire type, so field 1 as a varint is the byte
             // 0x08. The bool then follows as 0x01 for true or 0x00 for false.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteBoolean(member1, writer);
             global::com.quareno.got.protocol.TeamTypeEnum member2 = message.teamType;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.TeamTypeEnum tmpFieldValueRef = member2;
             // Only the listed members are written. Any other number cast into the enum throws here
             // instead of reaching the wire, so a new member must be added to this switch and to
@@ -139,7 +139,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangePlayerStatusRequest), ((object)message).GetType());
             }
             global::com.quareno.got.protocol.TeamTypeEnum member1 = message.teamType;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.TeamTypeEnum tmpFieldValueRef = member1;
             // Same rule as for the other team type fields: a value outside the listed members
             // throws before anything valid is written for this field.
@@ -223,10 +223,10 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangePlayerStatusResponse), ((object)message).GetType());
             }
             bool member1 = message.isReady;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteBoolean(member1, writer);
             global::com.quareno.got.protocol.TeamTypeEnum member2 = message.teamType;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.TeamTypeEnum tmpFieldValueRef = member2;
             switch (tmpFieldValueRef)
             {
@@ -511,12 +511,12 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeSkinRequest), ((object)message).GetType());
             }
             int member1 = message.skinId;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // WriteInt32 sign-extends negative values to 64 bits, so any negative id costs ten
             // bytes of varint. 300 costs two bytes: 0xAC 0x02.
             ProtoWriter.WriteInt32(member1, writer);
             int member2 = message.soldierId;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(member2, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
         }
@@ -653,13 +653,13 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeSoulRequest), ((object)message).GetType());
             }
             int member1 = message.itemId;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(member1, writer);
             int member2 = message.giveItemId;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(member2, writer);
             int member3 = message.costNum;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(member3, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
         }
@@ -735,17 +735,17 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeSoulResponse), ((object)message).GetType());
             }
             int member1 = message.itemId;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(member1, writer);
             int member2 = message.costNum;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(member2, writer);
             int member3 = message.giveItemId;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(member3, writer);
             // giveNum exists only in the response, as field 4.
             int member4 = message.giveNum;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(member4, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
         }
@@ -830,7 +830,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeTeamActivityRequest), ((object)message).GetType());
             }
             global::com.quareno.got.protocol.ActivityOfTeamUp member1 = message.activity;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.ActivityOfTeamUp tmpFieldValueRef = member1;
             // The activity enum has three accepted members. Any other value throws here, and a new
             // member must be added to this switch and to the read switch together.
@@ -852,7 +852,7 @@ namespace com.quareno.got.protocol
             // The second switch uses its own temporary, so the activity value checked above is not
             // overwritten.
             global::com.quareno.got.protocol.TeamTypeEnum member2 = message.teamType;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.TeamTypeEnum tmpFieldValueRef1 = member2;
             switch (tmpFieldValueRef1)
             {
@@ -964,7 +964,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeTeamActivityResponse), ((object)message).GetType());
             }
             global::com.quareno.got.protocol.ActivityOfTeamUp member1 = message.activity;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.ActivityOfTeamUp tmpFieldValueRef = member1;
             switch (tmpFieldValueRef)
             {
@@ -982,7 +982,7 @@ namespace com.quareno.got.protocol
                     break;
             }
             global::com.quareno.got.protocol.TeamTypeEnum member2 = message.teamType;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.TeamTypeEnum tmpFieldValueRef1 = member2;
             switch (tmpFieldValueRef1)
             {

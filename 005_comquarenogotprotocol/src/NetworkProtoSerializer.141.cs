@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
             // logoutTime is written even when zero, so it always costs at least two bytes: header
             // 0x08 (field 1, varint) and value 0x00.
             global::System.Int64 logoutTime = instance.logoutTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(logoutTime, dest);
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.ChatMessage> msgList = instance.msgList;
             // A null list writes nothing. Each message gets its own field 2 header, so a list of
@@ -222,7 +222,7 @@ namespace com.quareno.got.protocol
             global::System.Int64 chatGroupId = instance.chatGroupId;
             if(chatGroupId != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(chatGroupId, dest);
             }
             // Each icon string is written as its own field 2 entry. A null list writes nothing.
@@ -246,13 +246,13 @@ namespace com.quareno.got.protocol
             global::System.Int32 memberNum = instance.memberNum;
             if(memberNum != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(memberNum, dest);
             }
             global::System.Boolean isIgnore = instance.isIgnore;
             if(isIgnore != default(global::System.Boolean))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isIgnore, dest);
             }
             // lastMsg is nested as a length-delimited sub-message in field 6, and a null lastMsg
@@ -268,7 +268,7 @@ namespace com.quareno.got.protocol
             global::System.Boolean isClose = instance.isClose;
             if(isClose != default(global::System.Boolean))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isClose, dest);
             }
             global::com.quareno.got.protocol.ChatGroupType type = instance.type;
@@ -277,7 +277,7 @@ namespace com.quareno.got.protocol
             // member throws.
             if(type != global::com.quareno.got.protocol.ChatGroupType.GroupDefault)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::com.quareno.got.protocol.ChatGroupType typeValue = type;
                 switch (typeValue)
                 {
@@ -317,50 +317,50 @@ namespace com.quareno.got.protocol
             {
                 foreach(global::System.Int64 manager in managers)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(manager, dest);
                 }
             }
             global::System.Int32 churchId = instance.churchId;
             if(churchId != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(churchId, dest);
             }
             global::System.Int32 marriageEndTime = instance.marriageEndTime;
             if(marriageEndTime != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(marriageEndTime, dest);
             }
             global::System.Int32 joinTime = instance.joinTime;
             if(joinTime != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(joinTime, dest);
             }
             global::System.Int64 gloryWarId = instance.gloryWarId;
             if(gloryWarId != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(gloryWarId, dest);
             }
             global::System.Int32 gloryCampId = instance.gloryCampId;
             if(gloryCampId != default(global::System.Int32))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(gloryCampId, dest);
             }
             global::System.Int64 param1 = instance.param1;
             if(param1 != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(param1, dest);
             }
             global::System.Int64 param2 = instance.param2;
             if(param2 != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(param2, dest);
             }
             // Unknown fields kept from an earlier read are written after all known fields.
@@ -487,7 +487,7 @@ namespace com.quareno.got.protocol
                         if(source.WireType == ProtoBuf.WireType.String)
                         {
                             SubItemToken managersToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
                                 managers.Add(source.ReadInt64());
                             }
@@ -554,7 +554,7 @@ namespace com.quareno.got.protocol
                  ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ChatGroupChangeNameRequest), ((object)instance).GetType());
             }
             global::System.Int64 chatGroupId = instance.chatGroupId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(chatGroupId, dest);
             global::System.String name = instance.name;
             if (name != null)
@@ -611,7 +611,7 @@ namespace com.quareno.got.protocol
             global::System.Int64 chatGroupId = instance.chatGroupId;
             if(chatGroupId != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(chatGroupId, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -735,7 +735,7 @@ namespace com.quareno.got.protocol
             global::System.Int64 chatGroupId = instance.chatGroupId;
             if(chatGroupId != default(global::System.Int64))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(chatGroupId, dest);
             }
             global::com.quareno.got.protocol.ChatGroupBaseInfo info = instance.info;

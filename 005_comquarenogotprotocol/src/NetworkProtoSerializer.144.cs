@@ -11,17 +11,17 @@ namespace com.quareno.got.protocol {
       // therefore always finds id, chatTime, channel and msgType present. The tag for field 1 is
       // (1 << 3) | 0 = 0x08, one byte.
       long baseId = (long) P_0.id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64((long) baseId, P_1);
       // chatTime goes out as a plain int32 varint, not zigzag. A value such as 1,700,000,000 takes
       // 5 bytes after the 1-byte tag 0x10. Any negative value is sign-extended and takes 10 bytes.
       int chatTime = (int) P_0.chatTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32((int) chatTime, P_1);
       com.quareno.got.protocol.ChatChannel channel = (com.quareno.got.protocol.ChatChannel) P_0.channel;
       // The header is written before the value is checked, so an unknown channel throws after the
       // writer already holds part of a field. The output of a call that throws must not be sent.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
       com.quareno.got.protocol.ChatChannel value_3 = channel;
       // The wire numbers come from this table, not from the enum's own numeric values. Reordering
       // or renumbering a case changes what receivers decode. A member added to ChatChannel throws
@@ -96,7 +96,7 @@ namespace com.quareno.got.protocol {
       }
       com.quareno.got.protocol.MessageType msgType = (com.quareno.got.protocol.MessageType) P_0.msgType;
       // As with channel, the header precedes the check, so an unknown type throws mid-field.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
       com.quareno.got.protocol.MessageType value_4 = msgType;
       // These cases fix the numbers 1 to 79, and any MessageType member missing here reaches
       // ThrowEnumException. ONLINE_ and OFFLINE_ variants of the same kind carry separate numbers
@@ -366,19 +366,19 @@ namespace com.quareno.got.protocol {
       // field.
       long senderId = (long) P_0.senderId;
       if(senderId != (long)default(long)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64((long) senderId, P_1);
       }
       long chatToId = (long) P_0.chatToId;
       if(chatToId != (long)default(long)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64((long) chatToId, P_1);
       }
       com.quareno.got.protocol.RejectType rejectType = (com.quareno.got.protocol.RejectType) P_0.rejectType;
       // Only non-default values reach this switch. A value outside the five cases throws after the
       // header is written, as with channel.
       if(rejectType != (com.quareno.got.protocol.RejectType)default(com.quareno.got.protocol.RejectType)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, P_1);
         com.quareno.got.protocol.RejectType value_9 = rejectType;
         switch (value_9) {
           case com.quareno.got.protocol.RejectType.NONE:
@@ -403,47 +403,47 @@ namespace com.quareno.got.protocol {
       }
       int commend = (int) P_0.commend;
       if(commend != (int)default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32((int) commend, P_1);
       }
       bool isCommend = (bool) P_0.isCommend;
       // Booleans are written only when true, and false is implied by absence.
       if(isCommend)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteBoolean((bool) isCommend, P_1);
       }
       bool isUpdate = (bool) P_0.isUpdate;
       if(isUpdate)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteBoolean((bool) isUpdate, P_1);
       }
       long chatGroupId = (long) P_0.chatGroupId;
       if(chatGroupId != (long)default(long)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64((long) chatGroupId, P_1);
       }
       int peerage = (int) P_0.peerage;
       if(peerage != (int)default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32((int) peerage, P_1);
       }
       int iconBox = (int) P_0.iconBox;
       if(iconBox != (int)default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32((int) iconBox, P_1);
       }
       // Field 16 is the first whose tag needs two bytes: (16 << 3) | 0 = 128, sent as 0x80 0x01.
       // This applies to every field from here on.
       int chatBubble = (int) P_0.chatBubble;
       if(chatBubble != (int)default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32((int) chatBubble, P_1);
       }
       int lordTitle = (int) P_0.lordTitle;
       if(lordTitle != (int)default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32((int) lordTitle, P_1);
       }
       string msgId = (string) P_0.msgId;
@@ -459,7 +459,7 @@ namespace com.quareno.got.protocol {
       // Only non-default tags reach this switch. Values outside the four cases throw after the
       // header has been written.
       if(chatMessageTag != (com.quareno.got.protocol.ChatMessageTag)default(com.quareno.got.protocol.ChatMessageTag)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, P_1);
         com.quareno.got.protocol.ChatMessageTag value_19 = chatMessageTag;
         switch (value_19) {
           case com.quareno.got.protocol.ChatMessageTag.DEFAULT_MSG:
@@ -481,13 +481,13 @@ namespace com.quareno.got.protocol {
       }
       int topTime = (int) P_0.topTime;
       if(topTime != (int)default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32((int) topTime, P_1);
       }
       bool isPersonalCancelTop = (bool) P_0.isPersonalCancelTop;
       if(isPersonalCancelTop)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteBoolean((bool) isPersonalCancelTop, P_1);
       }
       string autoTransMsg = (string) P_0.autoTransMsg;

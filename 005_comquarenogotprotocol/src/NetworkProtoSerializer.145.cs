@@ -649,7 +649,7 @@ namespace com.quareno.got.protocol {
 		/// A value outside 0 to 3 throws after the header is already on the writer.
 		/// </summary>
 		private static void Write(ChatMessageTag value, ProtoWriter writer) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (value) {
 				case (ChatMessageTag)0:
 					ProtoWriter.WriteInt32(0, writer);
@@ -703,7 +703,7 @@ namespace com.quareno.got.protocol {
 			// vipLevel 0 still costs two bytes: the header 0x20, which is field 4 shifted left by
 			// 3 with wire type 0, then 0x00.
 			long playerId = instance.playerId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(playerId, writer);
 			string nickname = instance.nickname;
 			// nickname is only skipped when null, so an empty nickname is still written. The other
@@ -713,10 +713,10 @@ namespace com.quareno.got.protocol {
 				ProtoWriter.WriteString(nickname, writer);
 			}
 			int lordId = instance.lordId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(lordId, writer);
 			int vipLevel = instance.vipLevel;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(vipLevel, writer);
 			string alliance = instance.alliance;
 			if (alliance != null && alliance != "") {
@@ -727,7 +727,7 @@ namespace com.quareno.got.protocol {
 			// From here on, zero numbers, empty strings and false flags are left out. A reader
 			// then sees the type's default for them.
 			if (allianceRank != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(allianceRank, writer);
 			}
 			string icon = instance.icon;
@@ -737,12 +737,12 @@ namespace com.quareno.got.protocol {
 			}
 			int officalId = instance.officalId;
 			if (officalId != 0) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(officalId, writer);
 			}
 			int groupIcon = instance.groupIcon;
 			if (groupIcon != 0) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(groupIcon, writer);
 			}
 			string allianceNickname = instance.allianceNickname;
@@ -764,7 +764,7 @@ namespace com.quareno.got.protocol {
 			// (PlayerMark)1 is the value that is left off the wire, not 0. A reader that misses
 			// field 13 must treat it as mark 1.
 			if (mark != (PlayerMark)1) {
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 				PlayerMark playerMark = mark;
 				// Only marks 1 to 6 can be written, and any other value throws after the field 13
 				// header.
@@ -794,48 +794,48 @@ namespace com.quareno.got.protocol {
 			}
 			int peerage = instance.peerage;
 			if (peerage != 0) {
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(peerage, writer);
 			}
 			int lordTitle = instance.lordTitle;
 			if (lordTitle != 0) {
-				ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(lordTitle, writer);
 			}
 			int chatBubble = instance.chatBubble;
 			if (chatBubble != 0) {
-				ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(chatBubble, writer);
 			}
 			int iconBox = instance.iconBox;
 			if (iconBox != 0) {
-				ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(iconBox, writer);
 			}
 			bool isHistorian = instance.isHistorian;
 			if (isHistorian) {
-				ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(isHistorian, writer);
 			}
 			int campId = instance.campId;
 			if (campId != 0) {
-				ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(campId, writer);
 			}
 			long allianceId = instance.allianceId;
 			// The 64-bit ids are written as varints, and zero is omitted like the other numbers.
 			if (allianceId != 0L) {
-				ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(allianceId, writer);
 			}
 			long moreAllianceId = instance.moreAllianceId;
 			if (moreAllianceId != 0L) {
-				ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(moreAllianceId, writer);
 			}
 			int qqGameLevel = instance.qqGameLevel;
 			if (qqGameLevel != 0) {
-				ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(qqGameLevel, writer);
 			}
 			string serverSpecialTitle = instance.serverSpecialTitle;
@@ -850,7 +850,7 @@ namespace com.quareno.got.protocol {
 			}
 			bool isVipCustomerService = instance.isVipCustomerService;
 			if (isVipCustomerService) {
-				ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(isVipCustomerService, writer);
 			}
 			// Unknown fields kept from an earlier read are appended last, after every known field.

@@ -148,8 +148,8 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.CityBuildingDestroyRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.CityBuildingDestroyRequest), type);
-        { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
-        { if(instance.demolition_item!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.demolition_item, dest); } }
+        { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
+        { if(instance.demolition_item!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.demolition_item, dest); } }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -191,9 +191,9 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.CityBuildingDestroyResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.CityBuildingDestroyResponse), type);
-        { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
-        { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.buildingId, dest); }
-        { if(instance.immediateRemove) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteBoolean((bool)instance.immediateRemove, dest); } }
+        { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
+        { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.buildingId, dest); }
+        { if(instance.immediateRemove) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteBoolean((bool)instance.immediateRemove, dest); } }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static com.quareno.got.protocol.CityBuildingDestroyResponse Read(com.quareno.got.protocol.CityBuildingDestroyResponse instance, ProtoBuf.ProtoReader reader)
@@ -238,7 +238,7 @@ ProtoWriter.AppendExtensionData(instance, dest);
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.CityBuildingLevelUpRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.CityBuildingLevelUpRequest), type);
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Mirrors the read mapping. An undefined value such as (OperateType)7 throws rather
             // than going out as its raw number.
             switch ((OperateType) instance.type)
@@ -249,7 +249,7 @@ ProtoWriter.AppendExtensionData(instance, dest);
                 default: ProtoWriter.ThrowEnumException(dest, instance.type ); break;
             }
         }
-        { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
+        { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
               { System.Collections.Generic.List<DisplayResource> list = instance.exchangeRes;
                         // Each entry gets its own field 3 header (byte (3 << 3) | 2 = 26) and
                         // length prefix. A null list writes nothing and reads back as no entries.
@@ -361,8 +361,8 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.CityBuildingUnlockRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.CityBuildingUnlockRequest), type);
-        { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
-        { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.buildingId, dest); }
+        { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.positionId, dest); }
+        { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.buildingId, dest); }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static com.quareno.got.protocol.CityBuildingUnlockRequest Read(com.quareno.got.protocol.CityBuildingUnlockRequest instance, ProtoBuf.ProtoReader reader)
@@ -438,7 +438,7 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.ClaimAncientRuinsShovelsRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.ClaimAncientRuinsShovelsRequest), type);
-        { if(instance.seasonId!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.seasonId, dest); } }
+        { if(instance.seasonId!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.seasonId, dest); } }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static com.quareno.got.protocol.ClaimAncientRuinsShovelsRequest Read(com.quareno.got.protocol.ClaimAncientRuinsShovelsRequest instance, ProtoBuf.ProtoReader reader)
@@ -472,10 +472,10 @@ ProtoWriter.AppendExtensionData(instance, dest);
     {
         var type=instance.GetType();
         if(type!=typeof(com.quareno.got.protocol.ClaimAncientRuinsShovelsResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(com.quareno.got.protocol.ClaimAncientRuinsShovelsResponse), type);
-        { if(instance.seasonId!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.seasonId, dest); } }
-        { if(instance.claimedCount!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32((int)instance.claimedCount, dest); } }
-        { if(instance.shovelCount!=0L) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt64((long)instance.shovelCount, dest); } }
-        { if(instance.freeShovelClaimed) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteBoolean((bool)instance.freeShovelClaimed, dest); } }
+        { if(instance.seasonId!=0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.seasonId, dest); } }
+        { if(instance.claimedCount!=0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32((int)instance.claimedCount, dest); } }
+        { if(instance.shovelCount!=0L) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64((long)instance.shovelCount, dest); } }
+        { if(instance.freeShovelClaimed) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteBoolean((bool)instance.freeShovelClaimed, dest); } }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static com.quareno.got.protocol.ClaimAncientRuinsShovelsResponse Read(com.quareno.got.protocol.ClaimAncientRuinsShovelsResponse instance, ProtoBuf.ProtoReader reader)

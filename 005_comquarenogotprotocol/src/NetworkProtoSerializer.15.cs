@@ -483,7 +483,7 @@ namespace com.quareno.got.protocol {
               SubItemToken token = ProtoReader.StartSubItem(P_1);
               // Passing null makes each element a new IntPair rather than a merge into an existing
               // one.
-              val = NetworkProtoSerializer.Read(null, P_1);
+              val = NetworkProtoSerializer.Read((IntPair)null, P_1);
               ProtoReader.EndSubItem(token, P_1);
               itemList.Add(val);
             }
@@ -566,7 +566,7 @@ namespace com.quareno.got.protocol {
             do {
               IntPair val;
               SubItemToken token = ProtoReader.StartSubItem(P_1);
-              val = NetworkProtoSerializer.Read(null, P_1);
+              val = NetworkProtoSerializer.Read((IntPair)null, P_1);
               ProtoReader.EndSubItem(token, P_1);
               itemList.Add(val);
             }
@@ -635,7 +635,7 @@ namespace com.quareno.got.protocol {
           do {
             AdviserExploreShareReq val;
             SubItemToken token = ProtoReader.StartSubItem(P_1);
-            val = NetworkProtoSerializer.Read(null, P_1);
+            val = NetworkProtoSerializer.Read((AdviserExploreShareReq)null, P_1);
             ProtoReader.EndSubItem(token, P_1);
             _reqList.Add(val);
           }

@@ -49,7 +49,7 @@ namespace com.quareno.got.protocol
 			// Field 1 is written even when day is zero, so the peer always receives an explicit
 			// value; a reader that skips zeros would still see the value 0.
 			int val = instance.day;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			// Unknown fields kept from an earlier read go out after the known ones, so a message
 			// passed through this client keeps fields it does not understand.
@@ -135,7 +135,7 @@ namespace com.quareno.got.protocol
 			com.quareno.got.protocol.AncientRuinsOperationState val2 = instance.operationState;
 			if (val2 != default(com.quareno.got.protocol.AncientRuinsOperationState))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				// Wire numbers are mapped explicitly, one case per member, so renumbering the C#
 				// enum does not change the bytes. Any value outside the listed members throws
 				// instead of being written.
@@ -163,7 +163,7 @@ namespace com.quareno.got.protocol
 			int val3 = instance.successCount;
 			if (val3 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				// A negative int32 is sign-extended to 64 bits on the wire: -1 takes 10 bytes,
 				// while 1 takes one byte.
 				global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
@@ -171,13 +171,13 @@ namespace com.quareno.got.protocol
 			int val4 = instance.shovelCost;
 			if (val4 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 			}
 			int val5 = instance.shovelRefund;
 			if (val5 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
 			}
 			com.quareno.got.protocol.DisplayAssetPackage val6 = instance.finalReward;
@@ -194,7 +194,7 @@ namespace com.quareno.got.protocol
 			long val7 = instance.shovelCount;
 			if (val7 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val7, dest);
 			}
 			com.quareno.got.protocol.AncientRuinsPlayerBrief val8 = instance.finalPrizeWinner;
@@ -208,25 +208,25 @@ namespace com.quareno.got.protocol
 			long val9 = instance.actualEndTime;
 			if (val9 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val9, dest);
 			}
 			long val10 = instance.displayEndTime;
 			if (val10 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val10, dest);
 			}
 			long val11 = instance.mapVersion;
 			if (val11 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val11, dest);
 			}
 			int val12 = instance.openedCount;
 			if (val12 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val12, dest);
 			}
 			com.quareno.got.protocol.AncientRuinsPhase val13 = instance.phase;
@@ -234,7 +234,7 @@ namespace com.quareno.got.protocol
 			{
 				// The header for field 13 is (13 << 3) | 0 = 104 and fits in one byte. Field 16
 				// and above need two: field 17 gives 136, which is over 127.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 				switch (val13) {
 					case com.quareno.got.protocol.AncientRuinsPhase.NONE:
 						global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
@@ -253,26 +253,26 @@ namespace com.quareno.got.protocol
 			bool val14 = instance.finalPrizeWinnerIsMe;
 			if (val14 != default(bool))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 				// Only true reaches the wire, as the single byte 1; false is never sent.
 				global::ProtoBuf.ProtoWriter.WriteBoolean(val14, dest);
 			}
 			int val15 = instance.consumedShovelCount;
 			if (val15 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val15, dest);
 			}
 			long val16 = instance.consumedBlackDiamondCount;
 			if (val16 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val16, dest);
 			}
 			int val17 = instance.cappedItemCount;
 			if (val17 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val17, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -474,7 +474,7 @@ namespace com.quareno.got.protocol
 			// Like day above, id is always written, including 0; its header byte is (1 << 3) | 0 =
 			// 0x08.
 			long val = instance.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -535,13 +535,13 @@ namespace com.quareno.got.protocol
 			int val = instance.type;
 			if (val != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 			int val2 = instance.formationPos;
 			if (val2 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 			}
 			List<com.quareno.got.protocol.ArmyFormationAdviserNoticeKey> val3 = instance.adviserNotices;
@@ -629,13 +629,13 @@ namespace com.quareno.got.protocol
 			int val = instance.type;
 			if (val != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 			int val2 = instance.formationPos;
 			if (val2 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 			}
 			List<com.quareno.got.protocol.ArmyFormationAdviserNoticeKey> val3 = instance.adviserNotices;

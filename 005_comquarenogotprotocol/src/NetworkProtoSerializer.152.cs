@@ -66,17 +66,17 @@ namespace com.quareno.got.protocol {
 			// look the same on the wire. A negative value is sign-extended to 10 varint bytes, so
 			// formationPos -1 costs 11 bytes with its header.
 			if (value1 != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value1, dest);
 			}
 			int value2 = instance.formationPos;
 			if (value2 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value2, dest);
 			}
 			int value3 = instance.heroPos;
 			if (value3 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value3, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -117,17 +117,17 @@ namespace com.quareno.got.protocol {
 			if (instance.GetType() != typeof(ClearArmyFormationWeaponNoticeResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(ClearArmyFormationWeaponNoticeResponse), instance.GetType());
 			int value1 = instance.type;
 			if (value1 != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value1, dest);
 			}
 			int value2 = instance.formationPos;
 			if (value2 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value2, dest);
 			}
 			int value3 = instance.heroPos;
 			if (value3 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(value3, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -169,7 +169,7 @@ namespace com.quareno.got.protocol {
 			com.quareno.got.protocol.TeamTypeEnum value1 = instance.teamType;
 			// The header is written unconditionally, so teamType is always present, including its
 			// default value.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value1) {
 				case com.quareno.got.protocol.TeamTypeEnum.DEFEND:
 					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.DEFEND, dest);
@@ -223,7 +223,7 @@ namespace com.quareno.got.protocol {
 		private static void Write(ClearBattleDeployResponse instance, ProtoWriter dest) {
 			if (instance.GetType() != typeof(ClearBattleDeployResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(ClearBattleDeployResponse), instance.GetType());
 			com.quareno.got.protocol.TeamTypeEnum value1 = instance.teamType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (value1) {
 				case com.quareno.got.protocol.TeamTypeEnum.DEFEND:
 					ProtoWriter.WriteInt32((int)com.quareno.got.protocol.TeamTypeEnum.DEFEND, dest);
@@ -274,7 +274,7 @@ namespace com.quareno.got.protocol {
 			// pid is written even when zero, unlike the zero-skipping int fields of the notice
 			// messages.
 			long value = instance.pid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(value, dest);
 			ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -301,12 +301,12 @@ namespace com.quareno.got.protocol {
 		private static void Write(ClearPriorPostResponse instance, ProtoWriter dest) {
 			if (instance.GetType() != typeof(ClearPriorPostResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(ClearPriorPostResponse), instance.GetType());
 			long value1 = instance.pid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(value1, dest);
 			// Both ids are always sent. A pid of 0 still costs two bytes: header 0x08 and value
 			// 0x00.
 			long value2 = instance.postId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(value2, dest);
 			ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -365,7 +365,7 @@ namespace com.quareno.got.protocol {
 			if (instance.GetType() != typeof(ClickLinkResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(ClickLinkResponse), instance.GetType());
 			// Written even when false, so the receiver always gets field 1.
 			bool value = instance.isClick;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(value, dest);
 			ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -403,7 +403,7 @@ namespace com.quareno.got.protocol {
 			// Longs use varint, so small counts stay short: blockingFps 3 is header 0x10 plus one
 			// byte.
 			if (value2 != default(long)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(value2, dest);
 			}
 			float value3 = instance.sFps;
@@ -413,7 +413,7 @@ namespace com.quareno.got.protocol {
 			}
 			long value4 = instance.shakeFps;
 			if (value4 != default(long)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(value4, dest);
 			}
 			string value5 = instance.fpsSegment;
@@ -424,7 +424,7 @@ namespace com.quareno.got.protocol {
 			}
 			long value6 = instance.lowFps;
 			if (value6 != default(long)) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(value6, dest);
 			}
 			float value7 = instance.pss;
@@ -464,7 +464,7 @@ namespace com.quareno.got.protocol {
 			}
 			long value14 = instance.drallcall;
 			if (value14 != default(long)) {
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(value14, dest);
 			}
 			string value15 = instance.deviceModel;
@@ -491,7 +491,7 @@ namespace com.quareno.got.protocol {
 			}
 			long value19 = instance.graphicsDeviceID;
 			if (value19 != default(long)) {
-				ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(value19, dest);
 			}
 			string value20 = instance.graphicsDeviceType;
@@ -506,7 +506,7 @@ namespace com.quareno.got.protocol {
 			}
 			long value22 = instance.graphicsMemorySize;
 			if (value22 != default(long)) {
-				ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(value22, dest);
 			}
 			// Unknown fields kept from an earlier read are appended after the known ones, so they

@@ -28,7 +28,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassChangeHeroResponse(), source);
                         }
-                        instance.heroId = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.heroId = (int)source.ReadInt32();
                         break;
                     } // case 2(switch section)
 
@@ -36,7 +36,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassChangeHeroResponse(), source);
                         }
-                        instance.isAwake = (bool)global::ProtoBuf.ProtoReader.ReadBoolean(source);
+                        instance.isAwake = (bool)source.ReadBoolean();
                         break;
                     } // case 3(switch section)
                 } // switch(fieldNumber)
@@ -83,7 +83,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassFinishTaskRequest(), source);
                         }
-                        instance.taskId = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.taskId = (int)source.ReadInt32();
                         break;
                     } // case 1(switch section)
                 } // switch(fieldNumber)
@@ -126,7 +126,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassFinishTaskResponse(), source);
                         }
-                        instance.taskId = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.taskId = (int)source.ReadInt32();
                         break;
                     } // case 1(switch section)
                 } // switch(fieldNumber)
@@ -173,7 +173,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassGotRequest(), source);
                         }
-                        instance.isGotAll = (bool)global::ProtoBuf.ProtoReader.ReadBoolean(source);
+                        instance.isGotAll = (bool)source.ReadBoolean();
                         break;
                     } // case 1(switch section)
 
@@ -181,7 +181,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassGotRequest(), source);
                         }
-                        instance.level = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.level = (int)source.ReadInt32();
                         break;
                     } // case 2(switch section)
                 } // switch(fieldNumber)
@@ -457,7 +457,7 @@ namespace com.quareno.got.protocol {
                         int num = default(int);
                         // The wire integer is mapped back to the enum case by case, so only 1 to 4
                         // are accepted.
-                        switch (num = (int)global::ProtoBuf.ProtoReader.ReadInt32(source)) {
+                        switch (num = (int)source.ReadInt32()) {
                             case 1: {
                                 _passProgram = (global::com.quareno.got.protocol.CommanderPassProgram)1;
                                 break;
@@ -493,7 +493,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassInfo(), source);
                         }
-                        instance.level = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.level = (int)source.ReadInt32();
                         break;
                     } // case 2(switch section)
 
@@ -501,7 +501,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassInfo(), source);
                         }
-                        instance.score = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.score = (int)source.ReadInt32();
                         break;
                     } // case 3(switch section)
 
@@ -509,7 +509,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassInfo(), source);
                         }
-                        instance.heroId = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.heroId = (int)source.ReadInt32();
                         break;
                     } // case 4(switch section)
 
@@ -540,7 +540,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassInfo(), source);
                         }
-                        instance.isAwake = (bool)global::ProtoBuf.ProtoReader.ReadBoolean(source);
+                        instance.isAwake = (bool)source.ReadBoolean();
                         break;
                     } // case 6(switch section)
                 } // switch(fieldNumber)
@@ -679,7 +679,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static global::com.quareno.got.protocol.CommanderPassProgram Read(global::com.quareno.got.protocol.CommanderPassProgram instance, global::ProtoBuf.ProtoReader source) {
             int num = default(int);
-            switch (num = (int)global::ProtoBuf.ProtoReader.ReadInt32(source)) {
+            switch (num = (int)source.ReadInt32()) {
                 case 1: {
                     return (global::com.quareno.got.protocol.CommanderPassProgram)1;
                 } // case 1(switch section)
@@ -748,7 +748,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassReward(), source);
                         }
-                        instance.level = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.level = (int)source.ReadInt32();
                         break;
                     } // case 1(switch section)
 
@@ -756,7 +756,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassReward(), source);
                         }
-                        instance.heroId = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.heroId = (int)source.ReadInt32();
                         break;
                     } // case 2(switch section)
 
@@ -764,7 +764,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassReward(), source);
                         }
-                        instance.isAwake = (bool)global::ProtoBuf.ProtoReader.ReadBoolean(source);
+                        instance.isAwake = (bool)source.ReadBoolean();
                         break;
                     } // case 3(switch section)
                 } // switch(fieldNumber)
@@ -822,7 +822,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassSeasonTask(), source);
                         }
-                        instance.taskId = (int)global::ProtoBuf.ProtoReader.ReadInt32(source);
+                        instance.taskId = (int)source.ReadInt32();
                         break;
                     } // case 1(switch section)
 
@@ -832,7 +832,7 @@ namespace com.quareno.got.protocol {
                         }
                         // Field 2 is read as a 64-bit integer to match WriteInt64 on the writing
                         // side.
-                        instance.value = (long)global::ProtoBuf.ProtoReader.ReadInt64(source);
+                        instance.value = (long)source.ReadInt64();
                         break;
                     } // case 2(switch section)
 
@@ -840,7 +840,7 @@ namespace com.quareno.got.protocol {
                         if ((object)instance == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.CommanderPassSeasonTask(), source);
                         }
-                        instance.isGot = (bool)global::ProtoBuf.ProtoReader.ReadBoolean(source);
+                        instance.isGot = (bool)source.ReadBoolean();
                         break;
                     } // case 3(switch section)
                 } // switch(fieldNumber)

@@ -8,7 +8,7 @@ namespace com.quareno.got.protocol {
     /// Writes an enum on its own, as field 1. Only the two named members are written, and any other
     /// numeric value in the enum throws instead of being sent.
     /// </summary>
-    private static void Write(global::CommanderRecallPassProgram obj, global::ProtoBuf.ProtoWriter writer) {
+    private static void Write(global::com.quareno.got.protocol.CommanderRecallPassProgram obj, global::ProtoBuf.ProtoWriter writer) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (obj) {
       case CommanderRecallPassProgram.kingProgram:
@@ -27,21 +27,21 @@ namespace com.quareno.got.protocol {
     /// values 1 and 2 are accepted and anything else throws. The return after ThrowEnumException
     /// only meets the compiler's rule that every path returns a value.
     /// </summary>
-    private static global::CommanderRecallPassProgram Read(global::CommanderRecallPassProgram value, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.CommanderRecallPassProgram Read(global::com.quareno.got.protocol.CommanderRecallPassProgram value, global::ProtoBuf.ProtoReader reader) {
        int key = reader.ReadInt32();
        switch (key) {
-         case 1: return global::CommanderRecallPassProgram.kingProgram;
-         case 2: return global::CommanderRecallPassProgram.upgradeProgram;
+         case 1: return global::com.quareno.got.protocol.CommanderRecallPassProgram.kingProgram;
+         case 2: return global::com.quareno.got.protocol.CommanderRecallPassProgram.upgradeProgram;
          default:
-           reader.ThrowEnumException(typeof(global::CommanderRecallPassProgram), key);
-           return default(global::CommanderRecallPassProgram);
+           reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.CommanderRecallPassProgram), key);
+           return default(global::com.quareno.got.protocol.CommanderRecallPassProgram);
        }
     }
     
-    private static void Write(global::CommanderRecallPassReward obj, global::ProtoBuf.ProtoWriter writer) {
+    private static void Write(global::com.quareno.got.protocol.CommanderRecallPassReward obj, global::ProtoBuf.ProtoWriter writer) {
       // The type must match exactly. The wire format carries no type tag, so a subclass's extra
       // members could not be written, and it throws instead.
-      if (obj.GetType() != typeof(global::CommanderRecallPassReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CommanderRecallPassReward), obj.GetType());
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.CommanderRecallPassReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CommanderRecallPassReward), obj.GetType());
       int num = (int) obj.level;
       // Zero is left out, as protobuf omits default scalars. For example, level 300 goes out as 08
       // AC 02: the header for field 1 as a varint, then 300 in two 7-bit groups.
@@ -53,7 +53,7 @@ namespace com.quareno.got.protocol {
       // therefore pass through with fields this class does not define.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::CommanderRecallPassReward Read(global::CommanderRecallPassReward value, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.CommanderRecallPassReward Read(global::com.quareno.got.protocol.CommanderRecallPassReward value, global::ProtoBuf.ProtoReader reader) {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0) {
         if (num == 1) {
@@ -84,8 +84,8 @@ namespace com.quareno.got.protocol {
       }
       return value;
     }
-    private static void Write(global::CommanderRecallPassSeasonTask obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::CommanderRecallPassSeasonTask)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CommanderRecallPassSeasonTask), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.CommanderRecallPassSeasonTask obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.CommanderRecallPassSeasonTask)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CommanderRecallPassSeasonTask), obj.GetType());
       int num = (int) obj.taskId;
       if (num != ((global::System.Int32) 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -115,7 +115,7 @@ namespace com.quareno.got.protocol {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::CommanderRecallPassSeasonTask Read(global::CommanderRecallPassSeasonTask value, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.CommanderRecallPassSeasonTask Read(global::com.quareno.got.protocol.CommanderRecallPassSeasonTask value, global::ProtoBuf.ProtoReader reader) {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0) {
         // If a field number repeats, the later value overwrites the earlier one.
@@ -175,13 +175,13 @@ namespace com.quareno.got.protocol {
       }
       return value;
     }
-    private static void Write(global::CommanderRecallPassTaskInfoRequest obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::CommanderRecallPassTaskInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CommanderRecallPassTaskInfoRequest), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.CommanderRecallPassTaskInfoRequest obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.CommanderRecallPassTaskInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CommanderRecallPassTaskInfoRequest), obj.GetType());
       // This message has no known fields and writes only extension data from an earlier read. A
       // request without extension data serializes to zero bytes.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::CommanderRecallPassTaskInfoRequest Read(global::CommanderRecallPassTaskInfoRequest value, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.CommanderRecallPassTaskInfoRequest Read(global::com.quareno.got.protocol.CommanderRecallPassTaskInfoRequest value, global::ProtoBuf.ProtoReader reader) {
       // Every field is unknown here and goes into extension data.
       while (reader.ReadFieldHeader() > 0) {
         if (value == null) {
@@ -196,8 +196,8 @@ namespace com.quareno.got.protocol {
       }
       return value;
     }
-    private static void Write(global::CommanderRecallPassTaskInfoResponse obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::CommanderRecallPassTaskInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CommanderRecallPassTaskInfoResponse), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.CommanderRecallPassTaskInfoResponse obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.CommanderRecallPassTaskInfoResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CommanderRecallPassTaskInfoResponse), obj.GetType());
       {
         global::System.Collections.Generic.List<CommanderRecallPassSeasonTask> fieldValue1 = (global::System.Collections.Generic.List<CommanderRecallPassSeasonTask>) obj.task;
         // A null task list and an empty one both write nothing, so the reader cannot tell them
@@ -205,7 +205,7 @@ namespace com.quareno.got.protocol {
         if (fieldValue1 != null) {
           global::System.Collections.Generic.List<CommanderRecallPassSeasonTask>.Enumerator en1 = fieldValue1.GetEnumerator();
           while (en1.MoveNext()) {
-            global::CommanderRecallPassSeasonTask item2 = (global::CommanderRecallPassSeasonTask) en1.Current;
+            global::com.quareno.got.protocol.CommanderRecallPassSeasonTask item2 = (global::com.quareno.got.protocol.CommanderRecallPassSeasonTask) en1.Current;
             // Each task is a length-delimited field 1, repeated rather than packed. A task with
             // only taskId 7 is written as 0A 02 08 07: the header, length 2, then the nested
             // taskId field.
@@ -221,7 +221,7 @@ namespace com.quareno.got.protocol {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::CommanderRecallPassTaskInfoResponse Read(global::CommanderRecallPassTaskInfoResponse value, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.CommanderRecallPassTaskInfoResponse Read(global::com.quareno.got.protocol.CommanderRecallPassTaskInfoResponse value, global::ProtoBuf.ProtoReader reader) {
       int num;
       // Consecutive field-1 entries are read by the inner do loop. If other fields come between
       // them, the outer loop comes back here and fetches value.task again before adding more.
@@ -243,7 +243,7 @@ namespace com.quareno.got.protocol {
           global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
           // default(CommanderRecallPassSeasonTask) is a typed null. It picks this overload and
           // makes each element a new object rather than merging all entries into one.
-          CommanderRecallPassSeasonTask item1 = Read(default(global::CommanderRecallPassSeasonTask), reader);
+          CommanderRecallPassSeasonTask item1 = Read(default(global::com.quareno.got.protocol.CommanderRecallPassSeasonTask), reader);
           global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
           localMulti1.Add(item1);
         } while (reader.TryReadFieldHeader(field1));
@@ -260,8 +260,8 @@ namespace com.quareno.got.protocol {
       }
       return value;
     }
-    private static void Write(global::CommanderSPDisplay obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::CommanderSPDisplay)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CommanderSPDisplay), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.CommanderSPDisplay obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.CommanderSPDisplay)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CommanderSPDisplay), obj.GetType());
       {
         int fieldValue1 = (int) obj.commanderSPId;
         // Fields 1 to 4, 6 and 7 are written even when zero, unlike field 8 and the fields of the
@@ -290,7 +290,7 @@ namespace com.quareno.got.protocol {
         if (fieldValue14 != null) {
           global::System.Collections.Generic.List<DecorationInfo>.Enumerator en14 = fieldValue14.GetEnumerator();
           while (en14.MoveNext()) {
-            global::DecorationInfo item15 = (global::DecorationInfo) en14.Current;
+            global::com.quareno.got.protocol.DecorationInfo item15 = (global::com.quareno.got.protocol.DecorationInfo) en14.Current;
             // Each decoration is a length-delimited field 5, repeated rather than packed. A null
             // list writes nothing.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
@@ -320,10 +320,10 @@ namespace com.quareno.got.protocol {
         }
       }
       {
-        global::StoryStatus fieldValue19 = (global::StoryStatus) obj.status;
+        global::com.quareno.got.protocol.StoryStatus fieldValue19 = (global::com.quareno.got.protocol.StoryStatus) obj.status;
         // Lock is never put on the wire. On read, an absent field 9 leaves status at whatever the
         // constructor set, so Lock comes back only if that is the constructor's value.
-        if (fieldValue19 != global::StoryStatus.Lock) {
+        if (fieldValue19 != global::com.quareno.got.protocol.StoryStatus.Lock) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
           switch (fieldValue19) {
             case StoryStatus.Lock:
@@ -346,11 +346,11 @@ namespace com.quareno.got.protocol {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::CommanderSPDisplay Read(global::CommanderSPDisplay value, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.CommanderSPDisplay Read(global::com.quareno.got.protocol.CommanderSPDisplay value, global::ProtoBuf.ProtoReader reader) {
       int num;
       // Starts at the numeric zero of StoryStatus and is assigned only from wire keys 1 to 4. When
       // field 9 is absent, value.status is not touched.
-      global::StoryStatus nonOptionalValue9 = (global::StoryStatus) 0;
+      global::com.quareno.got.protocol.StoryStatus nonOptionalValue9 = (global::com.quareno.got.protocol.StoryStatus) 0;
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
@@ -398,7 +398,7 @@ namespace com.quareno.got.protocol {
               global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // The cast on null picks the DecorationInfo overload of Read, because a bare null
               // would be ambiguous among the Read overloads. Each decoration is created new.
-              DecorationInfo item5 = Read((global::DecorationInfo) null, reader);
+              DecorationInfo item5 = Read((global::com.quareno.got.protocol.DecorationInfo) null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token6, reader);
               localMulti5.Add(item5);
             } while (reader.TryReadFieldHeader(field5));
@@ -442,12 +442,12 @@ namespace com.quareno.got.protocol {
             // other key throws, so an unknown status fails the whole message.
             int key = reader.ReadInt32();
             switch (key) {
-              case 1: nonOptionalValue9 = global::StoryStatus.Lock; break;
-              case 2: nonOptionalValue9 = global::StoryStatus.Complete; break;
-              case 3: nonOptionalValue9 = global::StoryStatus.Open; break;
-              case 4: nonOptionalValue9 = global::StoryStatus.PreComplete; break;
+              case 1: nonOptionalValue9 = global::com.quareno.got.protocol.StoryStatus.Lock; break;
+              case 2: nonOptionalValue9 = global::com.quareno.got.protocol.StoryStatus.Complete; break;
+              case 3: nonOptionalValue9 = global::com.quareno.got.protocol.StoryStatus.Open; break;
+              case 4: nonOptionalValue9 = global::com.quareno.got.protocol.StoryStatus.PreComplete; break;
               default:
-                reader.ThrowEnumException(typeof(global::StoryStatus), key);
+                reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.StoryStatus), key);
                 break;
             }
             nonOptionalValue9 = value.status = nonOptionalValue9;
@@ -469,8 +469,8 @@ namespace com.quareno.got.protocol {
       }
       return value;
     }
-    private static void Write(global::CommendListResponse obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::CommendListResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CommendListResponse), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.CommendListResponse obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.CommendListResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CommendListResponse), obj.GetType());
       {
         global::System.Collections.Generic.List<long> fieldValue1 = (global::System.Collections.Generic.List<long>) obj.msgList;
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
@@ -487,7 +487,7 @@ namespace com.quareno.got.protocol {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::CommendListResponse Read(global::CommendListResponse value, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.CommendListResponse Read(global::com.quareno.got.protocol.CommendListResponse value, global::ProtoBuf.ProtoReader reader) {
       int num;
       while ((num = reader.ReadFieldHeader()) > 0) if (num == 1) {
         if (value == null) {
@@ -522,10 +522,10 @@ namespace com.quareno.got.protocol {
       }
       return value;
     }
-    private static void Write(global::CommendRequest obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::CommendRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CommendRequest), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.CommendRequest obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.CommendRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CommendRequest), obj.GetType());
       {
-        global::ChatChannel fieldValue1 = (global::ChatChannel) obj.channel;
+        global::com.quareno.got.protocol.ChatChannel fieldValue1 = (global::com.quareno.got.protocol.ChatChannel) obj.channel;
         // channel and msgId are always written, zero included.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Only the 21 named channels are written, and any other value throws. A new ChatChannel
@@ -607,10 +607,10 @@ namespace com.quareno.got.protocol {
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static global::CommendRequest Read(global::CommendRequest value, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.CommendRequest Read(global::com.quareno.got.protocol.CommendRequest value, global::ProtoBuf.ProtoReader reader) {
       int num;
       // Starts at numeric zero. When field 1 is absent, value.channel keeps the constructor value.
-      global::ChatChannel nonOptionalValue1 = (global::ChatChannel) 0;
+      global::com.quareno.got.protocol.ChatChannel nonOptionalValue1 = (global::com.quareno.got.protocol.ChatChannel) 0;
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
@@ -621,29 +621,29 @@ namespace com.quareno.got.protocol {
             // Wire keys 1 to 21 map to the channels in the order listed, and any other key throws.
             int key = reader.ReadInt32();
             switch (key) {
-              case 1: nonOptionalValue1 = global::ChatChannel.PaiMaiSuo; break;
-              case 2: nonOptionalValue1 = global::ChatChannel.World; break;
-              case 3: nonOptionalValue1 = global::ChatChannel.Region; break;
-              case 4: nonOptionalValue1 = global::ChatChannel.Union; break;
-              case 5: nonOptionalValue1 = global::ChatChannel.LocalWorld; break;
-              case 6: nonOptionalValue1 = global::ChatChannel.Private; break;
-              case 7: nonOptionalValue1 = global::ChatChannel.Hall; break;
-              case 8: nonOptionalValue1 = global::ChatChannel.LocalRoom; break;
-              case 9: nonOptionalValue1 = global::ChatChannel.LocalRoomWorld; break;
-              case 10: nonOptionalValue1 = global::ChatChannel.Crystal; break;
-              case 11: nonOptionalValue1 = global::ChatChannel.CrossArena; break;
-              case 12: nonOptionalValue1 = global::ChatChannel.CrossCrystal; break;
-              case 13: nonOptionalValue1 = global::ChatChannel.CrossChamber; break;
-              case 14: nonOptionalValue1 = global::ChatChannel.CrossChamberWorld; break;
-              case 15: nonOptionalValue1 = global::ChatChannel.CrossArenaAudience; break;
-              case 16: nonOptionalValue1 = global::ChatChannel.Cun; break;
-              case 17: nonOptionalValue1 = global::ChatChannel.EventHall; break;
-              case 18: nonOptionalValue1 = global::ChatChannel.ZhaoZi; break;
-              case 19: nonOptionalValue1 = global::ChatChannel.AllianceParty; break;
-              case 20: nonOptionalValue1 = global::ChatChannel.AurionParty; break;
-              case 21: nonOptionalValue1 = global::ChatChannel.Team; break;
+              case 1: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.PaiMaiSuo; break;
+              case 2: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.World; break;
+              case 3: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Region; break;
+              case 4: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Union; break;
+              case 5: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.LocalWorld; break;
+              case 6: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Private; break;
+              case 7: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Hall; break;
+              case 8: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.LocalRoom; break;
+              case 9: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.LocalRoomWorld; break;
+              case 10: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Crystal; break;
+              case 11: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossArena; break;
+              case 12: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossCrystal; break;
+              case 13: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossChamber; break;
+              case 14: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossChamberWorld; break;
+              case 15: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.CrossArenaAudience; break;
+              case 16: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Cun; break;
+              case 17: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.EventHall; break;
+              case 18: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.ZhaoZi; break;
+              case 19: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.AllianceParty; break;
+              case 20: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.AurionParty; break;
+              case 21: nonOptionalValue1 = global::com.quareno.got.protocol.ChatChannel.Team; break;
               default:
-                reader.ThrowEnumException(typeof(global::ChatChannel), key);
+                reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ChatChannel), key);
                 break;
             }
             nonOptionalValue1 = value.channel = nonOptionalValue1;
@@ -673,11 +673,11 @@ namespace com.quareno.got.protocol {
       }
       return value;
     }
-    private static void Write(global::CommendResponse obj, global::ProtoBuf.ProtoWriter writer) {
+    private static void Write(global::com.quareno.got.protocol.CommendResponse obj, global::ProtoBuf.ProtoWriter writer) {
       // Same wire layout as CommendRequest, so the same channel and msgId give identical bytes.
-      if (obj.GetType() != typeof(global::CommendResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::CommendResponse), obj.GetType());
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.CommendResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CommendResponse), obj.GetType());
       {
-        global::ChatChannel fieldValue1 = (global::ChatChannel) obj.channel;
+        global::com.quareno.got.protocol.ChatChannel fieldValue1 = (global::com.quareno.got.protocol.ChatChannel) obj.channel;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (fieldValue1) {
           case ChatChannel.PaiMaiSuo:

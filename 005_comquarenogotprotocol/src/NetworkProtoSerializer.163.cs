@@ -1,6 +1,6 @@
 namespace com.quareno.got.protocol {
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
-		#region Read/write NetworkProto.ConditionType
+		#region Read/write global::com.quareno.got.protocol.ConditionType
 		/// <summary>
 		/// ConditionType is written as a varint under field 1. Each member is mapped to its wire
 		/// number by hand, so the enum's own underlying values never reach the wire. A value with
@@ -66,7 +66,7 @@ namespace com.quareno.got.protocol {
 			return default(global::com.quareno.got.protocol.ConditionType);
 		}
 		#endregion
-		#region Read/write NetworkProto.ConsumeActivityGotRequest
+		#region Read/write global::com.quareno.got.protocol.ConsumeActivityGotRequest
 		private static void Write(global::com.quareno.got.protocol.ConsumeActivityGotRequest obj, global::ProtoBuf.ProtoWriter dest) {
 			// Only the exact type is accepted. A subclass could carry members this method does not
 			// write, so it is rejected rather than silently truncated.
@@ -91,7 +91,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.ConsumeActivityGotResponse
+		#region Read/write global::com.quareno.got.protocol.ConsumeActivityGotResponse
 		private static void Write(global::com.quareno.got.protocol.ConsumeActivityGotResponse obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.ConsumeActivityGotResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ConsumeActivityGotResponse), obj.GetType());
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -107,7 +107,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.ContinuedWar
+		#region Read/write global::com.quareno.got.protocol.ContinuedWar
 		private static void Write(global::com.quareno.got.protocol.ContinuedWar obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.ContinuedWar)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ContinuedWar), obj.GetType());
 			// happenTime is written even when zero. A zero time costs two bytes: one header byte
@@ -144,7 +144,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.ContinuousBuyGiftType
+		#region Read/write global::com.quareno.got.protocol.ContinuousBuyGiftType
 		/// <summary>
 		/// The only mapped value is 1, and every other value throws.
 		/// </summary>
@@ -168,7 +168,7 @@ namespace com.quareno.got.protocol {
 			return default(global::com.quareno.got.protocol.ContinuousBuyGiftType);
 		}
 		#endregion
-		#region Read/write NetworkProto.Conversation
+		#region Read/write global::com.quareno.got.protocol.Conversation
 		private static void Write(global::com.quareno.got.protocol.Conversation obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.Conversation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.Conversation), obj.GetType());
 			// Fields 1 and 2 are always written, zero included. Fields 3 and 4 are written only
@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.ConversationListResponse
+		#region Read/write global::com.quareno.got.protocol.ConversationListResponse
 		private static void Write(global::com.quareno.got.protocol.ConversationListResponse obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.ConversationListResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ConversationListResponse), obj.GetType());
 			// Each element gets its own field-1 header, so the list is not packed. A null list and
@@ -320,7 +320,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.ConvertSPDebrisRequest
+		#region Read/write global::com.quareno.got.protocol.ConvertSPDebrisRequest
 		private static void Write(global::com.quareno.got.protocol.ConvertSPDebrisRequest obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.ConvertSPDebrisRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ConvertSPDebrisRequest), obj.GetType());
 			// Each ItemInfo is a separate length-delimited field 1. A null or empty list writes no
@@ -370,7 +370,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.ConvertSPDebrisResponse
+		#region Read/write global::com.quareno.got.protocol.ConvertSPDebrisResponse
 		private static void Write(global::com.quareno.got.protocol.ConvertSPDebrisResponse obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.ConvertSPDebrisResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ConvertSPDebrisResponse), obj.GetType());
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -386,7 +386,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.Coordinate
+		#region Read/write global::com.quareno.got.protocol.Coordinate
 		private static void Write(global::com.quareno.got.protocol.Coordinate obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.Coordinate)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.Coordinate), obj.GetType());
 			// Each axis is a fixed 4-byte float and is always written, even at zero. Three axes
@@ -440,7 +440,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.Country
+		#region Read/write global::com.quareno.got.protocol.Country
 		/// <summary>
 		/// Country uses wire numbers 1 to 3 only. Any other value throws on write, and any other
 		/// number throws on read.
@@ -473,7 +473,7 @@ namespace com.quareno.got.protocol {
 			return default(global::com.quareno.got.protocol.Country);
 		}
 		#endregion
-		#region Read/write NetworkProto.CouponItem
+		#region Read/write global::com.quareno.got.protocol.CouponItem
 		private static void Write(global::com.quareno.got.protocol.CouponItem obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.CouponItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CouponItem), obj.GetType());
 			int keyValue_local = obj.id;
@@ -548,7 +548,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.CouponType
+		#region Read/write global::com.quareno.got.protocol.CouponType
 		private static void Write(global::com.quareno.got.protocol.CouponType obj, global::ProtoBuf.ProtoWriter dest) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch(obj) {
@@ -575,7 +575,7 @@ namespace com.quareno.got.protocol {
 			return default(global::com.quareno.got.protocol.CouponType);
 		}
 		#endregion
-		#region Read/write NetworkProto.CreateAdviserExploreTeamRequest
+		#region Read/write global::com.quareno.got.protocol.CreateAdviserExploreTeamRequest
 		private static void Write(global::com.quareno.got.protocol.CreateAdviserExploreTeamRequest obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.CreateAdviserExploreTeamRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CreateAdviserExploreTeamRequest), obj.GetType());
 			// All four fields follow the zero-skip rule. powerLimit 0, languageId 0, isPrivate
@@ -647,7 +647,7 @@ namespace com.quareno.got.protocol {
 			return obj;
 		}
 		#endregion
-		#region Read/write NetworkProto.CreateAdviserExploreTeamResponse
+		#region Read/write global::com.quareno.got.protocol.CreateAdviserExploreTeamResponse
 		private static void Write(global::com.quareno.got.protocol.CreateAdviserExploreTeamResponse obj, global::ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.quareno.got.protocol.CreateAdviserExploreTeamResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.CreateAdviserExploreTeamResponse), obj.GetType());
 			global::System.Object obj_local;

@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol {
 	/// an existing instance to merge into or null, and it returns a non-null instance even when the
 	/// input holds no fields.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : TypeModel {
+	public sealed partial class NetworkProtoSerializer : TypeModel {
 		private static CrossActivityRankTopResponse Read(CrossActivityRankTopResponse instance, ProtoReader source) {
 			int fieldNumber;
 			while((fieldNumber = source.ReadFieldHeader()) > 0) {

@@ -2,17 +2,17 @@ using System;
 namespace com.quareno.got.protocol {
 public sealed partial class NetworkProtoSerializer: global::ProtoBuf.Meta.TypeModel {
 /// <summary>
-/// Serializes one CSMessage as a flat run of protobuf fields. Each non-null request property is
-/// written as a length-delimited nested message. No length or framing for the CSMessage itself is
+/// Serializes one CSMessage_2 as a flat run of protobuf fields. Each non-null request property is
+/// written as a length-delimited nested message. No length or framing for the CSMessage_2 itself is
 /// written here; only its fields are. The same writer carries every nested request, so each
 /// request's bytes follow the previous one's directly, in the order of the blocks below.
 /// </summary>
-private static void Write(com.quareno.got.protocol.CSMessage obj, global::ProtoBuf.ProtoWriter writer) {
-		// Only an exact CSMessage is accepted. A derived instance is rejected through
+private static void Write(com.quareno.got.protocol.CSMessage_2 obj, global::ProtoBuf.ProtoWriter writer) {
+		// Only an exact CSMessage_2 is accepted. A derived instance is rejected through
 		// ThrowUnexpectedSubtype before any byte is written, because this method only knows the
 		// base type's fields and would drop whatever a subclass adds. A null obj fails even
 		// earlier, because calling GetType on a null reference throws NullReferenceException.
-		if (obj.GetType() != typeof(com.quareno.got.protocol.CSMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.CSMessage), obj.GetType());
+		if (obj.GetType() != typeof(com.quareno.got.protocol.CSMessage_2)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.CSMessage_2), obj.GetType());
 				// Each property is read once into a local, so the null test and the nested write
 				// act on the same instance even if the getter would return something different on
 				// a second read.
@@ -4287,7 +4287,7 @@ private static void Write(com.quareno.got.protocol.CSMessage obj, global::ProtoB
 		
 		// Writes back, after every declared field, any unknown-field data the object has kept from
 		// an earlier parse, so fields this code does not declare still reach the receiver. The
-		// call takes an IExtensible, so CSMessage must implement that interface for this line to
+		// call takes an IExtensible, so CSMessage_2 must implement that interface for this line to
 		// compile. These bytes follow field 46097 whatever their own numbers are, and decoders
 		// accept fields out of order.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
     /// by its own static Write overload, and the overload is picked by the static type of the
     /// argument.
     /// </summary>
-    public sealed class NetworkProtoSerializer:	TypeModel
+    public sealed partial class NetworkProtoSerializer:	TypeModel
     {
         /// <summary>
         /// Writes the fields of a CSMessage_3 into P_1. It writes no header or length for the

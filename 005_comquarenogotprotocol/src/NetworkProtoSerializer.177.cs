@@ -3,7 +3,7 @@ namespace com.quareno.got.protocol {
   /// Only the reader for CSMessage_4 appears here. It is a static method, so it needs no model
   /// instance; the surrounding TypeModel supplies everything else.
   /// </summary>
-  public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Fills an envelope from the current message of source and returns it. When instance is not
     /// null, fields are merged into that object and the same object is returned. When instance is

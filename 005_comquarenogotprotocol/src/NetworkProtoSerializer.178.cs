@@ -22,10 +22,10 @@ namespace com.quareno.got.protocol
             }
             // pid is a long on the wire. A negative value costs the full 10 varint bytes.
             long pid = obj.pid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(pid, writer);
             int id = obj.id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
             // Unknown fields kept from an earlier Read are written back last, so a message passing
             // through this code keeps data from newer field numbers.
@@ -104,7 +104,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(CurDonateAwardInfoResponse), obj.GetType());
             }
             long pid = obj.pid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(pid, writer);
             string playerName = obj.playerName;
             // Null and "" are both omitted, so a reader cannot tell them apart. After a round
@@ -121,10 +121,10 @@ namespace com.quareno.got.protocol
                 ProtoWriter.WriteString(allianceCode, writer);
             }
             int id = obj.id;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
             int boxId = obj.boxId;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(boxId, writer);
             // Each list element gets its own header and length prefix, so the list is encoded as
             // repeated entries. A null list and an empty list both produce no bytes.
@@ -147,7 +147,7 @@ namespace com.quareno.got.protocol
             long endTime = obj.endTime;
             if (endTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(endTime, writer);
             }
             // Appended after every known field, keeping the output in ascending order for known
@@ -299,7 +299,7 @@ namespace com.quareno.got.protocol
             // A negative cureType, for example -1, is sign-extended and takes 10 bytes as an int32
             // varint.
             int cureType = obj.cureType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cureType, writer);
             List<WoundedSoldier> soldiers = obj.soldiers;
             if (soldiers != null)
@@ -492,11 +492,11 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(CycleLimitTimeInfo), obj.GetType());
             }
             int groupId = obj.groupId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(groupId, writer);
             // limitTime is an int64 varint; 0 still costs a header byte plus one value byte here.
             long limitTime = obj.limitTime;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(limitTime, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -560,17 +560,17 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(CycleRefreshInfo), obj.GetType());
             }
             int groupId = obj.groupId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(groupId, writer);
             int cycId = obj.cycId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cycId, writer);
             int cycCount = obj.cycCount;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cycCount, writer);
             // Field 4's varint header is the single byte (4 << 3) | 0 = 32.
             long refreshTime = obj.refreshTime;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(refreshTime, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -771,16 +771,16 @@ namespace com.quareno.got.protocol
             // Field order must stay ascending. The task list on field 5 sits between the
             // always-written scores and the optional tail.
             int curDayScore = obj.curDayScore;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(curDayScore, writer);
             int dayAwardFlag = obj.dayAwardFlag;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dayAwardFlag, writer);
             int weekScore = obj.weekScore;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(weekScore, writer);
             int weekAwardFlag = obj.weekAwardFlag;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(weekAwardFlag, writer);
             List<DailyTaskInfo> taskInfos = obj.taskInfos;
             if (taskInfos != null)
@@ -798,13 +798,13 @@ namespace com.quareno.got.protocol
             long daySurplusSec = obj.daySurplusSec;
             if (daySurplusSec != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(daySurplusSec, writer);
             }
             long weekSurplusSec = obj.weekSurplusSec;
             if (weekSurplusSec != 0L)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(weekSurplusSec, writer);
             }
             // lotteryFlag, id and type each cost nothing on the wire when 0. A value of 1 costs
@@ -812,19 +812,19 @@ namespace com.quareno.got.protocol
             int lotteryFlag = obj.lotteryFlag;
             if (lotteryFlag != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(lotteryFlag, writer);
             }
             int id = obj.id;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
             int type = obj.type;
             if (type != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(type, writer);
             }
             // Unknown fields captured on read are written after field 10.

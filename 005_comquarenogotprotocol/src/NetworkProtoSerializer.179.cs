@@ -4,7 +4,7 @@ namespace com.quareno.got.protocol
     /// Type model that serializes each message through explicit per-type Read and Write methods.
     /// Every message keeps unknown fields, and every enum rejects values it does not map.
     /// </summary>
-    public sealed class NetworkProtoSerializer: ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer: ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads a DailyActivityInfo, merging into instance when one is given. Fields may arrive in

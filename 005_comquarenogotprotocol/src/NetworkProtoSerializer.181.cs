@@ -20,7 +20,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AllianceLabelType value0 = obj.type;
             // The header is written before the value is checked. When the switch below throws,
             // dest already holds a field header with no value after it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
             // Only 1 through 6 are valid AllianceLabelType values on the wire. 0 is not among
             // them, so an instance whose type is 0 throws here.
             switch (value0)
@@ -48,7 +48,7 @@ namespace com.quareno.got.protocol
                     break;
             }
             global::com.quareno.got.protocol.AllianceWarTypeEnum value1 = obj.worldType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // AllianceWarTypeEnum accepts 0 through 15. Unlike type, a zero worldType is valid and
             // is written as the varint 0, giving the bytes 10 00 for field 2.
             switch (value1)
@@ -278,7 +278,7 @@ namespace com.quareno.got.protocol
             if (obj.GetType() != typeof(global::com.quareno.got.protocol.DeleteAllianceMapFlagRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DeleteAllianceMapFlagRequest), obj.GetType());
 
             global::com.quareno.got.protocol.NPCType value0 = obj.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
             // NPCType accepts 1 through 10 and 13 through 30. 0, 11 and 12 are rejected both here
             // and in Read, so the two lists must stay identical.
             switch (value0)
@@ -557,7 +557,7 @@ namespace com.quareno.got.protocol
             if (obj.GetType() != typeof(global::com.quareno.got.protocol.DeleteDiplomaticRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DeleteDiplomaticRequest), obj.GetType());
 
             long value2 = obj.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
             long value3 = obj.replyId;
             // A zero replyId is omitted, so a reader sees no field 2 and keeps the replyId its
@@ -565,7 +565,7 @@ namespace com.quareno.got.protocol
             // adds 10 07.
             if (value3 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(value3, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -607,7 +607,7 @@ namespace com.quareno.got.protocol
             // status is always written, including 0. A negative status is sign-extended to 64 bits
             // and takes ten bytes as a varint.
             int value0 = obj.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value0, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -646,7 +646,7 @@ namespace com.quareno.got.protocol
                 // for field 1.
                 foreach (int item in value1)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
@@ -670,7 +670,7 @@ namespace com.quareno.got.protocol
                         {
                             var sub_value1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // HasSubValue returns false at the end of the length-limited block.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 value1.Add(source.ReadInt32());
                             }
@@ -720,7 +720,7 @@ namespace com.quareno.got.protocol
                 }
             }
             int value2 = obj.boxesNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -780,7 +780,7 @@ namespace com.quareno.got.protocol
             // switch. The reading side must treat an absent field 1 as 1.
             if (value0 != (global::com.quareno.got.protocol.EquipSlotRefinePlanId)1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
                 // Values 2 through 8 are written. Any value outside 1 through 8, including 0,
                 // throws after the header has already been written.
                 switch (value0)

@@ -99,7 +99,7 @@ namespace com.quareno.got.protocol
             long postId = message.postId;
             // Field 1 with varint wire type gives the header byte (1 << 3) | 0 = 8. A postId of
             // 300 then follows as the two bytes 0xAC 0x02. Any negative id always takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(postId, writer);
             // Extension data gathered while reading is appended after the known fields. This is
             // what lets unknown fields survive a read-then-write round trip.
@@ -154,7 +154,7 @@ namespace com.quareno.got.protocol
             if (message.GetType() != typeof(DelPostResponse))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DelPostResponse), message.GetType());
             long postId = message.postId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(postId, writer);
             // As in the request, extension data is written after postId, so known fields always
             // come before unknown ones on the wire.
@@ -214,15 +214,15 @@ namespace com.quareno.got.protocol
             if (message.GetType() != typeof(DelPostSubReplyRequest))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DelPostSubReplyRequest), message.GetType());
             long postId = message.postId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(postId, writer);
             long replyId = message.replyId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(replyId, writer);
             long subReplyId = message.subReplyId;
             // subReplyId is field 3 in the request but field 4 in the response, a difference to
             // keep in mind when copying values between them.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(subReplyId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -303,16 +303,16 @@ namespace com.quareno.got.protocol
             if (message.GetType() != typeof(DelPostSubReplyResponse))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DelPostSubReplyResponse), message.GetType());
             long postId = message.postId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(postId, writer);
             long historianId = message.historianId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(historianId, writer);
             long replyId = message.replyId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(replyId, writer);
             long subReplyId = message.subReplyId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(subReplyId, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -405,7 +405,7 @@ namespace com.quareno.got.protocol
             if (message.GetType() != typeof(DelRequest))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DelRequest), message.GetType());
             int pos = message.pos;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -697,28 +697,28 @@ namespace com.quareno.got.protocol
             if (message.GetType() != typeof(DestinyStarChooseRewardRequest))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DestinyStarChooseRewardRequest), message.GetType());
             int season = message.season;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(season, writer);
             int roundId = message.roundId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(roundId, writer);
             // The S, A, B, C and D prize indexes use fields 3 to 7 in that order. The response
             // writer and both readers use the same numbers, so renumbering one side breaks
             // decoding on the other.
             int sRankPrizeIndex = message.SRankPrizeIndex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(sRankPrizeIndex, writer);
             int aRankPrizeIndex = message.ARankPrizeIndex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(aRankPrizeIndex, writer);
             int bRankPrizeIndex = message.BRankPrizeIndex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(bRankPrizeIndex, writer);
             int cRankPrizeIndex = message.CRankPrizeIndex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(cRankPrizeIndex, writer);
             int dRankPrizeIndex = message.DRankPrizeIndex;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(dRankPrizeIndex, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -850,43 +850,43 @@ namespace com.quareno.got.protocol
             int season = message.season;
             if (season != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(season, writer);
             }
             int roundId = message.roundId;
             if (roundId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(roundId, writer);
             }
             int sRankPrizeIndex = message.SRankPrizeIndex;
             if (sRankPrizeIndex != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(sRankPrizeIndex, writer);
             }
             int aRankPrizeIndex = message.ARankPrizeIndex;
             if (aRankPrizeIndex != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(aRankPrizeIndex, writer);
             }
             int bRankPrizeIndex = message.BRankPrizeIndex;
             if (bRankPrizeIndex != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(bRankPrizeIndex, writer);
             }
             int cRankPrizeIndex = message.CRankPrizeIndex;
             if (cRankPrizeIndex != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(cRankPrizeIndex, writer);
             }
             int dRankPrizeIndex = message.DRankPrizeIndex;
             if (dRankPrizeIndex != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(dRankPrizeIndex, writer);
             }
             // The header for field 8 as a nested message is (8 << 3) | 2 = 66. A null

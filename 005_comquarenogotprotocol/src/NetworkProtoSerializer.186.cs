@@ -98,25 +98,25 @@ namespace com.quareno.got.protocol
             // an explicit 0 and a missing field cannot be told apart after a round trip.
             if (dialogueId != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(dialogueId, writer);
             }
             int isSkip = value.isSkip;
             if (isSkip != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(isSkip, writer);
             }
             int playTime = value.playTime;
             if (playTime != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(playTime, writer);
             }
             int subId = value.subId;
             if (subId != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(subId, writer);
             }
             // Extension data goes after the known fields. Retained unknown fields are therefore
@@ -212,7 +212,7 @@ namespace com.quareno.got.protocol
             // heroId is written even when it is 0, unlike every other scalar in this file. A zero
             // hero id therefore always costs two bytes on the wire (0x08 0x00).
             int heroId = value.heroId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
             global::com.quareno.got.protocol.Dialogue dialogue = value.dialogue;
             // A null dialogue is left out. A non-null one is written as a length-delimited
@@ -327,7 +327,7 @@ namespace com.quareno.got.protocol
         }
         private static void Write(global::com.quareno.got.protocol.DialogueType value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Each member is mapped to an explicit wire number, and any other value throws.
             // Nothing outside 1 to 3 is ever written.
             switch (value)
@@ -377,7 +377,7 @@ namespace com.quareno.got.protocol
             long viewSeq = value.viewSeq;
             if (viewSeq != (long)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(viewSeq, writer);
             }
             global::com.quareno.got.protocol.AncientRuinsDigType digType = value.digType;
@@ -385,7 +385,7 @@ namespace com.quareno.got.protocol
             // for field 2.
             if (digType != global::com.quareno.got.protocol.AncientRuinsDigType.OPEN_CELL)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch (digType)
                 {
                     case global::com.quareno.got.protocol.AncientRuinsDigType.OPEN_CELL:
@@ -409,7 +409,7 @@ namespace com.quareno.got.protocol
             int gridId = value.gridId;
             if (gridId != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(gridId, writer);
             }
             // Negative coordinates are allowed but cost more. WriteInt32 sign-extends negatives to
@@ -417,25 +417,25 @@ namespace com.quareno.got.protocol
             int left = value.left;
             if (left != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(left, writer);
             }
             int top = value.top;
             if (top != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(top, writer);
             }
             int right = value.right;
             if (right != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(right, writer);
             }
             int bottom = value.bottom;
             if (bottom != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(bottom, writer);
             }
             // A null bitmap is omitted. An empty array is still written as field 8 with length 0
@@ -634,7 +634,7 @@ namespace com.quareno.got.protocol
             // other value throws.
             if (operationState != global::com.quareno.got.protocol.AncientRuinsOperationState.STATE_OPEN)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch (operationState)
                 {
                     case global::com.quareno.got.protocol.AncientRuinsOperationState.STATE_OPEN:
@@ -678,19 +678,19 @@ namespace com.quareno.got.protocol
             int conflictGridId = value.conflictGridId;
             if (conflictGridId != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(conflictGridId, writer);
             }
             int shovelCost = value.shovelCost;
             if (shovelCost != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(shovelCost, writer);
             }
             int shovelRefund = value.shovelRefund;
             if (shovelRefund != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(shovelRefund, writer);
             }
             // 64-bit counters are written with WriteInt64, and zero is omitted like the other
@@ -698,7 +698,7 @@ namespace com.quareno.got.protocol
             long shovelCount = value.shovelCount;
             if (shovelCount != (long)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(shovelCount, writer);
             }
             // 0 is omitted, so a response with no cooldown set and one with cooldownEndTime 0 are
@@ -706,19 +706,19 @@ namespace com.quareno.got.protocol
             long cooldownEndTime = value.cooldownEndTime;
             if (cooldownEndTime != (long)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(cooldownEndTime, writer);
             }
             int openedCount = value.openedCount;
             if (openedCount != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(openedCount, writer);
             }
             int totalCount = value.totalCount;
             if (totalCount != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(totalCount, writer);
             }
             global::com.quareno.got.protocol.AncientRuinsPhase phase = value.phase;
@@ -726,7 +726,7 @@ namespace com.quareno.got.protocol
             // anything else throws.
             if (phase != global::com.quareno.got.protocol.AncientRuinsPhase.IN_PROGRESS)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 switch (phase)
                 {
                     case global::com.quareno.got.protocol.AncientRuinsPhase.IN_PROGRESS:
@@ -756,13 +756,13 @@ namespace com.quareno.got.protocol
             int consumedShovelCount = value.consumedShovelCount;
             if (consumedShovelCount != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(consumedShovelCount, writer);
             }
             long consumedBlackDiamondCount = value.consumedBlackDiamondCount;
             if (consumedBlackDiamondCount != (long)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(consumedBlackDiamondCount, writer);
             }
             int cappedItemCount = value.cappedItemCount;
@@ -770,7 +770,7 @@ namespace com.quareno.got.protocol
             {
                 // Field 15 is the highest number whose header fits in one byte (0x78). A field 16
                 // would need two header bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(cappedItemCount, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

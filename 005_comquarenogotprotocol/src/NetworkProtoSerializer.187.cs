@@ -326,32 +326,32 @@ namespace com.quareno.got.protocol
                 // The header is one byte here: (1 << 3) | 0 = 8 for field 1 as a varint. For
                 // example, an id of 300 follows as the two bytes AC 02. Negative values take ten
                 // bytes, because int32 is sign-extended to 64 bits.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             // Only true is written; false is represented by the field being absent.
             bool flag = value.isCross;
             if (flag)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
             }
             int num2 = value.mineConfigId;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             }
             long num3 = value.time;
             if (num3 != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
             }
             bool flag2 = value.isAtt;
             if (flag2)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
             }
             string text = value.playerName;
@@ -367,7 +367,7 @@ namespace com.quareno.got.protocol
             long num4 = value.playerWorldId;
             if (num4 != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
             }
             string text2 = value.playerAllianceCode;
@@ -379,7 +379,7 @@ namespace com.quareno.got.protocol
             bool flag3 = value.isWin;
             if (flag3)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag3, dest);
             }
             string text3 = value.playerIcon;
@@ -391,13 +391,13 @@ namespace com.quareno.got.protocol
             bool flag4 = value.isPlayer;
             if (flag4)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag4, dest);
             }
             bool flag5 = value.isRead;
             if (flag5)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag5, dest);
             }
             bool flag6 = value.canRead;
@@ -405,7 +405,7 @@ namespace com.quareno.got.protocol
             {
                 // Field numbers up to 15 keep a one-byte header; field 13 gives (13 << 3) | 0 =
                 // 104.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag6, dest);
             }
             // Unknown fields kept from an earlier read are emitted last, after all known fields,
@@ -709,7 +709,7 @@ namespace com.quareno.got.protocol
             num = value.time;
             if (num != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -779,7 +779,7 @@ namespace com.quareno.got.protocol
             // Unlike most fields here, id is written even when it is zero, so field 1 is always
             // present on the wire. A request with id 0 produces the bytes 08 00.
             int id = value.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
@@ -829,7 +829,7 @@ namespace com.quareno.got.protocol
             int num = value.id;
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             com.quareno.got.protocol.EmailSummary report = value.report;
@@ -910,15 +910,15 @@ namespace com.quareno.got.protocol
             }
             int grid = value.grid;
             // Written unconditionally: a grid of 0 still produces the bytes 08 00.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(grid, dest);
             int level = value.level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
             long endTime = value.endTime;
             if (endTime != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
             }
             com.quareno.got.protocol.TreasureTeamBrief teamBrief = value.teamBrief;
@@ -933,12 +933,12 @@ namespace com.quareno.got.protocol
             }
             // page is field 5 and is written unconditionally, between the optional fields 4 and 6.
             int page = value.page;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(page, dest);
             shieldFinishTime = value.shieldFinishTime;
             if (shieldFinishTime != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(shieldFinishTime, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);

@@ -126,7 +126,7 @@ namespace com.quareno.got.protocol
             // Field 1 with varint wire type gives the tag byte (1 << 3) | 0 = 0x08. A count of 0
             // is therefore encoded as the two bytes 08 00. A negative count takes ten bytes, since
             // int32 varints are sign-extended to 64 bits.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(count, writer);
             // Extension data goes after the known fields. Protobuf readers accept fields in any
             // order, so this placement does not change how the message is read.
@@ -490,7 +490,7 @@ namespace com.quareno.got.protocol
             // The wire values of the type are not contiguous: 1, 2, 3, 4, 7, 9, 10 and 11. Values
             // 5, 6 and 8 and zero have no member here. Any remap must also be changed in both Read
             // methods and in the standalone enum writer below.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (type)
             {
                 case DisplayAssetType.DYNAMIC_ASSET:
@@ -551,14 +551,14 @@ namespace com.quareno.got.protocol
             // num is always written, even when zero. Zero costs two bytes (0x18 0x00) and makes
             // the field present on the wire.
             long num = obj.num;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(num, writer);
             long extraNum = obj.extraNum;
             // A zero extraNum is not written. The reader then leaves extraNum at the instance's
             // current value rather than setting it to 0.
             if (extraNum != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(extraNum, writer);
             }
             string uid = obj.uid;
@@ -573,7 +573,7 @@ namespace com.quareno.got.protocol
             // Only true is written, as 0x30 0x01. False leaves field 6 absent.
             if (mark)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(mark, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -835,7 +835,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(DisplayAssetType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case DisplayAssetType.DYNAMIC_ASSET:
@@ -946,23 +946,23 @@ namespace com.quareno.got.protocol
             int positionId = obj.positionId;
             // Tag bytes for fields 1 to 4 are 0x08, 0x10, 0x18 and 0x20. A building with every
             // value at zero still costs eight bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(positionId, writer);
             int buildingId = obj.buildingId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(buildingId, writer);
             int level = obj.level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(level, writer);
             int lockStat = obj.lockStat;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lockStat, writer);
             int honorLevel = obj.honorLevel;
             // A zero honorLevel is omitted. On read, the instance then keeps its existing
             // honorLevel.
             if (honorLevel != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(honorLevel, writer);
             }
             global::System.Collections.Generic.List<IntPair> adviserInfo = obj.adviserInfo;
@@ -1108,7 +1108,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(DisplayEventDoingType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case DisplayEventDoingType.STATUS_DOING:

@@ -652,7 +652,7 @@ namespace com.quareno.got.protocol
                             // StartSubItem/EndSubItem bounds. The element reader then stops at the
                             // element's length prefix rather than at the end of the enclosing
                             // message.
-                            com.quareno.got.protocol.DragonSkill item = Read(null,reader);
+                            com.quareno.got.protocol.DragonSkill item = Read((com.quareno.got.protocol.DragonSkill)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token,reader);
                             list.Add(item);
                         }
@@ -731,7 +731,7 @@ namespace com.quareno.got.protocol
                         {
                             List<com.quareno.got.protocol.DragonSoulStoneInfo> list = stonesRef;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.DragonSoulStoneInfo item = Read(null,reader);
+                            com.quareno.got.protocol.DragonSoulStoneInfo item = Read((com.quareno.got.protocol.DragonSoulStoneInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token,reader);
                             list.Add(item);
                         }
@@ -754,7 +754,7 @@ namespace com.quareno.got.protocol
                         {
                             List<com.quareno.got.protocol.DragonDressBase> list = dragonDressInfoRef;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.DragonDressBase item = Read(null,reader);
+                            com.quareno.got.protocol.DragonDressBase item = Read((com.quareno.got.protocol.DragonDressBase)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token,reader);
                             list.Add(item);
                         }
@@ -777,7 +777,7 @@ namespace com.quareno.got.protocol
                         {
                             List<com.quareno.got.protocol.DragonSlotNum> list = slotNumRef;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.DragonSlotNum item = Read(null,reader);
+                            com.quareno.got.protocol.DragonSlotNum item = Read((com.quareno.got.protocol.DragonSlotNum)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token,reader);
                             list.Add(item);
                         }
@@ -800,7 +800,7 @@ namespace com.quareno.got.protocol
                         {
                             List<com.quareno.got.protocol.DragonBaseParam> list = baseParamRef;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.DragonBaseParam item = Read(null,reader);
+                            com.quareno.got.protocol.DragonBaseParam item = Read((com.quareno.got.protocol.DragonBaseParam)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token,reader);
                             list.Add(item);
                         }
@@ -847,7 +847,7 @@ namespace com.quareno.got.protocol
                         {
                             List<com.quareno.got.protocol.DragonSoulStoneInfo> list = rtsStonesRef;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.DragonSoulStoneInfo item = Read(null,reader);
+                            com.quareno.got.protocol.DragonSoulStoneInfo item = Read((com.quareno.got.protocol.DragonSoulStoneInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token,reader);
                             list.Add(item);
                         }
@@ -882,7 +882,7 @@ namespace com.quareno.got.protocol
                         {
                             List<com.quareno.got.protocol.DragonTalentInfo> list = talentsRef;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.DragonTalentInfo item = Read(null,reader);
+                            com.quareno.got.protocol.DragonTalentInfo item = Read((com.quareno.got.protocol.DragonTalentInfo)null, reader);
                             // EndSubItem closes the element's bounds so the outer loop resumes at
                             // the next header of the enclosing DragonInfo.
                             ProtoBuf.ProtoReader.EndSubItem(token,reader);
@@ -919,7 +919,7 @@ namespace com.quareno.got.protocol
                         {
                             List<com.quareno.got.protocol.DragonGamePlayInfo> list = gamePlayInfoRef;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.DragonGamePlayInfo item = Read(null,reader);
+                            com.quareno.got.protocol.DragonGamePlayInfo item = Read((com.quareno.got.protocol.DragonGamePlayInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token,reader);
                             list.Add(item);
                         }

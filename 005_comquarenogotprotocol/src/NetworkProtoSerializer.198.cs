@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 namespace com.quareno.got.protocol {
-	public sealed class NetworkProtoSerializer : TypeModel {
+	public sealed partial class NetworkProtoSerializer : TypeModel {
 		private static void Write(global::com.quareno.got.protocol.DragonShareRequest obj, ProtoWriter writer) {
 			// Only the exact type is accepted; a subclass would carry fields this writer does not
 			// know, so it is rejected instead of being written incompletely.
@@ -11,14 +11,14 @@ namespace com.quareno.got.protocol {
 			// explicitly. Field 3 is skipped when it is 0, and the reader then leaves the default,
 			// so 0 and "absent" read back the same.
 			int val = obj.dragonId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 			int val0 = obj.channel;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val0, writer);
 			long val1 = obj.targetPlayerId;
 			if (val1 != default(long)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(val1, writer);
 			}
 			// Unknown fields captured by Read are written back after the known ones, so a message
@@ -119,16 +119,16 @@ namespace com.quareno.got.protocol {
 		private static void Write(global::com.quareno.got.protocol.DragonSimpleInfo obj, ProtoWriter writer) {
 			if ((object)(((object)obj).GetType()) != (object)(typeof(global::com.quareno.got.protocol.DragonSimpleInfo))) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonSimpleInfo), ((object)obj).GetType());
 			int val = obj.pos;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 			int val0 = obj.dragonId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val0, writer);
 			int val1 = obj.level;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val1, writer);
 			int val2 = obj.rank;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val2, writer);
 			string val3 = obj.name;
 			// Null and "" are both omitted. Either one reads back as an unset name, and the reader
@@ -157,7 +157,7 @@ namespace com.quareno.got.protocol {
 			}
 			int val4 = obj.addExp;
 			if (val4 != default(int)) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val4, writer);
 			}
 			System.Collections.Generic.List<global::com.quareno.got.protocol.DragonBattleSkill> list1 = obj.battleSkill;
@@ -178,7 +178,7 @@ namespace com.quareno.got.protocol {
 			// they fall into extension data on read.
 			long val5 = obj.power;
 			if (val5 != default(long)) {
-				ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(val5, writer);
 			}
 			ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -357,21 +357,21 @@ namespace com.quareno.got.protocol {
 		private static void Write(global::com.quareno.got.protocol.DragonSkill obj, ProtoWriter writer) {
 			if ((object)(((object)obj).GetType()) != (object)(typeof(global::com.quareno.got.protocol.DragonSkill))) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonSkill), ((object)obj).GetType());
 			int val = obj.skillId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 			// cdEndTime is always written, even when 0, unlike effectEndTime and blessingSkill,
 			// which are omitted at their defaults.
 			long val0 = obj.cdEndTime;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val0, writer);
 			long val1 = obj.effectEndTime;
 			if (val1 != default(long)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(val1, writer);
 			}
 			int val2 = obj.blessingSkill;
 			if (val2 != default(int)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val2, writer);
 			}
 			ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -448,7 +448,7 @@ namespace com.quareno.got.protocol {
 			// 08 03 08 05, while the packed form that the reader also accepts is 0A 02 03 05.
 			System.Collections.Generic.List<int> list = obj.types;
 			if (list != null) foreach (var subItem in list) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(subItem, writer);
 			}
 			ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -472,7 +472,7 @@ namespace com.quareno.got.protocol {
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							// HasSubValue stops when the block's declared length is used up, so an
 							// empty packed block adds nothing.
-							while (ProtoReader.HasSubValue(WireType.Varint, reader))
+							while (ProtoReader.HasSubValue(WireType.Variant, reader))
 								list.Add(reader.ReadInt32());
 							ProtoReader.EndSubItem(token, reader);
 						} else {
@@ -504,7 +504,7 @@ namespace com.quareno.got.protocol {
 			if ((object)(((object)obj).GetType()) != (object)(typeof(global::com.quareno.got.protocol.DragonSkillConditionSaveResponse))) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonSkillConditionSaveResponse), ((object)obj).GetType());
 			System.Collections.Generic.List<int> list = obj.types;
 			if (list != null) foreach (var subItem in list) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(subItem, writer);
 			}
 			ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -523,7 +523,7 @@ namespace com.quareno.got.protocol {
 						if (list == null) list = new System.Collections.Generic.List<int>();
 						if (reader.WireType == WireType.String) { // packed
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Varint, reader))
+							while (ProtoReader.HasSubValue(WireType.Variant, reader))
 								list.Add(reader.ReadInt32());
 							ProtoReader.EndSubItem(token, reader);
 						} else {
@@ -664,7 +664,7 @@ namespace com.quareno.got.protocol {
 			// DS_BOOK_TAB_REBIRTH is treated as the default and is not written, so a page whose
 			// stoneType is REBIRTH carries no field 1.
 			if (val != global::com.quareno.got.protocol.DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBIRTH) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				switch (val) {
 					case global::com.quareno.got.protocol.DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBIRTH: ProtoWriter.WriteInt32(1, writer); break;
 					case global::com.quareno.got.protocol.DragonSkillHandBookPageTagEnum.DS_BOOK_TAB_REBORN: ProtoWriter.WriteInt32(2, writer); break;

@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
         /// any other value.
         /// </summary>
         static void Write(DragonSkillHandBookPageTagEnum value, ProtoWriter writer) 
-        { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         { default: { ProtoWriter.ThrowEnumException(writer, value); break; }
             case DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT: { ProtoWriter.WriteInt32((Int32)1, writer); break; }
@@ -61,7 +61,7 @@ namespace com.quareno.got.protocol
             // AWAKE_STONE_KNIGHT is never written, so a reader finds field 1 absent and leaves
             // stoneType as a new instance holds it. The round trip gives KNIGHT back only if that
             // starting value is KNIGHT.
-            var token = instance.stoneType; if (token != DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            var token = instance.stoneType; if (token != DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                                                                             switch (token) { default: { ProtoWriter.ThrowEnumException(writer, token); break; }
                 case DragonSkillHandBookPageTagEnum.AWAKE_STONE_KNIGHT: { ProtoWriter.WriteInt32((Int32)1, writer); break; }
                 case DragonSkillHandBookPageTagEnum.AWAKE_STONE_WIZARD: { ProtoWriter.WriteInt32((Int32)2, writer); break; }
@@ -90,10 +90,10 @@ namespace com.quareno.got.protocol
         /// </summary>
         static void Write(DragonSkillHandBookSubInfo instance, ProtoWriter writer) 
         { if (instance.GetType() != typeof(DragonSkillHandBookSubInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(DragonSkillHandBookSubInfo), instance.GetType()); var token = instance.subId;
-            if (token != default(Int32)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(token, writer); } 
+            if (token != default(Int32)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(token, writer); } 
             // Written unpacked, each id under its own field-2 header. An id of 0 is still written,
             // unlike subId, which is skipped at 0. A null list writes nothing.
-            var list = instance.itemId; if (list != null) foreach (var z in list) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(z, writer); }
+            var list = instance.itemId; if (list != null) foreach (var z in list) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(z, writer); }
             ProtoWriter.AppendExtensionData(instance, writer); }
         static DragonSkillHandBookSubInfo Read(DragonSkillHandBookSubInfo instance, ProtoReader reader) 
         { int i; while ((i = reader.ReadFieldHeader()) > 0)
@@ -111,7 +111,7 @@ namespace com.quareno.got.protocol
                                 do { list.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(lastField));
                             }
                             else { token = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader)) { list.Add(reader.ReadInt32()); } ProtoReader.EndSubItem(token, reader); } break; } } }
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader)) { list.Add(reader.ReadInt32()); } ProtoReader.EndSubItem(token, reader); } break; } } }
             if (instance == null) { instance = new DragonSkillHandBookSubInfo(); ProtoReader.NoteObject(instance, reader); } return instance; }
         static void Write(DragonSkillHandBookTask instance, ProtoWriter writer) { if (instance.GetType() != typeof(DragonSkillHandBookTask)) TypeModel.ThrowUnexpectedSubtype(typeof(DragonSkillHandBookTask), instance.GetType());
             // Each page task is its own length-delimited field-1 entry. A null list writes
@@ -132,13 +132,13 @@ namespace com.quareno.got.protocol
         { if (instance.GetType() != typeof(DragonSkillHandBookTaskDetail)) TypeModel.ThrowUnexpectedSubtype(typeof(DragonSkillHandBookTaskDetail), instance.GetType());
             // Zero values of taskId, process and finishNum are omitted. On read an absent field
             // leaves the value a new instance starts with.
-            var token = instance.taskId; if (token != default(Int32)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(token, writer); }
-            var token2 = instance.process; if (token2 != default(Int64)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt64(token2, writer); }
+            var token = instance.taskId; if (token != default(Int32)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(token, writer); }
+            var token2 = instance.process; if (token2 != default(Int64)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt64(token2, writer); }
             var token3 = instance.finishNum;
-            if (token3 != default(Int64)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt64(token3, writer); } var token4 = instance.taskStatus;
+            if (token3 != default(Int64)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt64(token3, writer); } var token4 = instance.taskStatus;
             // Same rule as stoneType: TASK_STATUS_NOT_COMPLETE is left off the wire, and Read
             // keeps whatever taskStatus a new DragonSkillHandBookTaskDetail starts with.
-            if (token4 != DragonSkillHandBookTaskStatus.TASK_STATUS_NOT_COMPLETE) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); 
+            if (token4 != DragonSkillHandBookTaskStatus.TASK_STATUS_NOT_COMPLETE) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); 
                 switch (token4) { default: { ProtoWriter.ThrowEnumException(writer, token4); break; }
                     case DragonSkillHandBookTaskStatus.TASK_STATUS_NOT_COMPLETE: { ProtoWriter.WriteInt32((Int32)1, writer); break; }
                     case DragonSkillHandBookTaskStatus.TASK_STATUS_COMPLETE: { ProtoWriter.WriteInt32((Int32)2, writer); break; }
@@ -163,7 +163,7 @@ namespace com.quareno.got.protocol
         /// This standalone status writer always emits field 1, with wire values 1 to 3.
         /// </summary>
         static void Write(DragonSkillHandBookTaskStatus value, ProtoWriter writer)
-        { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             { default: { ProtoWriter.ThrowEnumException(writer, value); break; }
                 case DragonSkillHandBookTaskStatus.TASK_STATUS_NOT_COMPLETE: { ProtoWriter.WriteInt32((Int32)1, writer); break; }
@@ -178,10 +178,10 @@ namespace com.quareno.got.protocol
         { if (instance.GetType() != typeof(DragonSkillRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(DragonSkillRequest), instance.GetType()); var token = instance.dragonId;
             // dragonId and skillId are written even when 0, so the receiver always sees both
             // fields. Only param1 is omitted at 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(token, writer); var token2 = instance.skillId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(token2, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(token, writer); var token2 = instance.skillId;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(token2, writer);
             // param1 is omitted at 0, unlike the two ids before it.
-            var token3 = instance.param1; if (token3 != default(Int64)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt64(token3, writer); }
+            var token3 = instance.param1; if (token3 != default(Int64)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt64(token3, writer); }
             ProtoWriter.AppendExtensionData(instance, writer); }
         static DragonSkillRequest Read(DragonSkillRequest instance, ProtoReader reader) 
         { int i; while ((i = reader.ReadFieldHeader()) > 0) 
@@ -212,12 +212,12 @@ namespace com.quareno.got.protocol
             // DragonSlotNumEnum maps only NORMAL to wire value 1, and NORMAL is the value skipped
             // here. So field 1 is never emitted, and any other value of @enum reaches the default
             // branch and throws.
-            if (token != DragonSlotNumEnum.DRAGON_SLOT_NUM_ENUM_NORMAL) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            if (token != DragonSlotNumEnum.DRAGON_SLOT_NUM_ENUM_NORMAL) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                                                                                 switch (token) { default: { ProtoWriter.ThrowEnumException(writer, token); break; }
                                                               case DragonSlotNumEnum.DRAGON_SLOT_NUM_ENUM_NORMAL: { ProtoWriter.WriteInt32((Int32)1, writer); break; } } }
             var token2 = instance.unlock;
-            if (token2 != default(Int32)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(token2, writer); }
-            var token3 = instance.allNum; if (token3 != default(Int32)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(token3, writer); }
+            if (token2 != default(Int32)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(token2, writer); }
+            var token3 = instance.allNum; if (token3 != default(Int32)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(token3, writer); }
             ProtoWriter.AppendExtensionData(instance, writer); }
         static DragonSlotNum Read(DragonSlotNum instance, ProtoReader reader)
         { int i; var token = default(DragonSlotNumEnum); while ((i = reader.ReadFieldHeader()) > 0)
@@ -231,7 +231,7 @@ namespace com.quareno.got.protocol
                 case 3: { if (instance == null) { instance = new DragonSlotNum(); ProtoReader.NoteObject(instance, reader); } var token6 = reader.ReadInt32(); instance.allNum = token6; break; } } }
             if (instance == null) { instance = new DragonSlotNum(); ProtoReader.NoteObject(instance, reader); } return instance; }
         static void Write(DragonSlotNumEnum value, ProtoWriter writer)
-        { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // NORMAL is the only value with a wire number (1), and every other value throws.
             switch (value) { case DragonSlotNumEnum.DRAGON_SLOT_NUM_ENUM_NORMAL: { ProtoWriter.WriteInt32((Int32)1, writer); break; } default: { ProtoWriter.ThrowEnumException(writer, value); break; } } }
         static DragonSlotNumEnum Read(DragonSlotNumEnum value, ProtoReader reader)

@@ -15,31 +15,31 @@ namespace com.quareno.got.protocol {
 			if (((object)instance).GetType()!=typeof(global::com.quareno.got.protocol.EffectElement))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.EffectElement), ((object)instance).GetType());
 			// elementId is written even when it is 0.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.elementId, dest);
 			int tmp3 = instance.amount;
 			if(tmp3 != ((int)(0))) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 			}
 			int tmp4 = instance.skillId;
 			if(tmp4 != ((int)(0))) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
 			}
 			int tmp5 = instance.subId;
 			if(tmp5 != ((int)(0))) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
 			}
 			long tmp6 = instance.sourceMarch;
 			if(tmp6 != ((long)(0L))) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(tmp6, dest);
 			}
 			long tmp7 = instance.castPlayerId;
 			if(tmp7 != ((long)(0L))) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(tmp7, dest);
 			}
 			// Written unpacked, with one header per value; a null or empty list writes nothing.
@@ -48,7 +48,7 @@ namespace com.quareno.got.protocol {
 			if(tmpList8 != null) {
 				for (int tmpLoop8 = 0; tmpLoop8 < tmpList8.Count; tmpLoop8++) {
 					int tmpLoopVal8 = ((int)tmpList8[tmpLoop8]);
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(tmpLoopVal8, dest);
 				}
 			}
@@ -143,7 +143,7 @@ namespace com.quareno.got.protocol {
 						if(source.WireType == ProtoBuf.WireType.String)
 						{
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+							while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 								tmplist.Add(source.ReadInt32());
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						}

@@ -8,7 +8,7 @@ namespace com.quareno.got.protocol {
 	/// labels of the matching Read, because those numbers are all the two sides share on the wire.
 	/// Renumbering a field breaks exchange with any peer still using the old number.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+	public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
 
 		/// <summary>
 		/// Reads fields until ReadFieldHeader returns 0 at the end of the current message. If value

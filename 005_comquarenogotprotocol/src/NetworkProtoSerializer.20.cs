@@ -118,7 +118,7 @@ namespace com.quareno.got.protocol
 						List<ChatMessage> list = value;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Passing null makes each item a fresh instance instead of reusing one.
-						ChatMessage item = Read(null, reader);
+						ChatMessage item = Read((ChatMessage)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list.Add(item);
 					}
@@ -187,7 +187,7 @@ namespace com.quareno.got.protocol
 					{
 						List<ChatGroupBaseInfo> list = value;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						ChatGroupBaseInfo item = Read(null, reader);
+						ChatGroupBaseInfo item = Read((ChatGroupBaseInfo)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list.Add(item);
 					}
@@ -286,7 +286,7 @@ namespace com.quareno.got.protocol
 					{
 						List<DisplayCityBuilding> list = value;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						DisplayCityBuilding item = Read(null, reader);
+						DisplayCityBuilding item = Read((DisplayCityBuilding)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list.Add(item);
 					}
@@ -409,7 +409,7 @@ namespace com.quareno.got.protocol
 					{
 						List<ForceItem> list = value;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						ForceItem item = Read(null, reader);
+						ForceItem item = Read((ForceItem)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list.Add(item);
 					}
@@ -508,7 +508,7 @@ namespace com.quareno.got.protocol
 					{
 						List<SurpriseGiftInfo> list = value;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						SurpriseGiftInfo item = Read(null, reader);
+						SurpriseGiftInfo item = Read((SurpriseGiftInfo)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list.Add(item);
 					}
@@ -607,7 +607,7 @@ namespace com.quareno.got.protocol
 					{
 						List<HostingInfo> list = value;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						HostingInfo item = Read(null, reader);
+						HostingInfo item = Read((HostingInfo)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list.Add(item);
 					}

@@ -180,7 +180,7 @@ namespace com.quareno.got.protocol
 			int num = DragonStonePresetSingleDragonInfo_InputObj.dragonId;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 			// Only true is written. Absence means false to a reader whose object starts at the
@@ -188,7 +188,7 @@ namespace com.quareno.got.protocol
 			bool flag = DragonStonePresetSingleDragonInfo_InputObj.isRts;
 			if (flag)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(flag, writer);
 			}
 			List<IntToLongPair> stonePair = DragonStonePresetSingleDragonInfo_InputObj.stonePair;
@@ -308,7 +308,7 @@ namespace com.quareno.got.protocol
 			// index is written even when it is zero, so this request always carries field 1 on the
 			// wire.
 			int index = DragonStonePresetUseRequest_InputObj.index;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(index, writer);
 			ProtoWriter.AppendExtensionData(DragonStonePresetUseRequest_InputObj, writer);
 		}
@@ -361,7 +361,7 @@ namespace com.quareno.got.protocol
 			int num = DragonStonePresetUseResponse_InputObj.index;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 			ProtoWriter.AppendExtensionData(DragonStonePresetUseResponse_InputObj, writer);
@@ -422,7 +422,7 @@ namespace com.quareno.got.protocol
 			// dragonId is always written as field 2, even when it is zero. The reader accepts
 			// fields 1 and 2 in either order.
 			int dragonId = DragonStoneRemovedResponse_InputObj.dragonId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dragonId, writer);
 			ProtoWriter.AppendExtensionData(DragonStoneRemovedResponse_InputObj, writer);
 		}
@@ -495,13 +495,13 @@ namespace com.quareno.got.protocol
 			}
 			// stoneId is always written as a varint. A negative long takes the full 10 bytes.
 			long stoneId = DragonStoneRemoveRequest_InputObj.stoneId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(stoneId, writer);
 			// isRtsOp appears on the wire only when it is true.
 			bool flag = DragonStoneRemoveRequest_InputObj.isRtsOp;
 			if (flag)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(flag, writer);
 			}
 			ProtoWriter.AppendExtensionData(DragonStoneRemoveRequest_InputObj, writer);
@@ -566,7 +566,7 @@ namespace com.quareno.got.protocol
 			}
 			// targetStone is always written, zero included.
 			long targetStone = DragonStoneResetLevelRequest_InputObj.targetStone;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(targetStone, writer);
 			ProtoWriter.AppendExtensionData(DragonStoneResetLevelRequest_InputObj, writer);
 		}
@@ -746,10 +746,10 @@ namespace com.quareno.got.protocol
 			// Both fields are always written, zero included. A negative int32 is sign-extended to
 			// a 10-byte varint, so a level of -1 takes 10 bytes after its header.
 			int stoneItemId = DragonStoneSimpleInfo_InputObj.stoneItemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(stoneItemId, writer);
 			int level = DragonStoneSimpleInfo_InputObj.level;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level, writer);
 			ProtoWriter.AppendExtensionData(DragonStoneSimpleInfo_InputObj, writer);
 		}
@@ -814,13 +814,13 @@ namespace com.quareno.got.protocol
 			// All three purchase fields are always written, including zeros, as varints with
 			// header bytes 0x08, 0x10 and 0x18.
 			int exchangeType = DragonStoneStorePurchaseRequest_InputObj.exchangeType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(exchangeType, writer);
 			int exchangeId = DragonStoneStorePurchaseRequest_InputObj.exchangeId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(exchangeId, writer);
 			int exchangeTimes = DragonStoneStorePurchaseRequest_InputObj.exchangeTimes;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(exchangeTimes, writer);
 			ProtoWriter.AppendExtensionData(DragonStoneStorePurchaseRequest_InputObj, writer);
 		}
@@ -911,7 +911,7 @@ namespace com.quareno.got.protocol
 			}
 			// exchangedTimes is always written as field 2, even when it is zero.
 			int exchangedTimes = DragonStoneStorePurchaseResponse_InputObj.exchangedTimes;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(exchangedTimes, writer);
 			ProtoWriter.AppendExtensionData(DragonStoneStorePurchaseResponse_InputObj, writer);
 		}

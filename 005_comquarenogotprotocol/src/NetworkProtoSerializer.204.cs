@@ -103,13 +103,13 @@ namespace com.quareno.got.protocol
             int num = instance.id;
             // The header is (field << 3) | wire type, so field 1 as a varint is the single byte
             // 0x08 and field 2 is 0x10. A value of 300 then follows as 0xAC 0x02.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Both fields are written even when zero, so reading into an existing instance always
             // overwrites them. A negative int32 is sign-extended to a ten-byte varint: -1 takes
             // the header byte plus ten bytes.
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -177,7 +177,7 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonTravelEndRequest), instance.GetType());
             }
             int num = instance.dragonId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -228,7 +228,7 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonTravelEndResponse), instance.GetType());
             }
             int num = instance.dragonId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -277,7 +277,7 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonTravelGetRewardRequest), instance.GetType());
             }
             int num = instance.dragonId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -326,7 +326,7 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonTravelGetRewardResponse), instance.GetType());
             }
             int num = instance.dragonId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -375,7 +375,7 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonTravelInfoRequest), instance.GetType());
             }
             int num = instance.dragonId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -498,10 +498,10 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonTravelRequest), instance.GetType());
             }
             int num = instance.dragonId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.areaId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -623,7 +623,7 @@ namespace com.quareno.got.protocol
         {
             // The header is written once, before the switch, and each case writes only the value.
             // For example, Fire goes out as 0x08 0x02.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
                 // The wire numbers are fixed as Ice=1, Fire=2, Wolf=3, and Read maps the same
@@ -679,10 +679,10 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DragonUnsealRequest), instance.GetType());
             }
             int num = instance.skinId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.pos;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -752,14 +752,14 @@ namespace com.quareno.got.protocol
             bool flag2 = num != 0;
             if (flag2)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             int num2 = instance.pos;
             bool flag3 = num2 != 0;
             if (flag3)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             }
             // isUnseal is sent only when true. With header 0x18, the whole field is the two bytes
@@ -767,7 +767,7 @@ namespace com.quareno.got.protocol
             bool flag4 = instance.isUnseal;
             if (flag4)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag4, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -850,7 +850,7 @@ namespace com.quareno.got.protocol
             // with ReadInt64, and both sides must keep the 64-bit width for ids above
             // int.MaxValue.
             long num = instance.tid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             global::com.quareno.got.protocol.TroopTarget target = instance.target;
             // target is optional. When it is null, field 2 is not written, and the reader then
@@ -933,12 +933,12 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.DrawBoxRequest), instance.GetType());
             }
             int num = instance.boxId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             // type is a plain int, not an enum, so neither side checks its range and any value
             // passes through.
             int num2 = instance.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

@@ -18,10 +18,10 @@ namespace com.quareno.got.protocol
 			}
 			// Required-style field: written even when zero, unlike the optional fields elsewhere
 			// in this class.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			int val10 = P_0.boxId;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val10, P_1);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			int val11 = P_0.type;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val11, P_1);
 			// Unknown fields kept while reading are written again after the known ones. A message
@@ -76,10 +76,10 @@ namespace com.quareno.got.protocol
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DrawDiplomaticTaskRequest), P_0.GetType());
 			}
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			int val37 = P_0.influence_id;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val37, P_1);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			int val38 = P_0.task_id;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val38, P_1);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -187,7 +187,7 @@ namespace com.quareno.got.protocol
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DrawNKInvadeRewardRequest), P_0.GetType());
 			}
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			int val136 = P_0.stage;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val136, P_1);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -228,7 +228,7 @@ namespace com.quareno.got.protocol
 			}
 			// Only field 2 is modelled. A field 1 from a peer goes to extension data and is
 			// written back after rewardFlag.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			// rewardFlag goes out as a plain varint. A negative value takes the full ten bytes.
 			long val76 = P_0.rewardFlag;
 			global::ProtoBuf.ProtoWriter.WriteInt64(val76, P_1);
@@ -272,13 +272,13 @@ namespace com.quareno.got.protocol
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DrawPlayerKnightTaskRequest), P_0.GetType());
 			}
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			int val108 = P_0.taskType;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val108, P_1);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			int val109 = P_0.taskId;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val109, P_1);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 			KnightTypeEnum val110 = P_0.type;
 			// Only the three listed members map to wire values 0, 1 and 2. Any other value, such
 			// as an integer cast to KnightTypeEnum, throws instead of being written.
@@ -302,7 +302,7 @@ namespace com.quareno.got.protocol
 			// absent one look the same.
 			if (val111 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val111, P_1);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -486,7 +486,7 @@ namespace com.quareno.got.protocol
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DrawRecruitBoxRequest), P_0.GetType());
 			}
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			int val123 = P_0.boxId;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val123, P_1);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -525,7 +525,7 @@ namespace com.quareno.got.protocol
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DrawRecruitBoxResponse), P_0.GetType());
 			}
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			int val40 = P_0.boxId;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val40, P_1);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -565,10 +565,10 @@ namespace com.quareno.got.protocol
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DrawTaskRequest), P_0.GetType());
 			}
 			// playerId is a 64-bit varint. For example, 300 encodes as the two bytes 0xAC 0x02.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			long val131 = P_0.playerId;
 			global::ProtoBuf.ProtoWriter.WriteInt64(val131, P_1);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			int val132 = P_0.taskId;
 			global::ProtoBuf.ProtoWriter.WriteInt32(val132, P_1);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -618,7 +618,7 @@ namespace com.quareno.got.protocol
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DrawTaskResponse), P_0.GetType());
 			}
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			long val72 = P_0.playerId;
 			global::ProtoBuf.ProtoWriter.WriteInt64(val72, P_1);
 			// playerId is always written, while taskInfo is written only when set.
@@ -692,13 +692,13 @@ namespace com.quareno.got.protocol
 			int num = P_0.conditionId;
 			if (num != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
 			}
 			int num2 = P_0.dropTimes;
 			if (num2 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -751,10 +751,10 @@ namespace com.quareno.got.protocol
 			}
 			// Both values are unsigned. For example, 3000000000 stays positive and encodes as a
 			// five-byte varint.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			uint val6 = P_0.itemId;
 			global::ProtoBuf.ProtoWriter.WriteUInt32(val6, P_1);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			uint val7 = P_0.count;
 			global::ProtoBuf.ProtoWriter.WriteUInt32(val7, P_1);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);

@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol {
       {
         // emailId is written even when it is zero, so field 1 is always on the wire.
         num = instance.emailId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       {
@@ -83,7 +83,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(EmailDisplayItem value, global::ProtoBuf.ProtoWriter dest)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value)        {case EmailDisplayItem.TYPE_TEXT:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
@@ -338,22 +338,22 @@ namespace com.quareno.got.protocol {
       int token3;
       {
         token0 = instance.configId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(token0, dest);
       }
       {
         token1 = instance.oriNum;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(token1, dest);
       }
       {
         token2 = instance.killNum;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(token2, dest);
       }
       {
         token3 = instance.deadNum;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(token3, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -408,7 +408,7 @@ namespace com.quareno.got.protocol {
       System.Collections.Generic.List<HeroDisplay> list;
       {
         num = instance.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       {
@@ -416,13 +416,13 @@ namespace com.quareno.got.protocol {
         // A zero totalNum is left out, so a reader keeps whatever value a new EmailHeroItem starts
         // with. A value of 5 is written as 10 05: tag 0x10 is field 2 with wire type 0.
         if(token1 != 0){
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(token1, dest);
         }
       }
       {
         token2 = instance.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(token2, dest);
       }
       {
@@ -503,19 +503,19 @@ namespace com.quareno.got.protocol {
       System.Collections.Generic.List<IntPair> list;
       {
         num = instance.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       {
         token1 = instance.totalNum;
         if(token1 != 0){
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(token1, dest);
         }
       }
       {
         token2 = instance.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(token2, dest);
       }
       {
@@ -591,7 +591,7 @@ namespace com.quareno.got.protocol {
       System.Collections.Generic.List<int> list;
       {
         num = instance.op;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       {
@@ -602,7 +602,7 @@ namespace com.quareno.got.protocol {
           // appear.
           foreach (int loopItem in list)
           {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(loopItem, dest);
           }
         }
@@ -638,7 +638,7 @@ namespace com.quareno.got.protocol {
               } else {
                 global::ProtoBuf.SubItemToken token0 = ProtoReader.StartSubItem(source);
                 // HasSubValue stops at the end of the packed block, so an empty block adds no ids.
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) { token = source.ReadInt32(); source3.Add(token);}
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) { token = source.ReadInt32(); source3.Add(token);}
                 ProtoReader.EndSubItem(token0, source);
               }
             }
@@ -658,7 +658,7 @@ namespace com.quareno.got.protocol {
       System.Collections.Generic.List<int> list;
       {
         num = instance.op;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       {
@@ -667,7 +667,7 @@ namespace com.quareno.got.protocol {
         {
           foreach (int loopItem in list)
           {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(loopItem, dest);
           }
         }
@@ -698,7 +698,7 @@ namespace com.quareno.got.protocol {
                 do {token = source.ReadInt32(); source3.Add(token);                } while (source.TryReadFieldHeader(callCount));
               } else {
                 global::ProtoBuf.SubItemToken token0 = ProtoReader.StartSubItem(source);
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) { token = source.ReadInt32(); source3.Add(token);}
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) { token = source.ReadInt32(); source3.Add(token);}
                 ProtoReader.EndSubItem(token0, source);
               }
             }
@@ -712,7 +712,7 @@ namespace com.quareno.got.protocol {
     /// </summary>
     private static void Write(EmailOperation value, global::ProtoBuf.ProtoWriter dest)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value)        {case EmailOperation.EMAIL_TYPE_READ:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;

@@ -280,10 +280,10 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmailUnReadContent), message.GetType());
       }
       int mailType = message.mailType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(mailType, writer);
       int count = message.num;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(count, writer);
       // Extension data kept by Read is appended after the known fields, so unrecognised fields
       // survive a read followed by a write.
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmailWriteRequest), message.GetType());
       }
       int mailTemplate = message.mailTemplate;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(mailTemplate, writer);
       List<string> subjectParam = message.subjectParam;
       if (subjectParam != null)
@@ -378,7 +378,7 @@ namespace com.quareno.got.protocol
       // The enum members map to explicit wire numbers 1, 2 and 3. This table and the switch in
       // Read must list the same pairs. Any other value goes to ThrowEnumException.
       SendType sendType = message.sendType;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       switch (sendType)
       {
         case SendType.SendToUser:
@@ -409,19 +409,19 @@ namespace com.quareno.got.protocol
       // held before.
       if (receiverId != 0L)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt64(receiverId, writer);
       }
       long flag = message.flag;
       if (flag != 0L)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt64(flag, writer);
       }
       long allianceId = message.allianceId;
       if (allianceId != 0L)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt64(allianceId, writer);
       }
       ProtoWriter.AppendExtensionData(message, writer);
@@ -638,7 +638,7 @@ namespace com.quareno.got.protocol
       // CHAT and DIALOG map to wire numbers 1 and 2. The same pairs appear in every emoji reader
       // and writer here, and all of them must change together.
       EmojiTypeEnum type = message.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
         case EmojiTypeEnum.CHAT:
@@ -654,7 +654,7 @@ namespace com.quareno.got.protocol
           break;
       }
       int emojiId = message.emojiId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(emojiId, writer);
       ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -736,7 +736,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmojiBuyResponse), message.GetType());
       }
       EmojiTypeEnum type = message.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
         case EmojiTypeEnum.CHAT:
@@ -752,7 +752,7 @@ namespace com.quareno.got.protocol
           break;
       }
       int emojiId = message.emojiId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(emojiId, writer);
       ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -833,7 +833,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmojiGetRequest), message.GetType());
       }
       EmojiTypeEnum type = message.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
         case EmojiTypeEnum.CHAT:
@@ -910,7 +910,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EmojiGetResponse), message.GetType());
       }
       EmojiTypeEnum type = message.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (type)
       {
         case EmojiTypeEnum.CHAT:
@@ -1042,13 +1042,13 @@ namespace com.quareno.got.protocol
       int emojiId = message.emojiId;
       if (emojiId != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(emojiId, writer);
       }
       long lastUseTime = message.lastUseTime;
       if (lastUseTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(lastUseTime, writer);
       }
       ProtoWriter.AppendExtensionData(message, writer);

@@ -124,7 +124,7 @@ namespace com.quareno.got.protocol
       EqupSlot equpSlot = obj.equpSlot;
       // The header is written before the value is validated. An unmapped slot throws with the
       // header already emitted, so the writer is left mid-field.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Wire numbers run from 1 to 9 in declaration order, starting with EQUP_SIZE as 1. The same
       // table appears in the reader and in the standalone EqupSlot Write and Read. All four must
       // change together.
@@ -162,7 +162,7 @@ namespace com.quareno.got.protocol
           break;
       }
       CommonOperateTimes type = obj.type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // CommonOperateTimes is an ordinal on the wire, not a count: TIMES_TEN is sent as 2, not 10.
       switch (type)
       {
@@ -183,7 +183,7 @@ namespace com.quareno.got.protocol
       {
         foreach (int spot in spots)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteInt32(spot, writer);
         }
       }
@@ -298,7 +298,7 @@ namespace com.quareno.got.protocol
             // Packed form: the block's length bounds the loop, and HasSubValue stops at the
             // block's end. Each varint inside is appended with no header of its own.
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            for (; ProtoReader.HasSubValue(WireType.Varint, reader); list.Add(reader.ReadInt32()))
+            for (; ProtoReader.HasSubValue(WireType.Variant, reader); list.Add(reader.ReadInt32()))
               ;
             ProtoReader.EndSubItem(token, reader);
             break;
@@ -344,7 +344,7 @@ namespace com.quareno.got.protocol
         }
       }
       CommonOperateTimes type = obj.type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (type)
       {
         case CommonOperateTimes.TIMES_ONE:
@@ -361,15 +361,15 @@ namespace com.quareno.got.protocol
       // written only when nonzero, so a missing field 5 leaves the reader's current value in
       // place.
       int realTimes = obj.realTimes;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(realTimes, writer);
       int realItemConsume = obj.realItemConsume;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(realItemConsume, writer);
       int criticalTimes = obj.criticalTimes;
       if (criticalTimes != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(criticalTimes, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -490,7 +490,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(EquipType value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
         case EquipType.GTP_SWORD:
@@ -558,13 +558,13 @@ namespace com.quareno.got.protocol
       if (((object) obj).GetType() != typeof (EquipUpgradeRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (EquipUpgradeRequest), ((object) obj).GetType());
       int id = obj.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(id, writer);
       int upType = obj.upType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(upType, writer);
       int type = obj.type;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(type, writer);
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
@@ -702,7 +702,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(EqupSlot value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
         case EqupSlot.EQUP_SIZE:
@@ -780,19 +780,19 @@ namespace com.quareno.got.protocol
       int pos = obj.pos;
       if (pos != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(pos, writer);
       }
       int adviseerId = obj.adviseerId;
       if (adviseerId != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(adviseerId, writer);
       }
       int star = obj.star;
       if (star != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(star, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -869,25 +869,25 @@ namespace com.quareno.got.protocol
       long startTime = obj.startTime;
       if (startTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(startTime, writer);
       }
       long endTime = obj.endTime;
       if (endTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(endTime, writer);
       }
       long previewEndTime = obj.previewEndTime;
       if (previewEndTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(previewEndTime, writer);
       }
       long battleEndTime = obj.battleEndTime;
       if (battleEndTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(battleEndTime, writer);
       }
       PersonalStablesInfo psInfo = obj.psInfo;
@@ -913,7 +913,7 @@ namespace com.quareno.got.protocol
       {
         foreach (long worldId in matchWorldIds)
         {
-          ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
           ProtoWriter.WriteInt64(worldId, writer);
         }
       }

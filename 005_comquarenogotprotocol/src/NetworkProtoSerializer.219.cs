@@ -42,24 +42,24 @@ namespace com.quareno.got.protocol {
             if(time != 0L) {
                 // Field 4 as a varint has the tag (4 << 3) | 0 = 0x20. A negative time still
                 // encodes, but takes ten bytes; -1 becomes ten bytes on the wire.
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(time, writer);
             }
             bool isWin = obj.isWin;
             // False is the default and is not written, so a reader that sees no field 5 leaves
             // isWin as constructed.
             if(isWin) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isWin, writer);
             }
             bool hasTrack = obj.hasTrack;
             if(hasTrack) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(hasTrack, writer);
             }
             int historyId = obj.historyId;
             if(historyId != 0) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(historyId, writer);
             }
             EscortFunctionMarchType marchType = obj.efMarchType;
@@ -67,7 +67,7 @@ namespace com.quareno.got.protocol {
             // leaves efMarchType as the new object holds it, so PLUNDER survives a round trip only
             // if a freshly constructed object already holds PLUNDER.
             if(marchType != EscortFunctionMarchType.MARCH_TYPE_PLUNDER) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 switch(marchType) {
                     case EscortFunctionMarchType.MARCH_TYPE_PLUNDER:
                         ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.MARCH_TYPE_PLUNDER, writer);
@@ -178,7 +178,7 @@ namespace com.quareno.got.protocol {
             // This follows the same default rule as the brief data's field 8: PLUNDER is left out
             // and only other values go out, as field 2.
             if(marchType != EscortFunctionMarchType.MARCH_TYPE_PLUNDER) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch(marchType) {
                     case EscortFunctionMarchType.MARCH_TYPE_PLUNDER:
                         ProtoWriter.WriteInt32((Int32)EscortFunctionMarchType.MARCH_TYPE_PLUNDER, writer);
@@ -244,7 +244,7 @@ namespace com.quareno.got.protocol {
             // Unlike the other fields, type and channel are written even at their zero value, so
             // every request carries fields 1 and 2. A value outside the listed members is rejected
             // rather than sent.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(shareType) {
                 case EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT:
                     ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT, writer);
@@ -260,7 +260,7 @@ namespace com.quareno.got.protocol {
                     break;
             }
             ChatChannel channel = obj.channel;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch(channel) {
                 case ChatChannel.SC_NATION:
                     ProtoWriter.WriteInt32((Int32)ChatChannel.SC_NATION, writer);
@@ -333,42 +333,42 @@ namespace com.quareno.got.protocol {
             // Fields 3 through 10 are skipped at zero, so a reader cannot tell a zero id, position
             // or index from an absent one.
             if(playerId != 0L) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(playerId, writer);
             }
             Int64 chatGroupId = obj.chatGroupId;
             if(chatGroupId != 0L) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(chatGroupId, writer);
             }
             Int32 pos = obj.pos;
             if(pos != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(pos, writer);
             }
             Int32 historyId = obj.historyId;
             if(historyId != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(historyId, writer);
             }
             Int64 worldId = obj.worldId;
             if(worldId != 0L) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(worldId, writer);
             }
             Int64 marchId = obj.marchId;
             if(marchId != 0L) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(marchId, writer);
             }
             bool isAtt = obj.isAtt;
             if(isAtt) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isAtt, writer);
             }
             Int32 index = obj.index;
             if(index != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(index, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -543,7 +543,7 @@ namespace com.quareno.got.protocol {
         /// Writes a bare share type as field 1, the same layout the request uses for its type.
         /// </summary>
         private static void Write(EscortFunctionBattleHistoryEmailShareType value, ProtoWriter writer) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value) {
                 case EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT:
                     ProtoWriter.WriteInt32((Int32)EscortFunctionBattleHistoryEmailShareType.EFBHEST_ATTACKER_REPORT, writer);

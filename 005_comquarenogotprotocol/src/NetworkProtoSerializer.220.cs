@@ -50,7 +50,7 @@ namespace com.quareno.got.protocol {
         private static void Write(com.quareno.got.protocol.EscortFunctionBehaviorType value, global::ProtoBuf.ProtoWriter dest) {
             // The header is written before the value is checked, so an unmapped value throws with
             // the header already in dest.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value) {
                 case com.quareno.got.protocol.EscortFunctionBehaviorType.PLUNDER:
                     // Wire numbers are fixed here, not taken from the enum's own numeric values.
@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol {
             // With historyId = 1 the bytes are 0x08 0x01: field 1 shifted left by 3, plus wire
             // type 0.
             int val = obj.historyId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -116,7 +116,7 @@ namespace com.quareno.got.protocol {
         private static void Write(com.quareno.got.protocol.EscortFunctionDepartureHistoryBriefBattleResponse obj, global::ProtoBuf.ProtoWriter dest) {
             if (obj.GetType() != typeof(com.quareno.got.protocol.EscortFunctionDepartureHistoryBriefBattleResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EscortFunctionDepartureHistoryBriefBattleResponse), obj.GetType());
             int val = obj.historyId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
@@ -182,7 +182,7 @@ namespace com.quareno.got.protocol {
             // finds no field 1 leaves id at 0, so zero still survives the round trip.
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             // endTime is a 64-bit varint. A negative value takes ten bytes on the wire, as does a
@@ -190,7 +190,7 @@ namespace com.quareno.got.protocol {
             long val2 = obj.endTime;
             if (val2 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
             // A null package is omitted, and the reader then keeps whatever asset1 already held.
@@ -222,13 +222,13 @@ namespace com.quareno.got.protocol {
             if (val3 != default(int))
             {
                 // Field 6 as a varint gives the header byte 0x30.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
             }
             int val4 = obj.historyId;
             if (val4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
             }
             // Extension data is written last, after all known fields in ascending field-number
@@ -294,12 +294,12 @@ namespace com.quareno.got.protocol {
         private static void Write(com.quareno.got.protocol.EscortFunctionDepartureHistoryDetailBattleRequest obj, global::ProtoBuf.ProtoWriter dest) {
             if (obj.GetType() != typeof(com.quareno.got.protocol.EscortFunctionDepartureHistoryDetailBattleRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EscortFunctionDepartureHistoryDetailBattleRequest), obj.GetType());
             int val = obj.historyId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             // Both ids are written unconditionally, so a zero historySubId is still sent as field
             // 2.
             int val2 = obj.historySubId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -331,10 +331,10 @@ namespace com.quareno.got.protocol {
         private static void Write(com.quareno.got.protocol.EscortFunctionDepartureHistoryDetailBattleResponse obj, global::ProtoBuf.ProtoWriter dest) {
             if (obj.GetType() != typeof(com.quareno.got.protocol.EscortFunctionDepartureHistoryDetailBattleResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.EscortFunctionDepartureHistoryDetailBattleResponse), obj.GetType());
             int val = obj.historyId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             int val2 = obj.historySubId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
             var tmp1 = obj.battleData;
             if (tmp1 != null)
@@ -383,7 +383,7 @@ namespace com.quareno.got.protocol {
             var tmp1 = obj.type;
             // The request always writes type, including the value mapped to wire 0. The response
             // omits type when it equals the enum's default.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (tmp1) {
                 case com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_ALL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -445,7 +445,7 @@ namespace com.quareno.got.protocol {
             // its default.
             if (tmp1 != default(com.quareno.got.protocol.EscortFunctionHistoryType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (tmp1)
                 {
                     case com.quareno.got.protocol.EscortFunctionHistoryType.HISTORY_TYPE_ALL:

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
-using com;
-using com.quareno;
-using com.quareno.got;
 using com.quareno.got.protocol;
 namespace com.quareno.got.protocol
 {
@@ -25,20 +22,20 @@ namespace com.quareno.got.protocol
       // value survives a round trip. marchId 300 encodes as 0x08 0xAC 0x02.
       if(num1 != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num1, writer);
       }
       long num2 = value.worldId;
       if(num2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num2, writer);
       }
       // Unlike the id fields, channel has no zero check, so field 3 is always emitted and valid
       // output always carries a channel. A channel of HORN encodes as header 0x18 followed by the
       // byte 0x01.
       ChatChannel type1 = value.channel;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ChatChannel type2 = type1;
       switch(type2)
       {
@@ -114,13 +111,13 @@ namespace com.quareno.got.protocol
       long num3 = value.receiverId;
       if(num3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num3, writer);
       }
       long num4 = value.chatGroupId;
       if(num4 != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num4, writer);
       }
       // Unknown fields captured by Read are written back after the known ones. Messages from newer
@@ -326,7 +323,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(EscortFunctionMarchType value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch(value)
       {
         case EscortFunctionMarchType.EscortFunctionMarchType_Player:
@@ -370,7 +367,7 @@ namespace com.quareno.got.protocol
       int num1 = value.pos;
       // pos is written even when it is 0, unlike in the response. A request with pos 0 still
       // carries the field explicitly. A negative pos takes 10 bytes as a varint.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
       List<string> allUid = value.allUid;
       if(allUid != null)
@@ -451,7 +448,7 @@ namespace com.quareno.got.protocol
       // Here pos 0 is omitted, so the reader cannot tell an explicit 0 from an absent field.
       if(num != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
       }
       List<string> allUid = value.allUid;
@@ -797,7 +794,7 @@ namespace com.quareno.got.protocol
       int num = value.pos;
       // pos is always written, even when it is 0, so the server always sees which position is
       // asked for.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -846,7 +843,7 @@ namespace com.quareno.got.protocol
       // Here pos 0 is omitted, matching the other responses.
       if(num != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
       }
       List<EscortFunctionBattleHistoryBriefData> battleBriefData = value.battleBriefData;

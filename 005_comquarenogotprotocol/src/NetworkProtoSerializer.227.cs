@@ -189,7 +189,7 @@ namespace com.quareno.got.protocol
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Each element is read into a new instance because null is passed. It is
 						// never merged with an earlier element.
-						EverydayChallengeCalendar item = Read(null, reader);
+						EverydayChallengeCalendar item = Read((EverydayChallengeCalendar)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						target.Add(item);
 					}
@@ -445,7 +445,7 @@ namespace com.quareno.got.protocol
 					{
 						List<EverydayChallengeGoalInfo> target = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						EverydayChallengeGoalInfo item = Read(null, reader);
+						EverydayChallengeGoalInfo item = Read((EverydayChallengeGoalInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						target.Add(item);
 					}
@@ -604,7 +604,7 @@ namespace com.quareno.got.protocol
 					{
 						List<NewRankData> target = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						NewRankData item = Read(null, reader);
+						NewRankData item = Read((NewRankData)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						target.Add(item);
 					}
@@ -921,7 +921,7 @@ namespace com.quareno.got.protocol
 					{
 						List<EverydayChallengeScoreBoxInfo> target = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						EverydayChallengeScoreBoxInfo item = Read(null, reader);
+						EverydayChallengeScoreBoxInfo item = Read((EverydayChallengeScoreBoxInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						target.Add(item);
 					}

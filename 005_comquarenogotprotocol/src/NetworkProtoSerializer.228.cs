@@ -71,15 +71,15 @@ namespace com.quareno.got.protocol
             if ((object) instance.GetType() != typeof (global::com.quareno.got.protocol.ExchangeCommonRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.ExchangeCommonRequest), instance.GetType());
             int value;
             value = instance.activityId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             int value_0;
             value_0 = instance.index;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value_0, writer);
             int value_1;
             value_1 = instance.times;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value_1, writer);
             // Replays fields captured as extension data when this object was read. A message
             // passed through keeps numbers this code does not know. They are written after the
@@ -146,21 +146,21 @@ namespace com.quareno.got.protocol
             // int32 is sign-extended and always takes ten varint bytes.
             if ((num = instance.activityId) != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 int value;
                 global::ProtoBuf.ProtoWriter.WriteInt32(value = num, writer);
             }
 
             if ((num = instance.index) != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 int value_0;
                 global::ProtoBuf.ProtoWriter.WriteInt32(value_0 = num, writer);
             }
 
             if ((num = instance.times) != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 int value_1;
                 global::ProtoBuf.ProtoWriter.WriteInt32(value_1 = num, writer);
             }
@@ -225,7 +225,7 @@ namespace com.quareno.got.protocol
             int num;
             if ((num = instance.activityId) != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 int value;
                 global::ProtoBuf.ProtoWriter.WriteInt32(value = num, writer);
             }
@@ -254,7 +254,7 @@ namespace com.quareno.got.protocol
             // its enum ordinal.
             if ((eVal = instance.template) != global::com.quareno.got.protocol.PayActivityTemplate.NON_ACT)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::com.quareno.got.protocol.PayActivityTemplate eVal_val;
                 switch ((eVal_val = eVal))
                 {
@@ -354,7 +354,7 @@ namespace com.quareno.got.protocol
                     obj_0 = arg_0[i_0];
                     // Each item id gets its own 0x20 header, which is the unpacked form of
                     // repeated field 4.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     int value_0;
                     global::ProtoBuf.ProtoWriter.WriteInt32(value_0 = obj_0, writer);
                 }
@@ -605,7 +605,7 @@ namespace com.quareno.got.protocol
                         {
                             global::ProtoBuf.SubItemToken token_0;
                             token_0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) value_1.Add(reader.ReadInt32());;
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) value_1.Add(reader.ReadInt32());;
                             global::ProtoBuf.ProtoReader.EndSubItem(token_0, reader);
                         }
 
@@ -699,7 +699,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.ExchangeDelReason value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case global::com.quareno.got.protocol.ExchangeDelReason.NONE:
@@ -784,7 +784,7 @@ namespace com.quareno.got.protocol
             int num;
             if ((num = instance.index) != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 int value;
                 global::ProtoBuf.ProtoWriter.WriteInt32(value = num, writer);
             }
@@ -794,14 +794,14 @@ namespace com.quareno.got.protocol
             // treats absence as false.
             if ((arg = instance.isRemind) == true)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 bool value_0;
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value_0 = arg, writer);
             }
 
             if ((num = instance.times) != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 int value_1;
                 global::ProtoBuf.ProtoWriter.WriteInt32(value_1 = num, writer);
             }
@@ -864,7 +864,7 @@ namespace com.quareno.got.protocol
             if ((object) instance.GetType() != typeof (global::com.quareno.got.protocol.ExchangeRebateCoinRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.ExchangeRebateCoinRequest), instance.GetType());
             int value;
             value = instance.num;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -910,11 +910,11 @@ namespace com.quareno.got.protocol
             if ((object) instance.GetType() != typeof (global::com.quareno.got.protocol.ExchangeRebateCoinResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.ExchangeRebateCoinResponse), instance.GetType());
             int value;
             value = instance.num;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             int value_0;
             value_0 = instance.curBuyAmount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value_0, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }

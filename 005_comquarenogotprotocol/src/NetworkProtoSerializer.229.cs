@@ -16,15 +16,15 @@ namespace com.quareno.got.protocol
             // three on the wire. For activityId 150 the bytes are 08 96 01: header (1 << 3) | 0 =
             // 8, then the varint of 150.
             int activityId = obj.@activityId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // A negative int32 is sign-extended to 64 bits and takes ten bytes on the wire. A
             // positive value below 128 takes one.
             ProtoWriter.WriteInt32(activityId, writer);
             int conditionId = obj.@conditionId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(conditionId, writer);
             int exchangeId = obj.@exchangeId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(exchangeId, writer);
             // Unknown fields kept during reading are appended after the known ones, so fields from
             // a newer schema survive a read and write round trip.
@@ -203,25 +203,25 @@ namespace com.quareno.got.protocol
             int activityId = obj.@activityId;
             if(activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(activityId, writer);
                 }
             int conditionId = obj.@conditionId;
             if(conditionId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(conditionId, writer);
                 }
             int exchangeId = obj.@exchangeId;
             if(exchangeId != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(exchangeId, writer);
                 }
             int curScore = obj.@curScore;
             if(curScore != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(curScore, writer);
                 }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -299,13 +299,13 @@ namespace com.quareno.got.protocol
             int activityId = obj.@activityId;
             if(activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(activityId, writer);
                 }
             int index = obj.@index;
             if(index != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(index, writer);
                 }
             // A null consume is left out entirely. An empty package is still written as a field 3
@@ -331,14 +331,14 @@ namespace com.quareno.got.protocol
             int limitTimes = obj.@limitTimes;
             if(limitTimes != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(limitTimes, writer);
                 }
             bool isContinuous = obj.@isContinuous;
             // False is the default and is not written, so only true appears as field 6.
             if(isContinuous)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isContinuous, writer);
                 }
             string picture = obj.@picture;
@@ -352,19 +352,19 @@ namespace com.quareno.got.protocol
             int show = obj.@show;
             if(show != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(show, writer);
                 }
             int itemId = obj.@itemId;
             if(itemId != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(itemId, writer);
                 }
             int formerPrice = obj.@formerPrice;
             if(formerPrice != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(formerPrice, writer);
                 }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -524,7 +524,7 @@ namespace com.quareno.got.protocol
         {
             // The value goes out as field 1 with its number. PB__NONE is still written as 0 rather
             // than left out.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(obj)
             {
                 case ExpiredReason.PB__NONE:
@@ -574,39 +574,39 @@ namespace com.quareno.got.protocol
             // Fields 1 to 4 are written unconditionally. Later fields are left out when they hold
             // their default. Numbers 5, 6 and 9 are never written by this method.
             int heroId = obj.@heroId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId, writer);
             int totalAttNum = obj.@totalAttNum;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(totalAttNum, writer);
             int attNum = obj.@attNum;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(attNum, writer);
             int creatureId = obj.@creatureId;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(creatureId, writer);
             int damage = obj.@damage;
             if(damage != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(damage, writer);
                 }
             int life = obj.@life;
             if(life != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(life, writer);
                 }
             int caromNum = obj.@caromNum;
             if(caromNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(caromNum, writer);
                 }
             int damageAdd = obj.@damageAdd;
             if(damageAdd != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(damageAdd, writer);
                 }
             // A null or empty hero list writes no field 12.
@@ -627,13 +627,13 @@ namespace com.quareno.got.protocol
             int addLordExp = obj.@addLordExp;
             if(addLordExp != 0)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(addLordExp, writer);
                 }
             bool isKill = obj.@isKill;
             if(isKill)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isKill, writer);
                 }
             string reportId = obj.@reportId;
@@ -649,25 +649,25 @@ namespace com.quareno.got.protocol
             long teamId = obj.@teamId;
             if(teamId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(teamId, writer);
                 }
             int order = obj.@order;
             if(order != 0)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(order, writer);
                 }
             int taskId = obj.@taskId;
             if(taskId != 0)
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(taskId, writer);
                 }
             int eventId = obj.@eventId;
             if(eventId != 0)
             {
-                ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(eventId, writer);
                 }
             // A null dragonInfo is left out entirely. An empty one is still written as field 20

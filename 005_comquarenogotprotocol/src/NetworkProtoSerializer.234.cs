@@ -7,7 +7,7 @@ namespace com.quareno.got.protocol {
     /// member needs a new case here.
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.FinishOperate value, global::ProtoBuf.ProtoWriter writer) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(value) {
         // Only the three listed members have wire numbers. Any other value cast into the enum goes
         // to ThrowEnumException and is not written.
@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.FinishOperate i = value.operate;
       // The operate field is always written. Example: Operate_Talk encodes as 08 03, which is
       // field 1, varint, value 3.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(i) {
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, i); break;
         case global::com.quareno.got.protocol.FinishOperate.Operate_StoryQueue: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
@@ -50,7 +50,7 @@ namespace com.quareno.got.protocol {
       // negative int32 is sign-extended and costs ten bytes as a varint. Example: uid 300 becomes
       // 10 AC 02, while uid -1 becomes 10 followed by ten bytes.
       int j = value.uid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(j, writer);
       // Unknown fields captured on read are appended after the known ones, so a message carrying
       // fields from a newer schema round-trips without losing them.
@@ -98,7 +98,7 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.FinishQueueResponse value, global::ProtoBuf.ProtoWriter writer) {
       if(((object)value).GetType() != typeof(global::com.quareno.got.protocol.FinishQueueResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.FinishQueueResponse), ((object)value).GetType());
       bool i = value.succ;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // succ is written even when false, so a reader always sees field 1 from this writer.
       global::ProtoBuf.ProtoWriter.WriteBoolean(i, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -128,13 +128,13 @@ namespace com.quareno.got.protocol {
       int i = value.commanderSPId;
       // All three ints are always written, zero included, so an absent field can only come from
       // another writer.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(i, writer);
       int j = value.storyId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(j, writer);
       int k = value.order;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(k, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -214,12 +214,12 @@ namespace com.quareno.got.protocol {
       // Zero is skipped on write, so a zero time and an absent one look the same on the wire. The
       // reader then keeps whatever the target already held, which is 0 for a new instance.
       if(startTime != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(startTime, writer);
       }
       int endTime = value.endTime;
       if(endTime != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(endTime, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol {
       int i = value.id;
       // A zero id is not written and reads back as the target's prior value, 0 for a new instance.
       if(i != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -284,7 +284,7 @@ namespace com.quareno.got.protocol {
       if(((object)value).GetType() != typeof(global::com.quareno.got.protocol.FirstPayGotResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.FirstPayGotResponse), ((object)value).GetType());
       int i = value.id;
       if(i != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -329,12 +329,12 @@ namespace com.quareno.got.protocol {
       // Booleans are written only when true. An absent field reads back as whatever the target
       // held, which is false for a new instance.
       if(i) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(i, writer);
       }
       bool j = value.isGot;
       if(j) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(j, writer);
       }
       global::System.Collections.Generic.List<int> k = value.hasGotIds;
@@ -342,14 +342,14 @@ namespace com.quareno.got.protocol {
         // Each id gets its own header, so the list is written unpacked. A null list and an empty
         // list both write nothing, so the reader cannot tell them apart.
         foreach(int gotId in k) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(gotId, writer);
         }
       }
       long l = value.payTime;
       // payTime is a 64-bit varint, and zero is skipped like the other optional fields.
       if(l != 0L) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(l, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -393,7 +393,7 @@ namespace com.quareno.got.protocol {
                 // Packed block: varints are read until the length-prefixed region is used up, and
                 // EndSubItem then checks that the reader stopped exactly at the block boundary.
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) gotIds.Add(reader.ReadInt32());
+                while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) gotIds.Add(reader.ReadInt32());
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 break;
             }
@@ -444,7 +444,7 @@ namespace com.quareno.got.protocol {
       // activitySurplusSec and activityStartTime are always written, zero included, unlike the
       // zero-skipping times in FireworksTime.
       long j = value.activitySurplusSec;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(j, writer);
       global::System.Collections.Generic.List<global::com.quareno.got.protocol.FirstWeekSubActivityInfo> k = value.firstWeekSubActivityInfo;
       if(k != null) {
@@ -458,7 +458,7 @@ namespace com.quareno.got.protocol {
         }
       }
       int l = value.activityStartTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(l, writer);
       global::System.Collections.Generic.List<global::com.quareno.got.protocol.FirstWeekPurchaseBuy> m = value.buyInfos;
       if(m != null) {
@@ -535,7 +535,7 @@ namespace com.quareno.got.protocol {
     /// ThrowEnumException.
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.FirstWeekActivitySubType value, global::ProtoBuf.ProtoWriter writer) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(value) {
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
         case global::com.quareno.got.protocol.FirstWeekActivitySubType.FirsrWeek_FreeGift: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;

@@ -5,7 +5,7 @@ namespace com.quareno.got.protocol {
   /// ascending field-number order. Each Read accepts fields in any order and keeps unknown ones as
   /// extension data.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   
     /// <summary>
     /// Only 1 to 4 are accepted. Any other value, including 0, makes the reader throw, so the
@@ -40,10 +40,10 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.protocol.FirstWeekPurchaseBuy), ((object)P_0).GetType());
       }
       int num = P_0.id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       num = P_0.buyNum;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       // Fields that were read but not recognised are written back after the known ones, so a
       // message passed through this code keeps fields this model does not define.
@@ -94,7 +94,7 @@ namespace com.quareno.got.protocol {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.protocol.FirstWeekSubActivityInfo), ((object)P_0).GetType());
       }
       com.quareno.got.protocol.FirstWeekActivitySubType val = P_0.subType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       // A subType of 0 or above 4 reaches the default branch and throws, so this message cannot be
       // written until subType holds one of the four known values.
       switch (val) {
@@ -117,18 +117,18 @@ namespace com.quareno.got.protocol {
       // These are 32-bit varints. WriteInt32 sign-extends negative values, so -1 takes ten bytes
       // on the wire while 300 takes two.
       int num = P_0.startSurplusSec;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       num = P_0.endSurplusSec;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       // curValue goes out with WriteInt64 and comes back with ReadInt64, so values beyond the
       // 32-bit range survive. Both ends must keep it 64-bit.
       long num2 = P_0.curValue;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       num = P_0.rank;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
     }
@@ -217,32 +217,32 @@ namespace com.quareno.got.protocol {
       // value of the new instance, so 0 and "never set" look the same on the wire.
       int num = P_0.activityId;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       long num2 = P_0.endTime;
       if (num2 != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       }
       num2 = P_0.rewardStartTime;
       if (num2 != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       }
       num = P_0.gainFishId;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       num2 = P_0.gainEndTime;
       if (num2 != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       }
       num = P_0.todayFishingNum;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       global::System.Collections.Generic.List<com.quareno.got.protocol.FishingTaskInfo> taskInfo = P_0.taskInfo;
@@ -463,17 +463,17 @@ namespace com.quareno.got.protocol {
       // dropType, dropNum and limitNum are omitted when 0, like the other fishing fields.
       int num = P_0.dropType;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       num = P_0.dropNum;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       num = P_0.limitNum;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
@@ -601,22 +601,22 @@ namespace com.quareno.got.protocol {
       }
       int num = P_0.fishId;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       num = P_0.score;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       num = P_0.gain;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       num = P_0.weight;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       // The nested asset is written only when present. When it is null, field 5 is missing from
@@ -630,7 +630,7 @@ namespace com.quareno.got.protocol {
       }
       num = P_0.bonusScore;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       // Each bonus entry is written as a separate field 7 in list order.

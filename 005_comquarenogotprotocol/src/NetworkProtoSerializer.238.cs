@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
 	/// numbers and wire types here must match the peer's schema exactly, because the numbers are
 	/// the only thing sent on the wire.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : TypeModel
+	public sealed partial class NetworkProtoSerializer : TypeModel
 	{
 
 		/// <summary>

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCampBossInfoRequest), type);
       int num;
       num = instance.type;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       // Unknown fields kept by Read are appended after all known fields. The field order written
       // may therefore differ from the order received.
@@ -73,62 +73,62 @@ namespace com.quareno.got.protocol
       // Fields 1 to 3 are written even when zero or false, so the peer always receives them. From
       // field 4 on, a zero value is left out and reads back as the field's default, so 0 and
       // absent look the same. An unlockLevel of 0 still costs two bytes, 0x08 0x00.
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // WriteInt32 sign-extends a negative value to 64 bits, so -1 takes ten bytes on the wire,
       // while values from 0 to 127 take one.
       ProtoWriter.WriteInt32(num, dest);
       bool flag;
       flag = instance.bossAlive;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteBoolean(flag, dest);
       num1 = instance.nextSummonTime;
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       ProtoWriter.WriteInt64(num1, dest);
       num = instance.level;
       if(num != 0) {
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       num = instance.bonusGroup;
       if(num != 0) {
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       num = instance.mapGrid;
       if(num != 0) {
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       num = instance.hpPercent;
       if(num != 0) {
-        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       num1 = instance.expireTime;
       if(num1 != 0L) {
-        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(num1, dest);
       }
       num = instance.stage;
       if(num != 0) {
-        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       num = instance.type;
       if(num != 0) {
         // The header byte is (field << 3) | wire type. For field 12 as a varint that is (12 << 3)
         // | 0 = 96, or 0x60. Field numbers up to 15 fit in a one-byte header.
-        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       num1 = instance.openTime;
       if(num1 != 0L) {
-        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(num1, dest);
       }
       num1 = instance.worldId;
       if(num1 != 0L) {
-        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(num1, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -267,7 +267,7 @@ namespace com.quareno.got.protocol
       int num2;
       num1 = instance.pid;
       if((long) num1 != 0L) {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(num1, dest);
       }
       str = instance.name;
@@ -279,7 +279,7 @@ namespace com.quareno.got.protocol
       }
       num2 = instance.attackTimes;
       if(num2 != 0) {
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -459,7 +459,7 @@ namespace com.quareno.got.protocol
       List<string> list;
       num = instance.attackTimes;
       if(num != 0) {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       list = instance.hasReceiveFlag;
@@ -538,7 +538,7 @@ namespace com.quareno.got.protocol
       }
       num = instance.buyNum;
       if(num != 0) {
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -697,7 +697,7 @@ namespace com.quareno.got.protocol
       num = instance.carriageId;
       // A carriageId of 0 is not written and reads back as the default.
       if(num != 0) {
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       str = instance.allianceCode;

@@ -15,17 +15,17 @@ namespace com.quareno.got.protocol {
       // Zero is skipped, so the receiver cannot tell an explicit zero from an absent field. In
       // both cases the target's field is left untouched when read into an existing instance.
       if (activityId != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
       }
       int turntablePoolId = value.turntablePoolId;
       if (turntablePoolId != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(turntablePoolId, writer);
       }
       int turntablePoolSubId = value.turntablePoolSubId;
       if (turntablePoolSubId != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(turntablePoolSubId, writer);
       }
       global::com.quareno.got.protocol.FortuneCatTypeNum type = value.type;
@@ -34,7 +34,7 @@ namespace com.quareno.got.protocol {
       // 4 with varint 2. Any other enum value throws after the header is already written, leaving
       // the writer partway through a field.
       if (type != global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_COMMON_COIN) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Variant, writer);
         switch (type) {
           case global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_COMMON_COIN:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
@@ -173,12 +173,12 @@ namespace com.quareno.got.protocol {
       }
       int canPlayTimes = value.canPlayTimes;
       if (canPlayTimes != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(canPlayTimes, writer);
       }
       int progressiveNum = value.progressiveNum;
       if (progressiveNum != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(progressiveNum, writer);
       }
       global::com.quareno.got.protocol.DisplayAsset price = value.price;
@@ -190,7 +190,7 @@ namespace com.quareno.got.protocol {
       }
       int turntablePoolId = value.turntablePoolId;
       if (turntablePoolId != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(turntablePoolId, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) (object) value, writer);
@@ -272,12 +272,12 @@ namespace com.quareno.got.protocol {
       // Ids are written as plain int64 varints, not zigzag, so a negative id takes ten bytes on
       // the wire.
       if (playerId != (long) 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
       }
       long worldId = value.worldId;
       if (worldId != (long) 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(worldId, writer);
       }
       string allianceCode = value.allianceCode;
@@ -382,7 +382,7 @@ namespace com.quareno.got.protocol {
     /// lottery response.
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.FortuneCatTypeNum value, ProtoBuf.ProtoWriter writer) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
         case global::com.quareno.got.protocol.FortuneCatTypeNum.FGAME_COMMON_COIN:
         ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
@@ -422,7 +422,7 @@ namespace com.quareno.got.protocol {
       // Unlike the other fields, this one is written even when zero. A zero sent here therefore
       // overwrites the receiver's value on merge.
       long activitySurplusSec = value.activitySurplusSec;
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(activitySurplusSec, writer);
       // Repeated ints are written unpacked, with a field-2 header before each element. For [7, 9]
       // that is header, 7, header, 9. A null or empty list writes nothing, so the two cannot be
@@ -435,7 +435,7 @@ namespace com.quareno.got.protocol {
         try {
           while (buyIdEnumerator.MoveNext()) {
             int buyId = buyIdEnumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(buyId, writer);
           }
         } finally {
@@ -445,7 +445,7 @@ namespace com.quareno.got.protocol {
       // Omitted when zero, unlike activitySurplusSec above.
       int activityId = value.activityId;
       if (activityId != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
       }
       System.Collections.Generic.List<int> limitedGiftIds = value.limitedGiftIds;
@@ -454,7 +454,7 @@ namespace com.quareno.got.protocol {
         try {
           while (giftIdEnumerator.MoveNext()) {
             int giftId = giftIdEnumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(giftId, writer);
           }
         } finally {
@@ -498,7 +498,7 @@ namespace com.quareno.got.protocol {
             } while (reader.TryReadFieldHeader(buyIdsField));
           } else {
             ProtoBuf.SubItemToken buyIdsToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
               buyIds.Add(reader.ReadInt32());
             }
             ProtoBuf.ProtoReader.EndSubItem(buyIdsToken, reader);
@@ -532,7 +532,7 @@ namespace com.quareno.got.protocol {
               } while (reader.TryReadFieldHeader(giftIdsField));
             } else {
               ProtoBuf.SubItemToken giftIdsToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                 limitedGiftIds.Add(reader.ReadInt32());
               }
               ProtoBuf.ProtoReader.EndSubItem(giftIdsToken, reader);
@@ -570,7 +570,7 @@ namespace com.quareno.got.protocol {
         try {
           while (buyIdEnumerator.MoveNext()) {
             int buyId = buyIdEnumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(buyId, writer);
           }
         } finally {
@@ -608,7 +608,7 @@ namespace com.quareno.got.protocol {
             } while (reader.TryReadFieldHeader(buyIdsField));
           } else {
             ProtoBuf.SubItemToken buyIdsToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
               buyIds.Add(reader.ReadInt32());
             }
             ProtoBuf.ProtoReader.EndSubItem(buyIdsToken, reader);
@@ -655,7 +655,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.FreeNotify), value.GetType());
       }
       int reason = value.reason;
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(reason, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) (object) value, writer);
     }
@@ -696,7 +696,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.FreePrisonerRequest), value.GetType());
       }
       long prisonerId = value.prisoner_id;
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(prisonerId, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) (object) value, writer);
     }
@@ -739,7 +739,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.FreePrisonerResponse), value.GetType());
       }
       long prisonerId = value.prisoner_id;
-      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(prisonerId, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) (object) value, writer);
     }

@@ -22,11 +22,11 @@ namespace com.quareno.got.protocol
         // Written even when zero, unlike the optional fields below. With friendId 0 the output
         // still starts with 0x08 0x00, the tag (1 << 3 | 0) followed by the value.
         long val__friendId = obj.friendId;
-                            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val__friendId, writer);
                 if (obj.favor != default(int)) {
             int val__favor = obj.favor;
-                            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__favor, writer);
         }
         // A null string and an empty string are both skipped. A reader therefore cannot tell ""
@@ -38,12 +38,12 @@ namespace com.quareno.got.protocol
         }
                 if (obj.isOnline != default(bool)) {
             bool val__isOnline = obj.isOnline;
-                            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val__isOnline, writer);
         }
         if (obj.castleLevel != default(int)) {
             int val__castleLevel = obj.castleLevel;
-                            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__castleLevel, writer);
         }
         if (obj.allianceCode != null && !(obj.allianceCode == "")) {
@@ -54,14 +54,14 @@ namespace com.quareno.got.protocol
         // Always emitted, like friendId and lordId, so a receiver that requires these fields
         // always finds them.
         long val__vipLevel = obj.vipLevel;
-                            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val__vipLevel, writer);
         int val__lordId = obj.lordId;
-                            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__lordId, writer);
                 if (obj.allianceRank != default(int)) {
             int val__allianceRank = obj.allianceRank;
-                            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__allianceRank, writer);
         }
         if (obj.photoUrl != null && !(obj.photoUrl == "")) {
@@ -71,7 +71,7 @@ namespace com.quareno.got.protocol
         }
         if (obj.postId != default(int)) {
             int val__postId = obj.postId;
-                            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__postId, writer);
         }
         if (obj.moodDesc != null && !(obj.moodDesc == "")) {
@@ -96,32 +96,32 @@ namespace com.quareno.got.protocol
         }
                 if (obj.iconBox != default(int)) {
             int val__iconBox = obj.iconBox;
-                            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__iconBox, writer);
         }
         if (obj.castleHonorLevel != default(int)) {
             int val__castleHonorLevel = obj.castleHonorLevel;
-                            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__castleHonorLevel, writer);
         }
         if (obj.marriageId != default(long)) {
             long val__marriageId = obj.marriageId;
-                            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val__marriageId, writer);
         }
         if (obj.worldId != default(long)) {
             long val__worldId = obj.worldId;
-                            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val__worldId, writer);
         }
         if (obj.qqGameLevel != default(int)) {
             int val__qqGameLevel = obj.qqGameLevel;
-                            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__qqGameLevel, writer);
         }
         if (obj.isVipCustomerService != default(bool)) {
             bool val__isVipCustomerService = obj.isVipCustomerService;
-                            ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val__isVipCustomerService, writer);
         }
         // Echoes fields this build does not recognise, which were captured by the Read default
@@ -287,13 +287,13 @@ continue;
             ProtoWriter.WriteString(val__allianceName, writer);
         }
         int val__castleLevel = obj.castleLevel;
-                            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__castleLevel, writer);
         long val__power = obj.power;
-                            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val__power, writer);
         int val__guard = obj.guard;
-                            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__guard, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -439,7 +439,7 @@ continue;
         }
         // Always emitted, so a zero conditionId still appears on the wire as 0x10 0x00.
         int val__conditionId = obj.conditionId;
-                            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__conditionId, writer);
         if (obj.icon != null)
         {
@@ -479,7 +479,7 @@ continue;
         }
         if (obj.iconBox != default(int)) {
             int val__iconBox = obj.iconBox;
-                            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val__iconBox, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

@@ -169,13 +169,13 @@ using global::ProtoBuf.Serializers;
             var test1 = (long)instance.pid;
             if (test1 != 0L)
             {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               ProtoWriter.WriteInt64((long)test1, dest);
             }
             var test2 = (int)instance.logId;
             if (test2 != 0)
             {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test2, dest);
             }
 
@@ -286,13 +286,13 @@ using global::ProtoBuf.Serializers;
             var test1 = (long)instance.pid;
             if (test1 != 0L)
             {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               ProtoWriter.WriteInt64((long)test1, dest);
             }
             var test2 = (int)instance.logId;
             if (test2 != 0)
             {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test2, dest);
             }
 
@@ -356,13 +356,13 @@ using global::ProtoBuf.Serializers;
             var test1 = (int)instance.sn;
             if (test1 != 0)
             {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test1, dest);
             }
             var test2 = (int)instance.oreId;
             if (test2 != 0)
             {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test2, dest);
             }
             var test3 = instance.oreSetInfo;
@@ -452,7 +452,7 @@ using global::ProtoBuf.Serializers;
             var test1 = (int)instance.sn;
             if (test1 != 0)
             {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test1, dest);
             }
             var test2 = instance.clientInfo;
@@ -533,31 +533,31 @@ using global::ProtoBuf.Serializers;
             var test1 = (long)instance.pid;
             if (test1 != 0L)
             {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               ProtoWriter.WriteInt64((long)test1, dest);
             }
             var test2 = (int)instance.logId;
             if (test2 != 0)
             {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test2, dest);
             }
             var test3 = (long)instance.beginTime;
             if (test3 != 0L)
             {
-              ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
               ProtoWriter.WriteInt64((long)test3, dest);
             }
             var test4 = (int)instance.totalSec;
             if (test4 != 0)
             {
-              ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test4, dest);
             }
             var test5 = (int)instance.count;
             if (test5 != 0)
             {
-              ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test5, dest);
             }
             
@@ -581,7 +581,7 @@ using global::ProtoBuf.Serializers;
             var test7 = (int)instance.score;
             if (test7 != 0)
             {
-              ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test7, dest);
             }
 
@@ -781,7 +781,7 @@ using global::ProtoBuf.Serializers;
             FullCartRankType test1 = (FullCartRankType)instance.rankType;
             if (test1 != FullCartRankType.FullCartRank)
             {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               switch (test1)
                 {
                     case FullCartRankType.FullCartRank: ProtoWriter.WriteInt32(1, dest); break;
@@ -793,7 +793,7 @@ using global::ProtoBuf.Serializers;
             var test2 = (long)instance.pid;
             if (test2 != 0L)
             {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
               ProtoWriter.WriteInt64((long)test2, dest);
             }
             // false is the default and is skipped. true goes out as varint 1 under header byte
@@ -801,7 +801,7 @@ using global::ProtoBuf.Serializers;
             var test3 = (bool)instance.isLike;
             if (test3 != false)
             {
-              ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
               ProtoWriter.WriteBoolean((bool)test3, dest);
             }
 
@@ -896,7 +896,7 @@ using global::ProtoBuf.Serializers;
             FullCartRankType test1 = (FullCartRankType)instance.rankType;
             if (test1 != FullCartRankType.FullCartRank)
             {
-              ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
               switch (test1)
                 {
                     case FullCartRankType.FullCartRank: ProtoWriter.WriteInt32(1, dest); break;
@@ -908,20 +908,20 @@ using global::ProtoBuf.Serializers;
             var test2 = (long)instance.pid;
             if (test2 != 0L)
             {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
               ProtoWriter.WriteInt64((long)test2, dest);
             }
             var test3 = (bool)instance.isLike;
             if (test3 != false)
             {
-              ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
               ProtoWriter.WriteBoolean((bool)test3, dest);
             }
             // A count of 0 is not sent, so a receiver cannot tell zero likes from a missing count.
             var test4 = (int)instance.curLikeCount;
             if (test4 != 0)
             {
-              ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+              ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
               ProtoWriter.WriteInt32((int)test4, dest);
             }
 
@@ -935,7 +935,7 @@ using global::ProtoBuf.Serializers;
                 {
                     // Each id uses the 64-bit varint form. For example, 300 encodes as the two
                     // bytes 0xAC 0x02 after the header.
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                       ProtoWriter.WriteInt64((long)test5, dest);
                 }
             }

@@ -115,13 +115,13 @@ namespace com.quareno.got.protocol
 			int num = (int)obj.taskId;
 			if(num != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			global::com.quareno.got.protocol.FullCartTaskType FullCartTaskType = (global::com.quareno.got.protocol.FullCartTaskType)obj.taskType;
 			if(FullCartTaskType != global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch(FullCartTaskType)
 				{
 					case global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK:
@@ -138,13 +138,13 @@ namespace com.quareno.got.protocol
 			num = (int)obj.curCount;
 			if(num != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			global::com.quareno.got.protocol.FullCartTaskState FullCartTaskState = (global::com.quareno.got.protocol.FullCartTaskState)obj.state;
 			if(FullCartTaskState != global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				switch(FullCartTaskState)
 				{
 					case global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING:
@@ -250,7 +250,7 @@ namespace com.quareno.got.protocol
 
 		private static void Write(global::com.quareno.got.protocol.FullCartTaskState obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(obj)
 			{
 				case global::com.quareno.got.protocol.FullCartTaskState.CART_TASK_ING:
@@ -284,7 +284,7 @@ namespace com.quareno.got.protocol
 
 		private static void Write(global::com.quareno.got.protocol.FullCartTaskType obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(obj)
 			{
 				case global::com.quareno.got.protocol.FullCartTaskType.ORE_TASK:
@@ -317,7 +317,7 @@ namespace com.quareno.got.protocol
 			if (((object)(obj)).GetType() != typeof(global::com.quareno.got.protocol.FullSearchRequest)) {
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.FullSearchRequest), ((object)(obj)).GetType()); }
 			global::com.quareno.got.protocol.NPCType type = (global::com.quareno.got.protocol.NPCType)obj.type;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(type)
 			{
 				case global::com.quareno.got.protocol.NPCType.null_bandit:
@@ -409,12 +409,12 @@ namespace com.quareno.got.protocol
 					break;
 			}
 			int level = (int)obj.level;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(level, dest);
 			int resourceType = (int)obj.resourceType;
 			if(resourceType != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(resourceType, dest);
 			}
 			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -515,7 +515,7 @@ namespace com.quareno.got.protocol
 			if (((object)(obj)).GetType() != typeof(global::com.quareno.got.protocol.FullSearchResponse)) {
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.FullSearchResponse), ((object)(obj)).GetType()); }
 			global::com.quareno.got.protocol.NPCType type = (global::com.quareno.got.protocol.NPCType)obj.type;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(type)
 			{
 				case global::com.quareno.got.protocol.NPCType.null_bandit:
@@ -717,7 +717,7 @@ namespace com.quareno.got.protocol
 				ProtoWriter.EndSubItem(token, dest);
 			}
 			int status = (int)obj.status;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(status, dest);
 			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
 		}

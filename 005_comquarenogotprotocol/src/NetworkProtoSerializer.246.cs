@@ -4,7 +4,7 @@ namespace com.quareno.got.protocol {
   /// pair must match each other and the peer's schema, or the other side will misread fields or
   /// keep them as unknown data.
   /// </summary>
-  public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(GainMoblizationRewardRequest sub, ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted. A subclass throws here instead of being written as its
       // base type, because this writer knows only the base type's fields.
@@ -54,7 +54,7 @@ namespace com.quareno.got.protocol {
           System.Collections.Generic.List<com.quareno.got.protocol.GradeGainReward> target = list;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           // Passing null makes the nested Read create a fresh element for each entry.
-          com.quareno.got.protocol.GradeGainReward item = Read(null, source);
+          com.quareno.got.protocol.GradeGainReward item = Read((com.quareno.got.protocol.GradeGainReward)null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
           target.Add(item);
         } while (source.TryReadFieldHeader(fieldNumber));
@@ -323,7 +323,7 @@ namespace com.quareno.got.protocol {
         do {
           System.Collections.Generic.List<com.quareno.got.protocol.IntPair> target = list;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          com.quareno.got.protocol.IntPair item = Read(null, source);
+          com.quareno.got.protocol.IntPair item = Read((com.quareno.got.protocol.IntPair)null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
           target.Add(item);
         } while (source.TryReadFieldHeader(fieldNumber));
@@ -434,7 +434,7 @@ namespace com.quareno.got.protocol {
         do {
           System.Collections.Generic.List<com.quareno.got.protocol.GameStackingShareReq> target = list;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-          com.quareno.got.protocol.GameStackingShareReq item = Read(null, source);
+          com.quareno.got.protocol.GameStackingShareReq item = Read((com.quareno.got.protocol.GameStackingShareReq)null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
           target.Add(item);
         } while (source.TryReadFieldHeader(fieldNumber));

@@ -22,14 +22,14 @@ namespace com.quareno.got.protocol
 			// icon is written even when it is 0, so field 1 is always present. A negative value is
 			// sign-extended to a ten-byte varint; for example, -1 costs 10 bytes plus the one-byte
 			// header.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(icon, writer);
 			long playerId = message.playerId;
 			// A playerId of 0 is left out, and Read does not touch playerId when field 2 is
 			// missing. Nonzero values are varints, so 300 takes two bytes.
 			if (playerId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(playerId, writer);
 			}
 			string playerName = message.playerName;
@@ -43,7 +43,7 @@ namespace com.quareno.got.protocol
 			long power = message.power;
 			if (power != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(power, writer);
 			}
 			MemberGrade grade = message.grade;
@@ -52,7 +52,7 @@ namespace com.quareno.got.protocol
 			// value is not 5, the grade changes in transit.
 			if ((int)grade != 5)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				
 				int gradeValue = (int)grade;
 				// Only 0 through 5 are accepted here and in the matching check in Read. A
@@ -71,7 +71,7 @@ namespace com.quareno.got.protocol
 			// false is omitted; only true is sent, as a one-byte varint.
 			if (isGarrison)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(isGarrison, writer);
 			}
 			// Unknown fields kept from an earlier Read are appended after the known ones, so they
@@ -218,21 +218,21 @@ namespace com.quareno.got.protocol
 			int gemId = message.gemId;
 			// gemId and type are always written, zeros included. id and holeId below are optional
 			// and omitted when they are 0.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(gemId, writer);
 			int type = message.type;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(type, writer);
 			int id = message.id;
 			if (id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id, writer);
 			}
 			int holeId = message.holeId;
 			if (holeId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(holeId, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -356,17 +356,17 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(GemInfo), message.GetType());
 			}
 			int id = message.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			bool isTimeLimit = message.isTimeLimit;
 			// isTimeLimit is always written, false included, as a one-byte varint 0. expiredTime
 			// below is omitted when it is 0.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isTimeLimit, writer);
 			int expiredTime = message.expiredTime;
 			if (expiredTime != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(expiredTime, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -446,16 +446,16 @@ namespace com.quareno.got.protocol
 			int id = message.id;
 			// All four fields are always written, zeros included, so every inlay request carries
 			// fields 1 to 4.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			int gemId = message.gemId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(gemId, writer);
 			int holeId = message.holeId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(holeId, writer);
 			int gemUid = message.gemUid;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(gemUid, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -616,13 +616,13 @@ namespace com.quareno.got.protocol
 			}
 			int id = message.id;
 			// All three fields are always written, even when they are 0.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			int holeId = message.holeId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(holeId, writer);
 			int itemId = message.itemId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(itemId, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -763,10 +763,10 @@ namespace com.quareno.got.protocol
 			}
 			int gemId = message.gemId;
 			// Both fields are always written, even when they are 0.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(gemId, writer);
 			int type = message.type;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(type, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -925,7 +925,7 @@ namespace com.quareno.got.protocol
 			}
 			int productId = message.productId;
 			// productId is always written, 0 included.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(productId, writer);
 			string productName = message.productName;
 			// Unlike playerName, an empty productName is still written, as two bytes: the field

@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol
   /// Serializer model for the adviser expedition messages. Every Write skips zero, false and null
   /// values and ends with preserved unknown fields.
   /// </summary>
-  public sealed class NetworkProtoSerializer : TypeModel
+  public sealed partial class NetworkProtoSerializer : TypeModel
   {
     static void Write(GetAdviserExploreHistoryRequest obj, ProtoWriter writer)
     {

@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol
       bool isTop1 = value.isTop1;
       // Field 1 is written even when false, so this request always has at least one field on the
       // wire.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isTop1, writer);
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -72,7 +72,7 @@ namespace com.quareno.got.protocol
       // false, so omitting it decodes the same as sending false.
       if (isTop1)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isTop1, writer);
       }
       List<RankData> rankList = value.rankList;
@@ -210,7 +210,7 @@ namespace com.quareno.got.protocol
       // Zero is omitted. On a fresh instance, a decoded 0 means the value was either 0 or absent.
       if (lastSecretPassLevel != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(lastSecretPassLevel, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -283,15 +283,15 @@ namespace com.quareno.got.protocol
       // secretId and difficulty are always written, even when zero, unlike isTop1 below, which is
       // written only when true.
       int secretId = value.secretId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(secretId, writer);
       int difficulty = value.difficulty;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(difficulty, writer);
       bool isTop1 = value.isTop1;
       if (isTop1)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isTop1, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -359,15 +359,15 @@ namespace com.quareno.got.protocol
       if (value.GetType() != typeof (GetAllianceSecretRankResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (GetAllianceSecretRankResponse), value.GetType());
       int secretId = value.secretId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(secretId, writer);
       int difficulty = value.difficulty;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(difficulty, writer);
       bool isTop1 = value.isTop1;
       if (isTop1)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isTop1, writer);
       }
       List<RankData> rankList = value.rankList;
@@ -705,7 +705,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (GetAllianceWarFormationRequest), value.GetType());
       // Field 1 is always written, including for the member that maps to 0.
       AllianceWarTypeEnum warType = value.warType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Each enum member is mapped to a fixed wire number rather than cast, so the bytes on the
       // wire stay the same even if the C# members are reordered or renumbered. Changing a number
       // here breaks agreement with the other side of the connection. NORMAL_LEAGUE goes out as 0.
@@ -768,7 +768,7 @@ namespace com.quareno.got.protocol
       // Field 2 is always written, so type must hold one of the two mapped members even when the
       // caller has nothing specific to request.
       PlayerFormationType type = value.type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // Only MY_WAR_TEAM (1) and WAR_HISTORY_ENEMY (2) can be encoded. No member maps to 0, and
       // any other value throws.
       switch (type)

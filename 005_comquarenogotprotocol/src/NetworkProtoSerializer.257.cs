@@ -8,7 +8,7 @@ namespace com.quareno.got.protocol {
     /// wire types and enum wire values in these methods must match the other side of the
     /// connection. A change to one table must be made in every method that repeats it.
     /// </summary>
-    public sealed class NetworkProtoSerializer : TypeModel {
+    public sealed partial class NetworkProtoSerializer : TypeModel {
         /// <summary>
         /// Reads a GetAllianceWarFormationRequest: warType as field 1 and type as field 2. Fields
         /// may come in any order or repeat. When obj is non-null it is filled in place; otherwise a

@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol
 			// The header is written before the switch, and the enum is written even for
 			// ALLIANCE_WAR_UNKNOWN, so field 1 is always on the wire. Example: ALLIANCE_WAR_HOUSE
 			// encodes as 0x08 0x01, the tag being (1 << 3) | 0 for a varint.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			// Write maps each member by name to a fixed wire number, while Read maps numbers
 			// straight back by cast. A round trip therefore holds only while the enum's numeric
 			// values stay 0 to 15 in this order.
@@ -203,7 +203,7 @@ namespace com.quareno.got.protocol
 			com.quareno.got.protocol.AllianceWarTypeEnum val = (com.quareno.got.protocol.AllianceWarTypeEnum)P_0.warType;
 			// The field 2 tag is (2 << 3) | 0 = 0x10. It is written after every queue entry, so
 			// the enum follows the list in the byte stream.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			switch (val)
 			{
 			case com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_UNKNOWN:
@@ -524,51 +524,51 @@ namespace com.quareno.got.protocol
 			// bytes as a varint.
 			if (mapVersion != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(mapVersion, P_1);
 			}
 			int remainingCount = P_0.remainingCount;
 			if (remainingCount != 0)
 			{
 				// Example: remainingCount 3 is sent as 0x18 0x03, the tag being (3 << 3) | 0.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(remainingCount, P_1);
 			}
 			int requiredShovelCount = P_0.requiredShovelCount;
 			if (requiredShovelCount != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(requiredShovelCount, P_1);
 			}
 			long shovelCount = P_0.shovelCount;
 			if (shovelCount != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(shovelCount, P_1);
 			}
 			long expiresAt = P_0.expiresAt;
 			if (expiresAt != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(expiresAt, P_1);
 			}
 			bool clearAllInProgress = P_0.clearAllInProgress;
 			// Only true is sent, as 0x38 0x01; false is the default and is omitted.
 			if (clearAllInProgress)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(clearAllInProgress, P_1);
 			}
 			int requiredConsumedShovelCount = P_0.requiredConsumedShovelCount;
 			if (requiredConsumedShovelCount != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(requiredConsumedShovelCount, P_1);
 			}
 			long requiredConsumedBlackDiamondCount = P_0.requiredConsumedBlackDiamondCount;
 			if (requiredConsumedBlackDiamondCount != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(requiredConsumedBlackDiamondCount, P_1);
 			}
 			// Known fields go out in ascending field number. The reader does not depend on this
@@ -708,7 +708,7 @@ namespace com.quareno.got.protocol
 			int seasonId = P_0.seasonId;
 			if (seasonId != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(seasonId, P_1);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
@@ -753,7 +753,7 @@ namespace com.quareno.got.protocol
 			int seasonId = P_0.seasonId;
 			if (seasonId != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(seasonId, P_1);
 			}
 			// Covers follow seasonId as repeated field 2, with one header per entry and tag (2 <<

@@ -234,7 +234,7 @@ namespace com.quareno.got.protocol
 			long startTime = value.startTime;
 			if (startTime != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				// Int64 values go out as plain varints. A negative time or id takes the full 10
 				// bytes.
 				ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
@@ -242,19 +242,19 @@ namespace com.quareno.got.protocol
 			long endTime = value.endTime;
 			if (endTime != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
 			}
 			long marchId = value.marchId;
 			if (marchId != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(marchId, writer);
 			}
 			int hit = value.hit;
 			if (hit != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(hit, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -351,7 +351,7 @@ namespace com.quareno.got.protocol
 			int pos = value.pos;
 			if (pos != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
 			}
 			CarriagePlayerBaseInfo player = value.player;
@@ -394,7 +394,7 @@ namespace com.quareno.got.protocol
 			int roomId = value.roomId;
 			if (roomId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(roomId, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -554,7 +554,7 @@ namespace com.quareno.got.protocol
 			int pos = value.pos;
 			// Unlike the other writers, this one never skips a zero. pos = 0 is sent as 08 00, and
 			// the reader stores the same 0 it would have defaulted to anyway.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
@@ -640,7 +640,7 @@ namespace com.quareno.got.protocol
 					int position = enumerator.Current;
 					// The writer always uses the unpacked form, so each element gets its own
 					// header. [1, 2, 3] costs 6 bytes here (08 01 08 02 08 03), against 5 packed.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(position, writer);
 				}
 			}
@@ -685,7 +685,7 @@ namespace com.quareno.got.protocol
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Reads varints until the length given by the block header is used up. A
 						// zero-length block adds nothing.
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 						{
 							positions.Add(reader.ReadInt32());
 						}
@@ -746,7 +746,7 @@ namespace com.quareno.got.protocol
 		{
 			// The header for field 1 is written before the value. Wire values are 0, 1 and 2,
 			// matching UNKNOW, OPEN and END.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
 			case AllianceCarriageStatus.UNKNOW:
@@ -830,13 +830,13 @@ namespace com.quareno.got.protocol
 			long allianceId = value.allianceId;
 			if (allianceId != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
 			}
 			int rankChange = value.rankChange;
 			if (rankChange != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				// A negative rankChange, for example -1, is not zigzag-encoded. It occupies 10
 				// bytes on the wire.
 				ProtoBuf.ProtoWriter.WriteInt32(rankChange, writer);
@@ -844,19 +844,19 @@ namespace com.quareno.got.protocol
 			int leagueIcon = value.leagueIcon;
 			if (leagueIcon != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(leagueIcon, writer);
 			}
 			int pveId = value.pveId;
 			if (pveId != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(pveId, writer);
 			}
 			int hp = value.hp;
 			if (hp != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(hp, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

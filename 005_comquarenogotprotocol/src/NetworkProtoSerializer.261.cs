@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
             // createPid is written even when zero, so field 1 is always present. For example, 300
             // encodes as header 0x08 followed by 0xAC 0x02.
             long wire_createPid = P_0.createPid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             // A negative value takes ten bytes as a plain varint.
             global::ProtoBuf.ProtoWriter.WriteInt64(wire_createPid, P_1);
             com.quareno.got.protocol.SpreadAssemblyBaseInfo wire_baseInfo = P_0.baseInfo;
@@ -160,7 +160,7 @@ namespace com.quareno.got.protocol
                 // write nothing, so a reader cannot tell them apart.
                 foreach (long item in wire_assemblyId)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                     ProtoWriter.WriteInt64(item, P_1);
                 }
             }
@@ -168,7 +168,7 @@ namespace com.quareno.got.protocol
             com.quareno.got.protocol.AllianceWarTypeEnum wire_warType = P_0.warType;
             // The request always writes field 2, even for the enum's zero value. The response
             // below leaves it out in that case.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             // Wire numbers are spelled out per member instead of taken from the enum's numeric
             // value, so they stay 0 to 15 even if the C# members are reordered or renumbered. A
             // value outside these sixteen members throws, and nothing after field 2 is written.
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol
                             SubItemToken __v_2 = ProtoReader.StartSubItem(P_1);
                             // Reads varints until the packed block's length is used up. An empty
                             // block adds nothing.
-                            while (ProtoReader.HasSubValue(WireType.Varint, P_1))
+                            while (ProtoReader.HasSubValue(WireType.Variant, P_1))
                             {
                                 __v_0.Add(P_1.ReadInt64());
                             }
@@ -415,7 +415,7 @@ namespace com.quareno.got.protocol
             // field 2 and leaves its own warType untouched.
             if (__v_1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 global::com.quareno.got.protocol.AllianceWarTypeEnum __v_2 = __v_1;
                 switch (__v_2)
                 {
@@ -619,7 +619,7 @@ namespace com.quareno.got.protocol
 
             // awardId is written even when zero, so field 1 is always present.
             int __v = P_0.awardId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(__v, P_1);
             ProtoWriter.AppendExtensionData((IExtensible) P_0, P_1);
         }
@@ -822,7 +822,7 @@ namespace com.quareno.got.protocol
             // value it already had.
             if (__r1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 // A negative surplusAwardNum would take ten bytes on the wire.
                 ProtoWriter.WriteInt32(__r1, P_1);
             }
@@ -952,12 +952,12 @@ namespace com.quareno.got.protocol
             // id is always written. The fields after it are skipped when zero or false, so a
             // reader sees them only when they are set.
             int __v = P_0.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(__v, P_1);
             int __v_1 = P_0.invested;
             if (__v_1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 // invested is written as a plain int32 varint. A negative amount takes ten bytes.
                 ProtoWriter.WriteInt32(__v_1, P_1);
             }
@@ -965,7 +965,7 @@ namespace com.quareno.got.protocol
             int __v_2 = P_0.addInterest;
             if (__v_2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(__v_2, P_1);
             }
 
@@ -974,14 +974,14 @@ namespace com.quareno.got.protocol
             long __v_3 = P_0.startTime;
             if (__v_3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(__v_3, P_1);
             }
 
             int __v_4 = P_0.status;
             if (__v_4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 // status is written as an int32, not mapped through an enum, so any value is
                 // accepted.
                 ProtoWriter.WriteInt32(__v_4, P_1);
@@ -991,7 +991,7 @@ namespace com.quareno.got.protocol
             bool __v_5 = P_0.isLimit;
             if (__v_5)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(__v_5, P_1);
             }
 
@@ -1003,7 +1003,7 @@ namespace com.quareno.got.protocol
                 // to 64 bits on the wire.
                 foreach (var item in __v_6)
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
                     // Values are written in list order. Duplicates are written as they are.
                     ProtoWriter.WriteInt32(item, P_1);
                 }

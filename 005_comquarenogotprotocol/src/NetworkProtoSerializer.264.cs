@@ -11,7 +11,7 @@ namespace com.quareno.got.protocol
     /// instance or null, and Write takes the message to encode. Field numbers and enum integers in
     /// each pair must match the other side of the connection.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Layout: field 1 is boxType, an enum with only 0 and 1 accepted, and field 2 holds the
@@ -125,7 +125,7 @@ namespace com.quareno.got.protocol
             {
                 // For field 1 as a varint, the header is the single byte 0x08. War type integers 0
                 // to 15 each fit in one more byte.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 AllianceWarTypeEnum enumValue = warTypeEnum;
                 switch (enumValue)
                 {
@@ -304,7 +304,7 @@ namespace com.quareno.got.protocol
             // written as a 64-bit varint and takes ten bytes.
             if (power != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(power, dest);
             }
             AllianceWarTypeEnum warTypeEnum = value.warType;
@@ -312,7 +312,7 @@ namespace com.quareno.got.protocol
             {
                 // The header for field 2 as a varint is 0x10. For example, the war type read back
                 // as WAR_TYPE_SIEGE is sent as 10 05.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 AllianceWarTypeEnum enumValue = warTypeEnum;
                 switch (enumValue)
                 {
@@ -491,7 +491,7 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum warTypeEnum = value.warType;
             if (warTypeEnum != AllianceWarTypeEnum.WAR_TYPE_BOSS)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 AllianceWarTypeEnum enumValue = warTypeEnum;
                 switch (enumValue)
                 {
@@ -706,7 +706,7 @@ namespace com.quareno.got.protocol
             // 0x20 for field 4 followed by the two-byte varint of 300.
             if (allianceWarId != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(allianceWarId, dest);
             }
             AllianceWarTypeEnum warType = value.warType;
@@ -714,7 +714,7 @@ namespace com.quareno.got.protocol
             {
                 // The header for field 5 as a varint is 0x28. As in the other Write methods,
                 // WAR_TYPE_BOSS is left out.
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 AllianceWarTypeEnum enumValue = warType;
                 switch (enumValue)
                 {

@@ -132,7 +132,7 @@ namespace com.quareno.got.protocol {
       // The request always writes bookmark, even when it is 0. The response omits 0, so there an
       // absent field 1 and a bookmark of 0 look the same to a reader.
       int bookmark = P_0.bookmark;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(bookmark, P_1);
       // Extension data kept from an earlier read is written after the known fields.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -172,7 +172,7 @@ namespace com.quareno.got.protocol {
       int bookmark = P_0.bookmark;
       // 0 is not written, so a reader of this message leaves bookmark untouched.
       if (bookmark != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(bookmark, P_1);
       }
       // A null list writes nothing, the same as an empty one. Each element becomes its own field 2
@@ -190,17 +190,17 @@ namespace com.quareno.got.protocol {
       }
       int maxLuck = P_0.maxLuck;
       if (maxLuck != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(maxLuck, P_1);
       }
       int curLuck = P_0.curLuck;
       if (curLuck != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(curLuck, P_1);
       }
       int wishBlessingId = P_0.wishBlessingId;
       if (wishBlessingId != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(wishBlessingId, P_1);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -406,7 +406,7 @@ namespace com.quareno.got.protocol {
       }
       // boxesNum is always written, even when it is 0.
       int boxesNum = P_0.boxesNum;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(boxesNum, P_1);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
     }
@@ -473,7 +473,7 @@ namespace com.quareno.got.protocol {
       // Unlike the response, this request always writes stoneType, so a value of 1 is still sent.
       com.quareno.got.protocol.DragonSkillHandBookPageTagEnum stoneType = P_0.stoneType;
       int num = (int)stoneType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       // Only 1 to 4 are valid. Any other value throws after the field 1 header is already written,
       // so the output is incomplete and must not be used after an exception.
       switch (num) {
@@ -499,7 +499,7 @@ namespace com.quareno.got.protocol {
       }
       }
       int taskId = P_0.taskId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(taskId, P_1);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
     }
@@ -577,7 +577,7 @@ namespace com.quareno.got.protocol {
       // field 1 and keeps whatever stoneType the new object starts with. Any value other than 1 to
       // 4, including 0, gets a header written and then throws.
       if (stoneType != (com.quareno.got.protocol.DragonSkillHandBookPageTagEnum)1) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         int number = (int)stoneType;
         switch (number) {
         case (int)1: {
@@ -721,7 +721,7 @@ namespace com.quareno.got.protocol {
       }
       // awardNum is always written, even when it is 0.
       int awardNum = P_0.awardNum;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(awardNum, P_1);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
     }

@@ -116,10 +116,10 @@ namespace com.quareno.got.protocol {
             // actCount and useCount are written even when zero. A negative value still
             // round-trips, but as a varint it is sign-extended to ten bytes.
             int actCount = instance.actCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(actCount, writer);
             int useCount = instance.useCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(useCount, writer);
             string ownerKey = instance.ownerKey;
             // A null ownerKey omits field 3 entirely, so a reader merging into an existing object
@@ -132,7 +132,7 @@ namespace com.quareno.got.protocol {
             // False is not sent. The reader then leaves isOpenUrl as it was, which for a freshly
             // built instance is false as well.
             if ((isOpenUrl != default(bool))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(isOpenUrl, writer);
             }
             // Extension data goes last, after fields 1 to 4, so known fields always come first in
@@ -485,7 +485,7 @@ namespace com.quareno.got.protocol {
             AllianceWarTypeEnum warType = instance.warType;
             // Field 1 is always written, even for WarType_Always, because there is no default
             // check. Unlike isOpenUrl, a zero value still costs a header and one byte.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (warType) {
                 // Wire numbers are spelled out per member rather than taken from the enum's own
                 // numeric values. For example, WarType_EssosCustody goes out as 12. The Read

@@ -68,7 +68,7 @@ using com.quareno.got.protocol;
 			GloryWarJobType GloryWarJobTypeCurJob = value.curJob;
 			// curJob is always written, even when it holds the default. A value outside the three
 			// members below throws, so curJob must hold one of them before writing.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			GloryWarJobType GloryWarJobType1 = GloryWarJobTypeCurJob;
 			switch(GloryWarJobType1){
 				// Wire numbers are fixed here, independent of the enum's own values: TRAIN=1,
@@ -96,7 +96,7 @@ using com.quareno.got.protocol;
 			// absent therefore look the same on the wire.
 			if (Int64LastChangeJobTime != 0L){
 			
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(Int64LastChangeJobTime, writer);
 			}
 			
@@ -238,7 +238,7 @@ using com.quareno.got.protocol;
 			int Int32TaskId = value.taskId;
 			// Unlike the response below, taskId is written even when zero, so a zero id is still
 			// sent explicitly.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(Int32TaskId, writer);
 			ProtoWriter.AppendExtensionData((IExtensible) value, writer);
 		}
@@ -295,7 +295,7 @@ using com.quareno.got.protocol;
 			// instance already holds.
 			if (Int32TaskId != 0){
 			
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(Int32TaskId, writer);
 			}
 			
@@ -670,7 +670,7 @@ using com.quareno.got.protocol;
 			// absent field leaves warType as the instance already holds it.
 			if (AllianceWarTypeEnumWarType != AllianceWarTypeEnum.AWTE_NORMAL){
 			
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				AllianceWarTypeEnum AllianceWarTypeEnum1 = AllianceWarTypeEnumWarType;
 				// Wire numbers 0 through 15 follow the member order below. The matching Read
 				// switch must list the same pairs, and any other value throws.

@@ -1,4 +1,3 @@
-using NetworkProto;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
@@ -26,20 +25,20 @@ namespace com.quareno.got.protocol
             // The header byte is (field << 3) | wire type, so field 1 as a varint is 0x08. Any
             // change to a field number here must be matched in the Read below, or the value goes
             // to extension data instead.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             // A varint uses 7 bits per byte, so a pid of 300 takes 2 bytes. A negative long always
             // takes 10 bytes.
             ProtoWriter.WriteInt64(pid, P_1);
             int page = gethistorianpostresponse.page;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             // Int32 is written sign-extended, so a negative page such as -1 costs 10 bytes on the
             // wire, not 4 or 5.
             ProtoWriter.WriteInt32(page, P_1);
             int perPageNum = gethistorianpostresponse.perPageNum;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(perPageNum, P_1);
             int totalNum = gethistorianpostresponse.totalNum;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(totalNum, P_1);
             List<HistorianPost> postInfos = gethistorianpostresponse.postInfos;
             // A null list and an empty list both write nothing, so the reader cannot tell them
@@ -206,16 +205,16 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(GetHistorianPostSubReplyRequest), gethistorianpostsubreplyrequest.GetType());
             }
             long postId = gethistorianpostsubreplyrequest.postId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(postId, P_1);
             int page = gethistorianpostsubreplyrequest.page;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(page, P_1);
             int perPageNum = gethistorianpostsubreplyrequest.perPageNum;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(perPageNum, P_1);
             long replyId = gethistorianpostsubreplyrequest.replyId;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(replyId, P_1);
             ProtoWriter.AppendExtensionData(gethistorianpostsubreplyrequest, P_1);
         }
@@ -316,16 +315,16 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(GetHistorianPostSubReplyResponse), gethistorianpostsubreplyresponse.GetType());
             }
             long postId = gethistorianpostsubreplyresponse.postId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(postId, P_1);
             int page = gethistorianpostsubreplyresponse.page;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(page, P_1);
             int perPageNum = gethistorianpostsubreplyresponse.perPageNum;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(perPageNum, P_1);
             int totalNum = gethistorianpostsubreplyresponse.totalNum;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(totalNum, P_1);
             List<HistorianSubReply> replyInfos = gethistorianpostsubreplyresponse.replyInfos;
             if (replyInfos != null)
@@ -348,10 +347,10 @@ namespace com.quareno.got.protocol
             // historianId and replyId are written after the repeated replies but still always
             // written, zero included.
             long historianId = gethistorianpostsubreplyresponse.historianId;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(historianId, P_1);
             long replyId = gethistorianpostsubreplyresponse.replyId;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(replyId, P_1);
             ProtoWriter.AppendExtensionData(gethistorianpostsubreplyresponse, P_1);
         }
@@ -500,7 +499,7 @@ namespace com.quareno.got.protocol
             }
 
             long historianPid = gethistorianrequest.historianPid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(historianPid, P_1);
             ProtoWriter.AppendExtensionData(gethistorianrequest, P_1);
         }
@@ -558,7 +557,7 @@ namespace com.quareno.got.protocol
             }
 
             long historianPid = gethistorianresponse.historianPid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(historianPid, P_1);
 
             Historian historian = gethistorianresponse.historian;
@@ -655,11 +654,11 @@ namespace com.quareno.got.protocol
             }
 
             int page = gethistorialsubreplybynewmsgrequest.page;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(page, P_1);
 
             int perPageNum = gethistorialsubreplybynewmsgrequest.perPageNum;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(perPageNum, P_1);
             // P_0 and the local refer to the same object, so either can be passed here.
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -736,14 +735,14 @@ namespace com.quareno.got.protocol
             // zero from an absent field.
             if (page != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(page, P_1);
             }
 
             int perPageNum = gethistorianSubReplyByNewMsgResponse.perPageNum;
             if (perPageNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(perPageNum, P_1);
             }
 

@@ -11,20 +11,20 @@ namespace com.quareno.got.protocol {
             // fields are always present. An int32 is sent as a plain varint. A negative value such
             // as -1 therefore costs ten bytes, while 300 costs two.
             int val = obj.season;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             val = obj.roundId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             val = obj.championRoundId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             com.quareno.got.protocol.RacingLevelEnum enumVal = obj.racingLevel;
             // CHUJI produces no bytes on the wire. The reader then leaves racingLevel as the new
             // object holds it, so CHUJI survives a round trip only if a freshly built
             // GetHorseInfoResponse already holds CHUJI.
             if ((enumVal != com.quareno.got.protocol.RacingLevelEnum.CHUJI)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 switch (enumVal) {
                     case com.quareno.got.protocol.RacingLevelEnum.CHUJI: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.CHUJI)), writer); break;
                     case com.quareno.got.protocol.RacingLevelEnum.ZHONGJI: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.RacingLevelEnum.ZHONGJI)), writer); break;
@@ -38,26 +38,26 @@ namespace com.quareno.got.protocol {
             // holds it. The later time fields, receivedHorseLevel, leftLikeNum and championTimes
             // follow the same rule.
             if ((default(long) != longVal)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(longVal, writer);
             }
             // exp, horseLevel and winNum are always written, zero included, unlike the fields
             // around them that skip their default.
             val = obj.exp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             val = obj.horseLevel;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             bool boolVal = obj.receivedDaily;
             // Only true is written. A false flag is sent as an absent field 8.
             if ((false != boolVal)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(boolVal, writer);
             }
             val = obj.receivedHorseLevel;
             if ((default(int) != val)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             // A null list and an empty list both write nothing, so the reader cannot tell them
@@ -65,36 +65,36 @@ namespace com.quareno.got.protocol {
             global::System.Collections.Generic.List<int> list = obj.receivedHorseRoundId;
             if ((list != null)) {
                 for (int i = 0; (i < list.Count); i++) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(list[i], writer);
                 }
             }
             val = obj.winNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             longVal = obj.startTime;
             if ((default(long) != longVal)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(longVal, writer);
             }
             longVal = obj.endTime;
             if ((default(long) != longVal)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(longVal, writer);
             }
             longVal = obj.championStartTime;
             if ((default(long) != longVal)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(longVal, writer);
             }
             longVal = obj.championEndTime;
             if ((default(long) != longVal)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(longVal, writer);
             }
             val = obj.leftLikeNum;
             if ((default(int) != val)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             global::System.Collections.Generic.List<com.quareno.got.protocol.HorseRankLikeInfo> list2 = obj.likeInfo;
@@ -113,22 +113,22 @@ namespace com.quareno.got.protocol {
             }
             val = obj.championTimes;
             if ((default(int) != val)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             longVal = obj.nextChampionStartTime;
             if ((default(long) != longVal)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(longVal, writer);
             }
             longVal = obj.bestSeasonTime;
             if ((default(long) != longVal)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(longVal, writer);
             }
             longVal = obj.bestChampionTime;
             if ((default(long) != longVal)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(longVal, writer);
             }
             // Extension data goes last, after all known fields. A reader merges fields by number,
@@ -227,7 +227,7 @@ namespace com.quareno.got.protocol {
                         // | 2 = 82 and holds the varints back to back.
                         if ((reader.WireType == global::ProtoBuf.WireType.String)) {
                             global::ProtoBuf.SubItemToken reader_token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                                 list.Add(reader.ReadInt32());
                             }
                             global::ProtoBuf.ProtoReader.EndSubItem(reader_token0, reader);
@@ -354,7 +354,7 @@ namespace com.quareno.got.protocol {
             // Unlike racingLevel, type is written for every member including the first. Field 1 is
             // therefore always present, and the reader always sets type when the message came from
             // this writer.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (enumVal) {
                 case com.quareno.got.protocol.HorseType.HORSE_TYPE_LEVELUP: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.HorseType.HORSE_TYPE_LEVELUP)), writer); break;
                 case com.quareno.got.protocol.HorseType.HORSE_TYPD_CHAMPION: global::ProtoBuf.ProtoWriter.WriteInt32(((int)(com.quareno.got.protocol.HorseType.HORSE_TYPD_CHAMPION)), writer); break;
@@ -456,7 +456,7 @@ namespace com.quareno.got.protocol {
             if ((obj.GetType() != typeof(GetIceFestivalActivityRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetIceFestivalActivityRequest), obj.GetType());
             // id is always written, so a zero id still produces the field on the wire.
             int val = obj.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }

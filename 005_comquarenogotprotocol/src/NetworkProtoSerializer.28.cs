@@ -6,7 +6,7 @@ namespace com.quareno.got.protocol
     /// and wire types. These must match the peer's definitions; changing one breaks decoding on the
     /// other side.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         private static void Write(AllianceChallengeFlagEnum value, ProtoBuf.ProtoWriter writer)
         {

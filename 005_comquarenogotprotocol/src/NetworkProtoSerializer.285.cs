@@ -12,21 +12,21 @@ namespace com.quareno.got.protocol {
         pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOldPlayerGiftInfoResponse), instance.GetType());
       }
       bool val1 = (bool) instance.canReceiveFreeGift;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteBoolean(val1, writer);
       int val2 = (int) instance.gift1ReceiveTimes;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val2, writer);
       int val3 = (int) instance.gift2ReceiveTimes;
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val3, writer);
       int val4 = (int) instance.gift3ReceiveTimes;
-      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val4, writer);
       // The reset time is a 64-bit varint and is read back with ReadInt64. Both sides must use the
       // 64-bit form, or large values are cut short.
       long val5 = (long) instance.freeGiftResetTime;
-      pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt64(val5, writer);
       // Fields captured as extension data on read are written after the known ones. A message
       // passed through unchanged therefore keeps data this client does not understand.
@@ -90,7 +90,7 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.OldPlayerGiftType val1 = instance.oldPlayerGiftType;
       // The header goes out before the value is checked. An unmapped enum therefore throws after
       // partial output, and that writer's buffer should not be sent.
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       switch (val1) {
         // Write emits the literal numbers 1 to 4, while Read matches against the members' own
         // numeric values. The two sides agree only while the members stay numbered 1 to 4, so
@@ -104,7 +104,7 @@ namespace com.quareno.got.protocol {
         default: pb::ProtoWriter.ThrowEnumException(writer, val1); break;
       }
       int val2 = (int) instance.giftId;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val2, writer);
       pb::ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -155,7 +155,7 @@ namespace com.quareno.got.protocol {
         pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOldPlayerGiftResponse), instance.GetType());
       }
       global::com.quareno.got.protocol.OldPlayerGiftType val1 = instance.oldPlayerGiftType;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       switch (val1) {
         case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftNewbie: pb::ProtoWriter.WriteInt32((int) 1, writer); break;
         case global::com.quareno.got.protocol.OldPlayerGiftType.OldPlayerGiftDaily: pb::ProtoWriter.WriteInt32((int) 2, writer); break;
@@ -164,23 +164,23 @@ namespace com.quareno.got.protocol {
         default: pb::ProtoWriter.ThrowEnumException(writer, val1); break;
       }
       int val2 = (int) instance.giftId;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val2, writer);
       int val3 = (int) instance.payGiftReceiveTimes;
       // For example, a count of 0 adds no bytes, while a count of 2 adds the field-3 header
       // followed by one varint byte.
       if (val3 != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(val3, writer);
       }
       long val4 = (long) instance.freeGiftResetTime;
       if (val4 != default(long)) {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt64(val4, writer);
       }
       bool val5 = (bool) instance.canReceiveFreeGift;
       if (val5 != default(bool)) {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteBoolean(val5, writer);
       }
       pb::ProtoWriter.AppendExtensionData(instance, writer);
@@ -245,10 +245,10 @@ namespace com.quareno.got.protocol {
         pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOnceTaskActivityAwardRequest), instance.GetType());
       }
       int val1 = (int) instance.activityId;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val1, writer);
       int val2 = (int) instance.taskId;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val2, writer);
       pb::ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -282,10 +282,10 @@ namespace com.quareno.got.protocol {
         pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOnceTaskActivityAwardResponse), instance.GetType());
       }
       int val1 = (int) instance.activityId;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val1, writer);
       int val2 = (int) instance.taskId;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val2, writer);
       // A null list writes nothing at all, so on the wire it cannot be told apart from an empty
       // one.
@@ -293,7 +293,7 @@ namespace com.quareno.got.protocol {
         // Elements are written unpacked, with one header per element. For example, ids [7, 9]
         // become two field-3 entries of one varint each, and Read above accepts that form.
         foreach (int val3 in instance.claimedTaskIds) {
-          pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt32(val3, writer);
         }
       }
@@ -335,7 +335,7 @@ namespace com.quareno.got.protocol {
               // This is the packed form. Varints are read until the block's length is used up, and
               // the token must be handed back to EndSubItem to leave the block.
               pb::SubItemToken stpk = pb::ProtoReader.StartSubItem(reader);
-              while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, reader)) list3.Add(reader.ReadInt32());
+              while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, reader)) list3.Add(reader.ReadInt32());
               pb::ProtoReader.EndSubItem(stpk, reader);
             }
             break;
@@ -378,7 +378,7 @@ namespace com.quareno.got.protocol {
       // isOpen is written only when true, so an absent field 1 means false.
       bool val1 = (bool) instance.isOpen;
       if (val1 != default(bool)) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteBoolean(val1, writer);
       }
       // A null configs is omitted. Otherwise the nested message is written length-delimited
@@ -428,7 +428,7 @@ namespace com.quareno.got.protocol {
       }
       // curRound is always written, 0 included.
       int val1 = (int) instance.curRound;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val1, writer);
       pb::ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -459,13 +459,13 @@ namespace com.quareno.got.protocol {
       // season, curDay and curRound are always written. The item list follows as repeated field-4
       // entries.
       int val1 = (int) instance.season;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val1, writer);
       int val2 = (int) instance.curDay;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val2, writer);
       int val3 = (int) instance.curRound;
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(val3, writer);
       if (instance.items != null) {
         // Each item becomes its own length-delimited field-4 entry, written in list order.

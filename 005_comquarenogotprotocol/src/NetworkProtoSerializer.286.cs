@@ -5,12 +5,12 @@ namespace com.quareno.got.protocol
 {
     public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
-        private static void Write(NetworkProto.GetOneYuanInfoResponse P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetOneYuanInfoResponse P_0, global::ProtoBuf.ProtoWriter P_1)
         {
             // Only the exact type is written. An instance of a subclass goes to
             // ThrowUnexpectedSubtype rather than being written with this layout.
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetOneYuanInfoResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetOneYuanInfoResponse), ((object)P_0).GetType());
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetOneYuanInfoResponse))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOneYuanInfoResponse), ((object)P_0).GetType());
             int num = P_0.season;
             // season is written even when it is zero, while curDay and curRound below are left out
             // when zero. For field 1 as a varint, the header is the single byte 08, that is (1 <<
@@ -32,10 +32,10 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
-            global::System.Collections.Generic.List<NetworkProto.OneYuanItemInfo> list = P_0.items;
+            global::System.Collections.Generic.List<global::com.quareno.got.protocol.OneYuanItemInfo> list = P_0.items;
             if (list != null)
             {
-                foreach (NetworkProto.OneYuanItemInfo item in list)
+                foreach (global::com.quareno.got.protocol.OneYuanItemInfo item in list)
                 {
                     // Each item is its own length-delimited record under field 4, with header byte
                     // 22, that is (4 << 3) | 2. A null list and an empty list both write no field
@@ -52,7 +52,7 @@ namespace com.quareno.got.protocol
             // survive a read-write round trip, though their position in the stream can move.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetOneYuanInfoResponse Read(NetworkProto.GetOneYuanInfoResponse P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetOneYuanInfoResponse Read(global::com.quareno.got.protocol.GetOneYuanInfoResponse P_0, global::ProtoBuf.ProtoReader P_1)
         {
             int num;
             // ReadFieldHeader returns zero at the end of this record or of the enclosing sub-item,
@@ -67,7 +67,7 @@ namespace com.quareno.got.protocol
                         // the same one the reader has noted.
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOneYuanInfoResponse lTmpValue = new NetworkProto.GetOneYuanInfoResponse();
+                            global::com.quareno.got.protocol.GetOneYuanInfoResponse lTmpValue = new global::com.quareno.got.protocol.GetOneYuanInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -77,7 +77,7 @@ namespace com.quareno.got.protocol
                     case 2:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOneYuanInfoResponse lTmpValue = new NetworkProto.GetOneYuanInfoResponse();
+                            global::com.quareno.got.protocol.GetOneYuanInfoResponse lTmpValue = new global::com.quareno.got.protocol.GetOneYuanInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -87,7 +87,7 @@ namespace com.quareno.got.protocol
                     case 3:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOneYuanInfoResponse lTmpValue = new NetworkProto.GetOneYuanInfoResponse();
+                            global::com.quareno.got.protocol.GetOneYuanInfoResponse lTmpValue = new global::com.quareno.got.protocol.GetOneYuanInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -97,23 +97,23 @@ namespace com.quareno.got.protocol
                     case 4:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOneYuanInfoResponse lTmpValue = new NetworkProto.GetOneYuanInfoResponse();
+                            global::com.quareno.got.protocol.GetOneYuanInfoResponse lTmpValue = new global::com.quareno.got.protocol.GetOneYuanInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
-                        global::System.Collections.Generic.List<NetworkProto.OneYuanItemInfo> lBVal = P_0.items;
+                        global::System.Collections.Generic.List<global::com.quareno.got.protocol.OneYuanItemInfo> lBVal = P_0.items;
                         if (lBVal == null)
-                            lBVal = new global::System.Collections.Generic.List<NetworkProto.OneYuanItemInfo>();
+                            lBVal = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.OneYuanItemInfo>();
                         // The field number is kept so the loop below runs only while the next
                         // header repeats that same number.
                         int nMultiField = P_1.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<NetworkProto.OneYuanItemInfo> other = lBVal;
+                            global::System.Collections.Generic.List<global::com.quareno.got.protocol.OneYuanItemInfo> other = lBVal;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
                             // Passing null makes each element a fresh instance rather than merging
                             // it into an earlier one.
-                            NetworkProto.OneYuanItemInfo particularValue = Read((NetworkProto.OneYuanItemInfo)null, P_1);
+                            global::com.quareno.got.protocol.OneYuanItemInfo particularValue = Read((global::com.quareno.got.protocol.OneYuanItemInfo)null, P_1);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, P_1);
                             other.Add(particularValue);
                         } while (P_1.TryReadFieldHeader(nMultiField));
@@ -121,7 +121,7 @@ namespace com.quareno.got.protocol
                     default:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOneYuanInfoResponse lTmpValue = new NetworkProto.GetOneYuanInfoResponse();
+                            global::com.quareno.got.protocol.GetOneYuanInfoResponse lTmpValue = new global::com.quareno.got.protocol.GetOneYuanInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -135,22 +135,22 @@ namespace com.quareno.got.protocol
             // created, so this method does not return null.
             if ((object)P_0 == null)
             {
-                NetworkProto.GetOneYuanInfoResponse lTmpValue = new NetworkProto.GetOneYuanInfoResponse();
+                global::com.quareno.got.protocol.GetOneYuanInfoResponse lTmpValue = new global::com.quareno.got.protocol.GetOneYuanInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
         
-        private static void Write(NetworkProto.GetOneYuanPlayerBuyLogRequest P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogRequest P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetOneYuanPlayerBuyLogRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetOneYuanPlayerBuyLogRequest), ((object)P_0).GetType());
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogRequest))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogRequest), ((object)P_0).GetType());
             // This request has no known fields. Only extension data captured by Read is written,
             // so an instance read from an empty message produces zero bytes.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetOneYuanPlayerBuyLogRequest Read(NetworkProto.GetOneYuanPlayerBuyLogRequest P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogRequest Read(global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogRequest P_0, global::ProtoBuf.ProtoReader P_1)
         {
             // Every field of this record is unknown here, so each one is appended to extension
             // data.
@@ -158,7 +158,7 @@ namespace com.quareno.got.protocol
             {
                 if ((object)P_0 == null)
                 {
-                    NetworkProto.GetOneYuanPlayerBuyLogRequest lTmpValue = new NetworkProto.GetOneYuanPlayerBuyLogRequest();
+                    global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogRequest lTmpValue = new global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                     P_0 = lTmpValue;
                 }
@@ -166,20 +166,20 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetOneYuanPlayerBuyLogRequest lTmpValue = new NetworkProto.GetOneYuanPlayerBuyLogRequest();
+                global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogRequest lTmpValue = new global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
-        private static void Write(NetworkProto.GetOneYuanPlayerBuyLogResponse P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetOneYuanPlayerBuyLogResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetOneYuanPlayerBuyLogResponse), ((object)P_0).GetType());
-            global::System.Collections.Generic.List<NetworkProto.OneYuanPlayerBuyLog> list = P_0.logs;
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse), ((object)P_0).GetType());
+            global::System.Collections.Generic.List<global::com.quareno.got.protocol.OneYuanPlayerBuyLog> list = P_0.logs;
             if (list != null)
             {
-                foreach (NetworkProto.OneYuanPlayerBuyLog item in list)
+                foreach (global::com.quareno.got.protocol.OneYuanPlayerBuyLog item in list)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, P_1);
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, P_1);
@@ -189,7 +189,7 @@ namespace com.quareno.got.protocol
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetOneYuanPlayerBuyLogResponse Read(NetworkProto.GetOneYuanPlayerBuyLogResponse P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse Read(global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse P_0, global::ProtoBuf.ProtoReader P_1)
         {
             int num;
             while ((num = P_1.ReadFieldHeader()) > 0)
@@ -199,22 +199,22 @@ namespace com.quareno.got.protocol
                     case 1:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOneYuanPlayerBuyLogResponse lTmpValue = new NetworkProto.GetOneYuanPlayerBuyLogResponse();
+                            global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse lTmpValue = new global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
-                        global::System.Collections.Generic.List<NetworkProto.OneYuanPlayerBuyLog> lBVal = P_0.logs;
+                        global::System.Collections.Generic.List<global::com.quareno.got.protocol.OneYuanPlayerBuyLog> lBVal = P_0.logs;
                         if (lBVal == null)
-                            lBVal = new global::System.Collections.Generic.List<NetworkProto.OneYuanPlayerBuyLog>();
+                            lBVal = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.OneYuanPlayerBuyLog>();
                         // Consecutive log entries are read in one pass. A later, separated run of
                         // field 1 re-enters this case.
                         int nMultiField = P_1.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<NetworkProto.OneYuanPlayerBuyLog> other = lBVal;
+                            global::System.Collections.Generic.List<global::com.quareno.got.protocol.OneYuanPlayerBuyLog> other = lBVal;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
                             // Each log entry is read into a fresh instance.
-                            NetworkProto.OneYuanPlayerBuyLog particularValue = Read((NetworkProto.OneYuanPlayerBuyLog)null, P_1);
+                            global::com.quareno.got.protocol.OneYuanPlayerBuyLog particularValue = Read((global::com.quareno.got.protocol.OneYuanPlayerBuyLog)null, P_1);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, P_1);
                             other.Add(particularValue);
                         } while (P_1.TryReadFieldHeader(nMultiField));
@@ -222,7 +222,7 @@ namespace com.quareno.got.protocol
                     default:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOneYuanPlayerBuyLogResponse lTmpValue = new NetworkProto.GetOneYuanPlayerBuyLogResponse();
+                            global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse lTmpValue = new global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -232,17 +232,17 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetOneYuanPlayerBuyLogResponse lTmpValue = new NetworkProto.GetOneYuanPlayerBuyLogResponse();
+                global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse lTmpValue = new global::com.quareno.got.protocol.GetOneYuanPlayerBuyLogResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
-        private static void Write(NetworkProto.GetOpenTeamActivitiesRequest P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetOpenTeamActivitiesRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetOpenTeamActivitiesRequest), ((object)P_0).GetType());
-            NetworkProto.TeamTypeEnum num = P_0.teamType;
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest), ((object)P_0).GetType());
+            global::com.quareno.got.protocol.TeamTypeEnum num = P_0.teamType;
             // teamType is written even when it is NO_TEAM, although its wire value 0 would be
             // omitted for a field like curDay.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
@@ -251,10 +251,10 @@ namespace com.quareno.got.protocol
             // goes to ThrowEnumException instead of being written.
             switch (num)
             {
-                case NetworkProto.TeamTypeEnum.NO_TEAM:
+                case global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case NetworkProto.TeamTypeEnum.TEAM:
+                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
                 default:
@@ -263,11 +263,11 @@ namespace com.quareno.got.protocol
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetOpenTeamActivitiesRequest Read(NetworkProto.GetOpenTeamActivitiesRequest P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest Read(global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest P_0, global::ProtoBuf.ProtoReader P_1)
         {
             int num;
             // Holds the mapped value between the switch and the assignment, and starts at NO_TEAM.
-            NetworkProto.TeamTypeEnum lVal = NetworkProto.TeamTypeEnum.NO_TEAM;
+            global::com.quareno.got.protocol.TeamTypeEnum lVal = global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -275,7 +275,7 @@ namespace com.quareno.got.protocol
                     case 1:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOpenTeamActivitiesRequest lTmpValue = new NetworkProto.GetOpenTeamActivitiesRequest();
+                            global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest lTmpValue = new global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -286,13 +286,13 @@ namespace com.quareno.got.protocol
                         switch (num1)
                         {
                             case 0:
-                                lVal = NetworkProto.TeamTypeEnum.NO_TEAM;
+                                lVal = global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM;
                                 break;
                             case 1:
-                                lVal = NetworkProto.TeamTypeEnum.TEAM;
+                                lVal = global::com.quareno.got.protocol.TeamTypeEnum.TEAM;
                                 break;
                             default:
-                                P_1.ThrowEnumException(typeof(NetworkProto.TeamTypeEnum), num1);
+                                P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), num1);
                                 break;
                         }
                         // If field 1 is absent, teamType is never assigned and keeps the value the
@@ -302,7 +302,7 @@ namespace com.quareno.got.protocol
                     default:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOpenTeamActivitiesRequest lTmpValue = new NetworkProto.GetOpenTeamActivitiesRequest();
+                            global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest lTmpValue = new global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -312,36 +312,36 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetOpenTeamActivitiesRequest lTmpValue = new NetworkProto.GetOpenTeamActivitiesRequest();
+                global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest lTmpValue = new global::com.quareno.got.protocol.GetOpenTeamActivitiesRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
-        private static void Write(NetworkProto.GetOpenTeamActivitiesResponse P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetOpenTeamActivitiesResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetOpenTeamActivitiesResponse), ((object)P_0).GetType());
-            global::System.Collections.Generic.List<NetworkProto.ActivityOfTeamUp> list = P_0.activities;
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse), ((object)P_0).GetType());
+            global::System.Collections.Generic.List<global::com.quareno.got.protocol.ActivityOfTeamUp> list = P_0.activities;
             if (list != null)
             {
-                foreach (NetworkProto.ActivityOfTeamUp item in list)
+                foreach (global::com.quareno.got.protocol.ActivityOfTeamUp item in list)
                 {
                     // Written unpacked, so every activity gets its own field 1 varint header. n
                     // activities cost 2n bytes, because each wire value 0 to 2 fits in one byte.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
-                    NetworkProto.ActivityOfTeamUp pTmp2 = item;
+                    global::com.quareno.got.protocol.ActivityOfTeamUp pTmp2 = item;
                     // XJG, LHS and YRS map to 0, 1 and 2. Any other value goes to
                     // ThrowEnumException.
                     switch (pTmp2)
                     {
-                        case NetworkProto.ActivityOfTeamUp.XJG:
+                        case global::com.quareno.got.protocol.ActivityOfTeamUp.XJG:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                             break;
-                        case NetworkProto.ActivityOfTeamUp.LHS:
+                        case global::com.quareno.got.protocol.ActivityOfTeamUp.LHS:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                             break;
-                        case NetworkProto.ActivityOfTeamUp.YRS:
+                        case global::com.quareno.got.protocol.ActivityOfTeamUp.YRS:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
                             break;
                         default:
@@ -351,14 +351,14 @@ namespace com.quareno.got.protocol
                 }
             }
             // teamType follows the activities as field 2 and is written even when it is NO_TEAM.
-            NetworkProto.TeamTypeEnum num = P_0.teamType;
+            global::com.quareno.got.protocol.TeamTypeEnum num = P_0.teamType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             switch (num)
             {
-                case NetworkProto.TeamTypeEnum.NO_TEAM:
+                case global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
                     break;
-                case NetworkProto.TeamTypeEnum.TEAM:
+                case global::com.quareno.got.protocol.TeamTypeEnum.TEAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
                     break;
                 default:
@@ -367,13 +367,13 @@ namespace com.quareno.got.protocol
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetOpenTeamActivitiesResponse Read(NetworkProto.GetOpenTeamActivitiesResponse P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse Read(global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse P_0, global::ProtoBuf.ProtoReader P_1)
         {
             int num;
             // Shared by both decoding branches below. It holds the latest mapped activity until
             // that value is added to the list.
-            NetworkProto.ActivityOfTeamUp pTmp2 = NetworkProto.ActivityOfTeamUp.XJG;
-            NetworkProto.TeamTypeEnum lVal = NetworkProto.TeamTypeEnum.NO_TEAM;
+            global::com.quareno.got.protocol.ActivityOfTeamUp pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.XJG;
+            global::com.quareno.got.protocol.TeamTypeEnum lVal = global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM;
             while ((num = P_1.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -381,13 +381,13 @@ namespace com.quareno.got.protocol
                     case 1:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOpenTeamActivitiesResponse lTmpValue = new NetworkProto.GetOpenTeamActivitiesResponse();
+                            global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse lTmpValue = new global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
-                        global::System.Collections.Generic.List<NetworkProto.ActivityOfTeamUp> lBVal = P_0.activities;
+                        global::System.Collections.Generic.List<global::com.quareno.got.protocol.ActivityOfTeamUp> lBVal = P_0.activities;
                         if (lBVal == null)
-                            lBVal = new global::System.Collections.Generic.List<NetworkProto.ActivityOfTeamUp>();
+                            lBVal = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.ActivityOfTeamUp>();
                         global::ProtoBuf.SubItemToken token;
                         // Field 1 can arrive in two forms. Unpacked form gives one varint per
                         // field header, which is what the Write method emits. Packed form is a
@@ -400,23 +400,23 @@ namespace com.quareno.got.protocol
                             int nMultiField = P_1.FieldNumber;
                             do
                             {
-                                global::System.Collections.Generic.List<NetworkProto.ActivityOfTeamUp> other = lBVal;
+                                global::System.Collections.Generic.List<global::com.quareno.got.protocol.ActivityOfTeamUp> other = lBVal;
                                 int num1 = P_1.ReadInt32();
                                 // Only 0, 1 and 2 are accepted. Any other number goes to
                                 // ThrowEnumException rather than into extension data.
                                 switch (num1)
                                 {
                                     case 0:
-                                        pTmp2 = NetworkProto.ActivityOfTeamUp.XJG;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.XJG;
                                         break;
                                     case 1:
-                                        pTmp2 = NetworkProto.ActivityOfTeamUp.LHS;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.LHS;
                                         break;
                                     case 2:
-                                        pTmp2 = NetworkProto.ActivityOfTeamUp.YRS;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.YRS;
                                         break;
                                     default:
-                                        P_1.ThrowEnumException(typeof(NetworkProto.ActivityOfTeamUp), num1);
+                                        P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.ActivityOfTeamUp), num1);
                                         break;
                                 }
                                 other.Add(pTmp2);
@@ -429,21 +429,21 @@ namespace com.quareno.got.protocol
                             // empty block adds nothing.
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, P_1))
                             {
-                                global::System.Collections.Generic.List<NetworkProto.ActivityOfTeamUp> other = lBVal;
+                                global::System.Collections.Generic.List<global::com.quareno.got.protocol.ActivityOfTeamUp> other = lBVal;
                                 int num1 = P_1.ReadInt32();
                                 switch (num1)
                                 {
                                     case 0:
-                                        pTmp2 = NetworkProto.ActivityOfTeamUp.XJG;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.XJG;
                                         break;
                                     case 1:
-                                        pTmp2 = NetworkProto.ActivityOfTeamUp.LHS;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.LHS;
                                         break;
                                     case 2:
-                                        pTmp2 = NetworkProto.ActivityOfTeamUp.YRS;
+                                        pTmp2 = global::com.quareno.got.protocol.ActivityOfTeamUp.YRS;
                                         break;
                                     default:
-                                        P_1.ThrowEnumException(typeof(NetworkProto.ActivityOfTeamUp), num1);
+                                        P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.ActivityOfTeamUp), num1);
                                         break;
                                 }
                                 other.Add(pTmp2);
@@ -455,7 +455,7 @@ namespace com.quareno.got.protocol
                         {
                             if ((object)P_0 == null)
                             {
-                                NetworkProto.GetOpenTeamActivitiesResponse lTmpValue = new NetworkProto.GetOpenTeamActivitiesResponse();
+                                global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse lTmpValue = new global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse();
                                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                                 P_0 = lTmpValue;
                             }
@@ -465,13 +465,13 @@ namespace com.quareno.got.protocol
                             switch (num1)
                             {
                                 case 0:
-                                    lVal = NetworkProto.TeamTypeEnum.NO_TEAM;
+                                    lVal = global::com.quareno.got.protocol.TeamTypeEnum.NO_TEAM;
                                     break;
                                 case 1:
-                                    lVal = NetworkProto.TeamTypeEnum.TEAM;
+                                    lVal = global::com.quareno.got.protocol.TeamTypeEnum.TEAM;
                                     break;
                                 default:
-                                    P_1.ThrowEnumException(typeof(NetworkProto.TeamTypeEnum), num1);
+                                    P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.TeamTypeEnum), num1);
                                     break;
                             }
                             lVal = P_0.teamType = lVal;
@@ -480,7 +480,7 @@ namespace com.quareno.got.protocol
                     default:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOpenTeamActivitiesResponse lTmpValue = new NetworkProto.GetOpenTeamActivitiesResponse();
+                            global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse lTmpValue = new global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -490,17 +490,17 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetOpenTeamActivitiesResponse lTmpValue = new NetworkProto.GetOpenTeamActivitiesResponse();
+                global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse lTmpValue = new global::com.quareno.got.protocol.GetOpenTeamActivitiesResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
         
-        private static void Write(NetworkProto.GetOperateActivityRequest P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetOperateActivityRequest P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetOperateActivityRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetOperateActivityRequest), ((object)P_0).GetType());
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetOperateActivityRequest))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOperateActivityRequest), ((object)P_0).GetType());
             // id and type are written even when zero, so both fields are present on the wire for
             // every instance.
             int num = P_0.id;
@@ -511,7 +511,7 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetOperateActivityRequest Read(NetworkProto.GetOperateActivityRequest P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetOperateActivityRequest Read(global::com.quareno.got.protocol.GetOperateActivityRequest P_0, global::ProtoBuf.ProtoReader P_1)
         {
             int num;
             while ((num = P_1.ReadFieldHeader()) > 0)
@@ -521,7 +521,7 @@ namespace com.quareno.got.protocol
                     case 1:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOperateActivityRequest lTmpValue = new NetworkProto.GetOperateActivityRequest();
+                            global::com.quareno.got.protocol.GetOperateActivityRequest lTmpValue = new global::com.quareno.got.protocol.GetOperateActivityRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -531,7 +531,7 @@ namespace com.quareno.got.protocol
                     case 2:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOperateActivityRequest lTmpValue = new NetworkProto.GetOperateActivityRequest();
+                            global::com.quareno.got.protocol.GetOperateActivityRequest lTmpValue = new global::com.quareno.got.protocol.GetOperateActivityRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -541,7 +541,7 @@ namespace com.quareno.got.protocol
                     default:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOperateActivityRequest lTmpValue = new NetworkProto.GetOperateActivityRequest();
+                            global::com.quareno.got.protocol.GetOperateActivityRequest lTmpValue = new global::com.quareno.got.protocol.GetOperateActivityRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -551,17 +551,17 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetOperateActivityRequest lTmpValue = new NetworkProto.GetOperateActivityRequest();
+                global::com.quareno.got.protocol.GetOperateActivityRequest lTmpValue = new global::com.quareno.got.protocol.GetOperateActivityRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
-        private static void Write(NetworkProto.GetOperateActivityResponse P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetOperateActivityResponse P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetOperateActivityResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetOperateActivityResponse), ((object)P_0).GetType());
-            NetworkProto.OperateActivity lPVal = P_0.operateActivity;
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetOperateActivityResponse))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetOperateActivityResponse), ((object)P_0).GetType());
+            global::com.quareno.got.protocol.OperateActivity lPVal = P_0.operateActivity;
             // A null operateActivity writes no field 1, and on reading the member then keeps its
             // constructed value.
             if ((object)lPVal != null)
@@ -575,7 +575,7 @@ namespace com.quareno.got.protocol
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetOperateActivityResponse Read(NetworkProto.GetOperateActivityResponse P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetOperateActivityResponse Read(global::com.quareno.got.protocol.GetOperateActivityResponse P_0, global::ProtoBuf.ProtoReader P_1)
         {
             int num;
             while ((num = P_1.ReadFieldHeader()) > 0)
@@ -585,18 +585,18 @@ namespace com.quareno.got.protocol
                     case 1:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOperateActivityResponse lTmpValue = new NetworkProto.GetOperateActivityResponse();
+                            global::com.quareno.got.protocol.GetOperateActivityResponse lTmpValue = new global::com.quareno.got.protocol.GetOperateActivityResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
-                        NetworkProto.OperateActivity lBVal = P_0.operateActivity;
+                        global::com.quareno.got.protocol.OperateActivity lBVal = P_0.operateActivity;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
                         // The current nested object is handed to Read, so a second field 1 in the
                         // same stream merges its fields into that object instead of starting a new
                         // one.
-                        NetworkProto.OperateActivity lSubValue = Read(lBVal, P_1);
+                        global::com.quareno.got.protocol.OperateActivity lSubValue = Read(lBVal, P_1);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, P_1);
-                        NetworkProto.OperateActivity lActivity = lSubValue;
+                        global::com.quareno.got.protocol.OperateActivity lActivity = lSubValue;
                         // A null result leaves any earlier value of operateActivity in place.
                         if ((object)lActivity != null)
                         {
@@ -606,7 +606,7 @@ namespace com.quareno.got.protocol
                     default:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetOperateActivityResponse lTmpValue = new NetworkProto.GetOperateActivityResponse();
+                            global::com.quareno.got.protocol.GetOperateActivityResponse lTmpValue = new global::com.quareno.got.protocol.GetOperateActivityResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -616,27 +616,27 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetOperateActivityResponse lTmpValue = new NetworkProto.GetOperateActivityResponse();
+                global::com.quareno.got.protocol.GetOperateActivityResponse lTmpValue = new global::com.quareno.got.protocol.GetOperateActivityResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
-        private static void Write(NetworkProto.GetPeeragePrinceInfoRequest P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetPeeragePrinceInfoRequest P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetPeeragePrinceInfoRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetPeeragePrinceInfoRequest), ((object)P_0).GetType());
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetPeeragePrinceInfoRequest))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetPeeragePrinceInfoRequest), ((object)P_0).GetType());
             // Only extension data is written, since this request has no known fields.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetPeeragePrinceInfoRequest Read(NetworkProto.GetPeeragePrinceInfoRequest P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetPeeragePrinceInfoRequest Read(global::com.quareno.got.protocol.GetPeeragePrinceInfoRequest P_0, global::ProtoBuf.ProtoReader P_1)
         {
             // All fields are unknown to this record and go to extension data.
             while (P_1.ReadFieldHeader() > 0)
             {
                 if ((object)P_0 == null)
                 {
-                    NetworkProto.GetPeeragePrinceInfoRequest lTmpValue = new NetworkProto.GetPeeragePrinceInfoRequest();
+                    global::com.quareno.got.protocol.GetPeeragePrinceInfoRequest lTmpValue = new global::com.quareno.got.protocol.GetPeeragePrinceInfoRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                     P_0 = lTmpValue;
                 }
@@ -644,20 +644,20 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetPeeragePrinceInfoRequest lTmpValue = new NetworkProto.GetPeeragePrinceInfoRequest();
+                global::com.quareno.got.protocol.GetPeeragePrinceInfoRequest lTmpValue = new global::com.quareno.got.protocol.GetPeeragePrinceInfoRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
-        private static void Write(NetworkProto.GetPeeragePrinceInfoResponse P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetPeeragePrinceInfoResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetPeeragePrinceInfoResponse), ((object)P_0).GetType());
-            global::System.Collections.Generic.List<NetworkProto.PeeragePrince> list = P_0.princes;
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse), ((object)P_0).GetType());
+            global::System.Collections.Generic.List<global::com.quareno.got.protocol.PeeragePrince> list = P_0.princes;
             if (list != null)
             {
-                foreach (NetworkProto.PeeragePrince item in list)
+                foreach (global::com.quareno.got.protocol.PeeragePrince item in list)
                 {
                     // Each prince is a separate length-delimited record under field 1. A null or
                     // empty list writes nothing.
@@ -669,7 +669,7 @@ namespace com.quareno.got.protocol
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetPeeragePrinceInfoResponse Read(NetworkProto.GetPeeragePrinceInfoResponse P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse Read(global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse P_0, global::ProtoBuf.ProtoReader P_1)
         {
             int num;
             while ((num = P_1.ReadFieldHeader()) > 0)
@@ -679,22 +679,22 @@ namespace com.quareno.got.protocol
                     case 1:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetPeeragePrinceInfoResponse lTmpValue = new NetworkProto.GetPeeragePrinceInfoResponse();
+                            global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse lTmpValue = new global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
-                        global::System.Collections.Generic.List<NetworkProto.PeeragePrince> lBVal = P_0.princes;
+                        global::System.Collections.Generic.List<global::com.quareno.got.protocol.PeeragePrince> lBVal = P_0.princes;
                         if (lBVal == null)
-                            lBVal = new global::System.Collections.Generic.List<NetworkProto.PeeragePrince>();
+                            lBVal = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.PeeragePrince>();
                         // Consecutive princes are read in one pass. A separated run of field 1
                         // re-enters this case.
                         int nMultiField = P_1.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<NetworkProto.PeeragePrince> other = lBVal;
+                            global::System.Collections.Generic.List<global::com.quareno.got.protocol.PeeragePrince> other = lBVal;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
                             // Each prince is read into a fresh instance.
-                            NetworkProto.PeeragePrince particularValue = Read((NetworkProto.PeeragePrince)null, P_1);
+                            global::com.quareno.got.protocol.PeeragePrince particularValue = Read((global::com.quareno.got.protocol.PeeragePrince)null, P_1);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, P_1);
                             other.Add(particularValue);
                         } while (P_1.TryReadFieldHeader(nMultiField));
@@ -702,7 +702,7 @@ namespace com.quareno.got.protocol
                     default:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetPeeragePrinceInfoResponse lTmpValue = new NetworkProto.GetPeeragePrinceInfoResponse();
+                            global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse lTmpValue = new global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -712,16 +712,16 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetPeeragePrinceInfoResponse lTmpValue = new NetworkProto.GetPeeragePrinceInfoResponse();
+                global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse lTmpValue = new global::com.quareno.got.protocol.GetPeeragePrinceInfoResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
-        private static void Write(NetworkProto.GetPlayerChampionRankRequest P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetPlayerChampionRankRequest P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetPlayerChampionRankRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetPlayerChampionRankRequest), ((object)P_0).GetType());
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetPlayerChampionRankRequest))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetPlayerChampionRankRequest), ((object)P_0).GetType());
             // statueId is written even when zero, so field 1 is present on the wire for every
             // instance.
             int num = P_0.statueId;
@@ -729,7 +729,7 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetPlayerChampionRankRequest Read(NetworkProto.GetPlayerChampionRankRequest P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetPlayerChampionRankRequest Read(global::com.quareno.got.protocol.GetPlayerChampionRankRequest P_0, global::ProtoBuf.ProtoReader P_1)
         {
             int num;
             while ((num = P_1.ReadFieldHeader()) > 0)
@@ -739,7 +739,7 @@ namespace com.quareno.got.protocol
                     case 1:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetPlayerChampionRankRequest lTmpValue = new NetworkProto.GetPlayerChampionRankRequest();
+                            global::com.quareno.got.protocol.GetPlayerChampionRankRequest lTmpValue = new global::com.quareno.got.protocol.GetPlayerChampionRankRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -749,7 +749,7 @@ namespace com.quareno.got.protocol
                     default:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetPlayerChampionRankRequest lTmpValue = new NetworkProto.GetPlayerChampionRankRequest();
+                            global::com.quareno.got.protocol.GetPlayerChampionRankRequest lTmpValue = new global::com.quareno.got.protocol.GetPlayerChampionRankRequest();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -759,25 +759,25 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetPlayerChampionRankRequest lTmpValue = new NetworkProto.GetPlayerChampionRankRequest();
+                global::com.quareno.got.protocol.GetPlayerChampionRankRequest lTmpValue = new global::com.quareno.got.protocol.GetPlayerChampionRankRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
-        private static void Write(NetworkProto.GetPlayerChampionRankResponse P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetPlayerChampionRankResponse P_0, global::ProtoBuf.ProtoWriter P_1)
         {
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetPlayerChampionRankResponse))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetPlayerChampionRankResponse), ((object)P_0).GetType());
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetPlayerChampionRankResponse))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetPlayerChampionRankResponse), ((object)P_0).GetType());
             int num = P_0.statueId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             // statueId goes out before the score pairs, but the reader accepts the two fields in
             // any order.
-            global::System.Collections.Generic.List<NetworkProto.LongPair> list = P_0.id2Score;
+            global::System.Collections.Generic.List<global::com.quareno.got.protocol.LongPair> list = P_0.id2Score;
             if (list != null)
             {
-                foreach (NetworkProto.LongPair item in list)
+                foreach (global::com.quareno.got.protocol.LongPair item in list)
                 {
                     // Each score pair is a separate length-delimited record under field 2, with
                     // header byte 12, that is (2 << 3) | 2. A null or empty list writes no field
@@ -790,7 +790,7 @@ namespace com.quareno.got.protocol
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
-        private static NetworkProto.GetPlayerChampionRankResponse Read(NetworkProto.GetPlayerChampionRankResponse P_0, global::ProtoBuf.ProtoReader P_1)
+        private static global::com.quareno.got.protocol.GetPlayerChampionRankResponse Read(global::com.quareno.got.protocol.GetPlayerChampionRankResponse P_0, global::ProtoBuf.ProtoReader P_1)
         {
             int num;
             while ((num = P_1.ReadFieldHeader()) > 0)
@@ -800,7 +800,7 @@ namespace com.quareno.got.protocol
                     case 1:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetPlayerChampionRankResponse lTmpValue = new NetworkProto.GetPlayerChampionRankResponse();
+                            global::com.quareno.got.protocol.GetPlayerChampionRankResponse lTmpValue = new global::com.quareno.got.protocol.GetPlayerChampionRankResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -810,22 +810,22 @@ namespace com.quareno.got.protocol
                     case 2:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetPlayerChampionRankResponse lTmpValue = new NetworkProto.GetPlayerChampionRankResponse();
+                            global::com.quareno.got.protocol.GetPlayerChampionRankResponse lTmpValue = new global::com.quareno.got.protocol.GetPlayerChampionRankResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
-                        global::System.Collections.Generic.List<NetworkProto.LongPair> lBVal = P_0.id2Score;
+                        global::System.Collections.Generic.List<global::com.quareno.got.protocol.LongPair> lBVal = P_0.id2Score;
                         if (lBVal == null)
-                            lBVal = new global::System.Collections.Generic.List<NetworkProto.LongPair>();
+                            lBVal = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.LongPair>();
                         // Consecutive pairs are read in one pass. A separated run of field 2
                         // re-enters this case.
                         int nMultiField = P_1.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<NetworkProto.LongPair> other = lBVal;
+                            global::System.Collections.Generic.List<global::com.quareno.got.protocol.LongPair> other = lBVal;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
                             // Each pair is read into a fresh instance.
-                            NetworkProto.LongPair particularValue = Read((NetworkProto.LongPair)null, P_1);
+                            global::com.quareno.got.protocol.LongPair particularValue = Read((global::com.quareno.got.protocol.LongPair)null, P_1);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, P_1);
                             other.Add(particularValue);
                         } while (P_1.TryReadFieldHeader(nMultiField));
@@ -833,7 +833,7 @@ namespace com.quareno.got.protocol
                     default:
                         if ((object)P_0 == null)
                         {
-                            NetworkProto.GetPlayerChampionRankResponse lTmpValue = new NetworkProto.GetPlayerChampionRankResponse();
+                            global::com.quareno.got.protocol.GetPlayerChampionRankResponse lTmpValue = new global::com.quareno.got.protocol.GetPlayerChampionRankResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                             P_0 = lTmpValue;
                         }
@@ -843,17 +843,17 @@ namespace com.quareno.got.protocol
             }
             if ((object)P_0 == null)
             {
-                NetworkProto.GetPlayerChampionRankResponse lTmpValue = new NetworkProto.GetPlayerChampionRankResponse();
+                global::com.quareno.got.protocol.GetPlayerChampionRankResponse lTmpValue = new global::com.quareno.got.protocol.GetPlayerChampionRankResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(lTmpValue, P_1);
                 P_0 = lTmpValue;
             }
             return P_0;
         }
-        private static void Write(NetworkProto.GetPlayerImmigrateActivityInfoRequest P_0, global::ProtoBuf.ProtoWriter P_1)
+        private static void Write(global::com.quareno.got.protocol.GetPlayerImmigrateActivityInfoRequest P_0, global::ProtoBuf.ProtoWriter P_1)
         {
             // Only the exact type is written. A subclass instance goes to ThrowUnexpectedSubtype.
-            if (((object)P_0).GetType() != typeof(global::NetworkProto.GetPlayerImmigrateActivityInfoRequest))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.GetPlayerImmigrateActivityInfoRequest), ((object)P_0).GetType());
+            if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.GetPlayerImmigrateActivityInfoRequest))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GetPlayerImmigrateActivityInfoRequest), ((object)P_0).GetType());
             // This request has no known fields, so only extension data captured by a read is
             // written.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);

@@ -7,7 +7,7 @@ namespace com.quareno.got.protocol
 	/// type. Each pair must use the same field numbers, wire types and enum wire values, or data
 	/// written by one side reads back wrong on the other.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
+	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		private static global::com.quareno.got.protocol.GetPlayerImmigrateActivityInfoRequest Read(global::com.quareno.got.protocol.GetPlayerImmigrateActivityInfoRequest P_0, global::ProtoBuf.ProtoReader P_1)
 		{

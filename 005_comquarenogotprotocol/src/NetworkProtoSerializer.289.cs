@@ -229,7 +229,7 @@ namespace com.quareno.got.protocol
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Passing null makes each element a new object, so consecutive
                                 // elements are never merged into one another.
-                                com.quareno.got.protocol.RecommendCommanderInfo item = Read(null, source);
+                                com.quareno.got.protocol.RecommendCommanderInfo item = Read((com.quareno.got.protocol.RecommendCommanderInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list2.Add(item);
                             } while (source.TryReadFieldHeader(num4));
@@ -349,7 +349,7 @@ namespace com.quareno.got.protocol
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each WorldBrief is read into a fresh object bounded by its own
                                 // length prefix.
-                                com.quareno.got.protocol.WorldBrief item = Read(null, source);
+                                com.quareno.got.protocol.WorldBrief item = Read((com.quareno.got.protocol.WorldBrief)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list2.Add(item);
                             } while (source.TryReadFieldHeader(num2));
@@ -465,7 +465,7 @@ namespace com.quareno.got.protocol
                             {
                                 global::System.Collections.Generic.List<com.quareno.got.protocol.RecruitExchangeRecord> list2 = list;
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                com.quareno.got.protocol.RecruitExchangeRecord item = Read(null, source);
+                                com.quareno.got.protocol.RecruitExchangeRecord item = Read((com.quareno.got.protocol.RecruitExchangeRecord)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list2.Add(item);
                             } while (source.TryReadFieldHeader(num2));
@@ -898,7 +898,7 @@ namespace com.quareno.got.protocol
                                 // Each RtsArmyFormationInfo is read into a fresh object, limited
                                 // to its own length prefix.
                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                com.quareno.got.protocol.RtsArmyFormationInfo item = Read(null, source);
+                                com.quareno.got.protocol.RtsArmyFormationInfo item = Read((com.quareno.got.protocol.RtsArmyFormationInfo)null, source);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 list2.Add(item);
                             } while (source.TryReadFieldHeader(num2));

@@ -107,25 +107,25 @@ namespace com.quareno.got.protocol
       // varint, while buffId 0 adds no bytes.
       if (buffId != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(buffId, writer);
       }
       int pveId = value.pveId;
       if (pveId != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(pveId, writer);
       }
       int activityType = value.activityType;
       if (activityType != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activityType, writer);
       }
       int buffSubId = value.buffSubId;
       if (buffSubId != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(buffSubId, writer);
       }
       // Unknown fields kept by an earlier Read are appended after all known fields.
@@ -209,7 +209,7 @@ namespace com.quareno.got.protocol
       // Unlike most fields in this file, rank is written even when it is 0, so a zero rank is
       // explicit on the wire (08 00).
       int rank = value.rank;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(rank, writer);
       string name = value.name;
       // A null name is omitted entirely. The reader below ignores a null string, so name keeps its
@@ -221,7 +221,7 @@ namespace com.quareno.got.protocol
       }
       // integral is also written unconditionally, so 0 is sent as 18 00.
       int integral = value.integral;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(integral, writer);
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
     }
@@ -296,13 +296,13 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (AllianceChallengeRequest), type);
       // activityType is always written, including 0, so a request always carries field 1.
       int activityType = value.activityType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(activityType, writer);
       bool ifOnceFight = value.ifOnceFight;
       // Only true is written, as 10 01. A false value is encoded by the field's absence.
       if (ifOnceFight)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(ifOnceFight, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -365,7 +365,7 @@ namespace com.quareno.got.protocol
       // The field header is written before the value is checked. An unlisted flag therefore throws
       // with a partial field already in the writer.
       AllianceChallengeFlagEnum flag = value.flag;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Wire numbers are mapped explicitly rather than taken from the enum's underlying value. A
       // new member must be added here and in the matching switch in Read, or it throws.
       switch (flag)
@@ -391,24 +391,24 @@ namespace com.quareno.got.protocol
       }
       // leagueId is always written, even when 0.
       int leagueId = value.leagueId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(leagueId, writer);
       int integral = value.integral;
       if (integral != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(integral, writer);
       }
       int pveId = value.pveId;
       if (pveId != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(pveId, writer);
       }
       int hp = value.hp;
       if (hp != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(hp, writer);
       }
       // Each element gets its own field header with a length-delimited wire type. StartSubItem and
@@ -440,13 +440,13 @@ namespace com.quareno.got.protocol
       int integralReward = value.integralReward;
       if (integralReward != 0)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(integralReward, writer);
       }
       int activityType = value.activityType;
       if (activityType != 0)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activityType, writer);
       }
       List<BossDamageData> ranks = value.ranks;
@@ -468,7 +468,7 @@ namespace com.quareno.got.protocol
       // leaves onceFightType unchanged when field 11 is absent.
       if (onceFightType != AllianceChallengeOnceFightType.ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_ONE_CLICE_FIGHT_ONCE)
       {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         switch (onceFightType)
         {
           case AllianceChallengeOnceFightType.ALLIANCE_CHALLENGE_ONCE_FIGHT_TYPE_ONE_CLICE_FIGHT_ONCE:
@@ -486,14 +486,14 @@ namespace com.quareno.got.protocol
       long onceFightLastTime = value.onceFightLastTime;
       if (onceFightLastTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt64(onceFightLastTime, writer);
       }
       bool ifOnceFight = value.ifOnceFight;
       // Only true is written, as field 13 varint (68 01).
       if (ifOnceFight)
       {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(ifOnceFight, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -746,7 +746,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(AllianceChallengeRewardStatusEnum value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
         case AllianceChallengeRewardStatusEnum.ALLIANCE_CHALLENGE_REWARD_ENUM_STATUS_NONE:
@@ -812,7 +812,7 @@ namespace com.quareno.got.protocol
       int activityType = value.activityType;
       if (activityType != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activityType, writer);
       }
       // A negative int64 still encodes as a varint, which takes ten bytes. Zero is the only value
@@ -820,25 +820,25 @@ namespace com.quareno.got.protocol
       long noticeBeginTime = value.noticeBeginTime;
       if (noticeBeginTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(noticeBeginTime, writer);
       }
       long activityBeginTime = value.activityBeginTime;
       if (activityBeginTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(activityBeginTime, writer);
       }
       long activityEndTime = value.activityEndTime;
       if (activityEndTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(activityEndTime, writer);
       }
       long resultEndTime = value.resultEndTime;
       if (resultEndTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt64(resultEndTime, writer);
       }
       // activityId is field 6 here, after the times, while activityType is field 1. Keep this
@@ -846,7 +846,7 @@ namespace com.quareno.got.protocol
       int activityId = value.activityId;
       if (activityId != 0)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activityId, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);

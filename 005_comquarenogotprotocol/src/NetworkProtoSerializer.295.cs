@@ -74,7 +74,7 @@ namespace com.quareno.got.protocol {
       // The header for field 1 is written for every value, including the enum's default, so the
       // field is always present on the wire. It goes out before the value is known to be mappable.
       // If the default branch throws, the output holds a header with no value and cannot be used.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // The wire code comes from this explicit table, not from the enum's own numeric values.
       // Codes are sparse: 8 and 14 to 30 are unused, and codes run up to 101304. A new member
       // needs a case here, in the Read table and in the GetVipFreeGiftResponse writer.
@@ -882,7 +882,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetVipFreeGiftResponse), message.GetType());
       }
       ShopType shopType = message.shopType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // This table is a separate copy of the request writer's table and must stay identical to it.
       // A code changed in only one of them is not caught at compile time.
       switch(shopType) {
@@ -1255,7 +1255,7 @@ namespace com.quareno.got.protocol {
       }
       // Field 2 is always written, so false is sent explicitly as 0 instead of being left out.
       bool isCanFreeGift = message.isCanFreeGift;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(isCanFreeGift, writer);
       // Extension data goes last, after both known fields.
       ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);

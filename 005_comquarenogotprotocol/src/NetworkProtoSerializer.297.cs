@@ -1,52 +1,4 @@
 namespace com.quareno.got.protocol {
-    using com.quareno.mob.got.platform;
-    using com.quareno.mob.got.platform.server.proto;
-    using com.quareno.mob.got.protocol.advertisement;
-    using com.quareno.mob.got.protocol.arena;
-    using com.quareno.mob.got.protocol.authenticate;
-    using com.quareno.mob.got.protocol.bonfire;
-    using com.quareno.mob.got.protocol.chat;
-    using com.quareno.mob.got.protocol.chess;
-    using com.quareno.mob.got.protocol.ChristmasGift;
-    using com.quareno.mob.got.protocol.common;
-    using com.quareno.mob.got.protocol.dragon;
-    using com.quareno.mob.got.protocol.exchangecenter;
-    using com.quareno.mob.got.protocol.Friend;
-    using com.quareno.mob.got.protocol.gameevent;
-    using com.quareno.mob.got.protocol.gift;
-    using com.quareno.mob.got.protocol.globalevent;
-    using com.quareno.mob.got.protocol.GotLordForce;
-    using com.quareno.mob.got.protocol.guanpin;
-    using com.quareno.mob.got.protocol.Guide;
-    using com.quareno.mob.got.protocol.heroCrossWarProto;
-    using com.quareno.mob.got.protocol.hetongStore;
-    using com.quareno.mob.got.protocol.itemexchange;
-    using com.quareno.mob.got.protocol.mainland;
-    using com.quareno.mob.got.protocol.mobilecard;
-    using com.quareno.mob.got.protocol.NewPortrait;
-    using com.quareno.mob.got.protocol.newserveractivity;
-    using com.quareno.mob.got.protocol.newstory;
-    using com.quareno.mob.got.protocol.notice;
-    using com.quareno.mob.got.protocol.npckingdomactivity;
-    using com.quareno.mob.got.protocol.payment;
-    using com.quareno.mob.got.protocol.promotion;
-    using com.quareno.mob.got.protocol.ProtoBufAssetWar;
-    using com.quareno.mob.got.protocol.ProtoBufRedGift;
-    using com.quareno.mob.got.protocol.protocal;
-    using com.quareno.mob.got.protocol.redgift;
-    using com.quareno.mob.got.protocol.relic;
-    using com.quareno.mob.got.protocol.scoutreport;
-    using com.quareno.mob.got.protocol.server;
-    using com.quareno.mob.got.protocol.server.allinfo;
-    using com.quareno.mob.got.protocol.server.Data;
-    using com.quareno.mob.got.protocol.server.presencenotify;
-    using com.quareno.mob.got.protocol.shopping;
-    using com.quareno.mob.got.protocol.speedup;
-    using com.quareno.mob.got.protocol.tips;
-    using com.quareno.mob.got.protocol.tower;
-    using com.quareno.mob.got.protocol.Transaction;
-    using com.quareno.mob.got.protocol.userinfo;
-    using NetworkProto;
     using System;
     using System.Collections.Generic;
 
@@ -55,7 +7,7 @@ namespace com.quareno.got.protocol {
     /// runtime type and then emits fields by number. Each Read rebuilds an instance, creating it
     /// when none is supplied.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Field layout for this message: 1 shop type, 2 slot entries, 3 free-gift flag, 4 refresh
         /// time, 5 cart entries, then any extension data. Fields 1, 3 and 4 are always present in
@@ -73,7 +25,7 @@ namespace com.quareno.got.protocol {
             // from a failed call must be discarded. Varint cost depends on the code: up to 127
             // takes one byte, 128 through 16383 two, and 35000, 50001 or 101302 three. For
             // example, 101302 becomes 0xB6 0x97 0x06.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ShopType shopType1 = shopType;
             // The wire codes are explicit and sparse, not the enum's ordinal positions: 8 is
             // skipped, 14 through 30 are unused, and the list is not sorted (10102 comes before
@@ -378,12 +330,12 @@ namespace com.quareno.got.protocol {
             // isCanFreeGift is written even when false, unlike the zero-skipped queId in
             // GetVipTaskInfoResponse. false costs two bytes: 0x18 0x00.
             bool flag = P_0.isCanFreeGift;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteBoolean(flag, P_1);
             // refreshTime is always written as an Int64 varint. A value of 0 costs two bytes (0x20
             // 0x00), and any negative value takes ten bytes for the varint alone.
             long num = P_0.refreshTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
             vIPShopPositionInfo1 = P_0.shoppingCartInfo;
             if (vIPShopPositionInfo1 != null) {
@@ -866,13 +818,13 @@ namespace com.quareno.got.protocol {
             // always written, even at their default.
             num = P_0.queId;
             if (num != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
             long todayRefreshTime = P_0.todayRefreshTime;
             // todayRefreshTime is written unconditionally as an Int64 varint. A negative value
             // costs ten bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(todayRefreshTime, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -955,7 +907,7 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetVoyageConsumeRewardRequest), P_0.GetType());
             }
             int num = P_0.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -1004,7 +956,7 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetVoyageConsumeRewardResponse), P_0.GetType());
             }
             int num = P_0.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }

@@ -13,9 +13,9 @@ namespace com.quareno.got.protocol {
 		private static void Write(global::com.quareno.got.protocol.EightDaysActivity instance, global::ProtoBuf.ProtoWriter dest) {
 			if (((object)instance).GetType()!=typeof(global::com.quareno.got.protocol.EightDaysActivity))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.EightDaysActivity), ((object)instance).GetType());
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.type, dest);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.loginDays, dest);
 			// Each bag is written as its own field-3 entry in list order; a null or empty list
 			// writes no field-3 entries.
@@ -31,7 +31,7 @@ namespace com.quareno.got.protocol {
 					global::ProtoBuf.ProtoWriter.EndSubItem(token_tmpLoopVal3, dest);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.id, dest);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}

@@ -60,23 +60,23 @@ namespace com.quareno.got.protocol {
     long tmp0 = value.logId;
     // The header byte is (field << 3) | wire type. For field 1 as a varint that is 0x08, and every
     // field from 1 to 15 fits its header in one byte.
-    if (tmp0 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp0, dest); }
+    if (tmp0 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp0, dest); }
     int tmp1 = value.mode;
     // A negative int32 is sign-extended to 64 bits on the wire. So mode = -1 costs ten bytes,
     // while mode = 5 costs one.
-    if (tmp1 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
+    if (tmp1 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
     int tmp2 = value.rank;
-    if (tmp2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest); }
+    if (tmp2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest); }
     int tmp3 = value.hp;
-    if (tmp3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest); }
+    if (tmp3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest); }
     int tmp4 = value.score;
-    if (tmp4 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest); }
+    if (tmp4 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest); }
     int tmp5 = value.northIce;
-    if (tmp5 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest); }
+    if (tmp5 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest); }
     int tmp6 = value.multi;
-    if (tmp6 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest); }
+    if (tmp6 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest); }
     int tmp7 = value.createTime;
-    if (tmp7 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest); }
+    if (tmp7 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest); }
     // Extension data goes after the known fields, so unknown fields kept by Read are emitted again
     // on every write.
     ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -155,7 +155,7 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.AcrossNorthPkLogDetailRequest value, ProtoBuf.ProtoWriter dest) {
     if (value.GetType() != typeof(global::com.quareno.got.protocol.AcrossNorthPkLogDetailRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AcrossNorthPkLogDetailRequest), value.GetType());
     long tmp0 = value.logId;
-    if (tmp0 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp0, dest); }
+    if (tmp0 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp0, dest); }
     ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.quareno.got.protocol.AcrossNorthPkLogDetailRequest Read(global::com.quareno.got.protocol.AcrossNorthPkLogDetailRequest value, ProtoBuf.ProtoReader source) {
@@ -235,11 +235,11 @@ namespace com.quareno.got.protocol {
     string tmp2 = value.allianceCode;
     if (tmp2 != null && tmp2 != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp2, dest); }
     int tmp3 = value.iconBox;
-    if (tmp3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest); }
+    if (tmp3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest); }
     string tmp4 = value.icon;
     if (tmp4 != null && tmp4 != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp4, dest); }
     long tmp5 = value.playerId;
-    if (tmp5 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest); }
+    if (tmp5 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest); }
     ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.quareno.got.protocol.AcrossNorthPkLogInfo Read(global::com.quareno.got.protocol.AcrossNorthPkLogInfo value, ProtoBuf.ProtoReader source) {
@@ -305,9 +305,9 @@ namespace com.quareno.got.protocol {
     if (value.GetType() != typeof(global::com.quareno.got.protocol.AcrossNorthPkLogRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AcrossNorthPkLogRequest), value.GetType());
     bool tmp0 = value.isFreeMode;
     // True is sent as varint 1 under field 1, two bytes in total: 0x08 0x01.
-    if (tmp0 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp0, dest); }
+    if (tmp0 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp0, dest); }
     bool tmp1 = value.isMode;
-    if (tmp1 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest); }
+    if (tmp1 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest); }
     ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.quareno.got.protocol.AcrossNorthPkLogRequest Read(global::com.quareno.got.protocol.AcrossNorthPkLogRequest value, ProtoBuf.ProtoReader source) {
@@ -383,17 +383,17 @@ namespace com.quareno.got.protocol {
     private static void Write(global::com.quareno.got.protocol.AcrossNorthPlayerInfo value, ProtoBuf.ProtoWriter dest) {
     if (value.GetType() != typeof(global::com.quareno.got.protocol.AcrossNorthPlayerInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AcrossNorthPlayerInfo), value.GetType());
     int tmp0 = value.line;
-    if (tmp0 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest); }
+    if (tmp0 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest); }
     int tmp1 = value.dragonId;
-    if (tmp1 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
+    if (tmp1 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
     int tmp2 = value.hp;
-    if (tmp2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest); }
+    if (tmp2 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest); }
     long tmp3 = value.playerId;
     // The ids are int64 and are written as plain varints. A large id such as 2^40 takes six bytes,
     // and a negative one takes ten.
-    if (tmp3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest); }
+    if (tmp3 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest); }
     long tmp4 = value.worldId;
-    if (tmp4 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp4, dest); }
+    if (tmp4 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(tmp4, dest); }
     string tmp5 = value.playerName;
     if (tmp5 != null && tmp5 != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp5, dest); }
     string tmp6 = value.icon;
@@ -402,33 +402,33 @@ namespace com.quareno.got.protocol {
     // default.
     if (tmp6 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp6, dest); }
     int tmp7 = value.iconBox;
-    if (tmp7 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest); }
+    if (tmp7 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest); }
     string tmp8 = value.allianceCode;
     if (tmp8 != null && tmp8 != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp8, dest); }
     bool tmp9 = value.isPass;
     // Booleans go out as varint 1, and false is omitted. A reader sees an absent flag as false
     // either way.
-    if (tmp9 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp9, dest); }
+    if (tmp9 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp9, dest); }
     int tmp10 = value.rank;
-    if (tmp10 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest); }
+    if (tmp10 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest); }
     int tmp11 = value.failLevel;
-    if (tmp11 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest); }
+    if (tmp11 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest); }
     bool tmp12 = value.isFull;
-    if (tmp12 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp12, dest); }
+    if (tmp12 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp12, dest); }
     bool tmp13 = value.isFreeMode;
-    if (tmp13 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp13, dest); }
+    if (tmp13 != false) { ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(tmp13, dest); }
     int tmp14 = value.levelScore;
-    if (tmp14 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp14, dest); }
+    if (tmp14 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp14, dest); }
     int tmp15 = value.rankRewardScore;
     // From field 16 on, the header needs two bytes. (16 << 3) | 0 = 128 no longer fits in a single
     // varint byte, so fields 16 to 18 each cost one byte more than the fields before them.
-    if (tmp15 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp15, dest); }
+    if (tmp15 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp15, dest); }
     int tmp16 = value.fullRewardScore;
-    if (tmp16 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp16, dest); }
+    if (tmp16 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp16, dest); }
     int tmp17 = value.multiple;
     // multiple is written as a plain int32 like the other counters. A value of 0 is omitted and
     // reads back as the constructor default.
-    if (tmp17 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp17, dest); }
+    if (tmp17 != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp17, dest); }
     ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
   }

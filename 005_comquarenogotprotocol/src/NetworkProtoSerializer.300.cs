@@ -5,7 +5,7 @@ namespace com.quareno.got.protocol {
     /// types, so a number changed here must change in the peer as well. Nested messages are handled
     /// by calling the matching overload for the element type.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
         private static void Write(GetWhiteWalkerSkillMiracleRequest P_0, ProtoBuf.ProtoWriter P_1) {
             // Only the exact type is accepted. A subclass is rejected because only the fields
             // declared on this type would be written.

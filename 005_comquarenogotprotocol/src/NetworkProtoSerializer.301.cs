@@ -131,7 +131,7 @@ namespace com.quareno.got.protocol
                 // 0x03, and season 0 writes nothing.
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     // A negative int32 is sign-extended to 64 bits on the wire, so it takes ten
                     // bytes. ReadInt32 on the other side narrows it back.
                     ProtoWriter.WriteInt32(source__s__s, dest);
@@ -139,7 +139,7 @@ namespace com.quareno.got.protocol
                 source__s__s = instance.phase;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 // Long fields share this local and int fields share the one above. Each is
@@ -147,13 +147,13 @@ namespace com.quareno.got.protocol
                 long source__i__s = instance.startTime;
                 if (source__i__s != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(source__i__s, dest);
                 }
                 source__i__s = instance.endTime;
                 if (source__i__s != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(source__i__s, dest);
                 }
                 // Field number 5 is not used by this message. A field 5 that arrives on read falls
@@ -161,31 +161,31 @@ namespace com.quareno.got.protocol
                 source__s__s = instance.difficulty;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 source__s__s = instance.subDifficulty;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 source__s__s = instance.currentLayer;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 source__s__s = instance.aliveTrialGrid;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 source__i__s = instance.aliveTrialExpire;
                 if (source__i__s != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(source__i__s, dest);
                 }
                 // Layers are written unpacked, with one header per element, so layers 2 and 5
@@ -196,69 +196,69 @@ namespace com.quareno.got.protocol
                 {
                     foreach (int item in source)
                     {
-                        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(item, dest);
                     }
                 }
                 source__s__s = instance.assistReqLeft;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 // False is the default, so only true is written, as 0x68 0x01 (13 << 3 = 0x68).
                 bool source__b = instance.settled;
                 if (source__b != default(bool))
                 {
-                    ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(source__b, dest);
                 }
                 source__i__s = instance.aliveTrialWorldId;
                 if (source__i__s != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(source__i__s, dest);
                 }
                 source__i__s = instance.aliveTrialUniqueId;
                 if (source__i__s != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(source__i__s, dest);
                 }
                 source__s__s = instance.historicalMaxDifficulty;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 source__s__s = instance.historicalMaxSubDifficulty;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 source__s__s = instance.assistReqExtraRewardCount;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 source__s__s = instance.assistRewardCount;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 source__s__s = instance.assemblyRewardCount;
                 if (source__s__s != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source__s__s, dest);
                 }
                 source__b = instance.trialItemClaimed;
                 if (source__b != default(bool))
                 {
-                    ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(source__b, dest);
                 }
             }
@@ -345,7 +345,7 @@ namespace com.quareno.got.protocol
                             // length-delimited field, so the sub-item bounds the read and values
                             // are taken until its bytes run out. For layers 2 and 5 the packed
                             // bytes are 0x5A 0x02 0x02 0x05, where 0x5A is 11 << 3 | 2.
-                            if (source.WireType == WireType.String) {SubItemToken source__s__s_token = ProtoReader.StartSubItem(source); while (ProtoReader.HasSubValue(WireType.Varint, source)) source_list.Add(source.ReadInt32()); ProtoReader.EndSubItem(source__s__s_token, source);}
+                            if (source.WireType == WireType.String) {SubItemToken source__s__s_token = ProtoReader.StartSubItem(source); while (ProtoReader.HasSubValue(WireType.Variant, source)) source_list.Add(source.ReadInt32()); ProtoReader.EndSubItem(source__s__s_token, source);}
                             else {
                                 // In the unpacked form each value has its own header, and
                                 // consecutive entries with field 11 are read here in one pass.
@@ -446,7 +446,7 @@ namespace com.quareno.got.protocol
                 long source__s__s = instance.wid;
                 if (source__s__s != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(source__s__s, dest);
                 }
             }
@@ -487,19 +487,19 @@ namespace com.quareno.got.protocol
                 long source__s__s = instance.wid;
                 if (source__s__s != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(source__s__s, dest);
                 }
                 int source_opId = instance.opId;
                 if (source_opId != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source_opId, dest);
                 }
                 int source_stage = instance.stage;
                 if (source_stage != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(source_stage, dest);
                 }
             }
@@ -554,13 +554,13 @@ namespace com.quareno.got.protocol
                 long source__s__s = instance.targetPid;
                 if (source__s__s != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(source__s__s, dest);
                 }
                 source__s__s = instance.targetWid;
                 if (source__s__s != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(source__s__s, dest);
                 }
             }
@@ -662,7 +662,7 @@ namespace com.quareno.got.protocol
                 long source__s__s = instance.worldId;
                 // Unlike every other field in this file, worldId is written even when it is 0, so
                 // this message always carries field 1. A worldId of 0 encodes as 0x08 0x00.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(source__s__s, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

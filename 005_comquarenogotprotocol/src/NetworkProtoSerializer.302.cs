@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 namespace com.quareno.got.protocol {
-  public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(GetWorldPlayerPowerRankInfoResponse obj, ProtoWriter writer) {
       // Only this exact type is accepted. A subclass would lose its extra members, because no
       // subtype fields exist in this format.

@@ -126,11 +126,11 @@ namespace com.quareno.got.protocol {
 			// Both ids are always written, even when they are 0. The header for field 1 as a
 			// varint is the single byte 0x08. A value of 300 encodes as the two bytes 0xAC 0x02,
 			// and a negative id takes ten bytes.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
 			int monsterId = value.monsterId;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(monsterId, writer);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
 		}
@@ -191,11 +191,11 @@ namespace com.quareno.got.protocol {
 			};
 			int zoneId = value.zoneId;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
 			int monsterId = value.monsterId;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(monsterId, writer);
 			System.Collections.Generic.List<ZoneSoldierInfo> soldiers = value.soldiers;
 
@@ -234,7 +234,7 @@ namespace com.quareno.got.protocol {
 			// reused instance keeps its previous wallHp.
 			if (oldVarintValue != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(oldVarintValue, writer);
 			}
 
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol {
 			};
 			GiantArrowType arrowType = value.giantArrowType;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// Only the three named arrow types are written. The field header has already gone out
 			// when any other value throws, so that output must be discarded.
 			switch (arrowType)
@@ -435,11 +435,11 @@ namespace com.quareno.got.protocol {
 			// five varint bytes.
 			long totalDamage = value.totalDamage;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(totalDamage, writer);
 			int criticalStrike = value.criticalStrike;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(criticalStrike, writer);
 			System.Collections.Generic.List<DisplayAssetPackage> assets = value.asset;
 
@@ -461,7 +461,7 @@ namespace com.quareno.got.protocol {
 			// shares the same 1-to-3 rule as the request.
 			GiantArrowType arrowType = value.giantArrowType;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			switch (arrowType)
 			{
 				case GiantArrowType.GoldenArrow: ProtoBuf.ProtoWriter.WriteInt32((int)GiantArrowType.GoldenArrow, writer); break;
@@ -574,7 +574,7 @@ namespace com.quareno.got.protocol {
 		/// </summary>
 		private static void Write(GiantArrowType value, ProtoBuf.ProtoWriter writer)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
 				default:
@@ -616,7 +616,7 @@ namespace com.quareno.got.protocol {
 			// the wire.
 			bool giftAnonymous = value.giftAnonymous;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(giftAnonymous, writer);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
 		}
@@ -668,7 +668,7 @@ namespace com.quareno.got.protocol {
 			};
 			bool giftAnonymous = value.giftAnonymous;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(giftAnonymous, writer);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
 		}
@@ -723,7 +723,7 @@ namespace com.quareno.got.protocol {
 			};
 			uint id = value.id;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
 			string name = value.name;
 
@@ -737,7 +737,7 @@ namespace com.quareno.got.protocol {
 			uint iconReplace = value.iconReplace;
 
 			// Unsigned counters such as this one are always written, even when they are 0.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(iconReplace, writer);
 			string icon = value.icon;
 
@@ -755,15 +755,15 @@ namespace com.quareno.got.protocol {
 			}
 			uint sort = value.sort;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(sort, writer);
 			uint popup = value.popup;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(popup, writer);
 			uint timeLimit = value.timeLimit;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(timeLimit, writer);
 			string oldVarintValue = value.describe;
 
@@ -774,30 +774,30 @@ namespace com.quareno.got.protocol {
 			}
 			uint level = value.level;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
 			uint purchase = value.purchase;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(purchase, writer);
 			uint time = value.time;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(time, writer);
 			// Unsigned 64-bit values are plain varints and take up to ten bytes.
 			ulong baseGift = value.baseGift;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt64(baseGift, writer);
 			ulong specialGift = value.specialGift;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt64(specialGift, writer);
 			// Field number 15 is not written. From 16 upward the header needs two bytes: (16 << 3)
 			// | 0 = 128 encodes as 0x80 0x01.
 			uint giftUp = value.giftUp;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(giftUp, writer);
 			// Items are nested messages under field 17, one entry per element. A null list writes
 			// nothing.
@@ -817,7 +817,7 @@ namespace com.quareno.got.protocol {
 			}
 			uint produceId = value.produceId;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(produceId, writer);
 			string produceName = value.produceName;
 
@@ -842,7 +842,7 @@ namespace com.quareno.got.protocol {
 			}
 			uint pointRate = value.pointRate;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(pointRate, writer);
 			string pointName = value.pointName;
 
@@ -854,7 +854,7 @@ namespace com.quareno.got.protocol {
 			// This price is an unsigned whole number, unlike the float dollar price that follows.
 			uint priceRmb = value.priceRmb;
 
-			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(priceRmb, writer);
 			float priceUSDollar = value.priceUSDollar;
 

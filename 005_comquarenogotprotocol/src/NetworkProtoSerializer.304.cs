@@ -5,7 +5,7 @@ namespace com.quareno.got.protocol
 	/// given, or creates one on the first field. Each Write emits its fields in ascending field
 	/// number, then any unknown fields kept from an earlier read.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+	public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
 		/// Field 15 has no case here, so on input it falls to the default branch and is kept as

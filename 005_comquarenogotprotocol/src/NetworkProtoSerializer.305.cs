@@ -134,7 +134,7 @@ namespace com.quareno.got.protocol {
             }
             // boxId is always written, even when it is 0, so field 1 is present on every message.
             // Example: boxId 5 encodes as 08 05.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.boxId, writer);
             OperateActivityType activityType = message.oaType;
             // Recharge, wire value 1, is treated as the default, so field 2 is skipped for it. A
@@ -142,7 +142,7 @@ namespace com.quareno.got.protocol {
             // holds. This guard and the receiving side's starting value of oaType must agree, or
             // Recharge will not survive a round trip.
             if ((activityType != OperateActivityType.ActivityTypeRecharge)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (activityType) {
                     case OperateActivityType.ActivityTypeRecharge:
                         ProtoWriter.WriteInt32(1, writer);
@@ -318,7 +318,7 @@ namespace com.quareno.got.protocol {
             }
             // targetPlayerId goes out as a 64-bit varint. A negative id takes the full ten bytes,
             // while a small positive id such as 300 takes two (AC 02).
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(message.targetPlayerId, writer);
             // A null string is left out entirely, but an empty string is still written as a
             // zero-length field. On read, an absent field leaves the instance's current value in
@@ -330,9 +330,9 @@ namespace com.quareno.got.protocol {
             // conditionId and isBroadcast are always written, so 0 and false are sent explicitly.
             // isBroadcast true encodes as 20 01, because the header for field 4 is 4 << 3 | 0 =
             // 0x20.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.conditionId, writer);
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(message.isBroadcast, writer);
             // In the request, msg is field 5. In the response, field 5 is giveCount and msg moves
             // to field 6, so the two layouts are not interchangeable.
@@ -417,19 +417,19 @@ namespace com.quareno.got.protocol {
             if ((object.ReferenceEquals(message.GetType(), typeof(GiveSuperGiftResponse)) == false)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(GiveSuperGiftResponse), message.GetType());
             }
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(message.targetPlayerId, writer);
             if ((message.activeId != null)) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 ProtoWriter.WriteString(message.activeId, writer);
             }
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.conditionId, writer);
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(message.isBroadcast, writer);
             // giveCount takes field 5, which the request uses for msg. A request body read as a
             // response would therefore find a length-delimited string where a varint is expected.
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.giveCount, writer);
             if ((message.msg != null)) {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
@@ -520,7 +520,7 @@ namespace com.quareno.got.protocol {
             }
             // useItemNum is written even when it is 0. As an int32, a negative count such as -1 is
             // sign-extended into a ten-byte varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.useItemNum, writer);
             ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -560,11 +560,11 @@ namespace com.quareno.got.protocol {
             }
             // All three counters are always written, zeros included, so the reader can tell a sent
             // 0 from a message that left the instance's value untouched.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.useItemNum, writer);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.curTrialAction, writer);
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.addTrialAction, writer);
             ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -649,7 +649,7 @@ namespace com.quareno.got.protocol {
             }
             // status is always written, so a status of 0 is sent explicitly rather than inferred
             // from absence.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(message.status, writer);
             ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -777,7 +777,7 @@ namespace com.quareno.got.protocol {
             // This method emits its own header for field 1. Example: GlobalOpenTypeTempleCurse
             // goes out as 08 EE 07. The header is 1 << 3 | 0 = 0x08, then 1006 follows as a
             // two-byte varint: 0x6E with the continuation bit set (0xEE), then 0x07.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value) {
                 case GlobalOpenType.GlobalOpenTypeReConnect:
                     ProtoWriter.WriteInt32(1001, writer);

@@ -46,7 +46,7 @@ namespace com.quareno.got.protocol
                         // sign-extended and takes ten bytes.
                         if (val != default(int))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                         }
                         var list = obj.heros;
@@ -237,7 +237,7 @@ namespace com.quareno.got.protocol
                         int val = obj.campId;
                         if (val != default(int))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                         }
                         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -303,19 +303,19 @@ namespace com.quareno.got.protocol
                         // or false.
                         int camp = obj.camp;
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt32(camp, dest);
                         }
                         int val = obj.rank;
                         if (val != default(int))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                         }
                         int val1 = obj.score;
                         if (val1 != default(int))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
                         }
                         // Longs use the same varint encoding as ints. Small positive values stay
@@ -323,13 +323,13 @@ namespace com.quareno.got.protocol
                         long val2 = obj.campScore;
                         if (val2 != default(long))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
                         }
                         long val3 = obj.campOtherScore;
                         if (val3 != default(long))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
                         }
                         var list = obj.occupyCityIds;
@@ -346,7 +346,7 @@ namespace com.quareno.got.protocol
                             // achievementIds are written unpacked: a 0x38 header (field 7, varint)
                             // goes before each value. For example, [5, 9] becomes 38 05 38 09.
                             foreach (var item in list1) {
-                                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                                 global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                             }
                         }
@@ -363,7 +363,7 @@ namespace com.quareno.got.protocol
                         bool val4 = obj.isMirror;
                         if (val4 != default(bool))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
                         }
                         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -426,7 +426,7 @@ namespace com.quareno.got.protocol
                                             // HasSubValue reports whether bytes remain in the
                                             // packed block. A zero-length block adds nothing to
                                             // the list.
-                                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                             {
                                                 list.Add(source.ReadInt32());
                                             }
@@ -480,19 +480,19 @@ namespace com.quareno.got.protocol
                         int val = obj.campId;
                         if (val != default(int))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                         }
                         long val1 = obj.campScore;
                         if (val1 != default(long))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
                         }
                         int val2 = obj.campScoreRate;
                         if (val2 != default(int))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
                         }
                         var list = obj.achievementId;
@@ -500,7 +500,7 @@ namespace com.quareno.got.protocol
                             foreach (var item in list) {
                                 // Like achievementIds above, these values are written unpacked.
                                 // Each has its own 0x20 header (field 4, varint).
-                                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                                 global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                             }
                         }
@@ -539,7 +539,7 @@ namespace com.quareno.got.protocol
                         // written, is 0x48 (field 9, varint).
                         if (val4 != default(int))
                         {
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                             global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
                         }
                         // Kept unknown fields come last here as well, after field 9.

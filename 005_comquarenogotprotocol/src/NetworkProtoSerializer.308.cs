@@ -45,7 +45,7 @@ namespace com.quareno.got.protocol {
         // encodes as 08 96 01, and 0 produces no bytes.
         if (__value != default(int))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           // A negative id is sign-extended to a ten-byte varint, so it costs more than any
           // positive one.
           ProtoWriter.WriteInt32((int)__value, dest);
@@ -83,7 +83,7 @@ namespace com.quareno.got.protocol {
         int __value = (int)instance.buildingId;
         if (__value != default(int))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteInt32((int)__value, dest);
         }
       }
@@ -135,7 +135,7 @@ namespace com.quareno.got.protocol {
         // bytes (10 00) instead of being skipped like the zero-valued int fields. Because the
         // header goes out before the switch, an unmapped value throws after that header is already
         // in dest, leaving a partial message there.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch (__value)
         {
           case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND:
@@ -290,7 +290,7 @@ namespace com.quareno.got.protocol {
         bool __value = (bool)instance.isEnter;
         // Unlike GloryArenaEnterResponse, isEnter is written even when false, so a false request
         // still sends 08 00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean((bool)__value, dest);
       }
       {
@@ -313,7 +313,7 @@ namespace com.quareno.got.protocol {
         var __value = (com.quareno.got.protocol.AllianceWarTypeEnum)instance.warType;
         // Field 3 header byte is 18. For example, AWTYPE_CHOOSE_BUILD encodes as 18 0F. It is
         // written even for the zero member.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch (__value)
         {
           case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND:
@@ -451,7 +451,7 @@ namespace com.quareno.got.protocol {
         // already held it.
         if (__value != default(bool))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteBoolean((bool)__value, dest);
         }
       }
@@ -461,7 +461,7 @@ namespace com.quareno.got.protocol {
         // varint, where negatives take ten bytes.
         if (__value != default(long))
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoWriter.WriteInt64((long)__value, dest);
         }
       }
@@ -469,7 +469,7 @@ namespace com.quareno.got.protocol {
         var __value = (com.quareno.got.protocol.AllianceWarTypeEnum)instance.warType;
         // As in the request, the header is written first, so an unmapped value throws with a
         // partial message in dest.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch (__value)
         {
           case com.quareno.got.protocol.AllianceWarTypeEnum.AWTYPE_CHOOSE_LAND:
@@ -597,7 +597,7 @@ namespace com.quareno.got.protocol {
         // encodes as 08 07.
         if (__value != default(int))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteInt32((int)__value, dest);
         }
       }
@@ -636,7 +636,7 @@ namespace com.quareno.got.protocol {
         int __value = (int)instance.miracleId;
         if (__value != default(int))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteInt32((int)__value, dest);
         }
       }

@@ -12,21 +12,21 @@ namespace com.quareno.got.protocol
       // Fields 1 to 5 are written even when zero, so every encoded message carries them; only
       // param1 (field 6) is skipped when it is 0. For example, season 3 encodes as header (1 << 3)
       // | 0 = 0x08 followed by 0x03, and warId uses header (4 << 3) | 0 = 0x20.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       // WriteInt32 with a varint sign-extends negatives to 64 bits, so -1 takes ten bytes on the
       // wire, while 0 to 127 take one.
       global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
       int num2 = P_0.round;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       int num3 = P_0.group;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
       long num4 = P_0.warId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num4, P_1);
       global::com.quareno.got.protocol.ChatChannel channel1 = P_0.channel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
       global::com.quareno.got.protocol.ChatChannel channel2 = channel1;
       // Every named channel is sent as its own numeric value. A value outside the named members,
       // for example one made by casting an int, throws through ThrowEnumException. By then the
@@ -103,7 +103,7 @@ namespace com.quareno.got.protocol
       long num5 = P_0.param1;
       if (num5 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num5, P_1);
       }
       // Unknown fields that Read stored on the object through AppendExtensionData are written back
@@ -290,7 +290,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.GloryArenaRoomNotifyType P_0, global::ProtoBuf.ProtoWriter P_1)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
         case global::com.quareno.got.protocol.GloryArenaRoomNotifyType.TEAM_APPLY_SUCCEED:
@@ -340,7 +340,7 @@ namespace com.quareno.got.protocol
       // operateType is a plain int with no range check. Any value is written as is, and field 1 is
       // always present, even when it is 0.
       int num = P_0.operateType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
     }
@@ -387,7 +387,7 @@ namespace com.quareno.got.protocol
       if ((object) P_0.GetType() != typeof (global::com.quareno.got.protocol.GloryArenaRoomOperateResponse))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.GloryArenaRoomOperateResponse), P_0.GetType());
       int num = P_0.operateType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
     }
@@ -434,7 +434,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.GloryArenaRoomStatus P_0, global::ProtoBuf.ProtoWriter P_1)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
         case global::com.quareno.got.protocol.GloryArenaRoomStatus.GLORY_ARENA_ROOM_STATUS_SELECTING:
@@ -500,7 +500,7 @@ namespace com.quareno.got.protocol
       long num1 = P_0.teamId;
       if (num1 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num1, P_1);
       }
       string leaderName = P_0.leaderName;
@@ -521,13 +521,13 @@ namespace com.quareno.got.protocol
       int num2 = P_0.iconBox;
       if (num2 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       }
       long num3 = P_0.score;
       if (num3 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
       }
       System.Collections.Generic.List<global::com.quareno.got.protocol.GloryArenaTeamPlayerInfo> players = P_0.players;
@@ -551,13 +551,13 @@ namespace com.quareno.got.protocol
       // Only true is sent. WriteBoolean writes it as varint 1 under header (7 << 3) | 0 = 56.
       if (isApply)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteBoolean(isApply, P_1);
       }
       int num4 = P_0.leaderGloryArenaScore;
       if (num4 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       }
       string name = P_0.name;
@@ -734,13 +734,13 @@ namespace com.quareno.got.protocol
       long num1 = P_0.playerId;
       if (num1 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num1, P_1);
       }
       global::com.quareno.got.protocol.GloryArenaSetCommanderType type1 = P_0.type;
       // Unlike the response, the request always writes field 2, even for ONLY_ONCE, with wire
       // values 1 to 5.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::com.quareno.got.protocol.GloryArenaSetCommanderType type2 = type1;
       switch (type2)
       {
@@ -848,7 +848,7 @@ namespace com.quareno.got.protocol
       long num = P_0.playerId;
       if (num != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
       }
       global::com.quareno.got.protocol.GloryArenaSetCommanderType type = P_0.type;
@@ -858,7 +858,7 @@ namespace com.quareno.got.protocol
       // starting value is ONLY_ONCE.
       if (type != global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_SET_COMMANDER_ONLY_ONCE)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
         switch (type)
         {
           case global::com.quareno.got.protocol.GloryArenaSetCommanderType.GLORY_ARENA_ROOM_TEAM_SET_COMMANDER_ONLY_ONCE:

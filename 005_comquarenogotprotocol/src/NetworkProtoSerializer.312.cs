@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using com.quareno.got.serverproxy;
 using com.quareno.got.protocol;
 
 namespace com.quareno.got.protocol

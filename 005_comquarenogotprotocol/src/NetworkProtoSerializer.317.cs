@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using com.quareno.got.protocol;
 using ProtoBuf;
-using NetworkProto;
 namespace com.quareno.got.protocol {
   public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
 /// <summary>

@@ -146,25 +146,25 @@ namespace com.quareno.got.protocol
             // field 1 is always present. Its header is the single byte 0x08 ((1 << 3) | 0), so a
             // zero attCamp costs two bytes in all.
             int num2 = instance.attCamp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             int num3 = instance.defCamp;
             if (num3 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             }
             int num4 = instance.defCityId;
             if (num4 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
             }
             // Booleans are written only when true, so false and absent read back the same.
             bool flag5 = instance.attIsWin;
             if (flag5)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag5, dest);
             }
             // createTime is an int64 varint carrying 7 bits per byte. For example, 1,000,000 takes
@@ -172,13 +172,13 @@ namespace com.quareno.got.protocol
             long num6 = instance.createTime;
             if (num6 != (long)(0L))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
             }
             bool flag7 = instance.isAtt;
             if (flag7)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag7, dest);
             }
             // Unknown fields kept from an earlier read are written last, after all known fields,
@@ -287,7 +287,7 @@ namespace com.quareno.got.protocol
             long num2 = instance.worldId;
             if (num2 != (long)(0L))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
             }
             string text2 = instance.allianceCode;
@@ -385,7 +385,7 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GloryWarBuildingBattleHistoryRequest), instance.GetType());
             }
             int num2 = instance.buildingId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -443,7 +443,7 @@ namespace com.quareno.got.protocol
             int num2 = instance.buildingId;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             }
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.GloryWarInfomation> list4 = instance.info;
@@ -566,37 +566,37 @@ namespace com.quareno.got.protocol
             int num4 = instance.attackCampId;
             if (num4 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
             }
             int num5 = instance.defenceCampId;
             if (num5 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
             }
             long num6 = instance.battleEndTime;
             if (num6 != (long)(0L))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
             }
             int num7 = instance.buildingId;
             if (num7 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
             }
             int num8 = instance.attNum;
             if (num8 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
             }
             int num9 = instance.defNum;
             if (num9 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
             }
             // A null attGod writes no field 9, so a reader keeps whatever attGod its target object
@@ -839,7 +839,7 @@ namespace com.quareno.got.protocol
             long num4 = instance.worldId;
             if (num4 != (long)(0L))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
             }
             string text6 = instance.allianceCode;
@@ -858,7 +858,7 @@ namespace com.quareno.got.protocol
             long num5 = instance.power;
             if (num5 != (long)(0L))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num5, dest);
             }
             // morale is an int32 varint. A negative value is sign-extended and costs 10 bytes on
@@ -866,7 +866,7 @@ namespace com.quareno.got.protocol
             int num8 = instance.morale;
             if (num8 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
             }
             // jobType's default is 1, not 0. A value of 1 is never written, and a reader that
@@ -876,7 +876,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.GloryWarJobType val12 = instance.jobType;
             if (val12 != (global::com.quareno.got.protocol.GloryWarJobType)1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 // The wire value is the enum's numeric value. For example, job type 3 goes out as
                 // header 0x30 ((6 << 3) | 0) followed by the byte 0x03.
                 global::com.quareno.got.protocol.GloryWarJobType num12 = val12;
@@ -907,13 +907,13 @@ namespace com.quareno.got.protocol
             int num13 = instance.winningNum;
             if (num13 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
             }
             int num14 = instance.iconBox;
             if (num14 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
             }
             // playerId and marchId (field 11) are int64. Ids of 0 are treated as absent and never
@@ -921,7 +921,7 @@ namespace com.quareno.got.protocol
             long num15 = instance.playerId;
             if (num15 != (long)(0L))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num15, dest);
             }
             // isRemove, and beKill below, are written only when true. The reader cannot tell false
@@ -929,13 +929,13 @@ namespace com.quareno.got.protocol
             bool flag7 = instance.isRemove;
             if (flag7)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag7, dest);
             }
             long num17 = instance.marchId;
             if (num17 != (long)(0L))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num17, dest);
             }
             // icon uses field 12 length-delimited, header (12 << 3) | 2 = 98 (0x62). A null or
@@ -949,7 +949,7 @@ namespace com.quareno.got.protocol
             bool flag19 = instance.beKill;
             if (flag19)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(flag19, dest);
             }
             // Unknown fields captured on read come last, after field 13.

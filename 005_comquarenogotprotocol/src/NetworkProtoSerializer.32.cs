@@ -82,25 +82,25 @@ namespace com.quareno.got.protocol
       long num1 = P_0.allianceCoin;
       // A field header is (field number << 3) | wire type, so field 1 as Varint is the single byte
       // 8.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       // WriteInt64 uses a plain varint. Values 0 to 127 take one byte, while any negative value
       // takes ten.
       global::ProtoBuf.ProtoWriter.WriteInt64(num1, P_1);
       long num2 = P_0.cleanTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       long num3 = P_0.addAllianceCoin;
       // A zero addAllianceCoin is left out of the stream. The reader then keeps whatever its
       // instance held, which is zero on a fresh object.
       if (num3 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
       }
       int num4 = P_0.helpNum;
       if (num4 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       }
       // Unknown fields captured by Read are appended after the known ones, so a message passed
@@ -196,15 +196,15 @@ namespace com.quareno.got.protocol
       if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.AllianceHelpUpdate))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceHelpUpdate), ((object)P_0).GetType());
       long num1 = P_0.playerId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num1, P_1);
       int num2 = P_0.queueId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       HelpStatu hs = P_0.status;
       // The header goes out before the value is checked, so an invalid status throws with this
       // field half written.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
       // Wire numbers come from this switch, not from the enum's own values: HELPED is 1, COIN is
       // 2, DESTROY is 3. Reordering the enum does not change the wire, but changing these literals
       // does, and the matching switch in Read must change with it.
@@ -229,13 +229,13 @@ namespace com.quareno.got.protocol
       // A zero helpPlayerId is omitted, in the same way as the other optional numbers.
       if (num3 != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
       }
       int num4 = P_0.helpCount;
       if (num4 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       }
       global::com.quareno.got.protocol.AllianceHelpInfo allianceHelpInfo = P_0.helpInfo;
@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol
       // varint 1.
       if (flag)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteBoolean(flag, P_1);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -414,7 +414,7 @@ namespace com.quareno.got.protocol
       if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.AllianceIconRequest))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceIconRequest), ((object)P_0).GetType());
       int num = P_0.icon;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
     }
@@ -464,7 +464,7 @@ namespace com.quareno.got.protocol
       if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.AllianceIconResponse))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceIconResponse), ((object)P_0).GetType());
       int num = P_0.status;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
     }
@@ -522,7 +522,7 @@ namespace com.quareno.got.protocol
       }
       long num1 = P_0.allianceId;
       // allianceId is written even when it is zero.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num1, P_1);
       string str = P_0.allianceName;
       // An empty allianceName is still written, as a zero-length field; only null is skipped.
@@ -533,21 +533,21 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.WriteString(str, P_1);
       }
       long num2 = P_0.time;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       int num3 = P_0.language;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
       int num4 = P_0.memberNum;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       int num5 = P_0.totalMemberNum;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num5, P_1);
       int num6 = P_0.allianceIcon;
       if (num6 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(num6, P_1);
       }
       string str1 = P_0.allianceCode;
@@ -725,16 +725,16 @@ namespace com.quareno.got.protocol
       if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.AllianceInviteEmail))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceInviteEmail), ((object)P_0).GetType());
       long num1 = P_0.allianceId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num1, P_1);
       long num2 = P_0.inviteId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
       long num3 = P_0.expiredTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
       int num4 = P_0.icon;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
     }
@@ -823,13 +823,13 @@ namespace com.quareno.got.protocol
       if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.AllianceInviteReplyRequest))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceInviteReplyRequest), ((object)P_0).GetType());
       long num1 = P_0.reqPlayerId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num1, P_1);
       int num2 = P_0.inviteId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       ApplyStatus applyStatus = P_0.replyType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
       // ApplyStatus maps to wire 0, 1 and 2 (WAIT, AGREE, REFUSE). Field 3 is written for every
       // member, WAIT included, so 0 does appear on the wire here.
       switch (applyStatus)
@@ -941,13 +941,13 @@ namespace com.quareno.got.protocol
       if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.AllianceInviteReplyResponse))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceInviteReplyResponse), ((object)P_0).GetType());
       long num1 = P_0.allianceId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt64(num1, P_1);
       int num2 = P_0.inviteId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       ApplyStatus applyStatus1 = P_0.replyType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
       switch (applyStatus1)
       {
         case ApplyStatus.APPLY_STATUS_WAIT:
@@ -969,7 +969,7 @@ namespace com.quareno.got.protocol
       // instance already holds.
       if (inviteReplyType != InviteReplyType.IRT_INVITE)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         switch (inviteReplyType)
         {
           case InviteReplyType.IRT_INVITE:

@@ -280,7 +280,7 @@ namespace com.quareno.got.protocol
                                 // Passing null makes every entry a new instance, so entries are
                                 // never merged into existing elements. They are added after any
                                 // already present in the list, in wire order.
-                                com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer receivedPlayer = Read(null, reader);
+                                com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer receivedPlayer = Read((com.quareno.got.protocol.GloryWarBuildingGiftReceivedPlayer)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(receivedPlayerToken, reader);
                                 targetList.Add(receivedPlayer);
                             }

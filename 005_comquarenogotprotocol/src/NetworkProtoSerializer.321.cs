@@ -81,7 +81,7 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // Each element is read with a null target, so every wire entry yields its own new
                 // instance instead of merging into a previous one.
-                global::com.quareno.got.protocol.GloryWarAllianceBrief item = Read(null, reader);
+                global::com.quareno.got.protocol.GloryWarAllianceBrief item = Read((global::com.quareno.got.protocol.GloryWarAllianceBrief)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
                 list.Add(item);
               }
@@ -106,7 +106,7 @@ namespace com.quareno.got.protocol
               {
                 global::System.Collections.Generic.List<global::com.quareno.got.protocol.GloryWarAllianceBrief> list = applyAlliances;
                 global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::com.quareno.got.protocol.GloryWarAllianceBrief item = Read(null, reader);
+                global::com.quareno.got.protocol.GloryWarAllianceBrief item = Read((global::com.quareno.got.protocol.GloryWarAllianceBrief)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
                 list.Add(item);
               }
@@ -150,7 +150,7 @@ namespace com.quareno.got.protocol
       // Written even when campId is 0, unlike in the response, so the request always carries field
       // 1. For example, campId 300 becomes 08 AC 02: header 0x08 for field 1 varint, then 300 as
       // two varint bytes.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(campId, writer);
       // Extension data goes after the known fields. Unknown fields captured on read are re-emitted
       // at the end, whatever their position in the input.
@@ -209,7 +209,7 @@ namespace com.quareno.got.protocol
         // round-trips if that value is also zero.
         if(campId != (default(global::System.Int32)))
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(campId, writer);
         }
       }
@@ -281,7 +281,7 @@ namespace com.quareno.got.protocol
               {
                 global::System.Collections.Generic.List<global::com.quareno.got.protocol.GloryWarAllianceBrief> list = alliances;
                 global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::com.quareno.got.protocol.GloryWarAllianceBrief item = Read(null, reader);
+                global::com.quareno.got.protocol.GloryWarAllianceBrief item = Read((global::com.quareno.got.protocol.GloryWarAllianceBrief)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
                 list.Add(item);
               }
@@ -319,7 +319,7 @@ namespace com.quareno.got.protocol
         global::System.Int32 campId = obj.campId;
         if(campId != (default(global::System.Int32)))
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(campId, writer);
         }
       }
@@ -402,12 +402,12 @@ namespace com.quareno.got.protocol
       }
       
       global::System.Int32 warIndex = obj.warIndex;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(warIndex, writer);
       global::com.quareno.got.protocol.GloryWarZone zone = obj.zone;
       // The header goes out before the zone is checked. An unmapped zone therefore throws after
       // field 1 and this header have already been written.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       // The zone is always written, never skipped as a default. For example, CampsC goes out as
       // header 0x10 (field 2, varint) followed by the byte 0x03.
       switch(zone)
@@ -652,7 +652,7 @@ namespace com.quareno.got.protocol
       // Written even when 0, so the request always carries field 1. Negative values take ten bytes
       // as a varint.
       global::System.Int64 allianceId = obj.allianceId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -708,7 +708,7 @@ namespace com.quareno.got.protocol
         // an empty body.
         if(allianceId != (default(global::System.Int64)))
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
         }
       }
@@ -761,7 +761,7 @@ namespace com.quareno.got.protocol
       
       // campId is always written, while the counters below are written only when non-zero.
       global::System.Int32 campId = obj.campId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(campId, writer);
       {
         global::System.Int32 attackNum = obj.attackNum;
@@ -769,7 +769,7 @@ namespace com.quareno.got.protocol
         {
           // Field numbers skip 2. A field 2 arriving on the wire is not read into any member and
           // ends up in extension data through the default case.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(attackNum, writer);
         }
       }
@@ -777,7 +777,7 @@ namespace com.quareno.got.protocol
         global::System.Int32 defNum = obj.defNum;
         if(defNum != (default(global::System.Int32)))
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(defNum, writer);
         }
       }
@@ -785,7 +785,7 @@ namespace com.quareno.got.protocol
         global::System.Int32 rearNum = obj.rearNum;
         if(rearNum != (default(global::System.Int32)))
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(rearNum, writer);
         }
       }
@@ -793,7 +793,7 @@ namespace com.quareno.got.protocol
         global::System.Int32 power = obj.power;
         if(power != (default(global::System.Int32)))
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(power, writer);
         }
       }
@@ -801,7 +801,7 @@ namespace com.quareno.got.protocol
         global::System.Int64 food = obj.food;
         if(food != (default(global::System.Int64)))
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
           // food is a 64-bit varint. Negative values, like negative Int32 values written with
           // WriteInt32, are sign-extended and take ten bytes on the wire.
           global::ProtoBuf.ProtoWriter.WriteInt64(food, writer);
@@ -811,7 +811,7 @@ namespace com.quareno.got.protocol
         global::System.Int32 battleCoin = obj.battleCoin;
         if(battleCoin != (default(global::System.Int32)))
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(battleCoin, writer);
         }
       }
@@ -819,7 +819,7 @@ namespace com.quareno.got.protocol
         global::System.Int32 castleNum = obj.castleNum;
         if(castleNum != (default(global::System.Int32)))
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(castleNum, writer);
         }
       }

@@ -20,7 +20,7 @@ namespace com.quareno.got.protocol
 			// field, and in both cases keeps its current value.
 			if (campId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(campId, P_1);
 			}
 			string seedAllianceCode = P_0.seedAllianceCode;
@@ -138,15 +138,15 @@ namespace com.quareno.got.protocol
 			int beginBuildingId = P_0.beginBuildingId;
 			// Fields 1 to 3 are written even when zero or MTYPE_NORMAL, unlike fields 6 and 8. The
 			// header for field 1 as a varint is the single byte (1 << 3) | 0 = 0x08.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			// WriteInt32 uses a plain varint. 300 takes 2 bytes (0xAC 0x02), while any negative
 			// value sign-extends to 10 bytes.
 			ProtoWriter.WriteInt32(beginBuildingId, P_1);
 			int targetBuildingId = P_0.targetBuildingId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(targetBuildingId, P_1);
 			GloryWarMarchType type = P_0.type;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 			// Enum members map to fixed wire numbers 0, 1 and 2 through this switch rather than
 			// through their underlying values. A new member needs a case here and in Read, or it
 			// throws on send.
@@ -208,7 +208,7 @@ namespace com.quareno.got.protocol
 			// A food value of 0 is skipped, so on receipt the field keeps its prior value.
 			if (food != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(food, P_1);
 			}
 			List<WorldMarchDragons> dragons = P_0.dragons;
@@ -229,7 +229,7 @@ namespace com.quareno.got.protocol
 			int formationId = P_0.formationId;
 			if (formationId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(formationId, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -432,13 +432,13 @@ namespace com.quareno.got.protocol
 			// All three fields are always written, zero included, so an explicit 0 reaches the
 			// receiver.
 			long marchID = P_0.marchID;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt64(marchID, P_1);
 			long startTime = P_0.startTime;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 			ProtoWriter.WriteInt64(startTime, P_1);
 			long endTime = P_0.endTime;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 			ProtoWriter.WriteInt64(endTime, P_1);
 			ProtoWriter.AppendExtensionData(P_0, P_1);
 		}
@@ -518,7 +518,7 @@ namespace com.quareno.got.protocol
 			}
 			int cureType = P_0.cureType;
 			// cureType is written even when 0.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(cureType, P_1);
 			List<WoundedSoldier> soldiers = P_0.soldiers;
 			if (soldiers != null)
@@ -684,31 +684,31 @@ namespace com.quareno.got.protocol
 			// attCamp is always written. The other fields below are skipped when they are zero or
 			// false.
 			int attCamp = P_0.attCamp;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(attCamp, P_1);
 			int defCamp = P_0.defCamp;
 			if (defCamp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(defCamp, P_1);
 			}
 			int defCityId = P_0.defCityId;
 			if (defCityId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(defCityId, P_1);
 			}
 			long battleTime = P_0.battleTime;
 			if (battleTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(battleTime, P_1);
 			}
 			bool isAtt = P_0.isAtt;
 			// isAtt is written only when true. False and absent decode the same way.
 			if (isAtt)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isAtt, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -810,7 +810,7 @@ namespace com.quareno.got.protocol
 			int buildingId = P_0.buildingId;
 			// buildingId is always sent in the request, including 0. The response below omits it
 			// when it is 0.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(buildingId, P_1);
 			ProtoWriter.AppendExtensionData(P_0, P_1);
 		}
@@ -861,7 +861,7 @@ namespace com.quareno.got.protocol
 			// A zero buildingId is omitted, so the reader leaves the field as it was.
 			if (buildingId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(buildingId, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);

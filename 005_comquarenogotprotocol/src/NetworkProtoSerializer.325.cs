@@ -143,7 +143,7 @@ namespace com.quareno.got.protocol
             // same to the reader. For example, pid 300 goes out as 0x08 0xAC 0x02.
             if(instance.pid != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(instance.pid, dest);
             }
             var tmp1 = instance.nickname;
@@ -156,7 +156,7 @@ namespace com.quareno.got.protocol
             }
             if(instance.worldId != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(instance.worldId, dest);
             }
             var tmp5 = instance.allianceCode;
@@ -176,12 +176,12 @@ namespace com.quareno.got.protocol
             var tmp9 = instance.iconBox;
             if(tmp9 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
             }
             if(instance.voteNum != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 // WriteInt32 sign-extends negatives, so a voteNum of -1 takes ten bytes after the
                 // header. A count of 150 takes two: 0x96 0x01.
                 global::ProtoBuf.ProtoWriter.WriteInt32(instance.voteNum, dest);
@@ -317,7 +317,7 @@ namespace com.quareno.got.protocol
         {
             // The header is written before the value is checked, so an undefined phase throws
             // after field 1's header has already gone into dest.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(instance)
             {
                 // Wire values are spelled out rather than cast. Reordering or renumbering the C#
@@ -386,7 +386,7 @@ namespace com.quareno.got.protocol
             // isQuit is written only when true, as 0x08 0x01. An absent field 1 decodes as false.
             if(tmp0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp0, dest);
             }
             if (instance != null)
@@ -438,7 +438,7 @@ namespace com.quareno.got.protocol
             var tmp0 = instance.isQuit;
             if(tmp0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp0, dest);
             }
             if (instance != null)
@@ -490,13 +490,13 @@ namespace com.quareno.got.protocol
             // A target pid of 0 is not sent, so the receiver cannot tell it from a missing target.
             if(instance.pid != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(instance.pid, dest);
             }
             // A voteNum of zero is omitted and decodes as the default.
             if(instance.voteNum != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(instance.voteNum, dest);
             }
             if (instance != null)
@@ -564,12 +564,12 @@ namespace com.quareno.got.protocol
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.GloryWarElectionVoteCommanderResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GloryWarElectionVoteCommanderResponse), instance.GetType());
             if(instance.pid != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(instance.pid, dest);
             }
             if(instance.voteNum != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(instance.voteNum, dest);
             }
             if (instance != null)
@@ -637,7 +637,7 @@ namespace com.quareno.got.protocol
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.GloryWarElectionVoteDetail)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GloryWarElectionVoteDetail), instance.GetType());
             if(instance.pid != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(instance.pid, dest);
             }
             var tmp1 = instance.nickname;
@@ -648,7 +648,7 @@ namespace com.quareno.got.protocol
             }
             if(instance.worldId != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(instance.worldId, dest);
             }
             var tmp5 = instance.allianceCode;
@@ -666,7 +666,7 @@ namespace com.quareno.got.protocol
             var tmp9 = instance.iconBox;
             if(tmp9 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
             }
             // Field 7 holds ticketNum here, while the same number is voteNum in
@@ -674,7 +674,7 @@ namespace com.quareno.got.protocol
             // the wire.
             if(instance.ticketNum != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(instance.ticketNum, dest);
             }
             var tmp13 = instance.votes;

@@ -131,13 +131,13 @@ namespace com.quareno.got.protocol
             // varint a negative value takes ten bytes. For example, -1 encodes as ten bytes.
             if (tmpTotalVoteNum != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmpTotalVoteNum, dest);
             }
             GloryWarElectionPhaseEnum tmpElectionPhase = instance.electionPhase;
             if (tmpElectionPhase != default(GloryWarElectionPhaseEnum))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 // Only the named phases are written. Any other numeric value stored in the enum
                 // throws here rather than being sent.
                 switch (tmpElectionPhase)
@@ -164,7 +164,7 @@ namespace com.quareno.got.protocol
             // set the field.
             if (tmpPhaseEndTime != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(tmpPhaseEndTime, dest);
             }
             // Unknown fields kept from an earlier read are re-emitted after the known fields. This
@@ -274,25 +274,25 @@ namespace com.quareno.got.protocol
             int tmpEndurance = instance.endurance;
             if (tmpEndurance != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmpEndurance, dest);
             }
             int tmpAttParam = instance.attParam;
             if (tmpAttParam != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmpAttParam, dest);
             }
             int tmpDefParam = instance.defParam;
             if (tmpDefParam != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmpDefParam, dest);
             }
             int tmpLifeParam = instance.lifeParam;
             if (tmpLifeParam != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmpLifeParam, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -374,7 +374,7 @@ namespace com.quareno.got.protocol
             // Changing this to skip false values would still read back correctly, because an
             // absent bool stays false, but the encoded size would change.
             bool tmpIsEnter = instance.isEnter;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(tmpIsEnter, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -425,13 +425,13 @@ namespace com.quareno.got.protocol
             bool tmpIsEnter = instance.isEnter;
             if (tmpIsEnter != default(bool))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmpIsEnter, dest);
             }
             long tmpWarId = instance.warId;
             if (tmpWarId != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // warId is written as a signed Int64 varint. Negative ids cost ten bytes, while
                 // non-negative ids only use as many 7-bit groups as they need.
                 ProtoBuf.ProtoWriter.WriteInt64(tmpWarId, dest);
@@ -591,7 +591,7 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(GloryWarGetFortressCostRequest)) ThrowUnexpectedSubtype(typeof(GloryWarGetFortressCostRequest), instance.GetType());
             int tmpBuildingId = instance.buildingId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmpBuildingId, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -640,7 +640,7 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(GloryWarGetFortressCostResponse)) ThrowUnexpectedSubtype(typeof(GloryWarGetFortressCostResponse), instance.GetType());
             int tmpBuildingId = instance.buildingId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmpBuildingId, dest);
             // A null data list writes no field 2 at all. An empty list encodes exactly the same
             // way.

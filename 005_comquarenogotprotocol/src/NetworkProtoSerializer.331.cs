@@ -26,14 +26,14 @@ namespace com.quareno.got.protocol
             // Zero is never written. A receiver cannot tell an explicit zero from an absent field.
             if (beginBuildingId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(beginBuildingId, writer);
             }
 
             Int32 targetBuildingId = value.targetBuildingId;
             if (targetBuildingId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(targetBuildingId, writer);
             }
 
@@ -44,7 +44,7 @@ namespace com.quareno.got.protocol
             // integer.
             if (marchType != GloryWarMarchType.GWMT_UNKNOWN)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (marchType)
                 {
                     case GloryWarMarchType.GWMT_UNKNOWN:
@@ -81,7 +81,7 @@ namespace com.quareno.got.protocol
                     while (roadEnumerator.MoveNext())
                     {
                         roadId = roadEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(roadId, writer);
                     }
                 }
@@ -97,7 +97,7 @@ namespace com.quareno.got.protocol
             // GWMS_UNKNOWN is treated as "not set" and is skipped, as the march type is.
             if (marchStatus != GloryWarMarchStatus.GWMS_UNKNOWN)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 switch (marchStatus)
                 {
                     case GloryWarMarchStatus.GWMS_UNKNOWN:
@@ -125,7 +125,7 @@ namespace com.quareno.got.protocol
             Int32 initialMorale = value.initialMorale;
             if (initialMorale != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(initialMorale, writer);
             }
 
@@ -133,49 +133,49 @@ namespace com.quareno.got.protocol
             Int64 startTime = value.startTime;
             if (startTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(startTime, writer);
             }
 
             Int64 endTime = value.endTime;
             if (endTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(endTime, writer);
             }
 
             Int32 arrivalsMorale = value.arrivalsMorale;
             if (arrivalsMorale != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(arrivalsMorale, writer);
             }
 
             Int64 marchId = value.marchId;
             if (marchId != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(marchId, writer);
             }
 
             Int32 campId = value.campId;
             if (campId != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(campId, writer);
             }
 
             Int64 playerId = value.playerId;
             if (playerId != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(playerId, writer);
             }
 
             Int64 worldId = value.worldId;
             if (worldId != 0)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(worldId, writer);
             }
 
@@ -321,7 +321,7 @@ namespace com.quareno.got.protocol
                                 roadToken = ProtoReader.StartSubItem(reader);
                                 // Values are read until the packed block's length is used up. A
                                 // zero-length block adds nothing.
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     roadIds.Add(reader.ReadInt32());
                                 }
@@ -540,7 +540,7 @@ namespace com.quareno.got.protocol
             Int32 beginBuildingId = value.beginBuildingId;
             if (beginBuildingId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(beginBuildingId, writer);
             }
 
@@ -556,7 +556,7 @@ namespace com.quareno.got.protocol
                     while (roadEnumerator.MoveNext())
                     {
                         roadId = roadEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(roadId, writer);
                     }
                 }
@@ -569,14 +569,14 @@ namespace com.quareno.got.protocol
             Int32 initialMorale = value.initialMorale;
             if (initialMorale != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(initialMorale, writer);
             }
 
             Int32 arrivalsMorale = value.arrivalsMorale;
             if (arrivalsMorale != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(arrivalsMorale, writer);
             }
 
@@ -584,7 +584,7 @@ namespace com.quareno.got.protocol
             Int64 food = value.food;
             if (food != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(food, writer);
             }
 
@@ -641,7 +641,7 @@ namespace com.quareno.got.protocol
                         else
                         {
                             roadToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 roadIds.Add(reader.ReadInt32());
                             }
@@ -723,7 +723,7 @@ namespace com.quareno.got.protocol
             // Unlike the other integer fields, this one is written even when it is zero, so the
             // field is always present in the encoded request.
             Int32 targetBuildingId = value.targetBuildingId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetBuildingId, writer);
 
             ProtoWriter.AppendExtensionData(value, writer);
@@ -808,7 +808,7 @@ namespace com.quareno.got.protocol
             Int32 targetBuildingId = value.targetBuildingId;
             if (targetBuildingId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(targetBuildingId, writer);
             }
 
@@ -892,7 +892,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(GloryWarMarchStatus value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case GloryWarMarchStatus.GWMS_UNKNOWN:
@@ -945,7 +945,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(GloryWarMarchType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case GloryWarMarchType.GWMT_UNKNOWN:
@@ -996,7 +996,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(GloryWarPhase value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case GloryWarPhase.GWP_IDLE:
@@ -1074,7 +1074,7 @@ namespace com.quareno.got.protocol
 
             // The world id is written even when it is zero, so field 1 is always present.
             Int64 worldId = value.worldId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(worldId, writer);
 
             String playerIcon = value.playerIcon;
@@ -1089,7 +1089,7 @@ namespace com.quareno.got.protocol
             Int32 iconBox = value.iconBox;
             if (iconBox != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(iconBox, writer);
             }
 
@@ -1103,7 +1103,7 @@ namespace com.quareno.got.protocol
             Int64 playerId = value.playerId;
             if (playerId != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(playerId, writer);
             }
 
@@ -1118,14 +1118,14 @@ namespace com.quareno.got.protocol
             Boolean isFortressBlack = value.isFortressBlack;
             if (isFortressBlack)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isFortressBlack, writer);
             }
 
             Int64 food = value.food;
             if (food != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(food, writer);
             }
 
@@ -1133,14 +1133,14 @@ namespace com.quareno.got.protocol
             Int64 power = value.power;
             if (power != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(power, writer);
             }
 
             Boolean isCommander = value.isCommander;
             if (isCommander)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isCommander, writer);
             }
 

@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol {
             int progressId = P_0.progressId;
             // progressId is always written, even when it is 0, taking two bytes (0x08 0x00). A
             // negative value is sign-extended to a 10-byte varint, 11 bytes with the header.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(progressId, P_1);
             // Extension data is appended after the known fields, so preserved unknown fields
             // always come last in the output, whatever their original position.
@@ -104,7 +104,7 @@ namespace com.quareno.got.protocol {
         /// harmless, renumbering them is not.
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.GloryWarProgressRewardStatus P_0, global::ProtoBuf.ProtoWriter P_1) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0) {
                 case global::com.quareno.got.protocol.GloryWarProgressRewardStatus.GLORY_WAR_PROGRESS_REWARD_CANT_RECEIVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
@@ -144,7 +144,7 @@ namespace com.quareno.got.protocol {
         /// the enum throws after the header has been written.
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.GloryWarProgressStatus P_0, global::ProtoBuf.ProtoWriter P_1) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             switch (P_0) {
                 case global::com.quareno.got.protocol.GloryWarProgressStatus.GLORY_WAR_PROGRESS_STATUS_NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
@@ -199,7 +199,7 @@ namespace com.quareno.got.protocol {
             // uid is always written, even when 0, as field 1 varint (header 0x08). A negative uid
             // takes 10 bytes after the header.
             long uid = P_0.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt64(uid, P_1);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(P_0)), P_1);
         }
@@ -312,29 +312,29 @@ namespace com.quareno.got.protocol {
             // Together the always-written fields cost at least 12 bytes, one header and one value
             // byte each, when every value is 0.
             long uid = P_0.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt64(uid, P_1);
             int showType = P_0.showType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(showType, P_1);
             long startTime = P_0.startTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt64(startTime, P_1);
             long finishTime = P_0.finishTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt64(finishTime, P_1);
             int param = P_0.param1;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(param, P_1);
             long param2 = P_0.param2;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt64(param2, P_1);
             long speedupTime = P_0.speedupTime;
             // A zero speedupTime is not written. Reading such a message into an existing instance
             // keeps whatever speedupTime that instance already had. When present, field 8 as a
             // varint has the header byte 8 << 3 = 0x40.
             if ((speedupTime != 0L)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt64(speedupTime, P_1);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(P_0)), P_1);
@@ -510,7 +510,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GloryWarQueueRemoved), P_0.GetType());
             }
             long uid = P_0.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt64(uid, P_1);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(P_0)), P_1);
         }
@@ -557,12 +557,12 @@ namespace com.quareno.got.protocol {
             // A zero winnerCampId is not sent. Reading into an existing instance then keeps its
             // previous value.
             if ((winnerCampId != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(winnerCampId, P_1);
             }
             long winnerPower = P_0.winnerPower;
             if ((winnerPower != 0L)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt64(winnerPower, P_1);
             }
             string bestAllianceAbb = P_0.bestAllianceAbb;
@@ -829,7 +829,7 @@ namespace com.quareno.got.protocol {
             }
             bool check = P_0.check;
             if (check) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(check, P_1);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(P_0)), P_1);

@@ -1,7 +1,7 @@
 #pragma warning disable 0612
 namespace com.quareno.got.protocol {
 	
-	public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+	public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
 		/// <summary>
 		/// Reads a GloryWarZoneWarBriefInfo from the current message or sub-item. It fills instance
 		/// when one is given and otherwise creates one on the first field.

@@ -897,7 +897,7 @@ namespace com.quareno.got.protocol
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								// Passing null makes the nested Read create a new element for
 								// every entry instead of merging into an existing one.
-								ProtoTestSturct item = NetworkProtoSerializer.Read(null, reader);
+								ProtoTestSturct item = NetworkProtoSerializer.Read((ProtoTestSturct)null, reader);
 								ProtoReader.EndSubItem(token, reader);
 								obj.Add(item);
 							}

@@ -60,19 +60,19 @@ namespace com.quareno.got.protocol
 			// after the tag.
 			if(num != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			int num2 = obj.conditionId;
 			if(num2 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 			}
 			int num3 = obj.index;
 			if(num3 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 			}
 			GotStoryActivityType val2 = obj.type;
@@ -82,7 +82,7 @@ namespace com.quareno.got.protocol
 			// 4, varint) followed by 0x02.
 			if(val2 != GotStoryActivityType.ActivityTypeOfTrained)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				switch (val2)
 				{
 					case GotStoryActivityType.ActivityTypeOfTrained:
@@ -191,7 +191,7 @@ namespace com.quareno.got.protocol
 	    /// </summary>
 	    private static void Write(GotStoryActivityType val, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (val)
 			{
 				case GotStoryActivityType.ActivityTypeOfTrained:
@@ -290,10 +290,10 @@ namespace com.quareno.got.protocol
 			int val1 = obj.grade;
 			// The field is written unconditionally, so a grade of 0 still costs two bytes: 0x08
 			// 0x00.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			int val2 = obj.rewardId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -368,7 +368,7 @@ namespace com.quareno.got.protocol
 		{
 			if(obj.GetType() != typeof(GradeRewardInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GradeRewardInfo), obj.GetType());
 			int val1 = obj.grade;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			if (obj.rewardInfo != null)
 			{
@@ -390,7 +390,7 @@ namespace com.quareno.got.protocol
 			// bytes 0x18 0x01.
 			if(val3 != default(bool))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(val3, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -541,29 +541,29 @@ namespace com.quareno.got.protocol
 		{
 			if(obj.GetType() != typeof(GrandLordActivity)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GrandLordActivity), obj.GetType());
 			int val1 = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			int val2 = obj.type;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
 			// openMillis, closeMillis and totalScore use 64-bit varints, and 0 is omitted. A value
 			// of 300, for example, encodes as 0xAC 0x02 after the tag.
 			long num = obj.openMillis;
 			if(num != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 			}
 			long num2 = obj.closeMillis;
 			if(num2 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 			}
 			long num3 = obj.totalScore;
 			if(num3 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
 			}
 			var val6 = obj.stageInfo;
@@ -589,20 +589,20 @@ namespace com.quareno.got.protocol
 			int val10 = obj.rank;
 			if(val10 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val10, writer);
 			}
 			int val11 = obj.historyId;
 			if(val11 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val11, writer);
 			}
 			int val12 = obj.version;
 			// Field 10 has tag byte 0x50. Field numbers 1 to 15 fit in a one-byte tag.
 			if(val12 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val12, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -761,7 +761,7 @@ namespace com.quareno.got.protocol
 		{
 			if(obj.GetType() != typeof(GrandLordNotReceiveBonusMail)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GrandLordNotReceiveBonusMail), obj.GetType());
 			int val1 = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			var val2 = obj.asset;
 			if (val2 != null)
@@ -774,13 +774,13 @@ namespace com.quareno.got.protocol
 			int num3 = obj.stage;
 			if(num3 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 			}
 			long num4 = obj.score;
 			if(num4 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -882,13 +882,13 @@ namespace com.quareno.got.protocol
 		{
 			if(obj.GetType() != typeof(GrandLordStageRankBonusMail)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GrandLordStageRankBonusMail), obj.GetType());
 			int val1 = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			int val2 = obj.stage;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
 			int val3 = obj.rank;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
 			var val4 = obj.asset;
 			if (val4 != null)
@@ -991,12 +991,12 @@ namespace com.quareno.got.protocol
 		{
 			if(obj.GetType() != typeof(GrandLordTotalRankBonusMail)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GrandLordTotalRankBonusMail), obj.GetType());
 			int val1 = obj.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
 			int val3 = obj.rank;
 			// This uses field 3, matching the ProtoMember number on rank rather than its position
 			// as the second member.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
 			var val4 = obj.asset;
 			if (val4 != null)

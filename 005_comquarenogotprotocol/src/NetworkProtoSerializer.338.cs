@@ -58,10 +58,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // opId, startTime and endTime are written even when zero. There is no default-value
         // skipping, so these fields are always present in the output.
         int opId = instance.opId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(opId, dest);
         global::com.quareno.got.protocol.OperateActivityType val = instance.activityType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Wire numbers are spelled out per member, so they do not depend on the C# underlying
         // values of OperateActivityType. Reordering the enum leaves the wire format unchanged, but
         // a new member must get its own case here and in Read. Otherwise writing it throws.
@@ -127,12 +127,12 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         }
 
         long val2 = instance.startTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         // A negative time value still costs 10 bytes as an int64 varint. For example, -1 encodes
         // as nine 0xFF bytes followed by 0x01.
         global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
         long val3 = instance.endTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
         // Each award is written as its own length-delimited field-5 entry. Start/EndSubItem must
         // bracket Write so the length prefix covers exactly that award. A null list writes no
@@ -302,7 +302,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // silently lost.
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GreetFriendRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GreetFriendRequest), instance.GetType());
         global::com.quareno.got.protocol.PlayerIdentityEnum val = instance.identity;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The identity is written as 2 or 3, matching the numbers Read accepts. Any other member
         // value throws instead of producing a message the reader would refuse.
         switch(val)
@@ -326,7 +326,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
             // zig-zag encoded.
             foreach(long val2 in instance.playerIds)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
 
@@ -380,7 +380,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         // two separate field-2 entries, and both give the same two longs.
                         if (source.WireType == ProtoBuf.WireType.String) {
                             var tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 playerIds_.Add(source.ReadInt64());
                             }
 
@@ -415,7 +415,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // Only the exact GreetFriendResponse type is accepted.
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GreetFriendResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GreetFriendResponse), instance.GetType());
         global::com.quareno.got.protocol.PlayerIdentityEnum val = instance.identity;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(val)
         {
             case PlayerIdentityEnum.MYSELF:
@@ -434,7 +434,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         {
             foreach(long val2 in instance.playerIds)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
             }
 
@@ -483,7 +483,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                         // ids are both accepted.
                         if (source.WireType == ProtoBuf.WireType.String) {
                             var tmp4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 playerIds_.Add(source.ReadInt64());
                             }
 
@@ -516,10 +516,10 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // Both GridHero fields are always written, zero included. A negative int32 varint takes 10
         // bytes.
         int val = instance.source;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         int val2 = instance.heroId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -553,7 +553,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
     {
         // A bare GroupChangeType is written as field 1 holding its wire number 1..3. Any other
         // member value throws.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(instance)
         {
             case GroupChangeType.INIT:
@@ -597,7 +597,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GroupInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GroupInfo), instance.GetType());
         // groupId and icon are always written, zero included.
         int val = instance.groupId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         string val2 = instance.name;
         // A null name leaves field 2 out entirely. An empty string is still written, as a
@@ -616,7 +616,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         }
 
         int val4 = instance.icon;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -671,7 +671,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
     {
         // A bare GroupPost is written as field 1 holding 1 (LEADER) or 2 (MAMABER). Any other
         // member value throws.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(instance)
         {
             case GroupPost.LEADER:
@@ -728,7 +728,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GtaCloseGiftResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GtaCloseGiftResponse), instance.GetType());
         // status is always written as field 1, zero included.
         int val = instance.status;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -776,7 +776,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         if(instance.GetType() != typeof(global::com.quareno.got.protocol.GtaCloseResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.GtaCloseResponse), instance.GetType());
         // isReceived is an int written as field 1. It is always emitted, zero included.
         int val = instance.isReceived;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -87,7 +87,7 @@ namespace com.quareno.got.protocol {
       // Writes field 1 with the enum's wire number, which matches the suffix of each name
       // (GUARD_TYPE_PROTOECT_2 is written as 2). Any value outside the listed names goes to
       // ThrowEnumException.
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
         case GuardType.GUARD_TYPE_NONE_1:
           ProtoWriter.WriteInt32(1, writer); break;
@@ -111,7 +111,7 @@ namespace com.quareno.got.protocol {
     }
     private static void Write(GuardUpdateStatus value, ProtoWriter writer) {
       // Same scheme as GuardType: SUCCESS is written as 1, FAIL as 2, and any other value throws.
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
         case GuardUpdateStatus.UPDATE_GUARD_TYPE_SUCCESS_1:
           ProtoWriter.WriteInt32(1, writer); break;
@@ -139,13 +139,13 @@ namespace com.quareno.got.protocol {
       // type, id and guide_seq are written even when 0, so all three are always present on the
       // wire. language is written only when it is not null.
       int type = value.type;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(type, writer);
       int id = value.id;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(id, writer);
       int guideSeq = value.guide_seq;
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(guideSeq, writer);
       IntPair language = value.language;
       if (language != null) {
@@ -212,7 +212,7 @@ namespace com.quareno.got.protocol {
       // status is left out when 0. A reader then keeps the default 0, so a stored 0 and a missing
       // field look the same.
       if (status != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(status, writer);
       }
       ProtoWriter.AppendExtensionData(((IExtensible)value), writer);
@@ -249,7 +249,7 @@ namespace com.quareno.got.protocol {
     }
     private static void Write(GuideStatus value, ProtoWriter writer) {
       // UNFINISHED is written as 1 and FINISHED as 2. Any other value throws.
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
         case GuideStatus.GUIDE_STATUS_UNFINISHED_1:
           ProtoWriter.WriteInt32(1, writer); break;
@@ -272,7 +272,7 @@ namespace com.quareno.got.protocol {
     }
     private static void Write(GuideType value, ProtoWriter writer) {
       // INIT, PVE and PVP are written as 1, 2 and 3. Any other value throws.
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value) {
         case GuideType.GUIDE_TYPE_INIT_1:
           ProtoWriter.WriteInt32(1, writer); break;
@@ -447,11 +447,11 @@ namespace com.quareno.got.protocol {
       // grid is always written, even as 0. Every later scalar is skipped when it holds its default
       // (0, null or empty string, false), so a reader gets the default back for any skipped field.
       int grid = value.grid;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(grid, writer);
       long worldId = value.worldId;
       if (worldId != default(long)) {
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(worldId, writer);
       }
       string reportId = value.reportId;
@@ -462,17 +462,17 @@ namespace com.quareno.got.protocol {
       }
       int catchValue = value.catchValue;
       if (catchValue != default(int)) {
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(catchValue, writer);
       }
       int lordExp = value.lordExp;
       if (lordExp != default(int)) {
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(lordExp, writer);
       }
       long winPid = value.winPid;
       if (winPid != default(long)) {
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(winPid, writer);
       }
       // att and def are both GvgBattleCamp messages, written under fields 7 and 8 and each only
@@ -504,7 +504,7 @@ namespace com.quareno.got.protocol {
       }
       long allianceWarId = value.allianceWarId;
       if (allianceWarId != default(long)) {
-        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(allianceWarId, writer);
       }
       AllianceWarTypeEnum warType = value.warType;
@@ -512,7 +512,7 @@ namespace com.quareno.got.protocol {
       // names and is written as its suffix number, e.g. WAR_TYPE_SIEGE_1 as 1. Anything else goes
       // to ThrowEnumException after the header has already been written.
       if (warType != default(AllianceWarTypeEnum)) {
-        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         switch (warType) {
           case AllianceWarTypeEnum.WAR_TYPE_NONE_0:
             ProtoWriter.WriteInt32(0, writer); break;
@@ -552,7 +552,7 @@ namespace com.quareno.got.protocol {
       }
       int allianceWeatherId = value.allianceWeatherId;
       if (allianceWeatherId != default(int)) {
-        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(allianceWeatherId, writer);
       }
       Coordinate coordinate = value.coordinate;
@@ -574,17 +574,17 @@ namespace com.quareno.got.protocol {
       }
       int restCap = value.restCap;
       if (restCap != default(int)) {
-        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(restCap, writer);
       }
       long peerage = value.peerage;
       if (peerage != default(long)) {
-        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(peerage, writer);
       }
       bool isNightMode = value.isNightMode;
       if (isNightMode != default(bool)) {
-        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isNightMode, writer);
       }
       // Extension data kept from an earlier read is appended after all known fields 1 to 17.

@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
             }
             // A message with no fields, including a zero-length one, still yields a new instance
             // rather than null.
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HatchResponse(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HatchResponse(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeavyPlayer P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -102,7 +102,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeavyPlayer(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeavyPlayer(), P_1); return P_0;
         }
         /// <summary>
         /// Request and response use the same field numbers and wire types, so the bytes of one
@@ -160,7 +160,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HelpFinishQueueRequest(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HelpFinishQueueRequest(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HelpFinishQueueResponse P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -206,7 +206,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HelpFinishQueueResponse(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HelpFinishQueueResponse(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HelpMarchUpSpeedRequest P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -288,7 +288,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HelpMarchUpSpeedRequest(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HelpMarchUpSpeedRequest(), P_1); return P_0;
         }
         /// <summary>
         /// Both fields are always written, zero or not. Unlike the request, there is no item list.
@@ -334,7 +334,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HelpMarchUpSpeedResponse(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HelpMarchUpSpeedResponse(), P_1); return P_0;
         }
         /// <summary>
         /// Writes the enum as a single varint in field 1, using fixed wire numbers rather than the
@@ -486,7 +486,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeroAddExp(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeroAddExp(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeroAdviserFormationInfo P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -551,7 +551,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeroAdviserFormationInfo(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeroAdviserFormationInfo(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeroAdviserInfo P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -611,7 +611,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeroAdviserInfo(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeroAdviserInfo(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeroAdviserPosInfo P_0, global::ProtoBuf.ProtoWriter P_1)
         {
@@ -671,7 +671,7 @@ namespace com.quareno.got.protocol
                         }
                 }
             }
-            return P_0 ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.HeroAdviserPosInfo(), P_1);
+            if (P_0 == null) global::ProtoBuf.ProtoReader.NoteObject(P_0 = new global::com.quareno.got.protocol.HeroAdviserPosInfo(), P_1); return P_0;
         }
         private static void Write(global::com.quareno.got.protocol.HeroAdviserSetInfo P_0, global::ProtoBuf.ProtoWriter P_1)
         {

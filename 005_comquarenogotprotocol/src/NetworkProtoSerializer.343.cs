@@ -109,29 +109,29 @@ namespace com.quareno.got.protocol
 			int num = objectInstance.heroId;
 			// Header byte is the field number shifted left three bits plus the wire type: field 1
 			// varint gives 0x08. A heroId of 300 then follows as 0xAC 0x02, three bytes in all.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			int num2 = objectInstance.level;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 			int num3 = objectInstance.rank;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 			// power is 64-bit and written as Int64. Narrowing it to int on either side would cut
 			// values above 2,147,483,647, and both ends must agree on the width.
 			long num4 = objectInstance.power;
 			// Field 4 varint header is (4 << 3) | 0 = 0x20. A negative value always takes ten
 			// bytes as a varint.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
 			int num5 = objectInstance.guardNum;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 			int num6 = objectInstance.gridId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
 			int num7 = objectInstance.star;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
 			// Unknown fields kept by Read are written after the known ones. Readers dispatch on
 			// field number, so this order does not change how the message is read.
@@ -265,14 +265,14 @@ namespace com.quareno.got.protocol
 			}
 			// hero_Id is written even when it is zero, unlike comment_Id below.
 			int num = objectInstance.hero_Id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			long num2 = objectInstance.comment_Id;
 			// A zero comment_Id is left off the wire. A reader then keeps whatever comment_Id its
 			// instance already held, so zero and absent look the same.
 			if (num2 != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(objectInstance, dest);
@@ -375,18 +375,18 @@ namespace com.quareno.got.protocol
 			// hero_id is always written. comment_Id and times are omitted when zero, with the same
 			// zero-versus-absent ambiguity as in the request.
 			int num = objectInstance.hero_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			long num2 = objectInstance.comment_Id;
 			if (num2 != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
 			}
 			int num3 = objectInstance.times;
 			if (num3 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(objectInstance, dest);
@@ -522,7 +522,7 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.HeroCommentRequest), objectInstance.GetType());
 			}
 			int num = objectInstance.hero_Id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			// Only null is skipped. An empty string is still written as field 2 with length zero,
 			// so a reader can tell empty from absent.
@@ -675,14 +675,14 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.HeroConfig), objectInstance.GetType());
 			}
 			int num = objectInstance.heroId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			// false is never written. A reader that sees no field 2 keeps the flag its instance
 			// already had.
 			bool flag = objectInstance.isOpenAwake;
 			if (flag)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 			}
 			// A start time of zero is omitted, so zero cannot be sent as a distinct value from
@@ -690,7 +690,7 @@ namespace com.quareno.got.protocol
 			long num2 = objectInstance.awakeStartTime;
 			if (num2 != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(objectInstance, dest);

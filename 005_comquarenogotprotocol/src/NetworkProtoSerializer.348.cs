@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol {
     /// or decodes fields by number. Each enum has its own pair that maps members to fixed wire
     /// numbers.
     /// </summary>
-    public sealed class NetworkProtoSerializer : TypeModel {
+    public sealed partial class NetworkProtoSerializer : TypeModel {
         private static void Write(HeroTopResponse P_0, ProtoWriter P_1) {
             // Only the exact type is accepted. An instance of a derived type throws; it is not
             // written with only the base members.
@@ -18,14 +18,14 @@ namespace com.quareno.got.protocol {
             }
             System.Int32 num = P_0.heroId;
             if (num != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num, P_1);
             }
             // isTop is written only when true. A false value and an absent field decode the same
             // way.
             System.Boolean flag = P_0.isTop;
             if (flag) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             // Unknown fields captured by Read are written back after the known ones. A message
@@ -92,11 +92,11 @@ namespace com.quareno.got.protocol {
             System.Int32 num = P_0.heroId;
             // heroId is written even when zero, so field 1 is always present. addLevel is dropped
             // at zero.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             System.Int32 num2 = P_0.addLevel;
             if (num2 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
@@ -158,19 +158,19 @@ namespace com.quareno.got.protocol {
             }
             System.Int32 num = P_0.costExp;
             if (num != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num, P_1);
             }
             System.Int64 num2 = P_0.curExp;
             // Skipped only when exactly 0. A negative curExp is still written and takes the full
             // 10-byte varint. Negative Int32 values written with WriteInt32 also take 10 bytes.
             if (num2 != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num2, P_1);
             }
             System.Int32 num3 = P_0.addLevel;
             if (num3 != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num3, P_1);
             }
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol {
             System.Int64 num = P_0.pid;
             // pid is written even when zero, so field 2 is always present. A zero pid still costs
             // the two bytes 0x10 0x00.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             System.String text = P_0.name;
             if (text != null) {
@@ -270,16 +270,16 @@ namespace com.quareno.got.protocol {
             System.Int32 num2 = P_0.iconBox;
             // iconBox, worldId, language and heat are always written, like pid. Only fields 10 to
             // 13 are dropped at their zero or false defaults.
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num2, P_1);
             System.Int64 num3 = P_0.worldId;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num3, P_1);
             System.Int32 num4 = P_0.language;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num4, P_1);
             System.Int64 num5 = P_0.heat;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num5, P_1);
             System.Collections.Generic.List<System.Int64> list = P_0.manageWorldIds;
             if (list != null) {
@@ -287,7 +287,7 @@ namespace com.quareno.got.protocol {
                 // list both write nothing, so the reader cannot tell them apart.
                 foreach (System.Int64 num6 in list) {
                     System.Int64 num7 = num6;
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
                     ProtoWriter.WriteInt64(num7, P_1);
                 }
             }
@@ -295,23 +295,23 @@ namespace com.quareno.got.protocol {
             // instance's existing values.
             System.Int32 num8 = P_0.curWritePostNum;
             if (num8 != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num8, P_1);
             }
             System.Int32 num9 = P_0.lastWritePostTime;
             if (num9 != 0) {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num9, P_1);
             }
             System.Int32 num10 = P_0.totalWritePostNum;
             if (num10 != 0) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num10, P_1);
             }
             // canSendVideo is written only when true.
             System.Boolean flag = P_0.canSendVideo;
             if (flag) {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
@@ -423,7 +423,7 @@ namespace com.quareno.got.protocol {
                             while (P_1.TryReadFieldHeader(num7));
                         } else {
                             SubItemToken token = ProtoReader.StartSubItem(P_1);
-                            while (ProtoReader.HasSubValue(WireType.Varint, P_1)) {
+                            while (ProtoReader.HasSubValue(WireType.Variant, P_1)) {
                                 System.Int64 num9 = P_1.ReadInt64();
                                 list.Add(num9);
                             }
@@ -496,10 +496,10 @@ namespace com.quareno.got.protocol {
             // pos and bulletinId are always written, zero included. photoName and photoUrl are
             // written whenever they are non-null, an empty string included.
             System.Int32 num = P_0.pos;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             System.Int64 num2 = P_0.bulletinId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num2, P_1);
             System.String text = P_0.photoName;
             if (text != null) {
@@ -516,7 +516,7 @@ namespace com.quareno.got.protocol {
             // leaves outType as the instance already had it. Every member other than DISPLAY and
             // URL reaches the default arm and throws, NONE included.
             if (historianOutUrlType != global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 switch (historianOutUrlType) {
                     case global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY: {
                         ProtoWriter.WriteInt32(1, P_1);
@@ -541,7 +541,7 @@ namespace com.quareno.got.protocol {
             // isRed is written only when true. When field 7 is absent, the reader leaves the
             // instance's value unchanged.
             if (flag) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
@@ -671,7 +671,7 @@ namespace com.quareno.got.protocol {
         /// AUDIT as 2. Every other member throws, BANNER included. Example: AUDIT is 0x08 0x02.
         /// </summary>
         private static void Write(HistorianBulletinType P_0, ProtoWriter P_1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
                 case global::com.quareno.got.protocol.HistorianBulletinType.RANKING: {
                     ProtoWriter.WriteInt32(1, P_1);
@@ -710,7 +710,7 @@ namespace com.quareno.got.protocol {
             // The request has a single field, numbered 2. A field 1 on the wire is kept as
             // extension data by Read.
             System.Int64 num = P_0.historianPid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
         }
@@ -755,7 +755,7 @@ namespace com.quareno.got.protocol {
                 ThrowUnexpectedSubtype(typeof(HistorianConcernResponse), ((object) P_0).GetType());
             }
             System.Int64 num = P_0.historianPid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) P_0, P_1);
         }
@@ -796,7 +796,7 @@ namespace com.quareno.got.protocol {
         /// Read never yields it.
         /// </summary>
         private static void Write(HistorianContentType P_0, ProtoWriter P_1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
                 case global::com.quareno.got.protocol.HistorianContentType.IMAGE: {
                     ProtoWriter.WriteInt32(1, P_1);
@@ -828,7 +828,7 @@ namespace com.quareno.got.protocol {
         /// writing it throws.
         /// </summary>
         private static void Write(HistorianOutUrlType P_0, ProtoWriter P_1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
                 case global::com.quareno.got.protocol.HistorianOutUrlType.DISPLAY: {
                     ProtoWriter.WriteInt32(1, P_1);
@@ -863,13 +863,13 @@ namespace com.quareno.got.protocol {
             // historianId, postId and pos are always written, even when zero. Only url is
             // optional.
             System.Int64 num = P_0.historianId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             System.Int64 num2 = P_0.postId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num2, P_1);
             System.Int32 num3 = P_0.pos;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num3, P_1);
             System.String text = P_0.url;
             // Unlike every other string in this file, url is also skipped when empty. Both "" and

@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol {
     /// fields found on the wire overwrite it in place. Fields that are absent keep whatever value
     /// the target already held.
     /// </summary>
-    private static com.quareno.got.HistorianPhotoWrapper Read(com.quareno.got.HistorianPhotoWrapper message, ProtoBuf.ProtoReader reader) {
+    private static com.quareno.got.protocol.HistorianPhotoWrapper Read(com.quareno.got.protocol.HistorianPhotoWrapper message, ProtoBuf.ProtoReader reader) {
       int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
       // ends the loop.
@@ -23,7 +23,7 @@ namespace com.quareno.got.protocol {
             // with the reader before any field is set, so reference tracking sees the same object
             // that is returned.
             if ((object) message == null) {
-              com.quareno.got.HistorianPhotoWrapper created = new com.quareno.got.HistorianPhotoWrapper();
+              com.quareno.got.protocol.HistorianPhotoWrapper created = new com.quareno.got.protocol.HistorianPhotoWrapper();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -32,7 +32,7 @@ namespace com.quareno.got.protocol {
             break;
           case 2:
             if ((object) message == null) {
-              com.quareno.got.HistorianPhotoWrapper created = new com.quareno.got.HistorianPhotoWrapper();
+              com.quareno.got.protocol.HistorianPhotoWrapper created = new com.quareno.got.protocol.HistorianPhotoWrapper();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -41,7 +41,7 @@ namespace com.quareno.got.protocol {
             break;
           case 3:
             if ((object) message == null) {
-              com.quareno.got.HistorianPhotoWrapper created = new com.quareno.got.HistorianPhotoWrapper();
+              com.quareno.got.protocol.HistorianPhotoWrapper created = new com.quareno.got.protocol.HistorianPhotoWrapper();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -50,7 +50,7 @@ namespace com.quareno.got.protocol {
             break;
           case 4:
             if ((object) message == null) {
-              com.quareno.got.HistorianPhotoWrapper created = new com.quareno.got.HistorianPhotoWrapper();
+              com.quareno.got.protocol.HistorianPhotoWrapper created = new com.quareno.got.protocol.HistorianPhotoWrapper();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -62,7 +62,7 @@ namespace com.quareno.got.protocol {
             break;
           default:
             if ((object) message == null) {
-              com.quareno.got.HistorianPhotoWrapper created = new com.quareno.got.HistorianPhotoWrapper();
+              com.quareno.got.protocol.HistorianPhotoWrapper created = new com.quareno.got.protocol.HistorianPhotoWrapper();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -75,7 +75,7 @@ namespace com.quareno.got.protocol {
       // An empty payload never reaches a case above, so this still returns a fresh default
       // instance rather than null.
       if ((object) message == null) {
-        com.quareno.got.HistorianPhotoWrapper created = new com.quareno.got.HistorianPhotoWrapper();
+        com.quareno.got.protocol.HistorianPhotoWrapper created = new com.quareno.got.protocol.HistorianPhotoWrapper();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         message = created;
       }
@@ -87,11 +87,11 @@ namespace com.quareno.got.protocol {
     /// fields are always written, even when zero. Strings are written only when non-null, so an
     /// empty string is still sent, except videoUrl.
     /// </summary>
-    private static void Write(com.quareno.got.HistorianPost message, ProtoBuf.ProtoWriter writer) {
+    private static void Write(com.quareno.got.protocol.HistorianPost message, ProtoBuf.ProtoWriter writer) {
       // Only the exact type is accepted. A subclass would carry members with no field number here,
       // so it is rejected instead of being written partly.
-      if (message.GetType() != typeof (com.quareno.got.HistorianPost))
-        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.HistorianPost), message.GetType());
+      if (message.GetType() != typeof (com.quareno.got.protocol.HistorianPost))
+        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.protocol.HistorianPost), message.GetType());
       long postId = message.postId;
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt64(postId, writer);
@@ -129,16 +129,16 @@ namespace com.quareno.got.protocol {
           }
         }
       }
-      com.quareno.got.HistorianPostStatus historianPostStatus = message.status;
+      com.quareno.got.protocol.HistorianPostStatus historianPostStatus = message.status;
       ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
       // Wire values for status are NORMAL_STS = 0 and DELETE_STS = 1. Any other enum value throws,
       // and the header for field 8 has already been written at that point. Keep these numbers in
       // step with the Read mappings below.
       switch (historianPostStatus) {
-        case com.quareno.got.HistorianPostStatus.NORMAL_STS:
+        case com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case com.quareno.got.HistorianPostStatus.DELETE_STS:
+        case com.quareno.got.protocol.HistorianPostStatus.DELETE_STS:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -162,9 +162,9 @@ namespace com.quareno.got.protocol {
         ProtoWriter.WriteBoolean(isLike, writer);
       }
       if (message.reply != null) {
-        using (List<com.quareno.got.HistorianReply>.Enumerator enumerator = message.reply.GetEnumerator()) {
+        using (List<com.quareno.got.protocol.HistorianReply>.Enumerator enumerator = message.reply.GetEnumerator()) {
           while (enumerator.MoveNext()) {
-            com.quareno.got.HistorianReply current = enumerator.Current;
+            com.quareno.got.protocol.HistorianReply current = enumerator.Current;
             // Each reply is a length-delimited sub-message. The tag byte is (13 << 3) | 2 = 106.
             // StartSubItem and EndSubItem fill in the length once the reply's bytes are known.
             ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
@@ -177,15 +177,15 @@ namespace com.quareno.got.protocol {
       int type = message.type;
       ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(type, writer);
-      com.quareno.got.HistorianContentType historianContentType = message.contentType;
+      com.quareno.got.protocol.HistorianContentType historianContentType = message.contentType;
       ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
       // contentType has no wire value 0: ORIGIN = 1 and QUOTE = 2. Any other value throws, so
       // contentType must hold one of these two before a post is written.
       switch (historianContentType) {
-        case com.quareno.got.HistorianContentType.ORIGIN:
+        case com.quareno.got.protocol.HistorianContentType.ORIGIN:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case com.quareno.got.HistorianContentType.QUOTE:
+        case com.quareno.got.protocol.HistorianContentType.QUOTE:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -210,17 +210,17 @@ namespace com.quareno.got.protocol {
     /// Reads a HistorianPost. Enum fields are mapped back from their wire numbers, and an unmapped
     /// number throws instead of being stored.
     /// </summary>
-    private static com.quareno.got.HistorianPost Read(com.quareno.got.HistorianPost message, ProtoBuf.ProtoReader reader) {
+    private static com.quareno.got.protocol.HistorianPost Read(com.quareno.got.protocol.HistorianPost message, ProtoBuf.ProtoReader reader) {
       // These locals only mirror what was last assigned to the message. An absent field 8 or 15
       // leaves message.status or message.contentType as they were.
-      com.quareno.got.HistorianPostStatus historianPostStatus = com.quareno.got.HistorianPostStatus.NORMAL_STS;
-      com.quareno.got.HistorianContentType historianContentType = default(com.quareno.got.HistorianContentType);
+      com.quareno.got.protocol.HistorianPostStatus historianPostStatus = com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS;
+      com.quareno.got.protocol.HistorianContentType historianContentType = default(com.quareno.got.protocol.HistorianContentType);
       int fieldNumber;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -229,7 +229,7 @@ namespace com.quareno.got.protocol {
             break;
           case 2:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -238,7 +238,7 @@ namespace com.quareno.got.protocol {
             break;
           case 3:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -249,7 +249,7 @@ namespace com.quareno.got.protocol {
             break;
           case 4:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -260,7 +260,7 @@ namespace com.quareno.got.protocol {
             break;
           case 5:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -269,7 +269,7 @@ namespace com.quareno.got.protocol {
             break;
           case 6:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -280,7 +280,7 @@ namespace com.quareno.got.protocol {
             break;
           case 7:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -298,7 +298,7 @@ namespace com.quareno.got.protocol {
             break;
           case 8:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -307,13 +307,13 @@ namespace com.quareno.got.protocol {
             int statusValue = reader.ReadInt32();
             switch (statusValue) {
               case 0:
-                historianPostStatus = com.quareno.got.HistorianPostStatus.NORMAL_STS;
+                historianPostStatus = com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS;
                 break;
               case 1:
-                historianPostStatus = com.quareno.got.HistorianPostStatus.DELETE_STS;
+                historianPostStatus = com.quareno.got.protocol.HistorianPostStatus.DELETE_STS;
                 break;
               default:
-                reader.ThrowEnumException(typeof (com.quareno.got.HistorianPostStatus), statusValue);
+                reader.ThrowEnumException(typeof (com.quareno.got.protocol.HistorianPostStatus), statusValue);
                 break;
             }
             // The value is stored on the message and copied back into the local. Only the
@@ -322,7 +322,7 @@ namespace com.quareno.got.protocol {
             break;
           case 9:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -331,7 +331,7 @@ namespace com.quareno.got.protocol {
             break;
           case 10:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -340,7 +340,7 @@ namespace com.quareno.got.protocol {
             break;
           case 11:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -349,7 +349,7 @@ namespace com.quareno.got.protocol {
             break;
           case 12:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -360,13 +360,13 @@ namespace com.quareno.got.protocol {
             break;
           case 13:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
-            List<com.quareno.got.HistorianReply> replies = message.reply;
+            List<com.quareno.got.protocol.HistorianReply> replies = message.reply;
             if (replies == null)
-              replies = new List<com.quareno.got.HistorianReply>();
+              replies = new List<com.quareno.got.protocol.HistorianReply>();
             // Replies are read one sub-item at a time for as long as the next header is field 13
             // again.
             int replyField = reader.FieldNumber;
@@ -374,7 +374,7 @@ namespace com.quareno.got.protocol {
               SubItemToken replyToken = ProtoReader.StartSubItem(reader);
               // null is passed so that every reply becomes a new instance, not an update of an
               // earlier one.
-              com.quareno.got.HistorianReply reply = NetworkProtoSerializer.Read((com.quareno.got.HistorianReply) null, reader);
+              com.quareno.got.protocol.HistorianReply reply = NetworkProtoSerializer.Read((com.quareno.got.protocol.HistorianReply) null, reader);
               ProtoReader.EndSubItem(replyToken, reader);
               replies.Add(reply);
             }
@@ -382,7 +382,7 @@ namespace com.quareno.got.protocol {
             break;
           case 14:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -391,7 +391,7 @@ namespace com.quareno.got.protocol {
             break;
           case 15:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -400,20 +400,20 @@ namespace com.quareno.got.protocol {
             int contentTypeValue = reader.ReadInt32();
             switch (contentTypeValue) {
               case 1:
-                historianContentType = com.quareno.got.HistorianContentType.ORIGIN;
+                historianContentType = com.quareno.got.protocol.HistorianContentType.ORIGIN;
                 break;
               case 2:
-                historianContentType = com.quareno.got.HistorianContentType.QUOTE;
+                historianContentType = com.quareno.got.protocol.HistorianContentType.QUOTE;
                 break;
               default:
-                reader.ThrowEnumException(typeof (com.quareno.got.HistorianContentType), contentTypeValue);
+                reader.ThrowEnumException(typeof (com.quareno.got.protocol.HistorianContentType), contentTypeValue);
                 break;
             }
             historianContentType = message.contentType = historianContentType;
             break;
           case 16:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -424,7 +424,7 @@ namespace com.quareno.got.protocol {
             break;
           default:
             if ((object) message == null) {
-              com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+              com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -433,7 +433,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if ((object) message == null) {
-        com.quareno.got.HistorianPost created = new com.quareno.got.HistorianPost();
+        com.quareno.got.protocol.HistorianPost created = new com.quareno.got.protocol.HistorianPost();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         message = created;
       }
@@ -443,13 +443,13 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// A bare status value is wrapped as field 1, so it can be written as a message of its own.
     /// </summary>
-    private static void Write(com.quareno.got.HistorianPostStatus value, ProtoBuf.ProtoWriter writer) {
+    private static void Write(com.quareno.got.protocol.HistorianPostStatus value, ProtoBuf.ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
-        case com.quareno.got.HistorianPostStatus.NORMAL_STS:
+        case com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case com.quareno.got.HistorianPostStatus.DELETE_STS:
+        case com.quareno.got.protocol.HistorianPostStatus.DELETE_STS:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -462,18 +462,18 @@ namespace com.quareno.got.protocol {
     /// The value parameter is ignored. The result depends only on the number read, with the same
     /// mapping as Write.
     /// </summary>
-    private static com.quareno.got.HistorianPostStatus Read(com.quareno.got.HistorianPostStatus value, ProtoBuf.ProtoReader reader) {
+    private static com.quareno.got.protocol.HistorianPostStatus Read(com.quareno.got.protocol.HistorianPostStatus value, ProtoBuf.ProtoReader reader) {
       int statusValue = reader.ReadInt32();
       switch (statusValue) {
         case 0:
-          return com.quareno.got.HistorianPostStatus.NORMAL_STS;
+          return com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS;
         case 1:
-          return com.quareno.got.HistorianPostStatus.DELETE_STS;
+          return com.quareno.got.protocol.HistorianPostStatus.DELETE_STS;
         default:
-          reader.ThrowEnumException(typeof (com.quareno.got.HistorianPostStatus), statusValue);
+          reader.ThrowEnumException(typeof (com.quareno.got.protocol.HistorianPostStatus), statusValue);
           // ThrowEnumException throws, so this return is never reached. It only satisfies the
           // compiler's need for a value on every path.
-          return com.quareno.got.HistorianPostStatus.NORMAL_STS;
+          return com.quareno.got.protocol.HistorianPostStatus.NORMAL_STS;
       }
     }
 
@@ -481,9 +481,9 @@ namespace com.quareno.got.protocol {
     /// Writes a HistorianReply in field order 1 to 11. As for posts, numbers are always written and
     /// strings only when non-null.
     /// </summary>
-    private static void Write(com.quareno.got.HistorianReply message, ProtoBuf.ProtoWriter writer) {
-      if (message.GetType() != typeof (com.quareno.got.HistorianReply))
-        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.HistorianReply), message.GetType());
+    private static void Write(com.quareno.got.protocol.HistorianReply message, ProtoBuf.ProtoWriter writer) {
+      if (message.GetType() != typeof (com.quareno.got.protocol.HistorianReply))
+        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.protocol.HistorianReply), message.GetType());
       long postId = message.postId;
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt64(postId, writer);
@@ -533,13 +533,13 @@ namespace com.quareno.got.protocol {
     /// Reads a HistorianReply. A nested reply arrives here bounded by its sub-item, so the loop
     /// stops at the reply's own end, not the post's.
     /// </summary>
-    private static com.quareno.got.HistorianReply Read(com.quareno.got.HistorianReply message, ProtoBuf.ProtoReader reader) {
+    private static com.quareno.got.protocol.HistorianReply Read(com.quareno.got.protocol.HistorianReply message, ProtoBuf.ProtoReader reader) {
       int fieldNumber;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -548,7 +548,7 @@ namespace com.quareno.got.protocol {
             break;
           case 2:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -557,7 +557,7 @@ namespace com.quareno.got.protocol {
             break;
           case 3:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -566,7 +566,7 @@ namespace com.quareno.got.protocol {
             break;
           case 4:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -577,7 +577,7 @@ namespace com.quareno.got.protocol {
             break;
           case 5:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -588,7 +588,7 @@ namespace com.quareno.got.protocol {
             break;
           case 6:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -597,7 +597,7 @@ namespace com.quareno.got.protocol {
             break;
           case 7:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -608,7 +608,7 @@ namespace com.quareno.got.protocol {
             break;
           case 8:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -617,7 +617,7 @@ namespace com.quareno.got.protocol {
             break;
           case 9:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -626,7 +626,7 @@ namespace com.quareno.got.protocol {
             break;
           case 10:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -635,7 +635,7 @@ namespace com.quareno.got.protocol {
             break;
           case 11:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -644,7 +644,7 @@ namespace com.quareno.got.protocol {
             break;
           default:
             if ((object) message == null) {
-              com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+              com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -653,7 +653,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if ((object) message == null) {
-        com.quareno.got.HistorianReply created = new com.quareno.got.HistorianReply();
+        com.quareno.got.protocol.HistorianReply created = new com.quareno.got.protocol.HistorianReply();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         message = created;
       }
@@ -663,9 +663,9 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// Writes a report request. pId, postId and reason are always written, even when zero.
     /// </summary>
-    private static void Write(com.quareno.got.HistorianReportRequest message, ProtoBuf.ProtoWriter writer) {
-      if (message.GetType() != typeof (com.quareno.got.HistorianReportRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.HistorianReportRequest), message.GetType());
+    private static void Write(com.quareno.got.protocol.HistorianReportRequest message, ProtoBuf.ProtoWriter writer) {
+      if (message.GetType() != typeof (com.quareno.got.protocol.HistorianReportRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.protocol.HistorianReportRequest), message.GetType());
       long pId = message.pId;
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt64(pId, writer);
@@ -689,13 +689,13 @@ namespace com.quareno.got.protocol {
     /// Reads a report request. Any number is accepted for reason, because it is stored as a plain
     /// int with no enum check.
     /// </summary>
-    private static com.quareno.got.HistorianReportRequest Read(com.quareno.got.HistorianReportRequest message, ProtoBuf.ProtoReader reader) {
+    private static com.quareno.got.protocol.HistorianReportRequest Read(com.quareno.got.protocol.HistorianReportRequest message, ProtoBuf.ProtoReader reader) {
       int fieldNumber;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if ((object) message == null) {
-              com.quareno.got.HistorianReportRequest created = new com.quareno.got.HistorianReportRequest();
+              com.quareno.got.protocol.HistorianReportRequest created = new com.quareno.got.protocol.HistorianReportRequest();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -704,7 +704,7 @@ namespace com.quareno.got.protocol {
             break;
           case 2:
             if ((object) message == null) {
-              com.quareno.got.HistorianReportRequest created = new com.quareno.got.HistorianReportRequest();
+              com.quareno.got.protocol.HistorianReportRequest created = new com.quareno.got.protocol.HistorianReportRequest();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -713,7 +713,7 @@ namespace com.quareno.got.protocol {
             break;
           case 3:
             if ((object) message == null) {
-              com.quareno.got.HistorianReportRequest created = new com.quareno.got.HistorianReportRequest();
+              com.quareno.got.protocol.HistorianReportRequest created = new com.quareno.got.protocol.HistorianReportRequest();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -722,7 +722,7 @@ namespace com.quareno.got.protocol {
             break;
           case 4:
             if ((object) message == null) {
-              com.quareno.got.HistorianReportRequest created = new com.quareno.got.HistorianReportRequest();
+              com.quareno.got.protocol.HistorianReportRequest created = new com.quareno.got.protocol.HistorianReportRequest();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -733,7 +733,7 @@ namespace com.quareno.got.protocol {
             break;
           default:
             if ((object) message == null) {
-              com.quareno.got.HistorianReportRequest created = new com.quareno.got.HistorianReportRequest();
+              com.quareno.got.protocol.HistorianReportRequest created = new com.quareno.got.protocol.HistorianReportRequest();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -742,7 +742,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if ((object) message == null) {
-        com.quareno.got.HistorianReportRequest created = new com.quareno.got.HistorianReportRequest();
+        com.quareno.got.protocol.HistorianReportRequest created = new com.quareno.got.protocol.HistorianReportRequest();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         message = created;
       }
@@ -752,9 +752,9 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// The response carries no msg field. Unknown fields are still passed through after reason.
     /// </summary>
-    private static void Write(com.quareno.got.HistorianReportResponse message, ProtoBuf.ProtoWriter writer) {
-      if (message.GetType() != typeof (com.quareno.got.HistorianReportResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.HistorianReportResponse), message.GetType());
+    private static void Write(com.quareno.got.protocol.HistorianReportResponse message, ProtoBuf.ProtoWriter writer) {
+      if (message.GetType() != typeof (com.quareno.got.protocol.HistorianReportResponse))
+        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.protocol.HistorianReportResponse), message.GetType());
       long pId = message.pId;
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt64(pId, writer);
@@ -767,13 +767,13 @@ namespace com.quareno.got.protocol {
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
     }
 
-    private static com.quareno.got.HistorianReportResponse Read(com.quareno.got.HistorianReportResponse message, ProtoBuf.ProtoReader reader) {
+    private static com.quareno.got.protocol.HistorianReportResponse Read(com.quareno.got.protocol.HistorianReportResponse message, ProtoBuf.ProtoReader reader) {
       int fieldNumber;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if ((object) message == null) {
-              com.quareno.got.HistorianReportResponse created = new com.quareno.got.HistorianReportResponse();
+              com.quareno.got.protocol.HistorianReportResponse created = new com.quareno.got.protocol.HistorianReportResponse();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -782,7 +782,7 @@ namespace com.quareno.got.protocol {
             break;
           case 2:
             if ((object) message == null) {
-              com.quareno.got.HistorianReportResponse created = new com.quareno.got.HistorianReportResponse();
+              com.quareno.got.protocol.HistorianReportResponse created = new com.quareno.got.protocol.HistorianReportResponse();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -791,7 +791,7 @@ namespace com.quareno.got.protocol {
             break;
           case 3:
             if ((object) message == null) {
-              com.quareno.got.HistorianReportResponse created = new com.quareno.got.HistorianReportResponse();
+              com.quareno.got.protocol.HistorianReportResponse created = new com.quareno.got.protocol.HistorianReportResponse();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -800,7 +800,7 @@ namespace com.quareno.got.protocol {
             break;
           default:
             if ((object) message == null) {
-              com.quareno.got.HistorianReportResponse created = new com.quareno.got.HistorianReportResponse();
+              com.quareno.got.protocol.HistorianReportResponse created = new com.quareno.got.protocol.HistorianReportResponse();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -809,7 +809,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if ((object) message == null) {
-        com.quareno.got.HistorianReportResponse created = new com.quareno.got.HistorianReportResponse();
+        com.quareno.got.protocol.HistorianReportResponse created = new com.quareno.got.protocol.HistorianReportResponse();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         message = created;
       }
@@ -820,9 +820,9 @@ namespace com.quareno.got.protocol {
     /// Writes a follow request. isConcern is written even when false, unlike isLike on posts and
     /// replies, so a reader always sees an explicit value.
     /// </summary>
-    private static void Write(com.quareno.got.HistorianSpecialConcernRequest message, ProtoBuf.ProtoWriter writer) {
-      if (message.GetType() != typeof (com.quareno.got.HistorianSpecialConcernRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.HistorianSpecialConcernRequest), message.GetType());
+    private static void Write(com.quareno.got.protocol.HistorianSpecialConcernRequest message, ProtoBuf.ProtoWriter writer) {
+      if (message.GetType() != typeof (com.quareno.got.protocol.HistorianSpecialConcernRequest))
+        TypeModel.ThrowUnexpectedSubtype(typeof (com.quareno.got.protocol.HistorianSpecialConcernRequest), message.GetType());
       bool isConcern = message.isConcern;
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // A bool goes out as a one-byte varint, 0 or 1.
@@ -837,13 +837,13 @@ namespace com.quareno.got.protocol {
     /// Reads a follow request. An empty payload yields a default instance with both fields left at
     /// their defaults.
     /// </summary>
-    private static com.quareno.got.HistorianSpecialConcernRequest Read(com.quareno.got.HistorianSpecialConcernRequest message, ProtoBuf.ProtoReader reader) {
+    private static com.quareno.got.protocol.HistorianSpecialConcernRequest Read(com.quareno.got.protocol.HistorianSpecialConcernRequest message, ProtoBuf.ProtoReader reader) {
       int fieldNumber;
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
         switch (fieldNumber) {
           case 1:
             if ((object) message == null) {
-              com.quareno.got.HistorianSpecialConcernRequest created = new com.quareno.got.HistorianSpecialConcernRequest();
+              com.quareno.got.protocol.HistorianSpecialConcernRequest created = new com.quareno.got.protocol.HistorianSpecialConcernRequest();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -852,7 +852,7 @@ namespace com.quareno.got.protocol {
             break;
           case 2:
             if ((object) message == null) {
-              com.quareno.got.HistorianSpecialConcernRequest created = new com.quareno.got.HistorianSpecialConcernRequest();
+              com.quareno.got.protocol.HistorianSpecialConcernRequest created = new com.quareno.got.protocol.HistorianSpecialConcernRequest();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -861,7 +861,7 @@ namespace com.quareno.got.protocol {
             break;
           default:
             if ((object) message == null) {
-              com.quareno.got.HistorianSpecialConcernRequest created = new com.quareno.got.HistorianSpecialConcernRequest();
+              com.quareno.got.protocol.HistorianSpecialConcernRequest created = new com.quareno.got.protocol.HistorianSpecialConcernRequest();
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
@@ -870,7 +870,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if ((object) message == null) {
-        com.quareno.got.HistorianSpecialConcernRequest created = new com.quareno.got.HistorianSpecialConcernRequest();
+        com.quareno.got.protocol.HistorianSpecialConcernRequest created = new com.quareno.got.protocol.HistorianSpecialConcernRequest();
         ProtoBuf.ProtoReader.NoteObject(created, reader);
         message = created;
       }

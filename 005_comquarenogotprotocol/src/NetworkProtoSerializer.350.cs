@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using com.quareno.protocol.dsc;
-using com.quareno.protocol.historian;
-using com.quareno.protocol.holder;
-using com.quareno.protocol.worldinfo;
 
 namespace com.quareno.got.protocol
 {

@@ -14,7 +14,7 @@ private static void Write(HorseIdEnum value, ProtoWriter writer)
 {
 // The header is written before the value is checked, so an unmapped value throws after a partial
 // field is already in the output.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 switch(value)
 {
 case HorseIdEnum.Idle:
@@ -65,7 +65,7 @@ RankType rankType = info.rankType;
 // Field 1 is always written, even when rankType holds its default, so the reader always sees a
 // category. Example: Hero_Atk goes out as bytes 08 04, where the tag is (1 << 3) | 0 = 8 and the
 // value is 4.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 switch(rankType)
 {
 case RankType.Hero_Lv:
@@ -452,7 +452,7 @@ while(enumerator.MoveNext())
 {
 // Ids are written unpacked, with one header per element. Example: ids [7, 9] become 10 07 10 09. A
 // negative id takes ten bytes because int64 varints are not zigzag-encoded.
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt64(enumerator.Current, writer);
 }
 }
@@ -873,7 +873,7 @@ if(reader.WireType == WireType.String)
 SubItemToken token = ProtoReader.StartSubItem(reader);
 // In packed form, values are read until the block's length is used up. An empty block adds
 // nothing.
-while(ProtoReader.HasSubValue(WireType.Varint, reader))
+while(ProtoReader.HasSubValue(WireType.Variant, reader))
 ids.Add(reader.ReadInt64());
 ProtoReader.EndSubItem(token, reader);
 break;

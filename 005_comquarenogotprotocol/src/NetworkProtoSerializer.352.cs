@@ -6,7 +6,7 @@ namespace com.quareno.got.protocol
   /// member names or order. Every enum is translated through an explicit switch. A value with no
   /// case throws instead of being written or read as a raw number.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     private static void Write(global::com.quareno.got.protocol.HorseRankLikeRequest value, global::ProtoBuf.ProtoWriter writer)
     {

@@ -8,7 +8,7 @@ namespace com.quareno.got.protocol
   /// <summary>
   ///  Protocol buffer serializer for the network protocol messages.
   /// </summary>
-  public sealed class NetworkProtoSerializer : TypeModel
+  public sealed partial class NetworkProtoSerializer : TypeModel
   {
     /// <summary>
     /// Encodes an invite. Both of its fields are optional on the wire.

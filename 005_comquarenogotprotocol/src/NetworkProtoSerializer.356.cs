@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
         {
             // Field 1 with the varint wire type gives the header byte (1 << 3) | 0 = 0x08. The
             // value byte comes right after it.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
                 case global::com.quareno.got.protocol.IceFestivalActivityStage.NOT_YET:
@@ -55,7 +55,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.IceFestivalActivityType P_0, ProtoBuf.ProtoWriter P_1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
                 case global::com.quareno.got.protocol.IceFestivalActivityType.HOARD_ACTIVITY:
@@ -180,10 +180,10 @@ namespace com.quareno.got.protocol
             // Fields 1 and 2 are written even when zero, so a reader always receives them. A
             // negative int32 is sign-extended on the wire and costs ten bytes.
             global::System.Int32 val1 = P_0.curHoardNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val1, P_1);
             global::System.Int32 val2 = P_0.curScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val2, P_1);
             // A null list writes nothing, the same as an empty one, so a reader cannot tell the
             // two apart.
@@ -199,7 +199,7 @@ namespace com.quareno.got.protocol
                 while (i < len)
                 {
                     nextItem = arr[i++];
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteBoolean(nextItem, P_1);
                 }
             }
@@ -277,7 +277,7 @@ namespace com.quareno.got.protocol
                     // block 1A 03 01 00 01 yields true, false, true, and an empty block 1A 00 adds
                     // nothing.
                     ProtoBuf.SubItemToken oneof1 = ProtoBuf.ProtoReader.StartSubItem(P_1);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, P_1))
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, P_1))
                     {
                         global::System.Boolean nextItem = P_1.ReadBoolean();
                         oneof0.Add(nextItem);
@@ -322,7 +322,7 @@ namespace com.quareno.got.protocol
         {
             if (P_0.GetType() != typeof(global::com.quareno.got.protocol.IceFestivalHoardRequest)) ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.IceFestivalHoardRequest), P_0.GetType());
             global::com.quareno.got.protocol.IceFestivalActivityGroup val1 = P_0.activityGroup;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             // The only group numbers written are 1 through 50 and 1000. The case order puts 1000
             // between 43 and 44, but each case writes its own number, so the order does not
             // matter. 0 and any other value throw. 1000 takes two varint bytes, E8 07, so the
@@ -690,13 +690,13 @@ namespace com.quareno.got.protocol
             // Fields 1 and 2 are written even when zero, and a negative value costs ten bytes on
             // the wire.
             global::System.Int32 val1 = P_0.curScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val1, P_1);
             global::System.Int32 val2 = P_0.hoardNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val2, P_1);
             global::com.quareno.got.protocol.IceFestivalActivityGroup val3 = P_0.activityGroup;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             // This uses the same numeric set as the request writer and reader: 1 through 50 and
             // 1000. A group added in one switch has to be added in all three, or the message
             // throws on whichever side lacks it.

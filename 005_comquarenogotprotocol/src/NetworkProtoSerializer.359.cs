@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
     /// also has a Read that accepts fields in any order and either merges into a given instance or
     /// creates one.
     /// </summary>
-    public sealed class NetworkProtoSerializer : TypeModel
+    public sealed partial class NetworkProtoSerializer : TypeModel
     {
         private static void Write(IceFestivalTaskAwardRequest value, ProtoWriter dest)
         {
@@ -26,10 +26,10 @@ namespace com.quareno.got.protocol
             // That is header (1<<3)|0, the value, header (2<<3)|0, then the value. A negative
             // taskId is sign-extended to 64 bits and takes ten bytes.
             int num = value.taskId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             IceFestivalActivityGroup iceFestivalActivityGroup = value.activityGroup;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // The wire number comes from this table, not from the enum's own numeric value.
             // Renumbering the C# enum therefore leaves the protocol unchanged, but editing a
             // number here changes it. The Read methods hold the mirror table, and both must change
@@ -228,10 +228,10 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(IceFestivalTaskAwardResponse), value.GetType());
             }
             int num = value.taskId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             IceFestivalActivityGroup iceFestivalActivityGroup = value.activityGroup;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch (iceFestivalActivityGroup)
             {
                 case IceFestivalActivityGroup.ICE_FESTIVAL_ACTIVITY_GROUP_STAT: ProtoWriter.WriteInt32(1, dest); break;
@@ -424,7 +424,7 @@ namespace com.quareno.got.protocol
             // contrast, taskId in the award messages is written even when it is zero.
             if (num != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
             ProtoWriter.AppendExtensionData(value, dest);
@@ -464,7 +464,7 @@ namespace com.quareno.got.protocol
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Passing null makes each element a fresh LongPair rather than merging
                             // into an existing one.
-                            LongPair item = Read(null, source);
+                            LongPair item = Read((LongPair)null, source);
                             ProtoReader.EndSubItem(token, source);
                             orAddList.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber));

@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol
 	/// in ascending field order, and each Read accepts fields in any order. A message with no known
 	/// fields still reads back as a non-null instance.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : TypeModel
+	public sealed partial class NetworkProtoSerializer : TypeModel
 	{
 		/// <summary>
 		/// Encodes one member record. Numeric fields that are 0 and strings that are null are

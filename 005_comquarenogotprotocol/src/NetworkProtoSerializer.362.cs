@@ -16,7 +16,7 @@ namespace com.quareno.got.protocol {
         num = (int)(__pbn__instance.id);
         // id is always written, even when zero, unlike fields 4 and 5. Field 1 with the varint
         // wire type gives the key byte 0x08, so id 150 goes out as 0x08 0x96 0x01.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // A negative id still encodes, but as a ten-byte varint, because protobuf sign-extends
         // int32 values to 64 bits on the wire.
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -24,7 +24,7 @@ namespace com.quareno.got.protocol {
       {
         // completeNum
         long num2 = (long)(__pbn__instance.completeNum);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // completeNum goes out as int64, so counts past int.MaxValue keep their value; Read uses
         // ReadInt64 to match. Negative values take ten bytes.
         global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
@@ -35,7 +35,7 @@ namespace com.quareno.got.protocol {
         // The header goes out before the switch. If status is not one of the three mapped members,
         // the exception is thrown with this header already in dest, so the output holds a partial
         // message.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         // The wire number comes from these cases, not from the enum's underlying value. A member
         // added to the enum needs a case here and in Read, or writing it throws.
         switch(num5) {
@@ -59,14 +59,14 @@ namespace com.quareno.got.protocol {
       if(__pbn__instance.totalAwardNum != default(int)) {
         // totalAwardNum
         num = (int)(__pbn__instance.totalAwardNum);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       // Same rule as totalAwardNum: activityId 0 is omitted, and 12 goes out as 0x28 0x0C.
       if(__pbn__instance.activityId != default(int)) {
         // activityId
         num = (int)(__pbn__instance.activityId);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       // Fields captured as extension data during Read are re-emitted here, after the known fields.
@@ -199,7 +199,7 @@ namespace com.quareno.got.protocol {
       {
         // taskType
         global::com.quareno.got.protocol.IceHoardTaskType num3 = (global::com.quareno.got.protocol.IceHoardTaskType)(__pbn__instance.taskType);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // HUGE goes out as 1 and NORMAL as 2. Any other taskType value throws with the field 1
         // header already in dest.
         switch(num3) {
@@ -217,7 +217,7 @@ namespace com.quareno.got.protocol {
       {
         // activityGroup
         global::com.quareno.got.protocol.IceFestivalActivityGroup num2 = (global::com.quareno.got.protocol.IceFestivalActivityGroup)(__pbn__instance.activityGroup);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Groups map to wire numbers 1 through 50, plus 1000. The same table appears in the
         // response writer and in the request reader, and all three must change together.
         switch(num2) {
@@ -628,7 +628,7 @@ namespace com.quareno.got.protocol {
         global::com.quareno.got.protocol.IceHoardTaskType num6 = (global::com.quareno.got.protocol.IceHoardTaskType)(__pbn__instance.taskType);
         // Same taskType mapping as the request: HUGE is 1 and NORMAL is 2. Any other value throws
         // after the header is written.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(num6) {
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num6);
@@ -644,7 +644,7 @@ namespace com.quareno.got.protocol {
       {
         // addHoardNum
         num2 = (int)(__pbn__instance.addHoardNum);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       // A null taskIds writes nothing for field 3, exactly like an empty list, so a reader cannot
@@ -653,7 +653,7 @@ namespace com.quareno.got.protocol {
         foreach(int num3 in __pbn__instance.taskIds) {
           // Each id gets its own header, in the unpacked form, and list order is kept on the wire.
           // taskIds {7, 9} becomes 0x18 0x07 0x18 0x09.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
       }
@@ -661,7 +661,7 @@ namespace com.quareno.got.protocol {
         // activityGroup
         global::com.quareno.got.protocol.IceFestivalActivityGroup num4 = (global::com.quareno.got.protocol.IceFestivalActivityGroup)(__pbn__instance.activityGroup);
         // activityGroup is field 4 here but field 2 in the request; field numbers are per message.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         switch(num4) {
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, num4);

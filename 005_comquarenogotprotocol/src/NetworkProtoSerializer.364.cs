@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(InfluenceCamp camp, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (camp)
 			{
 			case InfluenceCamp.INVALIDCAMP:
@@ -397,7 +397,7 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(InfluenceCampRankRequest), obj.GetType());
 			}
 			InfluenceRank rankType = obj.rankType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			InfluenceRank influenceRank = rankType;
 			switch (influenceRank)
 			{
@@ -415,7 +415,7 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			InfluenceSmallRank smallType = obj.smallType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			InfluenceSmallRank influenceSmallRank = smallType;
 			switch (influenceSmallRank)
 			{
@@ -450,7 +450,7 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			AllianceWarTypeEnum warType = obj.warType;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			AllianceWarTypeEnum allianceWarTypeEnum = warType;
 			switch (allianceWarTypeEnum)
 			{
@@ -728,7 +728,7 @@ namespace com.quareno.got.protocol
 			// field 3 keeps the smallType its instance already has.
 			if (smallType != InfluenceSmallRank.UNKNOWN)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				InfluenceSmallRank influenceSmallRank = smallType;
 				switch (influenceSmallRank)
 				{
@@ -895,18 +895,18 @@ namespace com.quareno.got.protocol
 			// 0. For example, labelId 0, level 0, upgrade_level 0 encodes as field 1 alone, and
 			// labelId 5, level 2, upgrade_level 0 as fields 1 and 2.
 			int labelId = obj.labelId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(labelId, writer);
 			int level = obj.level;
 			if (level != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(level, writer);
 			}
 			int upgradeLevel = obj.upgrade_level;
 			if (upgradeLevel != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(upgradeLevel, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);

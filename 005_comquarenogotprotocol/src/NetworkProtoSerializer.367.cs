@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
             // this message is never empty on the wire. A zero result encodes as the two bytes 0x08
             // 0x00.
             int tmp1 = obj.Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // A negative Result is also sign-extended to 64 bits, so -1 takes 10 bytes after the
             // key.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -60,12 +60,12 @@ namespace com.quareno.got.protocol
             long tmp1 = obj.teamId;
             // teamId is written even when it is zero. Field 1 with the varint wire type has the
             // key byte 0x08.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Varints carry 7 bits per byte, so 300 encodes as 0xAC 0x02. A negative id is
             // sign-extended and takes 10 bytes.
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             TeamTypeEnum tmp2 = obj.teamType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // The enum is mapped to explicit wire numbers rather than cast, so the wire values
             // stay 0 and 1 whatever the C# enum's numbering is. Any value other than ALLIANCE or
             // FACTION throws instead of being written.
@@ -122,7 +122,7 @@ namespace com.quareno.got.protocol
             TeamTypeEnum tmp2 = obj.teamType;
             // teamType is field 1 here but field 2 in InvitationLogRequest, so the two messages
             // cannot share a reader.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp2)
             {
                 case (TeamTypeEnum)TeamTypeEnum.ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
@@ -319,13 +319,13 @@ namespace com.quareno.got.protocol
             // holds.
             if (tmp1 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             }
             int tmp2 = obj.lordId;
             if (tmp2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
             }
             string tmp3 = obj.icon;
@@ -351,26 +351,26 @@ namespace com.quareno.got.protocol
             long tmp6 = obj.honorScore;
             if (tmp6 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp6, writer);
             }
             bool tmp7 = obj.isInvited;
             // Only true is written, because false is the omitted default.
             if (tmp7 != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp7, writer);
             }
             long tmp8 = obj.recallTime;
             if (tmp8 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp8, writer);
             }
             long tmp9 = obj.lastGreenTime;
             if (tmp9 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp9, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -453,7 +453,7 @@ namespace com.quareno.got.protocol
         {
             if (obj.GetType() != typeof(InvitePlayerListRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InvitePlayerListRequest), obj.GetType());
             TeamTypeEnum tmp1 = obj.teamType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp1)
             {
                 // This uses the same mapping as the log messages, with ALLIANCE as 0 and FACTION
@@ -498,7 +498,7 @@ namespace com.quareno.got.protocol
         {
             if (obj.GetType() != typeof(InvitePlayerListResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(InvitePlayerListResponse), obj.GetType());
             TeamTypeEnum tmp2 = obj.teamType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (tmp2)
             {
                 case (TeamTypeEnum)TeamTypeEnum.ALLIANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
@@ -569,7 +569,7 @@ namespace com.quareno.got.protocol
             long tmp1 = obj.playerId;
             // Unlike InvitePlayerRecallResponse, the request always writes playerId, so a zero id
             // still goes on the wire.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
@@ -605,7 +605,7 @@ namespace com.quareno.got.protocol
             // empty message. The reader then leaves playerId at the new instance's initial value.
             if (tmp1 != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -640,7 +640,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(InviteReplyType obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
                 case InviteReplyType.REFUSE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;

@@ -5,7 +5,7 @@ using com.quareno.got.protocol;
 
 namespace com.quareno.got.protocol
 {
-  public sealed class NetworkProtoSerializer : TypeModel
+  public sealed partial class NetworkProtoSerializer : TypeModel
   {
     /// <summary>
     /// Only wire values 1 to 3 map to a reply. Zero has no member here and throws like any other
@@ -36,7 +36,7 @@ namespace com.quareno.got.protocol
       if (value.GetType() != typeof (InviteTeamPlayerRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (InviteTeamPlayerRequest), value.GetType());
       long teamId = value.teamId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(teamId, writer);
       // Ids are written unpacked, with one field-2 header before every element, so ids 1 and 2
       // become 0x10 0x01 0x10 0x02. A null list and an empty list both write nothing, so the
@@ -46,12 +46,12 @@ namespace com.quareno.got.protocol
       {
         foreach (long playerId in playerIds)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteInt64(playerId, writer);
         }
       }
       TeamTypeEnum teamType = value.teamType;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       // Wire values are Ordinary 0 and Topline 1. Any other member throws, and the reader below
       // uses the same two numbers.
       switch (teamType)
@@ -130,7 +130,7 @@ namespace com.quareno.got.protocol
             // varints, read until the block's length is used up. For example, ids 1 and 2 packed
             // arrive as 0x12 0x02 0x01 0x02.
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+            while (ProtoReader.HasSubValue(WireType.Variant, reader))
               list.Add(reader.ReadInt64());
             ProtoReader.EndSubItem(token, reader);
             break;
@@ -203,7 +203,7 @@ namespace com.quareno.got.protocol
       if (value.GetType() != typeof (InviteTeamPlayerResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (InviteTeamPlayerResponse), value.GetType());
       TeamTypeEnum teamType = value.teamType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (teamType)
       {
         case TeamTypeEnum.Ordinary:
@@ -278,7 +278,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(ItemCardEffect value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
         case ItemCardEffect.CloseAutoInvite:
@@ -362,20 +362,20 @@ namespace com.quareno.got.protocol
       if (value.GetType() != typeof (ItemInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof (ItemInfo), value.GetType());
       int uid = value.uid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(uid, writer);
       int itemId = value.itemId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(itemId, writer);
       int num = value.num;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       int selectedIndex = value.selectedIndex;
       // At 0, field 4 is left off the wire. The reader then never assigns selectedIndex, so it
       // keeps whatever default ItemInfo gives it.
       if (selectedIndex != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(selectedIndex, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -457,7 +457,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(ItemOperateType value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
         case ItemOperateType.Add:
@@ -507,7 +507,7 @@ namespace com.quareno.got.protocol
       {
         foreach (int id in itemId)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt32(id, writer);
         }
       }
@@ -544,7 +544,7 @@ namespace com.quareno.got.protocol
           else
           {
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+            while (ProtoReader.HasSubValue(WireType.Variant, reader))
               list.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(token, reader);
           }
@@ -576,7 +576,7 @@ namespace com.quareno.got.protocol
       // status is always written, even when false (as 0x08 0x00), so the field is present on the
       // wire for both outcomes.
       bool status = value.status;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(status, writer);
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
     }
@@ -628,7 +628,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(ItemType value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
         case ItemType.Grade:

@@ -25,16 +25,16 @@ namespace com.quareno.got.protocol
             var num = P_0.worldId;
             // A varint tag for field 1 is one byte, (1 << 3) | 0 = 0x08. The value follows as a
             // base-128 varint, so a worldId of 300 takes two more bytes, 0xAC 0x02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             var num2 = P_0.miracleId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num2, P_1);
             var num3 = P_0.limitTime;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num3, P_1);
             var flag = P_0.peace;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             // A bool goes out as a varint of 0 or 1, so false still costs a tag byte plus one
             // value byte here.
             ProtoWriter.WriteBoolean(flag, P_1);
@@ -178,7 +178,7 @@ namespace com.quareno.got.protocol
             }
 
             var num = P_0.reason;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             // reason is an int32 varint. A negative value is sign-extended and takes ten bytes on
             // the wire.
             ProtoWriter.WriteInt32(num, P_1);
@@ -266,7 +266,7 @@ namespace com.quareno.got.protocol
 
             // allianceId is always written, so an id of 0 still appears on the wire as 0x08 0x00.
             var num = P_0.allianceId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -380,7 +380,7 @@ namespace com.quareno.got.protocol
                         var value = ProtoReader.StartSubItem(P_1);
                         // Each element is read with null, so it becomes a new instance instead of
                         // merging into a previous element.
-                        var item = Read(null, P_1);
+                        var item = Read((AllianceMiracleInfo)null, P_1);
                         ProtoReader.EndSubItem(value, P_1);
                         list.Add(item);
                     } while (P_1.TryReadFieldHeader(fieldNumber));
@@ -450,16 +450,16 @@ namespace com.quareno.got.protocol
             }
 
             var num = P_0.moblizationFlag;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             var num2 = P_0.joinNum;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num2, P_1);
             var num3 = P_0.leftReceiveNum;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num3, P_1);
             var flag = P_0.canDeleteTask;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             ProtoWriter.WriteBoolean(flag, P_1);
             var taskInfo = P_0.taskInfo;
             if (taskInfo != null)
@@ -479,25 +479,25 @@ namespace com.quareno.got.protocol
             var num4 = P_0.leagueId;
             if (num4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num4, P_1);
             }
 
             var num5 = P_0.maxTimes;
             // maxTimes is written even when zero, unlike the fields around it.
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num5, P_1);
             var num6 = P_0.selfMaxTimes;
             if (num6 != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num6, P_1);
             }
 
             var num7 = P_0.selfLeftReceiveNum;
             if (num7 != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num7, P_1);
             }
 
@@ -517,14 +517,14 @@ namespace com.quareno.got.protocol
             var num8 = P_0.finishNum;
             if (num8 != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num8, P_1);
             }
 
             var num9 = P_0.failNum;
             if (num9 != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num9, P_1);
             }
 
@@ -620,7 +620,7 @@ namespace com.quareno.got.protocol
                             var value = ProtoReader.StartSubItem(P_1);
                             // Each task is read into a fresh instance rather than merged with an
                             // earlier task.
-                            var item = Read(null, P_1);
+                            var item = Read((MoblizationTaskInfo)null, P_1);
                             ProtoReader.EndSubItem(value, P_1);
                             list.Add(item);
                         } while (P_1.TryReadFieldHeader(fieldNumber));
@@ -701,7 +701,7 @@ namespace com.quareno.got.protocol
                         {
                             var list = selfTaskInfo;
                             var value = ProtoReader.StartSubItem(P_1);
-                            var item = Read(null, P_1);
+                            var item = Read((MoblizationTaskInfo)null, P_1);
                             ProtoReader.EndSubItem(value, P_1);
                             list.Add(item);
                         } while (P_1.TryReadFieldHeader(fieldNumber2));
@@ -836,7 +836,7 @@ namespace com.quareno.got.protocol
             }
 
             var num = P_0.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -908,7 +908,7 @@ namespace com.quareno.got.protocol
 
             // icon goes out even when 0, so a reader always receives field 3.
             var num = P_0.icon;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -1055,7 +1055,7 @@ namespace com.quareno.got.protocol
             // keeps the earlier createTime.
             if (num != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num, P_1);
             }
 

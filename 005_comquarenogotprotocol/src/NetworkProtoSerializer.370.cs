@@ -1,7 +1,6 @@
 using System.Collections.Generic;
-using NetworkProto;
-using NetworkProto.Core;
-using NetworkProto.Proxy;
+using global::com.quareno.got.protocol.Core;
+using global::com.quareno.got.protocol.Proxy;
 namespace com.quareno.got.protocol {
 
 public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
@@ -17,7 +16,7 @@ private static void Write(KillPrisonerResponse P_0, ProtoBuf.ProtoWriter P_1)
     if(P_0.GetType() != typeof(KillPrisonerResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(KillPrisonerResponse), P_0.GetType());
     
     long fieldValue = (long)P_0.prisoner_id;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
     ProtoBuf.ProtoWriter.WriteInt64(fieldValue, P_1);
 
     // Writes back the fields that Read stored as extension data, so a field this layout does not
@@ -70,7 +69,7 @@ private static void Write(KingdomCelebrationActivityInfo P_0, ProtoBuf.ProtoWrit
     int fieldValue = (int)P_0.activityId;
     if(fieldValue != (int)0)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(fieldValue, P_1);
     }
 
@@ -78,7 +77,7 @@ private static void Write(KingdomCelebrationActivityInfo P_0, ProtoBuf.ProtoWrit
     long longValue = P_0.celebration;
     if(longValue != 0L)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(longValue, P_1);
     }
 
@@ -90,7 +89,7 @@ private static void Write(KingdomCelebrationActivityInfo P_0, ProtoBuf.ProtoWrit
     {
         foreach(var collectionValue in collectionItems)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(collectionValue, P_1);
         }
     }
@@ -98,57 +97,57 @@ private static void Write(KingdomCelebrationActivityInfo P_0, ProtoBuf.ProtoWrit
     fieldValue = (int)P_0.template;
     // The enum member is not written as its own numeric value. The switch below maps each member
     // to a fixed wire code, so PAT_GOLD_BAG goes out as 1006.
-    if(fieldValue != (int)global::NetworkProto.PayActivityTemplate.PAT_NULL)
+    if(fieldValue != (int)global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
-        global::NetworkProto.PayActivityTemplate val = (global::NetworkProto.PayActivityTemplate)fieldValue;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
+        global::com.quareno.got.protocol.PayActivityTemplate val = (global::com.quareno.got.protocol.PayActivityTemplate)fieldValue;
         // The codes are not contiguous: PAT_NEW_SINGLE and PAT_NEW_SPRING use 101130 and 101131,
         // placed between 1009 and 1010. This table must match the one in each Read. A member added
         // to the enum but not listed here throws on write.
         switch (val) {
-        case global::NetworkProto.PayActivityTemplate.PAT_NULL:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1001, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_WEEK_INSPIRE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_WEEK_INSPIRE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1002, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_ENTRANCE_GUARD:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ENTRANCE_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)1003, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_RARE_ALLIANCE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_RARE_ALLIANCE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1004, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_CITY_BUFFER:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_CITY_BUFFER:
             ProtoBuf.ProtoWriter.WriteInt32((int)1005, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_GOLD_BAG:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_GOLD_BAG:
             ProtoBuf.ProtoWriter.WriteInt32((int)1006, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_ITEM_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ITEM_GIFT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1007, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR:
             ProtoBuf.ProtoWriter.WriteInt32((int)1008, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1009, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_NEW_SINGLE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SINGLE:
             ProtoBuf.ProtoWriter.WriteInt32((int)101130, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_GROUP_WELFARE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_GROUP_WELFARE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1010, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_NEW_SPRING:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SPRING:
             ProtoBuf.ProtoWriter.WriteInt32((int)101131, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_ALLIANCE_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ALLIANCE_GIFT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1011, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_TRIBUTE_PACK:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_TRIBUTE_PACK:
             ProtoBuf.ProtoWriter.WriteInt32((int)1012, P_1);
             break;
         default:
@@ -167,7 +166,7 @@ private static KingdomCelebrationActivityInfo Read(KingdomCelebrationActivityInf
     int fieldNumber;
     // Holds the decoded template between the mapping switch and the assignment, and starts at
     // PAT_NULL.
-    global::NetworkProto.PayActivityTemplate tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_NULL;
+    global::com.quareno.got.protocol.PayActivityTemplate tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL;
     while((fieldNumber = P_1.ReadFieldHeader()) > 0)
     switch(fieldNumber)
     {
@@ -200,7 +199,7 @@ private static KingdomCelebrationActivityInfo Read(KingdomCelebrationActivityInf
     {
         // Packed form: the length prefix bounds the sub-item, and HasSubValue stops at its end.
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(P_1);
-        while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, P_1))
+        while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, P_1))
             collectionValue.Add(P_1.ReadInt32());
         ProtoBuf.ProtoReader.EndSubItem(token, P_1);
     }
@@ -211,56 +210,56 @@ private static KingdomCelebrationActivityInfo Read(KingdomCelebrationActivityInf
     int enumValue = P_1.ReadInt32();
     switch (enumValue) {
     case 0:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_NULL;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL;
         break;
     case 1001:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT;
         break;
     case 1002:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_WEEK_INSPIRE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_WEEK_INSPIRE;
         break;
     case 1003:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_ENTRANCE_GUARD;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ENTRANCE_GUARD;
         break;
     case 1004:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_RARE_ALLIANCE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_RARE_ALLIANCE;
         break;
     case 1005:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_CITY_BUFFER;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_CITY_BUFFER;
         break;
     case 1006:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_GOLD_BAG;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_GOLD_BAG;
         break;
     case 1007:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_ITEM_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ITEM_GIFT;
         break;
     case 1008:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR;
         break;
     case 1009:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE;
         break;
     case 101130:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_NEW_SINGLE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SINGLE;
         break;
     case 1010:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_GROUP_WELFARE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_GROUP_WELFARE;
         break;
     case 101131:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_NEW_SPRING;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SPRING;
         break;
     case 1011:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_ALLIANCE_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ALLIANCE_GIFT;
         break;
     case 1012:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_TRIBUTE_PACK;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_TRIBUTE_PACK;
         break;
     default:
         // An unknown code throws, and the template does not fall back to a default.
-        P_1.ThrowEnumException(typeof(global::NetworkProto.PayActivityTemplate), enumValue);
+        P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.PayActivityTemplate), enumValue);
         break;
     }
-    tmpEnm = P_0.template = (global::NetworkProto.PayActivityTemplate)tmpEnm;
+    tmpEnm = P_0.template = (global::com.quareno.got.protocol.PayActivityTemplate)tmpEnm;
     break;
     default:
     if(P_0 == null) { KingdomCelebrationActivityInfo val = new KingdomCelebrationActivityInfo(); ProtoBuf.ProtoReader.NoteObject(val, P_1); P_0 = val; }
@@ -279,14 +278,14 @@ private static void Write(KingdomCelebrationConfig P_0, ProtoBuf.ProtoWriter P_1
     int fieldValue = (int)P_0.activityId;
     if(fieldValue != (int)0)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(fieldValue, P_1);
     }
 
 
     // Each row is a length-delimited nested message under field 2. StartSubItem and EndSubItem
     // must stay paired around the nested Write so the length prefix matches the content.
-    List<global::NetworkProto.KingdomCelebrationRow> collectionItems = P_0.rows;
+    List<global::com.quareno.got.protocol.KingdomCelebrationRow> collectionItems = P_0.rows;
     if(collectionItems != null)
     {
         foreach(var collectionValue in collectionItems)
@@ -299,54 +298,54 @@ private static void Write(KingdomCelebrationConfig P_0, ProtoBuf.ProtoWriter P_1
     }
 
     fieldValue = (int)P_0.template;
-    if(fieldValue != (int)global::NetworkProto.PayActivityTemplate.PAT_NULL)
+    if(fieldValue != (int)global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
-        global::NetworkProto.PayActivityTemplate val = (global::NetworkProto.PayActivityTemplate)fieldValue;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
+        global::com.quareno.got.protocol.PayActivityTemplate val = (global::com.quareno.got.protocol.PayActivityTemplate)fieldValue;
         switch (val) {
-        case global::NetworkProto.PayActivityTemplate.PAT_NULL:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL:
             ProtoBuf.ProtoWriter.WriteInt32((int)0, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1001, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_WEEK_INSPIRE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_WEEK_INSPIRE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1002, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_ENTRANCE_GUARD:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ENTRANCE_GUARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)1003, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_RARE_ALLIANCE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_RARE_ALLIANCE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1004, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_CITY_BUFFER:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_CITY_BUFFER:
             ProtoBuf.ProtoWriter.WriteInt32((int)1005, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_GOLD_BAG:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_GOLD_BAG:
             ProtoBuf.ProtoWriter.WriteInt32((int)1006, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_ITEM_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ITEM_GIFT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1007, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR:
             ProtoBuf.ProtoWriter.WriteInt32((int)1008, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1009, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_NEW_SINGLE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SINGLE:
             ProtoBuf.ProtoWriter.WriteInt32((int)101130, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_GROUP_WELFARE:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_GROUP_WELFARE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1010, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_NEW_SPRING:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SPRING:
             ProtoBuf.ProtoWriter.WriteInt32((int)101131, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_ALLIANCE_GIFT:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_ALLIANCE_GIFT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1011, P_1);
             break;
-        case global::NetworkProto.PayActivityTemplate.PAT_TRIBUTE_PACK:
+        case global::com.quareno.got.protocol.PayActivityTemplate.PAT_TRIBUTE_PACK:
             ProtoBuf.ProtoWriter.WriteInt32((int)1012, P_1);
             break;
         default:
@@ -357,7 +356,7 @@ private static void Write(KingdomCelebrationConfig P_0, ProtoBuf.ProtoWriter P_1
 
     // A null config writes no field 4. A non-null config always writes the field 4 header,
     // whatever its own content.
-    global::NetworkProto.CommonActivityConfig value = P_0.config;
+    global::com.quareno.got.protocol.CommonActivityConfig value = P_0.config;
     if (value != null)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, P_1);
@@ -372,7 +371,7 @@ private static void Write(KingdomCelebrationConfig P_0, ProtoBuf.ProtoWriter P_1
 private static KingdomCelebrationConfig Read(KingdomCelebrationConfig P_0, ProtoBuf.ProtoReader P_1)
 {
     int fieldNumber;
-    global::NetworkProto.PayActivityTemplate tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_NULL;
+    global::com.quareno.got.protocol.PayActivityTemplate tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL;
     while((fieldNumber = P_1.ReadFieldHeader()) > 0)
     switch(fieldNumber)
     {
@@ -384,14 +383,14 @@ private static KingdomCelebrationConfig Read(KingdomCelebrationConfig P_0, Proto
     break;
     case 2:
     if(P_0 == null) { KingdomCelebrationConfig val = new KingdomCelebrationConfig(); ProtoBuf.ProtoReader.NoteObject(val, P_1); P_0 = val; }
-    List<global::NetworkProto.KingdomCelebrationRow> collectionValue = P_0.rows;
-    if(collectionValue == null) collectionValue = new List<global::NetworkProto.KingdomCelebrationRow>();
+    List<global::com.quareno.got.protocol.KingdomCelebrationRow> collectionValue = P_0.rows;
+    if(collectionValue == null) collectionValue = new List<global::com.quareno.got.protocol.KingdomCelebrationRow>();
     {
         // Consecutive field 2 entries are read in one pass. Each row is decoded from null, so
         // every entry becomes a new row object instead of merging into an earlier one.
         int newFieldNumber = P_1.FieldNumber;
         do { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(P_1);
-        collectionValue.Add(Read((global::NetworkProto.KingdomCelebrationRow)null, P_1));
+        collectionValue.Add(Read((global::com.quareno.got.protocol.KingdomCelebrationRow)null, P_1));
         ProtoBuf.ProtoReader.EndSubItem(token, P_1);
         } while (P_1.TryReadFieldHeader(newFieldNumber));
     }
@@ -401,68 +400,68 @@ private static KingdomCelebrationConfig Read(KingdomCelebrationConfig P_0, Proto
     int enumValue = P_1.ReadInt32();
     switch (enumValue) {
     case 0:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_NULL;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NULL;
         break;
     case 1001:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_DAILY_SPECIAL_GIFT;
         break;
     case 1002:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_WEEK_INSPIRE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_WEEK_INSPIRE;
         break;
     case 1003:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_ENTRANCE_GUARD;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ENTRANCE_GUARD;
         break;
     case 1004:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_RARE_ALLIANCE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_RARE_ALLIANCE;
         break;
     case 1005:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_CITY_BUFFER;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_CITY_BUFFER;
         break;
     case 1006:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_GOLD_BAG;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_GOLD_BAG;
         break;
     case 1007:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_ITEM_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ITEM_GIFT;
         break;
     case 1008:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_KINGDOM_THREE_BY_FOUR;
         break;
     case 1009:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_STORY_BUILD_PACKAGE;
         break;
     case 101130:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_NEW_SINGLE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SINGLE;
         break;
     case 1010:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_GROUP_WELFARE;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_GROUP_WELFARE;
         break;
     case 101131:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_NEW_SPRING;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_NEW_SPRING;
         break;
     case 1011:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_ALLIANCE_GIFT;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_ALLIANCE_GIFT;
         break;
     case 1012:
-        tmpEnm = global::NetworkProto.PayActivityTemplate.PAT_TRIBUTE_PACK;
+        tmpEnm = global::com.quareno.got.protocol.PayActivityTemplate.PAT_TRIBUTE_PACK;
         break;
     default:
-        P_1.ThrowEnumException(typeof(global::NetworkProto.PayActivityTemplate), enumValue);
+        P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.PayActivityTemplate), enumValue);
         break;
     }
-    tmpEnm = P_0.template = (global::NetworkProto.PayActivityTemplate)tmpEnm;
+    tmpEnm = P_0.template = (global::com.quareno.got.protocol.PayActivityTemplate)tmpEnm;
     break;
     case 4:
     if(P_0 == null) { KingdomCelebrationConfig val = new KingdomCelebrationConfig(); ProtoBuf.ProtoReader.NoteObject(val, P_1); P_0 = val; }
     {
         // Unlike rows, the existing config is passed in, so a second field 4 merges into the first
         // instead of replacing it.
-        global::NetworkProto.CommonActivityConfig oldValue = P_0.config;
+        global::com.quareno.got.protocol.CommonActivityConfig oldValue = P_0.config;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(P_1);
-        global::NetworkProto.CommonActivityConfig newValue = Read(oldValue, P_1);
+        global::com.quareno.got.protocol.CommonActivityConfig newValue = Read(oldValue, P_1);
         ProtoBuf.ProtoReader.EndSubItem(token, P_1);
-        global::NetworkProto.CommonActivityConfig val = (global::NetworkProto.CommonActivityConfig)newValue;
+        global::com.quareno.got.protocol.CommonActivityConfig val = (global::com.quareno.got.protocol.CommonActivityConfig)newValue;
         // A null result leaves the previous config in place.
-        if(val != null) P_0.config = (global::NetworkProto.CommonActivityConfig) val;
+        if(val != null) P_0.config = (global::com.quareno.got.protocol.CommonActivityConfig) val;
     }
     break;
     default:
@@ -485,7 +484,7 @@ private static void Write(KingdomCelebrationRow P_0, ProtoBuf.ProtoWriter P_1)
     int fieldValue = (int)P_0.activityId;
     if(fieldValue != (int)0)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(fieldValue, P_1);
     }
 
@@ -493,7 +492,7 @@ private static void Write(KingdomCelebrationRow P_0, ProtoBuf.ProtoWriter P_1)
     fieldValue = (int)P_0.subId;
     if(fieldValue != (int)0)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(fieldValue, P_1);
     }
 
@@ -527,7 +526,7 @@ private static void Write(KingdomCelebrationRow P_0, ProtoBuf.ProtoWriter P_1)
     fieldValue = (int)P_0.subActivityNum;
     if(fieldValue != (int)0)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(fieldValue, P_1);
     }
 
@@ -537,7 +536,7 @@ private static void Write(KingdomCelebrationRow P_0, ProtoBuf.ProtoWriter P_1)
     fieldValue = (int)P_0.celebration;
     if(fieldValue != (int)0)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(fieldValue, P_1);
     }
 
@@ -577,7 +576,7 @@ private static void Write(KingdomCelebrationRow P_0, ProtoBuf.ProtoWriter P_1)
     fieldValue = (int)P_0.activityType;
     if(fieldValue != (int)0)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(fieldValue, P_1);
     }
 
@@ -678,7 +677,7 @@ private static void Write(KingdomChallengeInfoNotify P_0, ProtoBuf.ProtoWriter P
 {
     if(P_0.GetType() != typeof(KingdomChallengeInfoNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(KingdomChallengeInfoNotify), P_0.GetType());
     
-    List<global::NetworkProto.KingdomChallengeMiracle> collectionItems = P_0.miracleInfo;
+    List<global::com.quareno.got.protocol.KingdomChallengeMiracle> collectionItems = P_0.miracleInfo;
     if(collectionItems != null)
     {
         foreach(var collectionValue in collectionItems)
@@ -694,7 +693,7 @@ private static void Write(KingdomChallengeInfoNotify P_0, ProtoBuf.ProtoWriter P
     int fieldValue = (int)P_0.season;
     if(fieldValue != (int)0)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(fieldValue, P_1);
     }
 
@@ -702,7 +701,7 @@ private static void Write(KingdomChallengeInfoNotify P_0, ProtoBuf.ProtoWriter P
     long longValue = P_0.startTime;
     if(longValue != 0L)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(longValue, P_1);
     }
 
@@ -710,13 +709,13 @@ private static void Write(KingdomChallengeInfoNotify P_0, ProtoBuf.ProtoWriter P
     longValue = P_0.endTime;
     if(longValue != 0L)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(longValue, P_1);
     }
 
 
     // Each IntPair is its own length-delimited entry under field 5. A null list writes nothing.
-    List<global::NetworkProto.IntPair> pairItems = P_0.monsterAction;
+    List<global::com.quareno.got.protocol.IntPair> pairItems = P_0.monsterAction;
     if(pairItems != null)
     {
         foreach(var collectionValue in pairItems)
@@ -732,7 +731,7 @@ private static void Write(KingdomChallengeInfoNotify P_0, ProtoBuf.ProtoWriter P
     longValue = P_0.nextRefreshTime;
     if(longValue != 0L)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(longValue, P_1);
     }
 

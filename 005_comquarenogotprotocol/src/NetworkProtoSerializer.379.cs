@@ -25,13 +25,13 @@ namespace com.quareno.got.protocol
 
 
             var paramId = value.paramId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // A negative int32 is sign-extended to a ten-byte varint, as in standard protobuf
             // int32 encoding.
             ProtoWriter.WriteInt32(paramId, writer);
 
             var addValue = value.addValue;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Field 2 carries the full 64-bit range. A reader that treats field 2 as int32 would
             // truncate large values.
             ProtoWriter.WriteInt64(addValue, writer);
@@ -225,11 +225,11 @@ namespace com.quareno.got.protocol
 
 
             var id = value.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
 
             var itemId = value.itemId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(itemId, writer);
 
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
@@ -295,7 +295,7 @@ namespace com.quareno.got.protocol
             // member reaches the default branch and throws, so an object whose slot was never set
             // cannot be serialized.
             EqupSlot slotField = value.slot;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             EqupSlot slot = slotField;
             switch (slot)
             {
@@ -336,28 +336,28 @@ namespace com.quareno.got.protocol
             // unchanged, so merging into an existing object never resets a gem slot to zero.
             if (gemSlot1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gemSlot1, writer);
             }
 
             int gemSlot2 = value.gemSlot2;
             if (gemSlot2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gemSlot2, writer);
             }
 
             int gemSlot3 = value.gemSlot3;
             if (gemSlot3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gemSlot3, writer);
             }
 
             int gemSlot4 = value.gemSlot4;
             if (gemSlot4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gemSlot4, writer);
             }
 
@@ -366,28 +366,28 @@ namespace com.quareno.got.protocol
             bool gemSlot1Invalid = value.gemSlot1Invalid;
             if (gemSlot1Invalid)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(gemSlot1Invalid, writer);
             }
 
             bool gemSlot2Invalid = value.gemSlot2Invalid;
             if (gemSlot2Invalid)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(gemSlot2Invalid, writer);
             }
 
             bool gemSlot3Invalid = value.gemSlot3Invalid;
             if (gemSlot3Invalid)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(gemSlot3Invalid, writer);
             }
 
             bool gemSlot4Invalid = value.gemSlot4Invalid;
             if (gemSlot4Invalid)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(gemSlot4Invalid, writer);
             }
 
@@ -547,7 +547,7 @@ namespace com.quareno.got.protocol
 
 
             EqupSlot slotField = value.slot;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             EqupSlot slot = slotField;
             switch (slot)
             {

@@ -6,7 +6,7 @@ namespace com.quareno.got.protocol {
   /// ProtoWriter. Every Read fills the instance it is given, or creates one, and never returns
   /// null. Every class Write refuses subtypes and ends by re-emitting kept extension data.
   /// </summary>
-  public sealed class NetworkProtoSerializer : TypeModel {
+  public sealed partial class NetworkProtoSerializer : TypeModel {
     private static com.quareno.got.protocol.AllianceNoticeMsg Read(com.quareno.got.protocol.AllianceNoticeMsg instance, global::ProtoBuf.ProtoReader source) {
       int num;
       // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Any positive

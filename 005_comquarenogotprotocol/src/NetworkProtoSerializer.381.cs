@@ -21,18 +21,18 @@ namespace com.quareno.got.protocol {
             // A field header is the varint of (fieldNumber << 3) | wireType. Here (1 << 3) | 0 =
             // 8, one byte. Fields 1 to 15 fit in one header byte; from field 16 up the header
             // takes two.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
             int lordId = response.lordId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // WriteInt32 writes a plain varint, not zigzag. 300 takes two bytes, but any negative
             // value is sign-extended to 64 bits and takes ten.
             ProtoBuf.ProtoWriter.WriteInt32(lordId, writer);
             int lordLv = response.lordLv;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordLv, writer);
             int lordQuality = response.lordQuality;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordQuality, writer);
             // Unlike the other strings, nickname is checked only against null. An empty nickname
             // is still written as a zero-length field 5.
@@ -43,14 +43,14 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.ProtoWriter.WriteString(nickname, writer);
             }
             int vip = response.vip;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(vip, writer);
             // Zero is treated as "no alliance id" and skipped. A reader sees no field 7 and keeps
             // whatever default the member has.
             long allianceId = response.allianceId;
             if (allianceId != (long)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
             }
             string alliance = response.alliance;
@@ -70,7 +70,7 @@ namespace com.quareno.got.protocol {
             int allianceLv = response.allianceLv;
             if (allianceLv != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(allianceLv, writer);
             }
             string allianceNickname = response.allianceNickname;
@@ -80,16 +80,16 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.ProtoWriter.WriteString(allianceNickname, writer);
             }
             long power = response.power;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(power, writer);
             long kill = response.kill;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(kill, writer);
             int lv = response.lv;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lv, writer);
             int exp = response.exp;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
             EquipAssemble defaultAssemble = response.defaultAssemble;
             if (defaultAssemble != null)
@@ -113,24 +113,24 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.ProtoWriter.EndSubItem(infoToken, writer);
             }
             int guardScore = response.guardScore;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(guardScore, writer);
             int castleLevel = response.castleLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(castleLevel, writer);
             long worldId = response.worldId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(worldId, writer);
             int alliancePost = response.alliancePost;
             if (alliancePost != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(alliancePost, writer);
             }
             int allianceIcon = response.allianceIcon;
             if (allianceIcon != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(allianceIcon, writer);
             }
             string playerIcon = response.playerIcon;
@@ -140,50 +140,50 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.ProtoWriter.WriteString(playerIcon, writer);
             }
             int lordStar = response.lordStar;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordStar, writer);
             // Booleans are written only when true. false is never on the wire and is read back as
             // the member's default.
             bool allianceAvailable = response.allianceAvailable;
             if (allianceAvailable)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(allianceAvailable, writer);
             }
             int peerage = response.peerage;
             if (peerage != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(peerage, writer);
             }
             long peerageScore = response.peerageScore;
             if (peerageScore != (long)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(peerageScore, writer);
             }
             int castleSkin = response.castleSkin;
             if (castleSkin != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(castleSkin, writer);
             }
             int iconBox = response.iconBox;
             if (iconBox != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(iconBox, writer);
             }
             int honorLevel = response.honorLevel;
             if (honorLevel != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(honorLevel, writer);
             }
             int sex = response.sex;
             if (sex != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(sex, writer);
             }
             // None is the default and is skipped. Otherwise the enum goes out as a fixed wire
@@ -191,7 +191,7 @@ namespace com.quareno.got.protocol {
             LordLoveStateEnum loveStatus = response.loveStatus;
             if (loveStatus != LordLoveStateEnum.None)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
                 switch (loveStatus)
                 {
                     case LordLoveStateEnum.None:
@@ -232,43 +232,43 @@ namespace com.quareno.got.protocol {
             int weaponID = response.weaponID;
             if (weaponID != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(weaponID, writer);
             }
             int castleShowSkin = response.castleShowSkin;
             if (castleShowSkin != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(castleShowSkin, writer);
             }
             long totalPeerageScore = response.totalPeerageScore;
             if (totalPeerageScore != (long)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(totalPeerageScore, writer);
             }
             bool isSP = response.isSP;
             if (isSP)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(isSP, writer);
             }
             int decoration1Id = response.decoration1Id;
             if (decoration1Id != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(decoration1Id, writer);
             }
             int decoration2Id = response.decoration2Id;
             if (decoration2Id != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(decoration2Id, writer);
             }
             int anniversaryBadge = response.anniversaryBadge;
             if (anniversaryBadge != (int)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(anniversaryBadge, writer);
             }
             // Unknown fields captured on read are appended after all known fields. This lets a
@@ -883,7 +883,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static void Write(LordLoveStateEnum state, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (state)
             {
                 case LordLoveStateEnum.None:
@@ -934,7 +934,7 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LordPhotoWrapper), ((object)wrapper).GetType());
             }
             int lordId = wrapper.lordId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lordId, writer);
             PhotoEnum photoEnum = wrapper.photoEnum;
             // World is the skipped default, yet its wire number is 1, not 0. A reader that finds
@@ -942,7 +942,7 @@ namespace com.quareno.got.protocol {
             // 0.
             if (photoEnum != PhotoEnum.World)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 // Wire numbers here are World 1, Alliance 2, Local 3. Alliance therefore goes out
                 // as header (2 << 3) | 0 = 16 followed by the varint 2.
                 switch (photoEnum)

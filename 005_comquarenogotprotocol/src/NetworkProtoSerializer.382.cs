@@ -6,12 +6,12 @@ namespace com.quareno.got.protocol {
   /// protobuf wire format. The field numbers and enum wire values here are the contract with the
   /// other side.
   /// </summary>
-  public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static LordPhotoWrapper Read(LordPhotoWrapper instance, ProtoBuf.ProtoReader source) {
       int field;
       // Declared outside the loop so every arm of the field switch shares it. It is written only
       // just before it is stored.
-      global::PhotoEnum photo = default(global::PhotoEnum);
+      global::com.quareno.got.protocol.PhotoEnum photo = default(global::com.quareno.got.protocol.PhotoEnum);
       // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Fields may
       // arrive in any order or more than once. A repeated field overwrites the earlier value, so
       // the last occurrence wins.
@@ -43,22 +43,22 @@ namespace com.quareno.got.protocol {
             // case, so it is rejected like any other unknown value.
             switch (enumValue) {
               case 1: {
-                photo = global::PhotoEnum.PET_LORD_PHOTO;
+                photo = global::com.quareno.got.protocol.PhotoEnum.PET_LORD_PHOTO;
                 break;
               }
               case 2: {
-                photo = global::PhotoEnum.PET_WORDLD_BUILD_PHOTO;
+                photo = global::com.quareno.got.protocol.PhotoEnum.PET_WORDLD_BUILD_PHOTO;
                 break;
               }
               case 3: {
-                photo = global::PhotoEnum.PET_FIGHT_REPORT;
+                photo = global::com.quareno.got.protocol.PhotoEnum.PET_FIGHT_REPORT;
                 break;
               }
               default: {
                 // ThrowEnumException throws, so the assignment below runs only for the three known
                 // values. An unknown photo kind aborts the whole read instead of leaving a default
                 // in place.
-                source.ThrowEnumException(typeof(global::PhotoEnum), enumValue);
+                source.ThrowEnumException(typeof(global::com.quareno.got.protocol.PhotoEnum), enumValue);
                 break;
               }
             }
@@ -109,7 +109,7 @@ namespace com.quareno.got.protocol {
       // therefore take an absent field 1 as ST_TOTAL_SCORE. Changing which member is the default
       // changes what an empty field means on the other side. Because of this check, the
       // ST_TOTAL_SCORE case inside the switch is never reached.
-      if (scoreType != global::StatisticsType.ST_TOTAL_SCORE) {
+      if (scoreType != global::com.quareno.got.protocol.StatisticsType.ST_TOTAL_SCORE) {
         // The header for field 1 with wire type Variant is the single byte (1 << 3) | 0 = 0x08. It
         // is written before the enum value is checked, so it is already in the output when the
         // default branch throws.
@@ -119,551 +119,551 @@ namespace com.quareno.got.protocol {
         // even if the C# enum is reordered or renumbered. A new StatisticsType member needs its
         // own case here, or writing it throws.
         switch (scoreType) {
-          case global::StatisticsType.ST_TOTAL_SCORE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_TOTAL_SCORE: {
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
           }
-          case global::StatisticsType.ST_TOTAL_PVE_SCORE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_TOTAL_PVE_SCORE: {
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
           }
-          case global::StatisticsType.ST_TOTAL_PLAYER_SCORE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_TOTAL_PLAYER_SCORE: {
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
           }
-          case global::StatisticsType.ST_TOTAL_WORLD_BUILD_SCORE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_TOTAL_WORLD_BUILD_SCORE: {
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
           }
-          case global::StatisticsType.ST_TOTAL_LIVE_GAIN_SCORE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_TOTAL_LIVE_GAIN_SCORE: {
             ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
           }
-          case global::StatisticsType.ST_KILLED_SOLDIER_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_KILLED_SOLDIER_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
           }
-          case global::StatisticsType.ST_CAPTURED_SOLDIER_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CAPTURED_SOLDIER_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
           }
-          case global::StatisticsType.ST_USED_WAGES_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_USED_WAGES_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(8, dest);
             break;
           }
-          case global::StatisticsType.ST_SEND_WAGES_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_SEND_WAGES_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
           }
-          case global::StatisticsType.ST_SEIZED_RESOURCE_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_SEIZED_RESOURCE_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             break;
           }
-          case global::StatisticsType.ST_HIGHEST_TOURNAMENT_RANK: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIGHEST_TOURNAMENT_RANK: {
             ProtoBuf.ProtoWriter.WriteInt32(11, dest);
             break;
           }
-          case global::StatisticsType.ST_CUR_BUILD_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CUR_BUILD_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(12, dest);
             break;
           }
-          case global::StatisticsType.ST_DEVELOPMENT_RESOURCE_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DEVELOPMENT_RESOURCE_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(13, dest);
             break;
           }
-          case global::StatisticsType.ST_CUR_WORLD_POINT_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CUR_WORLD_POINT_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(14, dest);
             break;
           }
-          case global::StatisticsType.ST_CUR_VALID_WORLD_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CUR_VALID_WORLD_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(15, dest);
             break;
           }
-          case global::StatisticsType.ST_CUR_OUTPOST_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CUR_OUTPOST_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(16, dest);
             break;
           }
-          case global::StatisticsType.ST_SERVER_KING_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_SERVER_KING_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(17, dest);
             break;
           }
-          case global::StatisticsType.ST_BUFF_BE_CURE_CONUT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BUFF_BE_CURE_CONUT: {
             ProtoBuf.ProtoWriter.WriteInt32(20, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE: {
             ProtoBuf.ProtoWriter.WriteInt32(21, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_3: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_3: {
             ProtoBuf.ProtoWriter.WriteInt32(22, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_DEVELOP: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_DEVELOP: {
             ProtoBuf.ProtoWriter.WriteInt32(23, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_MONSTER: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_MONSTER: {
             ProtoBuf.ProtoWriter.WriteInt32(24, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_PLAYER: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_PLAYER: {
             ProtoBuf.ProtoWriter.WriteInt32(25, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_POWER: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_POWER: {
             ProtoBuf.ProtoWriter.WriteInt32(26, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_BUFF: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_BUFF: {
             ProtoBuf.ProtoWriter.WriteInt32(27, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_SKILL: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_SKILL: {
             ProtoBuf.ProtoWriter.WriteInt32(28, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_INSCRIPTION: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_INSCRIPTION: {
             ProtoBuf.ProtoWriter.WriteInt32(29, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_NEW_ADD: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_NEW_ADD: {
             ProtoBuf.ProtoWriter.WriteInt32(30, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_DEVELOP_BUILD: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_DEVELOP_BUILD: {
             ProtoBuf.ProtoWriter.WriteInt32(31, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_DEVELOP_TECH: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_DEVELOP_TECH: {
             ProtoBuf.ProtoWriter.WriteInt32(32, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_DEVELOP_RESOURCE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_DEVELOP_RESOURCE: {
             ProtoBuf.ProtoWriter.WriteInt32(33, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_PLAYER_RANK: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_PLAYER_RANK: {
             ProtoBuf.ProtoWriter.WriteInt32(34, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_PLAYER_SOLDIER: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_PLAYER_SOLDIER: {
             ProtoBuf.ProtoWriter.WriteInt32(35, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_PLAYER_TREASURE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_PLAYER_TREASURE: {
             ProtoBuf.ProtoWriter.WriteInt32(36, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_SCORE_PLAYER_NEW_ADD: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_SCORE_PLAYER_NEW_ADD: {
             ProtoBuf.ProtoWriter.WriteInt32(37, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_GENERAL_STR: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_GENERAL_STR: {
             ProtoBuf.ProtoWriter.WriteInt32(41, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_GENERAL_TEC: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_GENERAL_TEC: {
             ProtoBuf.ProtoWriter.WriteInt32(42, dest);
             break;
           }
-          case global::StatisticsType.ST_BASIC_GENERAL_REACTION: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BASIC_GENERAL_REACTION: {
             ProtoBuf.ProtoWriter.WriteInt32(43, dest);
             break;
           }
-          case global::StatisticsType.ST_HP: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HP: {
             ProtoBuf.ProtoWriter.WriteInt32(51, dest);
             break;
           }
-          case global::StatisticsType.ST_MORAL: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MORAL: {
             ProtoBuf.ProtoWriter.WriteInt32(52, dest);
             break;
           }
-          case global::StatisticsType.ST_DISCIPLINE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DISCIPLINE: {
             ProtoBuf.ProtoWriter.WriteInt32(53, dest);
             break;
           }
-          case global::StatisticsType.ST_HOLY_BLESS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HOLY_BLESS: {
             ProtoBuf.ProtoWriter.WriteInt32(54, dest);
             break;
           }
-          case global::StatisticsType.ST_MILITARICS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MILITARICS: {
             ProtoBuf.ProtoWriter.WriteInt32(55, dest);
             break;
           }
-          case global::StatisticsType.ST_PHY_ATK: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_PHY_ATK: {
             ProtoBuf.ProtoWriter.WriteInt32(56, dest);
             break;
           }
-          case global::StatisticsType.ST_PHY_DEF: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_PHY_DEF: {
             ProtoBuf.ProtoWriter.WriteInt32(57, dest);
             break;
           }
-          case global::StatisticsType.ST_PHY_PENETRATE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_PHY_PENETRATE: {
             ProtoBuf.ProtoWriter.WriteInt32(58, dest);
             break;
           }
-          case global::StatisticsType.ST_PHY_SUCK: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_PHY_SUCK: {
             ProtoBuf.ProtoWriter.WriteInt32(59, dest);
             break;
           }
-          case global::StatisticsType.ST_PHY_SHRED: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_PHY_SHRED: {
             ProtoBuf.ProtoWriter.WriteInt32(60, dest);
             break;
           }
-          case global::StatisticsType.ST_MAGIC_ATK: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MAGIC_ATK: {
             ProtoBuf.ProtoWriter.WriteInt32(61, dest);
             break;
           }
-          case global::StatisticsType.ST_MAGIC_DEF: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MAGIC_DEF: {
             ProtoBuf.ProtoWriter.WriteInt32(62, dest);
             break;
           }
-          case global::StatisticsType.ST_MAGIC_PENETRATE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MAGIC_PENETRATE: {
             ProtoBuf.ProtoWriter.WriteInt32(63, dest);
             break;
           }
-          case global::StatisticsType.ST_MAGIC_SUCK: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MAGIC_SUCK: {
             ProtoBuf.ProtoWriter.WriteInt32(64, dest);
             break;
           }
-          case global::StatisticsType.ST_MAGIC_SHRED: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MAGIC_SHRED: {
             ProtoBuf.ProtoWriter.WriteInt32(65, dest);
             break;
           }
-          case global::StatisticsType.ST_DIZZY: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DIZZY: {
             ProtoBuf.ProtoWriter.WriteInt32(66, dest);
             break;
           }
-          case global::StatisticsType.ST_DIZZY_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DIZZY_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(67, dest);
             break;
           }
-          case global::StatisticsType.ST_SILENCE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_SILENCE: {
             ProtoBuf.ProtoWriter.WriteInt32(68, dest);
             break;
           }
-          case global::StatisticsType.ST_SILENCE_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_SILENCE_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(69, dest);
             break;
           }
-          case global::StatisticsType.ST_TENACITY: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_TENACITY: {
             ProtoBuf.ProtoWriter.WriteInt32(70, dest);
             break;
           }
-          case global::StatisticsType.ST_CRIT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CRIT: {
             ProtoBuf.ProtoWriter.WriteInt32(71, dest);
             break;
           }
-          case global::StatisticsType.ST_CRIT_RECOVER: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CRIT_RECOVER: {
             ProtoBuf.ProtoWriter.WriteInt32(72, dest);
             break;
           }
-          case global::StatisticsType.ST_MISS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MISS: {
             ProtoBuf.ProtoWriter.WriteInt32(73, dest);
             break;
           }
-          case global::StatisticsType.ST_MISS_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MISS_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(74, dest);
             break;
           }
-          case global::StatisticsType.ST_DODGE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DODGE: {
             ProtoBuf.ProtoWriter.WriteInt32(75, dest);
             break;
           }
-          case global::StatisticsType.ST_DODGE_RESIT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DODGE_RESIT: {
             ProtoBuf.ProtoWriter.WriteInt32(76, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT: {
             ProtoBuf.ProtoWriter.WriteInt32(77, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(78, dest);
             break;
           }
-          case global::StatisticsType.ST_STUNNED: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_STUNNED: {
             ProtoBuf.ProtoWriter.WriteInt32(79, dest);
             break;
           }
-          case global::StatisticsType.ST_STUNNED_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_STUNNED_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(80, dest);
             break;
           }
-          case global::StatisticsType.ST_CUR_PHY_ATK: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CUR_PHY_ATK: {
             ProtoBuf.ProtoWriter.WriteInt32(81, dest);
             break;
           }
-          case global::StatisticsType.ST_CUR_PHY_DEF: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CUR_PHY_DEF: {
             ProtoBuf.ProtoWriter.WriteInt32(82, dest);
             break;
           }
-          case global::StatisticsType.ST_COUNTER: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_COUNTER: {
             ProtoBuf.ProtoWriter.WriteInt32(83, dest);
             break;
           }
-          case global::StatisticsType.ST_DELIVER: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DELIVER: {
             ProtoBuf.ProtoWriter.WriteInt32(84, dest);
             break;
           }
-          case global::StatisticsType.ST_CRIT_DECREE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CRIT_DECREE: {
             ProtoBuf.ProtoWriter.WriteInt32(85, dest);
             break;
           }
-          case global::StatisticsType.ST_STRIKE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_STRIKE: {
             ProtoBuf.ProtoWriter.WriteInt32(86, dest);
             break;
           }
-          case global::StatisticsType.ST_STRIKE_DEPRESS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_STRIKE_DEPRESS: {
             ProtoBuf.ProtoWriter.WriteInt32(87, dest);
             break;
           }
-          case global::StatisticsType.ST_FIRST_STRIKE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_FIRST_STRIKE: {
             ProtoBuf.ProtoWriter.WriteInt32(88, dest);
             break;
           }
-          case global::StatisticsType.ST_FIRST_STRIKE_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_FIRST_STRIKE_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(89, dest);
             break;
           }
-          case global::StatisticsType.ST_STRIKE_DEFLECTION: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_STRIKE_DEFLECTION: {
             ProtoBuf.ProtoWriter.WriteInt32(90, dest);
             break;
           }
-          case global::StatisticsType.ST_METAMORPHOSIS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_METAMORPHOSIS: {
             ProtoBuf.ProtoWriter.WriteInt32(91, dest);
             break;
           }
-          case global::StatisticsType.ST_CRIT_PERCENT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CRIT_PERCENT: {
             ProtoBuf.ProtoWriter.WriteInt32(92, dest);
             break;
           }
-          case global::StatisticsType.ST_MISS_PERCENT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MISS_PERCENT: {
             ProtoBuf.ProtoWriter.WriteInt32(93, dest);
             break;
           }
-          case global::StatisticsType.ST_DODGE_PERCENT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DODGE_PERCENT: {
             ProtoBuf.ProtoWriter.WriteInt32(94, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT_PERCENT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT_PERCENT: {
             ProtoBuf.ProtoWriter.WriteInt32(95, dest);
             break;
           }
-          case global::StatisticsType.ST_STUNNED_PERCENT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_STUNNED_PERCENT: {
             ProtoBuf.ProtoWriter.WriteInt32(96, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT_CONTROL: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT_CONTROL: {
             ProtoBuf.ProtoWriter.WriteInt32(97, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT_CONTROL_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT_CONTROL_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(98, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT_CONTROL_PERCENT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT_CONTROL_PERCENT: {
             ProtoBuf.ProtoWriter.WriteInt32(99, dest);
             break;
           }
-          case global::StatisticsType.ST_CRIT_PLUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CRIT_PLUS: {
             ProtoBuf.ProtoWriter.WriteInt32(100, dest);
             break;
           }
-          case global::StatisticsType.ST_CRIT_PLUS_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CRIT_PLUS_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(101, dest);
             break;
           }
-          case global::StatisticsType.ST_MISS_PLUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MISS_PLUS: {
             ProtoBuf.ProtoWriter.WriteInt32(102, dest);
             break;
           }
-          case global::StatisticsType.ST_MISS_PLUS_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MISS_PLUS_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(103, dest);
             break;
           }
-          case global::StatisticsType.ST_DODGE_PLUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DODGE_PLUS: {
             ProtoBuf.ProtoWriter.WriteInt32(104, dest);
             break;
           }
-          case global::StatisticsType.ST_DODGE_PLUS_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DODGE_PLUS_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(105, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT_PLUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT_PLUS: {
             ProtoBuf.ProtoWriter.WriteInt32(106, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT_PLUS_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT_PLUS_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(107, dest);
             break;
           }
-          case global::StatisticsType.ST_STUNNED_PLUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_STUNNED_PLUS: {
             ProtoBuf.ProtoWriter.WriteInt32(108, dest);
             break;
           }
-          case global::StatisticsType.ST_STUNNED_PLUS_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_STUNNED_PLUS_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(109, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT_CONTROL_PLUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT_CONTROL_PLUS: {
             ProtoBuf.ProtoWriter.WriteInt32(110, dest);
             break;
           }
-          case global::StatisticsType.ST_HIT_CONTROL_PLUS_RESIST: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_HIT_CONTROL_PLUS_RESIST: {
             ProtoBuf.ProtoWriter.WriteInt32(111, dest);
             break;
           }
-          case global::StatisticsType.ST_PENETRATE_PERCENT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_PENETRATE_PERCENT: {
             ProtoBuf.ProtoWriter.WriteInt32(112, dest);
             break;
           }
-          case global::StatisticsType.ST_SUCK_PERCENT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_SUCK_PERCENT: {
             ProtoBuf.ProtoWriter.WriteInt32(113, dest);
             break;
           }
-          case global::StatisticsType.ST_SHRED_PERCENT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_SHRED_PERCENT: {
             ProtoBuf.ProtoWriter.WriteInt32(114, dest);
             break;
           }
-          case global::StatisticsType.ST_BUFF_DAMAGE_BONUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BUFF_DAMAGE_BONUS: {
             ProtoBuf.ProtoWriter.WriteInt32(115, dest);
             break;
           }
-          case global::StatisticsType.ST_BUFF_CURE_BONUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BUFF_CURE_BONUS: {
             ProtoBuf.ProtoWriter.WriteInt32(116, dest);
             break;
           }
-          case global::StatisticsType.ST_SKILL_DAMAGE_BONUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_SKILL_DAMAGE_BONUS: {
             ProtoBuf.ProtoWriter.WriteInt32(117, dest);
             break;
           }
-          case global::StatisticsType.ST_SKILL_CURE_BONUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_SKILL_CURE_BONUS: {
             ProtoBuf.ProtoWriter.WriteInt32(118, dest);
             break;
           }
-          case global::StatisticsType.ST_PHY_DAMAGE_BONUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_PHY_DAMAGE_BONUS: {
             ProtoBuf.ProtoWriter.WriteInt32(119, dest);
             break;
           }
-          case global::StatisticsType.ST_PHY_DEPRESS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_PHY_DEPRESS: {
             ProtoBuf.ProtoWriter.WriteInt32(120, dest);
             break;
           }
-          case global::StatisticsType.ST_MAGIC_DAMAGE_BONUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MAGIC_DAMAGE_BONUS: {
             ProtoBuf.ProtoWriter.WriteInt32(121, dest);
             break;
           }
-          case global::StatisticsType.ST_MAGIC_DEPRESS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_MAGIC_DEPRESS: {
             ProtoBuf.ProtoWriter.WriteInt32(122, dest);
             break;
           }
-          case global::StatisticsType.ST_CORE_DAMAGE_BONUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CORE_DAMAGE_BONUS: {
             ProtoBuf.ProtoWriter.WriteInt32(123, dest);
             break;
           }
-          case global::StatisticsType.ST_CORE_DEPRESS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CORE_DEPRESS: {
             ProtoBuf.ProtoWriter.WriteInt32(124, dest);
             break;
           }
-          case global::StatisticsType.ST_TRUE_DAMAGE_BONUS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_TRUE_DAMAGE_BONUS: {
             ProtoBuf.ProtoWriter.WriteInt32(125, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MOVE_SPEED: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MOVE_SPEED: {
             ProtoBuf.ProtoWriter.WriteInt32(126, dest);
             break;
           }
-          case global::StatisticsType.ST_BUFF_SPACE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BUFF_SPACE: {
             ProtoBuf.ProtoWriter.WriteInt32(127, dest);
             break;
           }
-          case global::StatisticsType.ST_ASSAULT_TROOPS: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_ASSAULT_TROOPS: {
             ProtoBuf.ProtoWriter.WriteInt32(128, dest);
             break;
           }
-          case global::StatisticsType.ST_DESPOIL_CARRY: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DESPOIL_CARRY: {
             ProtoBuf.ProtoWriter.WriteInt32(129, dest);
             break;
           }
-          case global::StatisticsType.ST_CHARGE_SHIELD: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_CHARGE_SHIELD: {
             ProtoBuf.ProtoWriter.WriteInt32(130, dest);
             break;
           }
-          case global::StatisticsType.ST_DISCHARGE_DAMAGE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_DISCHARGE_DAMAGE: {
             ProtoBuf.ProtoWriter.WriteInt32(131, dest);
             break;
           }
-          case global::StatisticsType.ST_PERFORMASTER: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_PERFORMASTER: {
             ProtoBuf.ProtoWriter.WriteInt32(132, dest);
             break;
           }
-          case global::StatisticsType.ST_BATTLE_EFFECT_RATIO: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BATTLE_EFFECT_RATIO: {
             ProtoBuf.ProtoWriter.WriteInt32(134, dest);
             break;
           }
-          case global::StatisticsType.ST_BUFF_STAGE_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_BUFF_STAGE_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(135, dest);
             break;
           }
-          case global::StatisticsType.ST_LORD_VALUE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_LORD_VALUE: {
             ProtoBuf.ProtoWriter.WriteInt32(136, dest);
             break;
           }
-          case global::StatisticsType.ST_INTERNAL: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_INTERNAL: {
             ProtoBuf.ProtoWriter.WriteInt32(137, dest);
             break;
           }
-          case global::StatisticsType.ST_ARMY_SCORE: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_ARMY_SCORE: {
             ProtoBuf.ProtoWriter.WriteInt32(138, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_ATK_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_ATK_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(139, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_DEF_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_DEF_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(140, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_KILL_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_KILL_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(141, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_KILLED_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_KILLED_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(142, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_TAKE_DAMAGE_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_TAKE_DAMAGE_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(143, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_DEAL_DAMAGE_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_DEAL_DAMAGE_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(144, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_TAKE_RECORE_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_TAKE_RECORE_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(145, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_DEAL_RECORE_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_DEAL_RECORE_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(146, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_ALIVE_TIME: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_ALIVE_TIME: {
             ProtoBuf.ProtoWriter.WriteInt32(147, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_ACTIVE_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_ACTIVE_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(148, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_BLOCK_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_BLOCK_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(149, dest);
             break;
           }
-          case global::StatisticsType.ST_EFFECT_MAX_CUR_ARMY_CNT: {
+          case global::com.quareno.got.protocol.StatisticsType.ST_EFFECT_MAX_CUR_ARMY_CNT: {
             ProtoBuf.ProtoWriter.WriteInt32(150, dest);
             break;
           }

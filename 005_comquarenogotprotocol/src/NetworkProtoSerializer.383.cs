@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol {
             // UnknownCamp is treated as the default and is never sent. A reader that sees no field
             // 1 leaves camp untouched.
             if(_1 != global::com.quareno.got.protocol.LostPlaceWarCamp.UnknownCamp) {
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
                 // Enum members map to fixed wire numbers 1 to 8, not to their .NET values. Adding
                 // a member needs a case here and in every matching Read, or it throws.
                 switch(_1) {
@@ -54,7 +54,7 @@ namespace com.quareno.got.protocol {
             // false is the default and is not written. true goes out as field 3 varint 1, i.e.
             // bytes 0x18 0x01.
             if(_2 != default(bool)) {
-                pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
                 pb::ProtoWriter.WriteBoolean(_2, writer);
             }
             // Unknown fields captured on read are appended after the known ones. A message passes
@@ -197,7 +197,7 @@ namespace com.quareno.got.protocol {
             if((object)obj.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingInfo), obj.GetType());
             var _1 = obj.level;
             if(_1 != global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.SeaLevel) {
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
                 switch(_1) {
                     case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.SeaLevel: pb::ProtoWriter.WriteInt32((int)1, writer); break;
                     case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.TopSeaLevel: pb::ProtoWriter.WriteInt32((int)2, writer); break;
@@ -207,7 +207,7 @@ namespace com.quareno.got.protocol {
             }
             var _2 = obj.isRed;
             if(_2 != default(bool)) {
-                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
                 pb::ProtoWriter.WriteBoolean(_2, writer);
             }
             var _3 = obj.allianceSize;
@@ -215,14 +215,14 @@ namespace com.quareno.got.protocol {
             // header 0x18, then 0xAC 0x02. A negative value takes ten bytes, because Int32 is
             // sign-extended to 64 bits on the wire.
             if(_3 != default(int)) {
-                pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
                 pb::ProtoWriter.WriteInt32(_3, writer);
             }
             var _4 = obj.campMaxAlliance;
             // Same rule as allianceSize: 0 is not sent, so a limit of 0 and an unset limit read
             // back identically.
             if(_4 != default(int)) {
-                pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
                 pb::ProtoWriter.WriteInt32(_4, writer);
             }
             // Each camp is a nested message under field 5 (header byte 0x2A). Camps keep their
@@ -249,7 +249,7 @@ namespace com.quareno.got.protocol {
             // untouched.
             var _7 = obj.overallPowerScoreLimit;
             if(_7 != default(long)) {
-                pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, writer);
                 pb::ProtoWriter.WriteInt64(_7, writer);
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -333,13 +333,13 @@ namespace com.quareno.got.protocol {
             if((object)obj.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingQuitRequest)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingQuitRequest), obj.GetType());
             var _1 = obj.isKick;
             if(_1 != default(bool)) {
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
                 pb::ProtoWriter.WriteBoolean(_1, writer);
             }
             // An id of 0 is not written, so on read 0 cannot be told apart from no target.
             var _2 = obj.targetAllianceId;
             if(_2 != default(long)) {
-                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
                 pb::ProtoWriter.WriteInt64(_2, writer);
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -380,12 +380,12 @@ namespace com.quareno.got.protocol {
             }
             var _3 = obj.isKick;
             if(_3 != default(bool)) {
-                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
                 pb::ProtoWriter.WriteBoolean(_3, writer);
             }
             var _4 = obj.targetAllianceId;
             if(_4 != default(long)) {
-                pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+                pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
                 pb::ProtoWriter.WriteInt64(_4, writer);
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -427,7 +427,7 @@ namespace com.quareno.got.protocol {
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingRequest obj, pb::ProtoWriter writer) {
             if((object)obj.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingRequest)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceActivityMatchCampSettingRequest), obj.GetType());
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             switch(obj.camp) {
                 case global::com.quareno.got.protocol.LostPlaceWarCamp.UnknownCamp: pb::ProtoWriter.WriteInt32((int)1, writer); break;
                 case global::com.quareno.got.protocol.LostPlaceWarCamp.Assult: pb::ProtoWriter.WriteInt32((int)2, writer); break;

@@ -2,7 +2,7 @@ namespace com.quareno.got.protocol {
 	/// <summary>
 	/// ProtocolBuf serializer for local type
 	/// </summary>
-	public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+	public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
 		/// <summary>
 		/// Reads one LostPlaceApplyCarInfo and merges it into instance when one is given. The
 		/// object is only created on the first field, and the method never returns null.

@@ -1,4 +1,3 @@
-using NetworkProto;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;

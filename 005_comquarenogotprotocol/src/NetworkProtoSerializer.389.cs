@@ -68,13 +68,13 @@ namespace com.quareno.got.protocol
         // Field 1 is written even when id is zero, unlike the optional fields below. The id is
         // therefore always present on the wire.
         int num = P_0.@id;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num, P_1);
       // The type field is always written, even for the enum's default. Only the three listed
       // members are encoded. Any other value, such as one cast from an unlisted integer, throws
       // instead of reaching the wire.
       global::com.quareno.got.protocol.CampTaskEnum enum2 = P_0.@type;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, P_1);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, P_1);
       switch (enum2) {
         case global::com.quareno.got.protocol.CampTaskEnum.build:
           pb::ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.CampTaskEnum.build, P_1);
@@ -96,22 +96,22 @@ namespace com.quareno.got.protocol
         int num2 = P_0.@buildingId;
         // Int32 is a plain varint here, not zigzag. For example, 300 takes two bytes, while -1 is
         // sign-extended to ten bytes.
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num2, P_1);
       }
         if(P_0.totalProcess != 0) {
         int num3 = P_0.@totalProcess;
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num3, P_1);
       }
         if(P_0.curProcess != 0) {
         int num4 = P_0.@curProcess;
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num4, P_1);
       }
         if(P_0.speed != 0) {
         int num5 = P_0.@speed;
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num5, P_1);
       }
       // Unknown fields captured when this object was read are written again after the known ones.
@@ -292,7 +292,7 @@ namespace com.quareno.got.protocol
       if(P_0.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceCampTaskGotRequest)) { meta::TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceCampTaskGotRequest), P_0.GetType()); }
         // id is written even when zero, so this request always carries field 1.
         int num = P_0.@id;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num, P_1);
       pb::ProtoWriter.AppendExtensionData(P_0, P_1);
     }
@@ -326,7 +326,7 @@ namespace com.quareno.got.protocol
         // A zero id is omitted here, so it reads back as 0 only on a fresh instance.
         if(P_0.@id != 0) {
         int num = P_0.@id;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num, P_1);
       }
       pb::ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -360,19 +360,19 @@ namespace com.quareno.got.protocol
       if(P_0.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceCampTaskInfo)) { meta::TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceCampTaskInfo), P_0.GetType()); }
         if(P_0.@id != 0) {
         int num = P_0.@id;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num, P_1);
       }
         // value is written as an int64 varint. A negative value takes ten bytes.
         if(P_0.@value != 0L) {
         long num2 = P_0.@value;
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt64(num2, P_1);
       }
         // A zero status is omitted like the other fields, so 0 and absent read back the same.
         if(P_0.@status != 0) {
         int num3 = P_0.@status;
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num3, P_1);
       }
       pb::ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -472,7 +472,7 @@ namespace com.quareno.got.protocol
       if(P_0.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceCancelDepositRequest)) { meta::TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceCancelDepositRequest), P_0.GetType()); }
         // targetMarchId is always written, zero included, so the request always names a march.
         long num = P_0.@targetMarchId;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt64(num, P_1);
       pb::ProtoWriter.AppendExtensionData(P_0, P_1);
     }
@@ -505,7 +505,7 @@ namespace com.quareno.got.protocol
       if(P_0.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceCancelDepositResponse)) { meta::TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceCancelDepositResponse), P_0.GetType()); }
         // Written unconditionally, like the request, so the response always echoes field 1.
         long num = P_0.@targetMarchId;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt64(num, P_1);
       pb::ProtoWriter.AppendExtensionData(P_0, P_1);
     }
@@ -538,29 +538,29 @@ namespace com.quareno.got.protocol
       if(P_0.GetType() != typeof(global::com.quareno.got.protocol.LostPlaceCarInfo)) { meta::TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.LostPlaceCarInfo), P_0.GetType()); }
         if(P_0.@id != 0) {
         int num = P_0.@id;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num, P_1);
       }
         if(P_0.@cfgId != 0) {
         int num2 = P_0.@cfgId;
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num2, P_1);
       }
         if(P_0.@durable != 0) {
         int num3 = P_0.@durable;
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt32(num3, P_1);
       }
         // Only true is written. False is the default and is left off the wire.
         if(P_0.@isOut == true) {
         bool flag = P_0.@isOut;
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteBoolean(flag, P_1);
       }
         // A zero marchId is omitted, so 0 and absent read back the same.
         if(P_0.@marchId != 0L) {
         long num4 = P_0.@marchId;
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, P_1);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, P_1);
         pb::ProtoWriter.WriteInt64(num4, P_1);
       }
       pb::ProtoWriter.AppendExtensionData(P_0, P_1);

@@ -21,19 +21,19 @@ namespace com.quareno.got.protocol {
             // 0x02.
             if((num = instance.taskId) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             long num1;
             if((num1 = instance.taskValue) != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
             }
             int num2;
             if((num2 = instance.status) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             }
             // Unknown fields captured by the reader are written back after the known fields. A
@@ -121,7 +121,7 @@ namespace com.quareno.got.protocol {
             int num;
             if((num = instance.taskId) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -345,10 +345,10 @@ namespace com.quareno.got.protocol {
             // fields, which are skipped at their default. A reader therefore always sees fields 1
             // to 3 from this writer.
             var num = instance.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             var inVal = instance.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Wire numbers come from this switch, not from the enum's underlying values.
             // Reordering or renumbering RtsMarchStatus members leaves the encoding unchanged. A
             // new member needs a case here and in the reader's switch, or writing it throws.
@@ -400,7 +400,7 @@ namespace com.quareno.got.protocol {
                     break;
             }
             var num1 = instance.fieldArmyId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             global::com.quareno.got.protocol.Coordinate obj;
             if((obj = instance.coordinate) != null)
@@ -413,13 +413,13 @@ namespace com.quareno.got.protocol {
             long num2;
             if((num2 = instance.targetId) != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
             }
             int num3;
             if((num3 = instance.curHp) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 // A negative curHp is sign-extended to 64 bits and costs 10 bytes as a varint. The
                 // header for field 10, 0x50, still fits in one byte.
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
@@ -427,25 +427,25 @@ namespace com.quareno.got.protocol {
             int num4;
             if((num4 = instance.dungeonId) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
             }
             int num5;
             if((num5 = instance.areaId) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
             }
             long num6;
             if((num6 = instance.updateTime) != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
             }
             int num7;
             if((num7 = instance.initHp) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -674,13 +674,13 @@ namespace com.quareno.got.protocol {
             int num;
             if((num = instance.fieldArmyId) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             int num1;
             if((num1 = instance.soldierNum) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             }
             var tmp = instance.heroId;
@@ -691,20 +691,20 @@ namespace com.quareno.got.protocol {
                 // apart.
                 foreach(var item in tmp)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
             int num2;
             if((num2 = instance.dragonId) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             }
             int num3;
             if((num3 = instance.campId) != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -774,7 +774,7 @@ namespace com.quareno.got.protocol {
                             if(source.WireType == global::ProtoBuf.WireType.String)
                             {
                                 var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     tmp.Add(source.ReadInt32());
                                 }
@@ -845,7 +845,7 @@ namespace com.quareno.got.protocol {
             // assemblyId is always written, even when 0, so this request is never empty on the
             // wire: 0 encodes as 0x08 0x00.
             var num = instance.assemblyId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -895,7 +895,7 @@ namespace com.quareno.got.protocol {
             // Writes assemblyId unconditionally, exactly as the request does, so a zero id still
             // produces the two bytes 0x08 0x00.
             var num = instance.assemblyId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

@@ -330,14 +330,14 @@ namespace com.quareno.got.protocol
             {
                 // The header for field 1 as a varint is (1 << 3) | 0 = 0x08. For id = 300 the
                 // bytes are 08 AC 02.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 // A negative id is sign-extended to 64 bits and takes 10 bytes.
                 ProtoWriter.WriteInt32(id, protoWriter);
             }
             int cfgId = LostPlaceGarageProductionData.cfgId;
             if (cfgId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(cfgId, protoWriter);
             }
             long cruProgress = LostPlaceGarageProductionData.cruProgress;
@@ -345,13 +345,13 @@ namespace com.quareno.got.protocol
             // negative values also take 10 bytes.
             if (cruProgress != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(cruProgress, protoWriter);
             }
             long speed = LostPlaceGarageProductionData.speed;
             if (speed != 0L)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(speed, protoWriter);
             }
             // Re-emits the unknown fields kept by Read, after all known fields.
@@ -444,7 +444,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(LostPlaceImpeachStartRequest), LostPlaceImpeachStartRequest.GetType());
             }
             long playerId = LostPlaceImpeachStartRequest.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(playerId, protoWriter);
             ProtoWriter.AppendExtensionData(LostPlaceImpeachStartRequest, protoWriter);
         }
@@ -496,7 +496,7 @@ namespace com.quareno.got.protocol
             // Skipped at 0, in which case a reader leaves playerId at the value it already holds.
             if (playerId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(playerId, protoWriter);
             }
             ProtoWriter.AppendExtensionData(LostPlaceImpeachStartResponse, protoWriter);
@@ -542,7 +542,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(LostPlaceImpeachStatus LostPlaceImpeachStatus, ProtoWriter protoWriter)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             switch (LostPlaceImpeachStatus)
             {
                 // Wire values are PEACEFUL = 0, NEW = 1 and PROCESSING = 2.
@@ -619,32 +619,32 @@ namespace com.quareno.got.protocol
             int voteNum = LostPlaceImpeachVoteInfo.voteNum;
             if (voteNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(voteNum, protoWriter);
             }
             long endTime = LostPlaceImpeachVoteInfo.endTime;
             if (endTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(endTime, protoWriter);
             }
             bool isNew = LostPlaceImpeachVoteInfo.isNew;
             if (isNew)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
                 // WriteBoolean writes true as varint 1, so a true isNew costs two bytes: 28 01.
                 ProtoWriter.WriteBoolean(isNew, protoWriter);
             }
             bool isVote = LostPlaceImpeachVoteInfo.isVote;
             if (isVote)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
                 ProtoWriter.WriteBoolean(isVote, protoWriter);
             }
             int againstNum = LostPlaceImpeachVoteInfo.againstNum;
             if (againstNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(againstNum, protoWriter);
             }
             ProtoWriter.AppendExtensionData(LostPlaceImpeachVoteInfo, protoWriter);
@@ -786,9 +786,9 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(LostPlaceImpeachVoteRequest), LostPlaceImpeachVoteRequest.GetType());
             }
             long playerId = LostPlaceImpeachVoteRequest.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(playerId, protoWriter);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteBoolean(LostPlaceImpeachVoteRequest.agree, protoWriter);
             ProtoWriter.AppendExtensionData(LostPlaceImpeachVoteRequest, protoWriter);
         }
@@ -859,13 +859,13 @@ namespace com.quareno.got.protocol
             long playerId = LostPlaceImpeachVoteResponse.playerId;
             if (playerId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(playerId, protoWriter);
             }
             bool agree = LostPlaceImpeachVoteResponse.agree;
             if (agree)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
                 ProtoWriter.WriteBoolean(agree, protoWriter);
             }
             ProtoWriter.AppendExtensionData(LostPlaceImpeachVoteResponse, protoWriter);
@@ -932,7 +932,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(LostPlaceIntelligenceRequest), LostPlaceIntelligenceRequest.GetType());
             }
             IntelligenceType type = LostPlaceIntelligenceRequest.type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             switch (type)
             {
                 case IntelligenceType.ALL:

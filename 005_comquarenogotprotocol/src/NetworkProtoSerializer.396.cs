@@ -73,7 +73,7 @@ namespace com.quareno.got.protocol
             if (num != 0)
             {
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
 
@@ -114,7 +114,7 @@ namespace com.quareno.got.protocol
             if (iconBox != 0)
             {
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(iconBox, dest);
             }
 
@@ -124,7 +124,7 @@ namespace com.quareno.got.protocol
             if (worldId != 0L)
             {
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(worldId, dest);
             }
 
@@ -258,7 +258,7 @@ namespace com.quareno.got.protocol
             // marchId is written even when it is 0, unlike the fields skipped at zero elsewhere in
             // this file. Every encoded request therefore carries field 1. For example, marchId 5
             // encodes as 0x08 0x05.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(marchId, dest);
 
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.LPMarchSpecialEnum> type = instance.type;
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol
                     // empty list writes nothing. The header is written before the value is
                     // checked, so a rejected value leaves a dangling header in dest and the output
                     // must be discarded.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::com.quareno.got.protocol.LPMarchSpecialEnum lPMarchSpecialEnum = item;
                     switch (lPMarchSpecialEnum)
                     {
@@ -292,7 +292,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.AllianceWarTypeEnum warType = instance.warType;
             // warType is always written, including NONE as 0, so field 3 is present in every
             // encoded request. For example, LOST_PLACE encodes as 0x18 0x02.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = warType;
             switch (allianceWarTypeEnum)
             {
@@ -433,7 +433,7 @@ namespace com.quareno.got.protocol
                                 // block at its declared length. HasSubValue ends the loop once the
                                 // block's bytes are used up.
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     global::System.Collections.Generic.List<global::com.quareno.got.protocol.LPMarchSpecialEnum> list17 = list;
                                     int num5 = source.ReadInt32();
@@ -561,7 +561,7 @@ namespace com.quareno.got.protocol
 
             // marchId is always written, 0 included, so field 1 is present in every encoded
             // response.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(marchId, dest);
 
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.LPMarchSpecialEnum> type = instance.type;
@@ -572,7 +572,7 @@ namespace com.quareno.got.protocol
 
                     // Each element is written unpacked, as in the request. HOME encodes as 0x10
                     // 0x01 and PATROL as 0x10 0x02.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::com.quareno.got.protocol.LPMarchSpecialEnum lPMarchSpecialEnum = item;
                     switch (lPMarchSpecialEnum)
                     {
@@ -595,7 +595,7 @@ namespace com.quareno.got.protocol
             if (endurance != 0)
             {
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(endurance, dest);
             }
 
@@ -616,7 +616,7 @@ namespace com.quareno.got.protocol
 
             global::com.quareno.got.protocol.AllianceWarTypeEnum warType = instance.warType;
             // warType goes out as field 5 in every response. NONE encodes as 0x28 0x00.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = warType;
             switch (allianceWarTypeEnum)
             {
@@ -749,7 +749,7 @@ namespace com.quareno.got.protocol
                                 // loop to this field's length, and EndSubItem must always pair
                                 // with StartSubItem.
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     global::System.Collections.Generic.List<global::com.quareno.got.protocol.LPMarchSpecialEnum> list18 = list;
                                     int num5 = source.ReadInt32();
@@ -906,7 +906,7 @@ namespace com.quareno.got.protocol
         private static void Write(global::com.quareno.got.protocol.LostPlaceMatchLevelEnum instance, global::ProtoBuf.ProtoWriter dest)
         {
 
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
                 case global::com.quareno.got.protocol.LostPlaceMatchLevelEnum.FIRST:
@@ -964,7 +964,7 @@ namespace com.quareno.got.protocol
             if (mineId != 0)
             {
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(mineId, dest);
             }
 
@@ -974,7 +974,7 @@ namespace com.quareno.got.protocol
             if (troopCount != 0)
             {
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(troopCount, dest);
             }
 
@@ -1048,7 +1048,7 @@ namespace com.quareno.got.protocol
             if (outpostId != 0)
             {
 
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(outpostId, dest);
             }
 

@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol {
 		/// Ore 4, VillageMarchReward 5. Any other value throws.
 		/// </summary>
 		private static void Write(global::com.quareno.got.protocol.ElementReason instance, global::ProtoBuf.ProtoWriter dest) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::com.quareno.got.protocol.ElementReason tmpEnum3 = instance;
 			switch ((int)tmpEnum3) {
 			case (int)(global::com.quareno.got.protocol.ElementReason.SilverCoin):

@@ -49,7 +49,7 @@ namespace com.quareno.got.protocol
 			long worldId = obj.worldId;
 			if (worldId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(worldId, writer);
 			}
 			string playerIcon = obj.playerIcon;
@@ -63,7 +63,7 @@ namespace com.quareno.got.protocol
 			int iconBox = obj.iconBox;
 			if (iconBox != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(iconBox, writer);
 			}
 			string playerName = obj.playerName;
@@ -75,7 +75,7 @@ namespace com.quareno.got.protocol
 			long playerId = obj.playerId;
 			if (playerId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(playerId, writer);
 			}
 			string allianceCode = obj.allianceCode;
@@ -87,13 +87,13 @@ namespace com.quareno.got.protocol
 			int lordId = obj.lordId;
 			if (lordId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(lordId, writer);
 			}
 			long bindingAllianceId = obj.bindingAllianceId;
 			if (bindingAllianceId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(bindingAllianceId, writer);
 			}
 			LostPlacePlayerType playerType = obj.playerType;
@@ -101,7 +101,7 @@ namespace com.quareno.got.protocol
 			// finds no field 9 keeps whatever playerType the target object already holds.
 			if (playerType != LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				switch (playerType)
 				{
 				case LostPlacePlayerType.LOST_PLACE_PLAYER_TYPE_LORD:
@@ -123,7 +123,7 @@ namespace com.quareno.got.protocol
 			// one of the three mapped members, or the write throws and the message is abandoned.
 			if (impeachStatus != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				switch (impeachStatus)
 				{
 				case LostPlaceImpeachStatus.LOST_PLACE_CANDIDATE_UNKOWN:
@@ -143,26 +143,26 @@ namespace com.quareno.got.protocol
 			long nextCanImpeachTime = obj.nextCanImpeachTime;
 			if (nextCanImpeachTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(nextCanImpeachTime, writer);
 			}
 			long mainPlayerId = obj.mainPlayerId;
 			if (mainPlayerId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(mainPlayerId, writer);
 			}
 			long killScore = obj.killScore;
 			if (killScore != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(killScore, writer);
 			}
 			// Only true is written; false is indicated by the field being absent.
 			bool inBlackList = obj.inBlackList;
 			if (inBlackList)
 			{
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(inBlackList, writer);
 			}
 			// Fields that were captured as unknown during a read are re-emitted after the known
@@ -430,7 +430,7 @@ namespace com.quareno.got.protocol
 			int type = obj.type;
 			// Unlike the zero checks in the other writers, field 1 is written even when type is 0,
 			// so the receiver always sees it.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(type, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -545,19 +545,19 @@ namespace com.quareno.got.protocol
 			int type = obj.type;
 			if (type != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(type, writer);
 			}
 			int id = obj.id;
 			if (id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id, writer);
 			}
 			long value = obj.value;
 			if (value != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(value, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -771,7 +771,7 @@ namespace com.quareno.got.protocol
 
 		private static void Write(LostPlacePlayerType obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The wire number comes from this switch, not from the enum's underlying value.
 			// Reordering or renumbering the enum members in code therefore leaves the encoding
 			// unchanged, but every new member needs a case here and in the matching Read.
@@ -821,7 +821,7 @@ namespace com.quareno.got.protocol
 			CampTaskEnum type = obj.type;
 			// All three fields are always written, zeros included. type must be one of the three
 			// mapped members, or the write throws before cityId and buildingId are emitted.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (type)
 			{
 			case CampTaskEnum.AVA_CITY_TASK_WORLD:
@@ -838,10 +838,10 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			int cityId = obj.cityId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cityId, writer);
 			int buildingId = obj.buildingId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(buildingId, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}

@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol {
       CampTaskEnum __pb__type = instance.type;
       // Field 1 has no default check, so it is always emitted, even for the first member; its key
       // byte is (1 << 3) | 0 = 0x08.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (__pb__type) {
         case CampTaskEnum.logistics: ProtoWriter.WriteInt32((int)1, writer); break;
         case CampTaskEnum.intelligence: ProtoWriter.WriteInt32((int)2, writer); break;
@@ -22,10 +22,10 @@ namespace com.quareno.got.protocol {
       // cityId and buildingId are also written even when zero. A negative int32 is sign-extended
       // and takes ten bytes as a varint.
       int __pb__cityId = instance.cityId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(__pb__cityId, writer);
       int __pb__buildingId = instance.buildingId;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(__pb__buildingId, writer);
       // Unknown fields kept by the reader are written after the known ones, so a read-then-write
       // round trip keeps fields this code does not handle.
@@ -108,26 +108,26 @@ namespace com.quareno.got.protocol {
       ThrowUnexpectedSubtype(typeof(LostPlaceProgress), instance.GetType());
       int __pb__id = instance.id;
       if (__pb__id != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__pb__id, writer);
       }
       // value and endTime are int64; a negative value still costs ten bytes, and zero costs none
       // because it is skipped.
       long __pb__value = instance.value;
       if (__pb__value != default(long)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(__pb__value, writer);
       }
       long __pb__endTime = instance.endTime;
       if (__pb__endTime != default(long)) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(__pb__endTime, writer);
       }
       LostPlaceProgressStatus __pb__status = instance.status;
       // NotStart is never written, so a reader sees no field 4 and leaves status as the target
       // object already holds it; Starting, Complete and Close go out as 2, 3 and 4.
       if (__pb__status != LostPlaceProgressStatus.NotStart) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         switch (__pb__status) {
           case LostPlaceProgressStatus.NotStart: ProtoWriter.WriteInt32((int)1, writer); break;
           case LostPlaceProgressStatus.Starting: ProtoWriter.WriteInt32((int)2, writer); break;
@@ -138,7 +138,7 @@ namespace com.quareno.got.protocol {
       }
       bool __pb__isGot = instance.isGot;
       if (__pb__isGot) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(__pb__isGot, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
@@ -273,7 +273,7 @@ namespace com.quareno.got.protocol {
       // Low is omitted like NotStart, so it reads back as whatever level the object already holds;
       // Middle and Heigh go out as 2 and 3.
       if (__pb__level != LostPlaceMatchLevelEnum.Low) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (__pb__level) {
           case LostPlaceMatchLevelEnum.Low: ProtoWriter.WriteInt32((int)1, writer); break;
           case LostPlaceMatchLevelEnum.Middle: ProtoWriter.WriteInt32((int)2, writer); break;
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol {
       // id is written unconditionally here, unlike in the reply, so a zero id still appears on the
       // wire as the bytes 08 00.
       int __pb__id = instance.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(__pb__id, writer);
       ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -397,7 +397,7 @@ namespace com.quareno.got.protocol {
       int __pb__id = instance.id;
       // A zero id is omitted, so the reply for id 0 carries only extension data.
       if (__pb__id != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__pb__id, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
@@ -439,7 +439,7 @@ namespace com.quareno.got.protocol {
     /// 1 instead of omitting it.
     /// </summary>
     private static void Write(LostPlaceProgressStatus status, ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (status) {
         case LostPlaceProgressStatus.NotStart: ProtoWriter.WriteInt32((int)1, writer); break;
         case LostPlaceProgressStatus.Starting: ProtoWriter.WriteInt32((int)2, writer); break;
@@ -470,7 +470,7 @@ namespace com.quareno.got.protocol {
       // rankEnum is always written; its twenty members map to wire values 1 to 20 in declaration
       // order and anything else throws.
       LostPlaceActivityRankEnum __pb__rankEnum = instance.rankEnum;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (__pb__rankEnum) {
         case LostPlaceActivityRankEnum.LastTimeDecreaseOfExp: ProtoWriter.WriteInt32((int)1, writer); break;
         case LostPlaceActivityRankEnum.ThisTimeIncreaseOfExp: ProtoWriter.WriteInt32((int)2, writer); break;
@@ -497,25 +497,25 @@ namespace com.quareno.got.protocol {
       // Omitted when 0, so a reader cannot tell zero from unset.
       int __pb__smallRanEnum = instance.smallRanEnum;
       if (__pb__smallRanEnum != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__pb__smallRanEnum, writer);
       }
       // Both flags are sent only when true; a false flag adds no bytes.
       bool __pb__isLastRank = instance.isLastRank;
       if (__pb__isLastRank) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(__pb__isLastRank, writer);
       }
       bool __pb__isRealTimeRank = instance.isRealTimeRank;
       if (__pb__isRealTimeRank) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(__pb__isRealTimeRank, writer);
       }
       AllianceWarTypeEnum __pb__warType = instance.warType;
       // AllianceFight maps to wire 0 and is omitted, which matches the protobuf default of 0; the
       // other members go out as 1 to 15.
       if (__pb__warType != AllianceWarTypeEnum.AllianceFight) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         switch (__pb__warType) {
           case AllianceWarTypeEnum.AllianceFight: ProtoWriter.WriteInt32((int)0, writer); break;
           case AllianceWarTypeEnum.GroupWar: ProtoWriter.WriteInt32((int)1, writer); break;

@@ -154,7 +154,7 @@ namespace com.quareno.got.protocol
 				com.quareno.got.protocol.AllianceWarTypeEnum value = instance.warType;
 				// warType is written even when it is AWT_None, so the receiver always sees field
 				// 1, unlike the zero-skipping fields of the shop messages.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				com.quareno.got.protocol.AllianceWarTypeEnum warType = value;
 				switch (warType)
 				{
@@ -327,14 +327,14 @@ namespace com.quareno.got.protocol
 			}
 			{
 				int value = instance.buildingId;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// Written unconditionally as a varint, so small ids are short and negatives are
 				// long: 5 takes one byte, 300 takes two, -1 takes ten.
 				ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				com.quareno.got.protocol.ChatChannel channel = instance.channel;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				com.quareno.got.protocol.ChatChannel current = channel;
 				// Channels go on the wire as 1 to 21 and there is no case for 0. A channel value
 				// that matches none of these members throws instead of writing anything.
@@ -550,12 +550,12 @@ namespace com.quareno.got.protocol
 			}
 			{
 				int value = instance.buildingId;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			{
 				com.quareno.got.protocol.ChatChannel channel = instance.channel;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				com.quareno.got.protocol.ChatChannel current = channel;
 				switch (current)
 				{
@@ -895,7 +895,7 @@ namespace com.quareno.got.protocol
 				// count 0 and no extension data encodes to zero bytes.
 				if (itemId != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
 				}
 			}
@@ -905,7 +905,7 @@ namespace com.quareno.got.protocol
 				// cannot tell 0 from unset.
 				if (count != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 				}
 			}
@@ -980,7 +980,7 @@ namespace com.quareno.got.protocol
 				// value, not as an explicit 0.
 				if (itemId != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
 				}
 			}
@@ -988,7 +988,7 @@ namespace com.quareno.got.protocol
 				int count = instance.count;
 				if (count != 0)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 				}
 			}

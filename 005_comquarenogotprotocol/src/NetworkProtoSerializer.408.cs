@@ -72,12 +72,12 @@ using global::ProtoBuf.Meta;
                 // Field 1 with varint wire type gives tag byte 0x08. A store id of 300 follows as
                 // 0xAC 0x02, three bytes in all. A negative int32 is sign-extended and always
                 // takes ten bytes.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
             int num2 = P_0.targetCityStoreId;
             if(num2 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             com.quareno.got.protocol.LostPlacePackage value = P_0.packAsset;
@@ -166,7 +166,7 @@ using global::ProtoBuf.Meta;
             }
             int num = P_0.transportId;
             if(num != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)P_0, P_1);
@@ -213,10 +213,10 @@ using global::ProtoBuf.Meta;
             long num = P_0.marchId;
             // Unlike the response, marchId and skillId are written even when zero, so this message
             // always carries fields 1 and 2.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
             int num2 = P_0.skillId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)P_0, P_1);
         }
@@ -272,17 +272,17 @@ using global::ProtoBuf.Meta;
             }
             long num = P_0.marchId;
             if(num != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
             }
             int num2 = P_0.skillId;
             if(num2 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             long num3 = P_0.lastUseSkillTime;
             if(num3 != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)P_0, P_1);
@@ -351,7 +351,7 @@ using global::ProtoBuf.Meta;
         private static void Write(com.quareno.got.protocol.LostPlaceWarCamp P_0, ProtoBuf.ProtoWriter P_1){
             // The field header is written before the value is checked, so an unmapped value throws
             // with only the header already in the output.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch(P_0) {
                 case com.quareno.got.protocol.LostPlaceWarCamp.ATTACK_INVADER: {
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
@@ -438,7 +438,7 @@ using global::ProtoBuf.Meta;
             }
             int num = P_0.cityId;
             // cityId is written even when 0, so the request always carries field 1.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)P_0, P_1);
         }
@@ -484,11 +484,11 @@ using global::ProtoBuf.Meta;
             int num = P_0.cityId;
             // cityId is always written. endTime, process, resource and declareStateEndTime follow
             // only when they are nonzero or non-null.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             long num2 = P_0.endTime;
             if(num2 != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
             }
             com.quareno.got.protocol.LostPlaceOccupyProcess value = P_0.process;
@@ -507,7 +507,7 @@ using global::ProtoBuf.Meta;
             }
             long num3 = P_0.declareStateEndTime;
             if(num3 != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)P_0, P_1);
@@ -605,7 +605,7 @@ using global::ProtoBuf.Meta;
                 TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.LostPlaceWarStrategyMapRequest), P_0.GetType());
             }
             com.quareno.got.protocol.StrategyMapLod lod = P_0.lod;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             // Only LOD1 and LOD2 have wire values, 1 and 2. Any other value throws after the field
             // header has been written.
             switch(lod) {
@@ -675,7 +675,7 @@ using global::ProtoBuf.Meta;
                 TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.LostPlaceWarStrategyMapResponse), P_0.GetType());
             }
             com.quareno.got.protocol.StrategyMapLod lod = P_0.lod;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch(lod) {
                 case com.quareno.got.protocol.StrategyMapLod.LOD1: {
                     ProtoBuf.ProtoWriter.WriteInt32(1, P_1);

@@ -187,7 +187,7 @@ namespace com.quareno.got.protocol {
             // The header is written before the type is checked. A type outside 1 to 18, including
             // the default 0, throws with a partial field already in the writer, so type must be
             // set before writing.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (allianceScheduleTypeEnum) {
             case (AllianceScheduleTypeEnum)1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
@@ -250,7 +250,7 @@ namespace com.quareno.got.protocol {
 
             // openTime is always written, even when it is zero, so the reader always sees field 2.
             long num3 = P_0.openTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
             // Extension data goes after the known fields, so unknown fields kept from an earlier
             // read are sent back out.
@@ -368,7 +368,7 @@ namespace com.quareno.got.protocol {
             // Written as a standalone value, the enum carries its own field 1 header. Only codes 1
             // to 4 are accepted, and anything else, including 0, throws after the header is
             // written.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
             case (AllianceScheduleStatusEnum)1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
@@ -413,7 +413,7 @@ namespace com.quareno.got.protocol {
         /// This follows the same rules as the status writer, with codes 1 to 18.
         /// </summary>
         private static void Write(AllianceScheduleTypeEnum P_0, ProtoBuf.ProtoWriter P_1) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
             case (AllianceScheduleTypeEnum)1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
@@ -622,11 +622,11 @@ namespace com.quareno.got.protocol {
             int icon = P_0.icon;
             // icon and score are always written, even when zero. This differs from the secret-base
             // writer, which skips zero scalars.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(icon, P_1);
 
             long score = P_0.score;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(score, P_1);
 
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -709,7 +709,7 @@ namespace com.quareno.got.protocol {
             }
 
             bool isOpen = P_0.isOpen;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             // isOpen is always written, so false is sent explicitly, unlike the other scalars
             // below.
             ProtoBuf.ProtoWriter.WriteBoolean(isOpen, P_1);
@@ -717,20 +717,20 @@ namespace com.quareno.got.protocol {
             long allianceSecretId = P_0.allianceSecretId;
             // A zero value is not sent, so on the wire a zero id looks the same as a missing one.
             if (allianceSecretId != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(allianceSecretId, P_1);
             }
 
             int allianceBattleCount = P_0.allianceBattleCount;
             // The same zero-skipping applies here and to every remaining numeric field.
             if (allianceBattleCount != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(allianceBattleCount, P_1);
             }
 
             int playerBattleCount = P_0.playerBattleCount;
             if (playerBattleCount != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(playerBattleCount, P_1);
             }
 
@@ -759,7 +759,7 @@ namespace com.quareno.got.protocol {
 
             int endlessModeStartLevel = P_0.endlessModeStartLevel;
             if (endlessModeStartLevel != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(endlessModeStartLevel, P_1);
             }
 
@@ -767,19 +767,19 @@ namespace com.quareno.got.protocol {
             // unset.
             long scheduleOpenTime = P_0.scheduleOpenTime;
             if (scheduleOpenTime != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(scheduleOpenTime, P_1);
             }
 
             long allotEndTime = P_0.allotEndTime;
             if (allotEndTime != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(allotEndTime, P_1);
             }
 
             long showEndTime = P_0.showEndTime;
             if (showEndTime != 0L) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(showEndTime, P_1);
             }
 

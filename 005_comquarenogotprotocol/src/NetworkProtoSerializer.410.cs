@@ -25,7 +25,7 @@ namespace com.quareno.got.protocol
                 {
                     // The header is (field << 3) | wire type. Field 1 as a varint gives the single
                     // byte 0x08.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     // A negative int32 goes out sign-extended as a ten-byte varint. Small positive
                     // ids stay compact, but -1 costs ten bytes.
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -68,7 +68,7 @@ namespace com.quareno.got.protocol
                 int value = obj.free;
                 if (((uint)(value)) != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -76,7 +76,7 @@ namespace com.quareno.got.protocol
                 int value = obj.freeCd;
                 if (((uint)(value)) != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -84,7 +84,7 @@ namespace com.quareno.got.protocol
                 int value = obj.score;
                 if (((uint)(value)) != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -126,7 +126,7 @@ namespace com.quareno.got.protocol
             {
                 foreach (var item in obj.itemId)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
@@ -160,7 +160,7 @@ namespace com.quareno.got.protocol
                 {
                     // Wire numbers are not sequential. 1001 to 1012 fit in a two-byte varint,
                     // while 101130 and 101131 need three bytes.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                     switch (value)
                     {
                         case PayActivityTemplate.ACTIVITY_TEMP_SPRING0: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -353,7 +353,7 @@ namespace com.quareno.got.protocol
                             if (source.WireType == global::ProtoBuf.WireType.String)
                             {
                                 var subItem = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) list.Add(source.ReadInt32());
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list.Add(source.ReadInt32());
                                 global::ProtoBuf.ProtoReader.EndSubItem(subItem, source);
                             }
                             else
@@ -475,7 +475,7 @@ namespace com.quareno.got.protocol
                 int value = obj.num;
                 if (((uint)(value)) != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -538,7 +538,7 @@ namespace com.quareno.got.protocol
                 int value = obj.value;
                 if (((uint)(value)) != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -596,12 +596,12 @@ namespace com.quareno.got.protocol
                 int value = obj.activityId;
                 // A zero activityId still costs two bytes, 0x08 0x00. A zero value in field 2 is
                 // written as 0x10 0x00.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
             {
                 int value = obj.value;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -647,7 +647,7 @@ namespace com.quareno.got.protocol
                 int value = obj.activityId;
                 if (((uint)(value)) != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -655,7 +655,7 @@ namespace com.quareno.got.protocol
                 int value = obj.value;
                 if (((uint)(value)) != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }

@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
     /// types in each Write must match the cases in its Read. A changed number lands in extension
     /// data, and a changed wire type no longer parses as the expected value.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads a MakeAWishConfig, merging into P_0 when one is given. The object is created only

@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
             // The header is written before the value is checked. An unmapped enum value throws
             // with the field header already in the output. Wire numbers start at 1, so
             // MapEmojiHelp encodes as 08 02 and no member is sent as 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case MapEmojiType.MapEmojiAttack:
@@ -68,10 +68,10 @@ namespace com.quareno.got.protocol
             int num = obj.targetGrid;
             // Numeric fields are always written, zero included, so every field is present on the
             // wire. A negative Int32 or Int64 is sign-extended and takes 10 bytes as a varint.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             long num2 = obj.worldId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
             ActionType actionType = obj.actionType;
             if (actionType != null)
@@ -85,13 +85,13 @@ namespace com.quareno.got.protocol
                 ProtoWriter.EndSubItem(subItemToken, writer);
             }
             int num3 = obj.source;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             long num4 = obj.beginTime;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num4, writer);
             long num5 = obj.endTime;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num5, writer);
             // Unknown fields captured by the reader's default case are written back last. A
             // message that is read and then rewritten therefore keeps fields this class does not
@@ -240,10 +240,10 @@ namespace com.quareno.got.protocol
             }
             // Both fields are always written, so a zero cost time still goes out as 08 00.
             int num = obj.costTime;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.speedup;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -310,7 +310,7 @@ namespace com.quareno.got.protocol
             }
             // The march id is always sent, even when it is 0.
             long num = obj.marchid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -440,7 +440,7 @@ namespace com.quareno.got.protocol
                 // nothing at all, so on the wire an empty list and null cannot be told apart.
                 foreach (int num in leaderIDs)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -509,7 +509,7 @@ namespace com.quareno.got.protocol
                         if (reader.WireType == WireType.String)
                         {
                             subItemToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 leaderIDs.Add(reader.ReadInt32());
                             }
@@ -603,7 +603,7 @@ namespace com.quareno.got.protocol
         {
             // As with MapEmojiType, the header goes out before the value is checked. MQ_START
             // encodes as 08 01 and MQ_END as 08 02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case MarchQueueStatus.MQ_START:
@@ -645,16 +645,16 @@ namespace com.quareno.got.protocol
             // Marchtype, Source and Target are always written, as fields 1 to 3, each as a plain
             // varint.
             int num = obj.Marchtype;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.Source;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             int num3 = obj.Target;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             AllianceWarTypeEnum warType = obj.warType;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             // Each member must map to the same number the reader below maps back from, so both
             // tables have to change together. WAR_TYPE_NONE is sent explicitly as 0 rather than
             // omitted. With field header (4 << 3) | 0 = 0x20, it encodes as 20 00.
@@ -862,13 +862,13 @@ namespace com.quareno.got.protocol
             // MarchCostAndSpeedInfo. Its reader would therefore parse these bytes and keep field 3
             // as extension data.
             int num = obj.Costtime;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.Speedup;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             AllianceWarTypeEnum warType = obj.warType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // This is the same 0..15 table as in MarchTimeRequest, but here war type is field 3,
             // with header byte 0x18. For example, WAR_TYPE_MOUND encodes as 18 05.
             switch (warType)

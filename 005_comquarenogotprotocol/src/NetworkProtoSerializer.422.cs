@@ -73,7 +73,7 @@ namespace com.quareno.got.protocol {
     /// field 1's header is already in dest.
     /// </summary>
     static void Write(MarriageStageEnum enumValue, ProtoWriter dest) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (enumValue) {
         case MarriageStageEnum.MARRIAGE_STAGE_DEFAULT: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_DEFAULT, dest); break;
         case MarriageStageEnum.MARRIAGE_STAGE_01: ProtoWriter.WriteInt32((int)MarriageStageEnum.MARRIAGE_STAGE_01, dest); break;
@@ -105,7 +105,7 @@ namespace com.quareno.got.protocol {
       if (obj.GetType() != typeof(MarriageUseSkillRequest)) { ThrowUnexpectedSubtype(typeof(MarriageUseSkillRequest), obj.GetType()); }
       // skillId is always written, including 0, so a zero value still takes space on the wire.
       int num = obj.skillId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -169,7 +169,7 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.HorseType itemof_type = obj.type;
       // The type is always written, and anything other than the two named HorseType members
       // throws.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (itemof_type) {
         case HorseType.HorseQueryType: ProtoWriter.WriteInt32((int)HorseType.HorseQueryType, dest); break;
         case HorseType.HorseMatchType: ProtoWriter.WriteInt32((int)HorseType.HorseMatchType, dest); break;
@@ -228,10 +228,10 @@ namespace com.quareno.got.protocol {
       if (obj.GetType() != typeof(MaterialCompoundRequest)) { ThrowUnexpectedSubtype(typeof(MaterialCompoundRequest), obj.GetType()); }
       // Both fields are written unconditionally, so zeros are encoded as well.
       int num = obj.materialId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       int num2 = obj.type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -279,10 +279,10 @@ namespace com.quareno.got.protocol {
     static void Write(MaterialResolveRequest obj, ProtoWriter dest) {
       if (obj.GetType() != typeof(MaterialResolveRequest)) { ThrowUnexpectedSubtype(typeof(MaterialResolveRequest), obj.GetType()); }
       int num = obj.materialId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       int num2 = obj.type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -331,7 +331,7 @@ namespace com.quareno.got.protocol {
       if (obj.GetType() != typeof(MatureAwardRequest)) { ThrowUnexpectedSubtype(typeof(MatureAwardRequest), obj.GetType()); }
       global::com.quareno.got.protocol.TaskTypeEnum itemof_taskType = obj.taskType;
       // Unlike MatureAwardTasks, this writes the task type even when it is TaskTypeNone.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (itemof_taskType) {
         case TaskTypeEnum.TaskTypeNone: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeNone, dest); break;
         case TaskTypeEnum.TaskTypeHun: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeHun, dest); break;
@@ -342,7 +342,7 @@ namespace com.quareno.got.protocol {
       }
       // subId is written unconditionally, including 0.
       int num = obj.subId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
@@ -430,7 +430,7 @@ namespace com.quareno.got.protocol {
       // TaskTypeNone.
       if (itemof_taskType != TaskTypeEnum.TaskTypeNone)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (itemof_taskType) {
           // This case is never taken, because TaskTypeNone is excluded by the test above.
           case TaskTypeEnum.TaskTypeNone: ProtoWriter.WriteInt32((int)TaskTypeEnum.TaskTypeNone, dest); break;
@@ -444,7 +444,7 @@ namespace com.quareno.got.protocol {
       scg::List<int> list_ofsubId = obj.subId;
       // Values are written unpacked, with one header per int. A null list and an empty list both
       // write nothing.
-      if (list_ofsubId != null) { foreach (int subItem in (scg::IEnumerable<int>)list_ofsubId) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(subItem, dest); } }
+      if (list_ofsubId != null) { foreach (int subItem in (scg::IEnumerable<int>)list_ofsubId) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(subItem, dest); } }
       ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
     static MatureAwardTasks Read(MatureAwardTasks obj, ProtoReader source) {
@@ -486,7 +486,7 @@ namespace com.quareno.got.protocol {
               SubItemToken token_subId = ProtoReader.StartSubItem(source);
               // Varints are read until the block's length is used up, so an empty block adds no
               // values.
-              while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+              while (ProtoReader.HasSubValue(WireType.Variant, source)) {
               list_subId.Add(source.ReadInt32()); }
               ProtoReader.EndSubItem(token_subId, source);
             }

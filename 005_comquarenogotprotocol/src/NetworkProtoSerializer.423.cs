@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (MatureTaskInfo), ((object) P_0).GetType());
       // Unlike the later fields, taskType and subId are always written, even when zero.
       TaskTypeEnum k = P_0.taskType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       TaskTypeEnum f = k;
       // The wire numbers 1..5 are fixed by the message contract, not by the C# enum values.
       // Reordering the enum is harmless, but changing a number here breaks peers. An unlisted
@@ -37,12 +37,12 @@ namespace com.quareno.got.protocol
           break;
       }
       int l = P_0.subId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt32(l, P_1);
       int g = P_0.complAmount;
       if (g != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(g, P_1);
       }
       TaskStatusEnum h = P_0.taskStatus;
@@ -52,7 +52,7 @@ namespace com.quareno.got.protocol
       // value is ACCEPTED.
       if (h != TaskStatusEnum.TASK_STATUS_ACCEPTED)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         TaskStatusEnum j = h;
         switch (j)
         {
@@ -76,7 +76,7 @@ namespace com.quareno.got.protocol
       i = P_0.awardTime;
       if (i != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(i, P_1);
       }
       // Unknown fields captured on read are appended after the known ones, so a message passed
@@ -220,7 +220,7 @@ namespace com.quareno.got.protocol
       // marchId, beginTime and endTime are always written, even when 0. A value of 0 therefore
       // reaches the reader as an explicit field.
       long o = P_0.marchId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(o, P_1);
       PlayerBrief f = P_0.attack;
       PlayerBrief g;
@@ -247,17 +247,17 @@ namespace com.quareno.got.protocol
         ProtoBuf.ProtoWriter.EndSubItem(l, P_1);
       }
       long p = P_0.beginTime;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(p, P_1);
       long q = P_0.endTime;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(q, P_1);
       h = P_0.State;
       // State is omitted when READY. This has the same consequence as taskStatus: the reader keeps
       // its existing State unless that value is READY.
       if (h != AssemblyStatus.READY)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
         AssemblyStatus m = h;
         switch (m)
         {
@@ -283,7 +283,7 @@ namespace com.quareno.got.protocol
       // message.
       if (i)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(i, P_1);
       }
       j = P_0.email;
@@ -456,7 +456,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(MemberFlag P_0, ProtoBuf.ProtoWriter P_1)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
         case MemberFlag.B:
@@ -503,7 +503,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(MemberGrade P_0, ProtoBuf.ProtoWriter P_1)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       switch (P_0)
       {
         case MemberGrade.LEADER:
@@ -562,7 +562,7 @@ namespace com.quareno.got.protocol
       // playerId is always written, so a request with playerId 0 still carries one field: bytes
       // 0x08 0x00.
       long f = P_0.playerId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(f, P_1);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
     }
@@ -608,7 +608,7 @@ namespace com.quareno.got.protocol
       if (((object) P_0).GetType() != typeof (MemberManagementResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (MemberManagementResponse), ((object) P_0).GetType());
       long h = P_0.playerId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(h, P_1);
       string f = P_0.playerName;
       // Both null and empty names are left out. An empty name therefore reaches the reader as "no
@@ -622,7 +622,7 @@ namespace com.quareno.got.protocol
       bool g = P_0.isR5;
       if (g)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(g, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
@@ -696,7 +696,7 @@ namespace com.quareno.got.protocol
       if (((object) P_0).GetType() != typeof (MemberPositionRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (MemberPositionRequest), ((object) P_0).GetType());
       long f = P_0.playerId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(f, P_1);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
     }
@@ -743,17 +743,17 @@ namespace com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (MemberPositionResponse), ((object) P_0).GetType());
       // worldId and position are always sent, even when 0. playerId is sent only when non-zero.
       long g = P_0.worldId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(g, P_1);
       int h = P_0.position;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       // A negative int written as a varint is sign-extended to 64 bits. For example, position -1
       // takes 10 bytes, while 300 takes 2 bytes (0xAC 0x02).
       ProtoBuf.ProtoWriter.WriteInt32(h, P_1);
       long f = P_0.playerId;
       if (f != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(f, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
@@ -825,7 +825,7 @@ namespace com.quareno.got.protocol
       long f = P_0.playerId;
       if (f != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(f, P_1);
       }
       string g = P_0.playerName;
@@ -839,13 +839,13 @@ namespace com.quareno.got.protocol
       // magnitude adds another byte.
       if (h != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(h, P_1);
       }
       bool i = P_0.isSelf;
       if (i)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(i, P_1);
       }
       string j = P_0.icon;
@@ -860,7 +860,7 @@ namespace com.quareno.got.protocol
       // iconBox 0 is omitted. A reader reusing an instance keeps the iconBox it already had.
       if (k != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(k, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);

@@ -20,13 +20,13 @@ namespace com.quareno.got.protocol
             int num1 = P_0.chapterId;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.processScore;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             DisplayAssetPackage displayAssetPackage = P_0.reward;
@@ -55,7 +55,7 @@ namespace com.quareno.got.protocol
             // GalleryChapterTypeReward.
             if (galleryChapterType != GalleryChapterType.GalleryChapterTypeReward)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
                 // The wire numbers are Reward → 1 and Scene → 2, and the reader's case 5 holds the
                 // inverse map. The two switches must change together. Any other value throws, but
                 // the field-5 header has already been written by then, so the writer holds a
@@ -76,13 +76,13 @@ namespace com.quareno.got.protocol
             int num3 = P_0.name;
             if (num3 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
             int num4 = P_0.desc;
             if (num4 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
             }
             // Unknown fields captured when this object was read are appended after the known ones,
@@ -256,10 +256,10 @@ namespace com.quareno.got.protocol
             // on the wire. For example, id = 0 costs two bytes: the header 0x08 (field 1 shifted
             // left three bits, wire type 0) and the value byte 0x00. The response writer further
             // down omits zeros instead.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             int num2 = P_0.chapterId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             string str = P_0.content;
             if (str != null && !(str == ""))
@@ -348,13 +348,13 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.chapterId;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
@@ -426,7 +426,7 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             List<MemoryGalleryDonateData> galleryDonateDataList = P_0.donateData;
@@ -477,7 +477,7 @@ namespace com.quareno.got.protocol
             // reader given no field 7 leaves template as the object was constructed.
             if (payActivityTemplate != PayActivityTemplate.NONE_TEMPLATE)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
                 // PayActivityTemplate wire numbers are fixed here and mirrored in the reader's
                 // case 7, so both switches must change together. They are not in member order:
                 // RankReward (101130) and PaySuperCard (101131) sit between BOX (1009) and
@@ -540,7 +540,7 @@ namespace com.quareno.got.protocol
             int num2 = P_0.donateTimes;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
@@ -777,7 +777,7 @@ namespace com.quareno.got.protocol
             int num = P_0.score;
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
             DisplayAssetPackage displayAssetPackage = P_0.reward;
@@ -864,10 +864,10 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             // As in the chapter reward request, id and num are always written, even when zero. The
             // receiver therefore sees both fields present rather than absent.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             int num2 = P_0.num;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
         }
@@ -937,19 +937,19 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.score;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             long num3 = P_0.processScore;
             if (num3 != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                 // processScore is a long here and goes out through WriteInt64, while
                 // MemoryGalleryChapterConfig carries processScore as an int written with
                 // WriteInt32. Whatever reads field 3 of this response must decode it as 64-bit. A
@@ -960,7 +960,7 @@ namespace com.quareno.got.protocol
             int num4 = P_0.chapterId;
             if (num4 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);

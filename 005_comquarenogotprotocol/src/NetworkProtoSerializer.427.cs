@@ -163,7 +163,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         TypeModel.ThrowUnexpectedSubtype(typeof(MiracleGarrisonRequest), instance.GetType());
         // targetGrid is written even when it is 0, so the receiver always sees field 1.
         int VtargetGrid = (int)instance.targetGrid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VtargetGrid, dest);
         // Extension data goes last, after the known fields in ascending field order.
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -234,10 +234,10 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         // The layout matches MiracleReturnMyselfRequest: grid in field 1 and march id in field 2,
         // both always written. The two messages differ only by type.
         int VtargetGrid = (int)instance.targetGrid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VtargetGrid, dest);
         long VmarchId = (long)instance.marchId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(VmarchId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -271,7 +271,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         TypeModel.ThrowUnexpectedSubtype(typeof(MiracleOwnerReturnResponse), instance.GetType());
         // The response carries only the march id, in field 1, written even when 0.
         long VmarchId = (long)instance.marchId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(VmarchId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -296,7 +296,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.GetType()!=typeof(MiracleReinforceRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof(MiracleReinforceRequest), instance.GetType());
         int VtargetGrid = (int)instance.targetGrid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VtargetGrid, dest);
         AllianceWarTypeEnum VwarType = (AllianceWarTypeEnum)instance.warType;
         // The war type is left off the wire only when its numeric C# value is 0. Every other field
@@ -304,7 +304,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         // number, so the wire value need not equal the member's C# value.
         if(VwarType != (AllianceWarTypeEnum)0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(VwarType)
             {
                 case AllianceWarTypeEnum.SECESS:
@@ -459,16 +459,16 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         // curNum is an int32 while limit is an int64. The reader below uses ReadInt64 for field 2,
         // so limits above int.MaxValue round-trip.
         int VcurNum = (int)instance.curNum;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VcurNum, dest);
         long Vlimit = (long)instance.limit;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(Vlimit, dest);
         AllianceWarTypeEnum VwarType = (AllianceWarTypeEnum)instance.warType;
         // Skipped when numeric 0, exactly as in MiracleReinforceRequest.
         if(VwarType != (AllianceWarTypeEnum)0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch(VwarType)
             {
                 case AllianceWarTypeEnum.SECESS:
@@ -623,10 +623,10 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         // The wire layout is identical to MiracleOwnerReturnRequest. Only the message type
         // distinguishes the two recalls.
         int VtargetGrid = (int)instance.targetGrid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(VtargetGrid, dest);
         long VmarchId = (long)instance.marchId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(VmarchId, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol {
 			if (obj.GetType() != typeof (MiracleReturnMyselfResponse))  TypeModel.ThrowUnexpectedSubtype(typeof (MiracleReturnMyselfResponse), obj.GetType());
 			
 			long marchId = obj.marchId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(marchId, writer);
 			// Fields not recognised on read were kept as extension data. Appending them after the
 			// known fields lets a message round-trip without losing them.
@@ -56,13 +56,13 @@ namespace com.quareno.got.protocol {
 			Int32 miracleId = obj.MiracleID;
 			// For field 1 as a varint the header is one byte, (1 << 3) | 0 = 0x08. For field 5 as
 			// a string it is (5 << 3) | 2 = 0x2A.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(miracleId, writer);
 			bool peace = obj.peace;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(peace, writer);
 			long refreshTime = obj.refreshTime;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(refreshTime, writer);
 			// optional
 			{
@@ -71,7 +71,7 @@ namespace com.quareno.got.protocol {
 				// old value when 0 was meant.
 				long allianceId = obj.allianceId;
 				if (allianceId != default(long)) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
 				}
 				String allianceName = obj.allianceName;
@@ -87,12 +87,12 @@ namespace com.quareno.got.protocol {
 				}
 				Int32 campId = obj.campId;
 				if (campId != default(Int32)) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(campId, writer);
 				}
 				Int32 occupyCampId = obj.occupyCampId;
 				if (occupyCampId != default(Int32)) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(occupyCampId, writer);
 				}
 			}
@@ -229,7 +229,7 @@ namespace com.quareno.got.protocol {
 		/// any other value, including one cast from an out-of-range integer, throws.
 		/// </summary>
 		private static void Write(MobilizationTaskRange value, ProtoBuf.ProtoWriter writer) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value) {
 			case MobilizationTaskRange.family:
 				ProtoBuf.ProtoWriter.WriteInt32((Int32) MobilizationTaskRange.family, writer);
@@ -277,19 +277,19 @@ namespace com.quareno.got.protocol {
 			}
 			long allianceId = obj.allianceId;
 			if (allianceId != default(long)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
 			}
 			// A negative Int32 is written as a sign-extended varint, so a rankChange of -1 takes
 			// 10 bytes while 3 takes one.
 			Int32 rankChange = obj.rankChange;
 			if (rankChange != default(Int32)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(rankChange, writer);
 			}
 			Int32 leagueIcon = obj.leagueIcon;
 			if (leagueIcon != default(Int32)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(leagueIcon, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
@@ -366,7 +366,7 @@ namespace com.quareno.got.protocol {
 			if (obj.GetType() != typeof (MoblizationAllianceRankResponse))  TypeModel.ThrowUnexpectedSubtype(typeof (MoblizationAllianceRankResponse), obj.GetType());
 			
 			Int32 myAllianceRank = obj.myAllianceRank;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(myAllianceRank, writer);
 			List<MoblizationAllianceRankInfo> rankInfo = obj.rankInfo;
 			if (rankInfo != null) {
@@ -444,7 +444,7 @@ namespace com.quareno.got.protocol {
 			
 			// status is written even when 0, unlike the optional fields elsewhere.
 			Int32 status = obj.status;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(status, writer);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
 		}
@@ -488,16 +488,16 @@ namespace com.quareno.got.protocol {
 			// All four fields are always written, zeros included, so a receiver never falls back
 			// to its own default for them.
 			Int32 giftNum = obj.giftNum;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(giftNum, writer);
 			Int32 oldLeagueId = obj.oldLeagueId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(oldLeagueId, writer);
 			Int32 leagueChange = obj.leagueChange;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(leagueChange, writer);
 			Int32 rewardStatus = obj.rewardStatus;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(rewardStatus, writer);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
 		}
@@ -554,12 +554,12 @@ namespace com.quareno.got.protocol {
 			// field as it was.
 			Int32 finishNum = obj.finishNum;
 			if (finishNum != default(Int32)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(finishNum, writer);
 			}
 			Int32 receiveNum = obj.receiveNum;
 			if (receiveNum != default(Int32)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(receiveNum, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);

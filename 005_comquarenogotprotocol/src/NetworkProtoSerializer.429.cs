@@ -116,7 +116,7 @@ namespace com.quareno.got.protocol {
       // myRank is written even when zero, so field 1 is always present. For example, 3 is sent as
       // 0x08 0x03. As a varint int32, a negative value takes ten bytes.
       int num1 = instance.myRank;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
       List<MoblizationPlayerRankInfo> rankInfo = instance.rankInfo;
       // A null list and an empty list both write nothing for field 2, so a reader cannot tell them
@@ -203,7 +203,7 @@ namespace com.quareno.got.protocol {
       // written only when non-null. Field numbers 3 and 4 are not handled by this type, so Read
       // stores them as extension data.
       int num = instance.rank;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       string str = instance.name;
       if (str != null) {
@@ -211,7 +211,7 @@ namespace com.quareno.got.protocol {
         ProtoWriter.WriteString(str, dest);
       }
       int integral = instance.integral;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(integral, dest);
       ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -368,7 +368,7 @@ namespace com.quareno.got.protocol {
     /// their underlying values. For example, C01_Has_been_lassoed is sent as 0x08 0x01.
     /// </summary>
     private static void Write(MoblizationRewardStatus value, ProtoWriter dest) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value) {
         case MoblizationRewardStatus.C00_Available_reward:
           ProtoWriter.WriteInt32(0, dest);
@@ -413,13 +413,13 @@ namespace com.quareno.got.protocol {
       // index, status and taskId are written even when zero. status is a plain int here, so it is
       // not checked against MoblizationTaskStatus.
       int index = instance.index;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(index, dest);
       int status = instance.status;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(status, dest);
       int taskId = instance.taskId;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(taskId, dest);
       // curNum, time and startParam are omitted when zero. Read leaves an omitted member
       // untouched, so a zero reads back only when the target already holds zero. For example,
@@ -427,17 +427,17 @@ namespace com.quareno.got.protocol {
       // field 5 at all.
       long curNum = instance.curNum;
       if (curNum != 0L) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(curNum, dest);
       }
       long time = instance.time;
       if (time != 0L) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt64(time, dest);
       }
       long startParam = instance.startParam;
       if (startParam != 0L) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt64(startParam, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
@@ -529,7 +529,7 @@ namespace com.quareno.got.protocol {
     /// same mapping.
     /// </summary>
     private static void Write(MoblizationTaskStatus value, ProtoWriter dest) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value) {
         case MoblizationTaskStatus.C01_Not_up_to_standard:
           ProtoWriter.WriteInt32(0, dest);
@@ -575,13 +575,13 @@ namespace com.quareno.got.protocol {
       // All three fields are always written, so a zero powerLimit and a false isPrivate are
       // explicit on the wire. powerLimit is a varint int64, and languageId a varint int32.
       long powerLimit = instance.powerLimit;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(powerLimit, dest);
       int languageId = instance.languageId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(languageId, dest);
       bool isPrivate = instance.isPrivate;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(isPrivate, dest);
       ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -649,7 +649,7 @@ namespace com.quareno.got.protocol {
       // result unchanged.
       bool flag = instance.result;
       if (flag) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(flag, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
@@ -695,7 +695,7 @@ namespace com.quareno.got.protocol {
       // A dragonId of 0 is omitted. For example, 5 is sent as 0x08 0x05.
       int dragonId = instance.dragonId;
       if (dragonId != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(dragonId, dest);
       }
       // Each DragonDiscolorSetInfo is its own length-delimited field 2. A null or empty list
@@ -781,7 +781,7 @@ namespace com.quareno.got.protocol {
       // omitted when 0, and setInfo becomes one field 2 per entry.
       int dragonId = instance.dragonId;
       if (dragonId != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(dragonId, dest);
       }
       List<DragonDiscolorSetInfo> setInfo = instance.setInfo;

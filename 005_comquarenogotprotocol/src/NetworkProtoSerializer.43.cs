@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol {
     /// instead of being sent.
     /// </summary>
     private static void Write(AllianceStatusFlag value, ProtoBuf.ProtoWriter writer) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
         case global::com.quareno.got.protocol.AllianceStatusFlag.StartUp:
           ProtoBuf.ProtoWriter.WriteInt32((int)AllianceStatusFlag.StartUp, writer);
@@ -86,10 +86,10 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceTradeInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceTradeInfo), value.GetType());
       int tradeId = value.tradeId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tradeId, writer);
       long playerId = value.playerId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
       WorldMarchResource sellRes;
       // A null sub-message is left out entirely, and the reader then keeps whatever sellRes the
@@ -118,7 +118,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.ProtoWriter.EndSubItem(rateToken, writer);
       }
       long expireTime = value.expireTime;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(expireTime, writer);
       // Emitted last. It replays fields the reader did not recognise and stored on the object, so
       // a message passed through keeps data from a peer that knows more fields.
@@ -237,7 +237,7 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceTransportLogVisibilityRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceTransportLogVisibilityRequest), value.GetType());
       bool onlyOfficer = value.onlyOfficer;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(onlyOfficer, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -272,7 +272,7 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceTransportLogVisibilityResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceTransportLogVisibilityResponse), value.GetType());
       bool onlyOfficer = value.onlyOfficer;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(onlyOfficer, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -354,7 +354,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.ProtoWriter.EndSubItem(totalToken, writer);
       }
       bool onlyOfficer = value.onlyOfficer;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(onlyOfficer, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -438,7 +438,7 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceUpdateGroupRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceUpdateGroupRequest), value.GetType());
       int groupId = value.groupId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(groupId, writer);
       string name = value.name;
       if (name != null) {
@@ -451,7 +451,7 @@ namespace com.quareno.got.protocol {
         ProtoBuf.ProtoWriter.WriteString(declaration, writer);
       }
       int icon = value.icon;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -548,7 +548,7 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceVoteDetailRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceVoteDetailRequest), value.GetType());
       int voteId = value.voteId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(voteId, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
     }
@@ -636,21 +636,21 @@ namespace com.quareno.got.protocol {
       if (value.GetType() != typeof(AllianceVoteInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceVoteInfo), value.GetType());
       int voteId = value.voteId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(voteId, writer);
       long creatorId = value.creatorId;
       if (creatorId != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(creatorId, writer);
       }
       long createTime = value.createTime;
       if (createTime != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(createTime, writer);
       }
       int duration = value.duration;
       if (duration != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(duration, writer);
       }
       VoteStatusEnum voteStatus = value.voteStatus;
@@ -658,7 +658,7 @@ namespace com.quareno.got.protocol {
       // the switch, and an undefined value throws after the field-5 header has already been
       // written.
       if (voteStatus != VoteStatusEnum.START) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         switch (voteStatus) {
           case global::com.quareno.got.protocol.VoteStatusEnum.START:
             ProtoBuf.ProtoWriter.WriteInt32((int)VoteStatusEnum.START, writer);
@@ -676,7 +676,7 @@ namespace com.quareno.got.protocol {
       }
       bool isMultiChoice = value.isMultiChoice;
       if (isMultiChoice) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isMultiChoice, writer);
       }
       string title = value.title;
@@ -687,7 +687,7 @@ namespace com.quareno.got.protocol {
       }
       int joinNum = value.joinNum;
       if (joinNum != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(joinNum, writer);
       }
       // Options go out as repeated field 9 in list order, each framed as a length-delimited
@@ -706,12 +706,12 @@ namespace com.quareno.got.protocol {
       if (isTop) {
         // The field 10 key is (10<<3)|0 = 80, still a single byte. Keys stay one byte up to field
         // 15.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isTop, writer);
       }
       int msgId = value.msgId;
       if (msgId != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(msgId, writer);
       }
       string creatorName = value.creatorName;

@@ -98,7 +98,7 @@ namespace com.quareno.got.protocol
 			EquipSlotRefinePlanId value = instance.planId;
 			// Field 1 is always written, with no default-value skip. Members map to wire values 1
 			// through 8.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 				case EquipSlotRefinePlanId.EquipSlotRefinePlanIdOnce:
@@ -236,7 +236,7 @@ namespace com.quareno.got.protocol
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ModifyEquipSlotRefinePlanResponse), instance.GetType());
 			}
 			EquipSlotRefinePlanId value = instance.planId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 				case EquipSlotRefinePlanId.EquipSlotRefinePlanIdOnce:
@@ -376,15 +376,15 @@ namespace com.quareno.got.protocol
 			// applyGroup, powerLimit, languageId and isPrivate are always written, even when zero
 			// or false. A reader therefore always overwrites them.
 			int applyGroup = instance.applyGroup;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(applyGroup, dest);
 			// powerLimit goes on the wire as a 64-bit varint, and Read uses ReadInt64 to match.
 			// Reading it as Int32 would not round-trip large values.
 			long powerLimit = instance.powerLimit;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(powerLimit, dest);
 			int languageId = instance.languageId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(languageId, dest);
 			string name = instance.name;
 			if (name != null)
@@ -393,7 +393,7 @@ namespace com.quareno.got.protocol
 				ProtoBuf.ProtoWriter.WriteString(name, dest);
 			}
 			bool isPrivate = instance.isPrivate;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(isPrivate, dest);
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -496,7 +496,7 @@ namespace com.quareno.got.protocol
 			bool result = instance.result;
 			if (result)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -546,7 +546,7 @@ namespace com.quareno.got.protocol
 			int value = instance.applyState;
 			if (value != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			AllianceWarTypeEnum warType = instance.warType;
@@ -556,7 +556,7 @@ namespace com.quareno.got.protocol
 			// already had.
 			if (warType != AllianceWarTypeEnum.AllianceWarTypeSign)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				switch (warType)
 				{
 					case AllianceWarTypeEnum.AllianceWarTypeSign:
@@ -726,14 +726,14 @@ namespace com.quareno.got.protocol
 			int value = instance.applyState;
 			if (value != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 			// curApplyState follows the same zero-skip rule as applyState.
 			int value2 = instance.curApplyState;
 			if (value2 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
 			}
 			AllianceWarTypeEnum warType = instance.warType;
@@ -741,7 +741,7 @@ namespace com.quareno.got.protocol
 			// any member outside the listed 16 throws.
 			if (warType != AllianceWarTypeEnum.AllianceWarTypeSign)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				switch (warType)
 				{
 					case AllianceWarTypeEnum.AllianceWarTypeSign:

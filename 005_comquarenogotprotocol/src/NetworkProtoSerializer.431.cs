@@ -206,7 +206,7 @@ namespace com.quareno.got.protocol
 			bool flag2 = num != 0;
 			if (flag2)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 			// pid is sent as a 64-bit varint and skipped when 0, so a pid of 0 is
@@ -215,7 +215,7 @@ namespace com.quareno.got.protocol
 			bool flag3 = num2 != 0L;
 			if (flag3)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(num2, writer);
 			}
 			AllianceWarTypeEnum warType = instance.warType;
@@ -225,7 +225,7 @@ namespace com.quareno.got.protocol
 			bool flag4 = warType != AllianceWarTypeEnum.WAR_GLORY;
 			if (flag4)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				AllianceWarTypeEnum warType2 = warType;
 				// The switch maps each member by name to a fixed wire number, so wire numbers do
 				// not depend on the enum's numeric values. For example, WAR_CVC is sent as 6 under
@@ -529,21 +529,21 @@ namespace com.quareno.got.protocol
 			bool flag2 = num != 0;
 			if (flag2)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 			long num2 = instance.pid;
 			bool flag3 = num2 != 0L;
 			if (flag3)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(num2, writer);
 			}
 			AllianceWarTypeEnum warType = instance.warType;
 			bool flag4 = warType != AllianceWarTypeEnum.WAR_GLORY;
 			if (flag4)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				AllianceWarTypeEnum warType2 = warType;
 				switch (warType2)
 				{
@@ -654,7 +654,7 @@ namespace com.quareno.got.protocol
 			bool flag5 = num3 != 0L;
 			if (flag5)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(num3, writer);
 			}
 			ProtoWriter.AppendExtensionData(instance, writer);
@@ -981,7 +981,7 @@ namespace com.quareno.got.protocol
 			// Unlike the other messages here, status is written even at its zero value
 			// PW_STATUS_NO_SETTING. Field 1 is therefore always on the wire, and its header byte
 			// is (1 << 3) | 0 = 0x08.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			SecondaryPasswordStatus secondaryPasswordStatus = status;
 			switch (secondaryPasswordStatus)
 			{
@@ -1095,7 +1095,7 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(ModuleTimesItem), instance.GetType());
 			}
 			ModuleTimesType type = instance.type;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ModuleTimesType moduleTimesType = type;
 			// BATTLE_FIELD is the only member this writer accepts, and it goes out as wire value
 			// 5. Any other member throws, even after the field header has been written, so a new
@@ -1113,21 +1113,21 @@ namespace com.quareno.got.protocol
 			bool flag3 = leftTimes != 0;
 			if (flag3)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(leftTimes, writer);
 			}
 			int buyTimes = instance.buyTimes;
 			bool flag4 = buyTimes != 0;
 			if (flag4)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(buyTimes, writer);
 			}
 			int baseMaxTimes = instance.baseMaxTimes;
 			bool flag5 = baseMaxTimes != 0;
 			if (flag5)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(baseMaxTimes, writer);
 			}
 			ProtoWriter.AppendExtensionData(instance, writer);

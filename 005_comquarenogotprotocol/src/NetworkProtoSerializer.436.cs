@@ -88,7 +88,7 @@ namespace com.quareno.got.protocol
             // Field 1 is written unconditionally, unlike the response, so activityId 0 still
             // produces the bytes 0x08 0x00. A negative id is written as an int32 varint, which
             // takes ten bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(activityId, protoWriter);
             // Extension data goes last, after field 1, so preserved unknown fields always follow
             // the known ones on the wire.
@@ -137,7 +137,7 @@ namespace com.quareno.got.protocol
             // whatever the instance already held.
             if (activityId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(activityId, protoWriter);
             }
             List<IntPair> items = multiWheelLotteryShopResponse.items;
@@ -495,7 +495,7 @@ namespace com.quareno.got.protocol
             // field. For warType 3 the bytes are 0x08 (field 1, varint) followed by 0x03.
             if (warType != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
                 // Only values 0 through 15 can be written. A number cast into the enum outside
                 // that range throws instead of reaching the wire.
                 switch (warType)
@@ -703,7 +703,7 @@ namespace com.quareno.got.protocol
             // negative id takes ten bytes.
             if (playerId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(playerId, protoWriter);
             }
             string playerName = myGarrisonResponse.playerName;
@@ -751,7 +751,7 @@ namespace com.quareno.got.protocol
             // A castleGrid of 0 is omitted, so a reader sees the field as absent.
             if (castleGrid != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt32(castleGrid, protoWriter);
             }
             List<DragonSimpleInfo> dragons = myGarrisonResponse.dragons;
@@ -776,7 +776,7 @@ namespace com.quareno.got.protocol
             // with varint type gives header byte 0x40, so warType 2 encodes as 0x40 0x02.
             if (warType != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
                 switch (warType)
                 {
                     case 0:

@@ -78,7 +78,7 @@ namespace com.quareno.got.protocol {
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Passing null asks for a new element on every pass instead of
                                 // filling an existing one.
-                                WorldMarchSoilder item = Read(null, reader);
+                                WorldMarchSoilder item = Read((WorldMarchSoilder)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 list2.Add(item);
                             } while (reader.TryReadFieldHeader(fieldNumber));
@@ -100,7 +100,7 @@ namespace com.quareno.got.protocol {
                             do {
                                 List<HeroInfo> list4 = heros;
                                 SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                                HeroInfo info = Read(null, reader);
+                                HeroInfo info = Read((HeroInfo)null, reader);
                                 ProtoReader.EndSubItem(token2, reader);
                                 list4.Add(info);
                             } while (reader.TryReadFieldHeader(num3));
@@ -130,7 +130,7 @@ namespace com.quareno.got.protocol {
                             do {
                                 List<DragonSimpleInfo> list6 = dragons;
                                 SubItemToken token3 = ProtoReader.StartSubItem(reader);
-                                DragonSimpleInfo info2 = Read(null, reader);
+                                DragonSimpleInfo info2 = Read((DragonSimpleInfo)null, reader);
                                 ProtoReader.EndSubItem(token3, reader);
                                 list6.Add(info2);
                             } while (reader.TryReadFieldHeader(num4));
@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol {
             // Int32 values are sign-extended to 64 bits on the wire, so a negative receiveType
             // such as -1 takes a 10-byte varint.
             int receiveType = instance.receiveType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(receiveType, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -303,37 +303,37 @@ namespace com.quareno.got.protocol {
             bool isOpen = instance.isOpen;
             // isOpen is sent only when true.
             if (isOpen) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isOpen, writer);
             }
             int next_get_time = instance.next_get_time;
             if (next_get_time != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(next_get_time, writer);
             }
             int item_type = instance.item_type;
             if (item_type != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(item_type, writer);
             }
             int item_id = instance.item_id;
             if (item_id != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(item_id, writer);
             }
             int count = instance.count;
             if (count != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(count, writer);
             }
             int times = instance.times;
             if (times != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(times, writer);
             }
             int bonus_rate = instance.bonus_rate;
             if (bonus_rate != 0) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(bonus_rate, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -439,43 +439,43 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(NavalLightHouse), instance.GetType());
             }
             int mapId = instance.mapId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(mapId, writer);
             int defenseNumber = instance.defenseNumber;
             if (defenseNumber != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(defenseNumber, writer);
             }
             int garrisonNumber = instance.garrisonNumber;
             if (garrisonNumber != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(garrisonNumber, writer);
             }
             // occupiedTime is the only 64-bit field. It is written with WriteInt64 and read with
             // ReadInt64, so values beyond Int32 range survive the round trip.
             long occupiedTime = instance.occupiedTime;
             if (occupiedTime != 0L) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(occupiedTime, writer);
             }
             int occupingName = instance.occupingName;
             if (occupingName != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(occupingName, writer);
             }
             int occupiedName = instance.occupiedName;
             if (occupiedName != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(occupiedName, writer);
             }
             int grid = instance.grid;
             if (grid != 0) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(grid, writer);
             }
             int maxSoldierNum = instance.maxSoldierNum;
             if (maxSoldierNum != 0) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(maxSoldierNum, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -587,7 +587,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(NavalMysteryMerchantBuyRequest), instance.GetType());
             }
             int pos = instance.pos;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pos, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -627,14 +627,14 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(NavalMysteryMerchantBuyResponse), instance.GetType());
             }
             int pos = instance.pos;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pos, writer);
             List<int> buyItemPos = instance.buyItemPos;
             if (buyItemPos != null) {
                 // Written unpacked, with one field-2 header per element, so [3, 5] goes out as
                 // header, 3, header, 5. A null or empty list writes nothing for field 2.
                 foreach (int num2 in buyItemPos) {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num2, writer);
                 }
             }
@@ -673,7 +673,7 @@ namespace com.quareno.got.protocol {
                             // to the same sequence of values.
                             if (reader.WireType == WireType.String) {
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                                     buyItemPos.Add(reader.ReadInt32());
                                 }
                                 ProtoReader.EndSubItem(token, reader);
@@ -715,14 +715,14 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(NavalPickTreasureRequest), instance.GetType());
             }
             int treasureId = instance.treasureId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(treasureId, writer);
             int upLevel = instance.upLevel;
             // An upLevel of 1 is left off the wire. A reader that sees no field 2 keeps whatever
             // upLevel the instance already holds, so 1 comes back as 1 only when that is the value
             // the instance started with.
             if (upLevel != 1) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(upLevel, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -782,7 +782,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(NavalPickTreasureResponse), instance.GetType());
             }
             int treasureId = instance.treasureId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(treasureId, writer);
             NavalTreasure curTreasure = instance.curTreasure;
             if (curTreasure != null) {

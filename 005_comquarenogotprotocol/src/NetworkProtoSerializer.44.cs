@@ -291,7 +291,7 @@ namespace com.quareno.got.protocol
             // A zero voteId is left off the wire entirely. When the reader sees no field 1, voteId
             // keeps whatever value the target object already held.
             if(tmp_VoteId != (int)0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp_VoteId, dest);
             }
             List<int> tmp_OptionIds = instance.optionIds;
@@ -300,7 +300,7 @@ namespace com.quareno.got.protocol
             // order.
             if(tmp_OptionIds != null) {
                 foreach(int tmp_item in tmp_OptionIds) {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(tmp_item, dest);
                 }
             }
@@ -346,7 +346,7 @@ namespace com.quareno.got.protocol
                                 } while(source.TryReadFieldHeader(num2));
                             } else {
                                 SubItemToken tmp_token = ProtoReader.StartSubItem(source);
-                                while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+                                while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                     exp_list.Add(source.ReadInt32());
                                 }
                                 ProtoReader.EndSubItem(tmp_token, source);
@@ -430,7 +430,7 @@ namespace com.quareno.got.protocol
         /// own. Wire numbers run from 1 to 6 in declaration order.
         /// </summary>
         private static void Write(AllianceWarAllianceScoreType instance, ProtoWriter dest) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(instance) {
                 case AllianceWarAllianceScoreType.AllianceWarAllianceScoreType_Score:
                     ProtoWriter.WriteInt32((int)1, dest);
@@ -487,7 +487,7 @@ namespace com.quareno.got.protocol
         /// and ALL to 9, and no value maps to 0.
         /// </summary>
         private static void Write(AllianceWarApplyEnum instance, ProtoWriter dest) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(instance) {
                 case AllianceWarApplyEnum.AllianceWarApplyEnum_Mon:
                     ProtoWriter.WriteInt32((int)1, dest);
@@ -564,7 +564,7 @@ namespace com.quareno.got.protocol
             // Fields 1 and 2 have no default check, so they are written on every call. A value
             // outside the listed members reaches ThrowEnumException and aborts the write partway
             // through.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(tmp_Type) {
                 case AllianceWarApplyEnum.AllianceWarApplyEnum_Mon:
                     ProtoWriter.WriteInt32((int)1, dest);
@@ -600,7 +600,7 @@ namespace com.quareno.got.protocol
             AllianceWarTypeEnum tmp_WarType = instance.warType;
             // Wire number 0 is a valid value here (NONE). The day enum is different: there, 0 on
             // the wire is rejected on read.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(tmp_WarType) {
                 case AllianceWarTypeEnum.AllianceWarTypeEnum_NONE:
                     ProtoWriter.WriteInt32((int)0, dest);
@@ -659,7 +659,7 @@ namespace com.quareno.got.protocol
             List<AllianceWarApplyEnum> tmp_TimeList = instance.timeList;
             if(tmp_TimeList != null) {
                 foreach(AllianceWarApplyEnum tmp_item in tmp_TimeList) {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     switch(tmp_item) {
                         case AllianceWarApplyEnum.AllianceWarApplyEnum_Mon:
                             ProtoWriter.WriteInt32((int)1, dest);
@@ -698,7 +698,7 @@ namespace com.quareno.got.protocol
             // A campFavor of zero is not written, the same rule as voteId. A nonzero value,
             // including a negative one, is written as an int32 varint.
             if(tmp_CampFavor != (int)0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp_CampFavor, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -883,7 +883,7 @@ namespace com.quareno.got.protocol
                                     SubItemToken tmp_token = ProtoReader.StartSubItem(source);
                                     // HasSubValue keeps reading varints until the packed block's
                                     // length is used up. An empty block adds nothing.
-                                    while(ProtoReader.HasSubValue(WireType.Varint, source)) {
+                                    while(ProtoReader.HasSubValue(WireType.Variant, source)) {
                                         List<AllianceWarApplyEnum> tmp_list = exp_list;
                                         int tmp = source.ReadInt32();
                                         switch(tmp) {

@@ -5,10 +5,10 @@ using System.Collections.Generic;
 namespace com.quareno.got.protocol {
   #region Serializer
   public sealed partial class NetworkProtoSerializer : TypeModel {
-    private static void Write(global::NavalWarShipwreck obj, ProtoWriter dest) {
+    private static void Write(global::com.quareno.got.protocol.NavalWarShipwreck obj, ProtoWriter dest) {
       // Only the exact type is accepted. A subclass would carry fields this writer does not know,
       // so it throws instead of being written as the base type.
-      if(obj.GetType() != typeof(global::NavalWarShipwreck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NavalWarShipwreck), obj.GetType());
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.NavalWarShipwreck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NavalWarShipwreck), obj.GetType());
       int tmp2 = obj.shipwreckId;
       // Zero is skipped to save space. On read an absent field leaves the member unchanged, so
       // zero and "not sent" look the same. Negative int32 values are sign-extended and take ten
@@ -22,38 +22,38 @@ namespace com.quareno.got.protocol {
       // lets a message from a newer schema pass through without losing data.
       ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static global::NavalWarShipwreck Read(global::NavalWarShipwreck obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NavalWarShipwreck Read(global::com.quareno.got.protocol.NavalWarShipwreck obj, ProtoReader source) {
       int num;
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
           // The instance is created only when the first field arrives, so a caller-supplied object
           // is filled in place. NoteObject registers the new instance before its fields are read.
-          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarShipwreck(), source); {int tmp2 = source.ReadInt32(); obj.shipwreckId = tmp2;} break;
-          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarShipwreck(), source); {int tmp3 = source.ReadInt32(); obj.cfgId = tmp3;} break;
-          case 3: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarShipwreck(), source); {int tmp4 = source.ReadInt32(); obj.grid = tmp4;} break;
+          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarShipwreck(), source); {int tmp2 = source.ReadInt32(); obj.shipwreckId = tmp2;} break;
+          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarShipwreck(), source); {int tmp3 = source.ReadInt32(); obj.cfgId = tmp3;} break;
+          case 3: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarShipwreck(), source); {int tmp4 = source.ReadInt32(); obj.grid = tmp4;} break;
           // Unrecognised field numbers are stored as extension data instead of failing, and Write
           // later sends them back unchanged.
-          default: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarShipwreck(), source); source.AppendExtensionData(obj); break;
+          default: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarShipwreck(), source); source.AppendExtensionData(obj); break;
         }
       }
       // An empty message still yields an instance with every member at its initial value.
-      if(obj == null) ProtoReader.NoteObject(obj = new global::NavalWarShipwreck(), source);
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarShipwreck(), source);
       return obj;
     }
-    private static void Write(global::NavalWarStageBattleDataRequest obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::NavalWarStageBattleDataRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NavalWarStageBattleDataRequest), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.NavalWarStageBattleDataRequest obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.NavalWarStageBattleDataRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NavalWarStageBattleDataRequest), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static global::NavalWarStageBattleDataRequest Read(global::NavalWarStageBattleDataRequest obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NavalWarStageBattleDataRequest Read(global::com.quareno.got.protocol.NavalWarStageBattleDataRequest obj, ProtoReader source) {
       while(source.ReadFieldHeader() > 0) {
         // This message has no known fields, so every field that arrives is kept as extension data.
-        if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleDataRequest(), source); source.AppendExtensionData(obj);
+        if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleDataRequest(), source); source.AppendExtensionData(obj);
       }
-      if(obj == null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleDataRequest(), source);
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleDataRequest(), source);
       return obj;
     }
-    private static void Write(global::NavalWarStageBattleDataResponse obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::NavalWarStageBattleDataResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NavalWarStageBattleDataResponse), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.NavalWarStageBattleDataResponse obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.NavalWarStageBattleDataResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NavalWarStageBattleDataResponse), obj.GetType());
       long tmp2 = obj.totalLostNum;
       // These long fields use plain varint encoding, so negative values always take ten bytes.
       if(tmp2 != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); /* http://code.google.com/p/protobuf-net/wiki/Performance#Field_numbers_-_99_other_notes */ ProtoWriter.WriteInt64(tmp2, dest); }
@@ -61,9 +61,9 @@ namespace com.quareno.got.protocol {
       if(tmp3 != default(long)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); /* http://code.google.com/p/protobuf-net/wiki/Performance#Field_numbers_-_99_other_notes */ ProtoWriter.WriteInt64(tmp3, dest); }
       long tmp4 = obj.cruStageLost;
       if(tmp4 != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); /* http://code.google.com/p/protobuf-net/wiki/Performance#Field_numbers_-_99_other_notes */ ProtoWriter.WriteInt64(tmp4, dest); }
-      List<global::NavalWarStageBattleTopData> tmp5 = obj.topData;
+      List<global::com.quareno.got.protocol.NavalWarStageBattleTopData> tmp5 = obj.topData;
       if(tmp5!=null) {
-        foreach(global::NavalWarStageBattleTopData oneTmp5 in tmp5) {
+        foreach(global::com.quareno.got.protocol.NavalWarStageBattleTopData oneTmp5 in tmp5) {
           // Each element gets its own field-4 header and a length-prefixed sub-message. An empty
           // or null list writes nothing, so the receiver cannot tell the two apart.
           ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -74,25 +74,25 @@ namespace com.quareno.got.protocol {
       }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static global::NavalWarStageBattleDataResponse Read(global::NavalWarStageBattleDataResponse obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NavalWarStageBattleDataResponse Read(global::com.quareno.got.protocol.NavalWarStageBattleDataResponse obj, ProtoReader source) {
       int num;
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
-          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleDataResponse(), source); {long tmp2 = source.ReadInt64(); obj.totalLostNum=tmp2;} break;
-          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleDataResponse(), source); {long tmp3 = source.ReadInt64(); obj.cruStageKill=tmp3;} break;
-          case 3: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleDataResponse(), source); {long tmp4 = source.ReadInt64(); obj.cruStageLost=tmp4;} break;
+          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleDataResponse(), source); {long tmp2 = source.ReadInt64(); obj.totalLostNum=tmp2;} break;
+          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleDataResponse(), source); {long tmp3 = source.ReadInt64(); obj.cruStageKill=tmp3;} break;
+          case 3: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleDataResponse(), source); {long tmp4 = source.ReadInt64(); obj.cruStageLost=tmp4;} break;
           // Consecutive field-4 entries are read in one pass. TryReadFieldHeader consumes the next
           // header only when it is also field 4. A later, non-adjacent field-4 entry comes back
           // through this case and starts again from obj.topData.
-          case 4: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleDataResponse(), source); List<global::NavalWarStageBattleTopData> tmp5 = obj.topData; if(tmp5==null) tmp5 = new List<global::NavalWarStageBattleTopData>(); int num5 = source.FieldNumber; do {SubItemToken token5 = ProtoReader.StartSubItem(source); global::NavalWarStageBattleTopData oneTmp5 = Read((global::NavalWarStageBattleTopData)null, source); ProtoReader.EndSubItem(token5, source); tmp5.Add(oneTmp5);} while(source.TryReadFieldHeader(num5)); break;
-          default: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleDataResponse(), source); source.AppendExtensionData(obj); break;
+          case 4: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleDataResponse(), source); List<global::com.quareno.got.protocol.NavalWarStageBattleTopData> tmp5 = obj.topData; if(tmp5==null) tmp5 = new List<global::com.quareno.got.protocol.NavalWarStageBattleTopData>(); int num5 = source.FieldNumber; do {SubItemToken token5 = ProtoReader.StartSubItem(source); global::com.quareno.got.protocol.NavalWarStageBattleTopData oneTmp5 = Read((global::com.quareno.got.protocol.NavalWarStageBattleTopData)null, source); ProtoReader.EndSubItem(token5, source); tmp5.Add(oneTmp5);} while(source.TryReadFieldHeader(num5)); break;
+          default: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleDataResponse(), source); source.AppendExtensionData(obj); break;
         }
       }
-      if(obj == null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleDataResponse(), source);
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleDataResponse(), source);
       return obj;
     }
-    private static void Write(global::NavalWarStageBattleTopData obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::NavalWarStageBattleTopData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NavalWarStageBattleTopData), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.NavalWarStageBattleTopData obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.NavalWarStageBattleTopData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NavalWarStageBattleTopData), obj.GetType());
       long tmp2 = obj.playerId;
       if(tmp2 != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); /* http://code.google.com/p/protobuf-net/wiki/Performance#Field_numbers_-_99_other_notes */ ProtoWriter.WriteInt64(tmp2, dest); }
       string tmp3 = obj.name;
@@ -108,16 +108,16 @@ namespace com.quareno.got.protocol {
       if(tmp7 != default(long)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); /* http://code.google.com/p/protobuf-net/wiki/Performance#Field_numbers_-_99_other_notes */ ProtoWriter.WriteInt64(tmp7, dest); }
       int tmp8 = obj.iconBox;
       if(tmp8 != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); /* http://code.google.com/p/protobuf-net/wiki/Performance#Field_numbers_-_99_other_notes */ ProtoWriter.WriteInt32(tmp8, dest); }
-      global::NavalWarStageBattleTopType tmp9 = obj.topType;
+      global::com.quareno.got.protocol.NavalWarStageBattleTopType tmp9 = obj.topType;
       // Undone is treated as the default and never written. The reader maps wire value 1 back to
       // Undone, and a message without field 8 leaves topType as it was before the read. Any value
       // other than the three names throws instead of being written.
-      if(tmp9 != global::NavalWarStageBattleTopType.Undone) {
+      if(tmp9 != global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone) {
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         switch(tmp9) {
-          case global::NavalWarStageBattleTopType.Undone: ProtoWriter.WriteInt32((int)global::NavalWarStageBattleTopType.Undone, dest); break;
-          case global::NavalWarStageBattleTopType.Rand: ProtoWriter.WriteInt32((int)global::NavalWarStageBattleTopType.Rand, dest); break;
-          case global::NavalWarStageBattleTopType.Kill: ProtoWriter.WriteInt32((int)global::NavalWarStageBattleTopType.Kill, dest); break;
+          case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone, dest); break;
+          case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand, dest); break;
+          case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, tmp9); break;
         }
       }
@@ -125,43 +125,43 @@ namespace com.quareno.got.protocol {
       if(tmp10 != default(long)) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); /* http://code.google.com/p/protobuf-net/wiki/Performance#Field_numbers_-_99_other_notes */ ProtoWriter.WriteInt64(tmp10, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static global::NavalWarStageBattleTopData Read(global::NavalWarStageBattleTopData obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NavalWarStageBattleTopData Read(global::com.quareno.got.protocol.NavalWarStageBattleTopData obj, ProtoReader source) {
       int num;
       // This holds the decoded enum across loop iterations and is assigned to obj.topType only
       // when field 8 is present.
-      global::NavalWarStageBattleTopType tmp9 = default(global::NavalWarStageBattleTopType);
+      global::com.quareno.got.protocol.NavalWarStageBattleTopType tmp9 = default(global::com.quareno.got.protocol.NavalWarStageBattleTopType);
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
-          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); {long tmp2 = source.ReadInt64(); obj.playerId = tmp2;} break;
+          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); {long tmp2 = source.ReadInt64(); obj.playerId = tmp2;} break;
           // A null result leaves the existing name in place. Only a decoded string overwrites it.
-          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); {string tmp3 = source.ReadString(); if(tmp3!=null) obj.name = tmp3;} break;
-          case 3: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); {long tmp4 = source.ReadInt64(); obj.value = tmp4;} break;
-          case 4: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); {string tmp5 = source.ReadString(); if(tmp5!=null) obj.allianceCode = tmp5;} break;
-          case 5: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); {string tmp6 = source.ReadString(); if(tmp6!=null) obj.icon = tmp6;} break;
-          case 6: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); {long tmp7 = source.ReadInt64(); obj.worldId = tmp7;} break;
-          case 7: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); {int tmp8 = source.ReadInt32(); obj.iconBox = tmp8;} break;
+          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); {string tmp3 = source.ReadString(); if(tmp3!=null) obj.name = tmp3;} break;
+          case 3: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); {long tmp4 = source.ReadInt64(); obj.value = tmp4;} break;
+          case 4: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); {string tmp5 = source.ReadString(); if(tmp5!=null) obj.allianceCode = tmp5;} break;
+          case 5: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); {string tmp6 = source.ReadString(); if(tmp6!=null) obj.icon = tmp6;} break;
+          case 6: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); {long tmp7 = source.ReadInt64(); obj.worldId = tmp7;} break;
+          case 7: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); {int tmp8 = source.ReadInt32(); obj.iconBox = tmp8;} break;
           // Wire values 1 to 3 map to the names. Any other number throws, so one unrecognised
           // value aborts the whole message instead of being kept as extension data.
-          case 8: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); int tmp9Value = source.ReadInt32(); switch(tmp9Value) {
-            case 1: tmp9 = global::NavalWarStageBattleTopType.Undone; break;
-            case 2: tmp9 = global::NavalWarStageBattleTopType.Rand; break;
-            case 3: tmp9 = global::NavalWarStageBattleTopType.Kill; break;
-            default: source.ThrowEnumException(typeof(global::NavalWarStageBattleTopType), tmp9Value); break;
+          case 8: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); int tmp9Value = source.ReadInt32(); switch(tmp9Value) {
+            case 1: tmp9 = global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone; break;
+            case 2: tmp9 = global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand; break;
+            case 3: tmp9 = global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill; break;
+            default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NavalWarStageBattleTopType), tmp9Value); break;
           } tmp9 = obj.topType = tmp9; break;
-          case 9: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); {long tmp10 = source.ReadInt64(); obj.singleMaximum = tmp10;} break;
-          default: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source); source.AppendExtensionData(obj); break;
+          case 9: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); {long tmp10 = source.ReadInt64(); obj.singleMaximum = tmp10;} break;
+          default: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source); source.AppendExtensionData(obj); break;
         }
       }
-      if(obj == null) ProtoReader.NoteObject(obj = new global::NavalWarStageBattleTopData(), source);
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageBattleTopData(), source);
       return obj;
     }
-    private static void Write(global::NavalWarStageBattleTopType obj, ProtoWriter dest) {
+    private static void Write(global::com.quareno.got.protocol.NavalWarStageBattleTopType obj, ProtoWriter dest) {
       // The field header comes first, then the value. Names outside Undone, Rand and Kill throw.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj) {
-        case global::NavalWarStageBattleTopType.Undone: ProtoWriter.WriteInt32((int)global::NavalWarStageBattleTopType.Undone, dest); break;
-        case global::NavalWarStageBattleTopType.Rand: ProtoWriter.WriteInt32((int)global::NavalWarStageBattleTopType.Rand, dest); break;
-        case global::NavalWarStageBattleTopType.Kill: ProtoWriter.WriteInt32((int)global::NavalWarStageBattleTopType.Kill, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, obj); break;
       }
     }
@@ -169,46 +169,46 @@ namespace com.quareno.got.protocol {
     /// Only wire values 1 to 3 are valid. The return after ThrowEnumException satisfies the
     /// compiler, because the throw ends the read.
     /// </summary>
-    private static global::NavalWarStageBattleTopType Read(global::NavalWarStageBattleTopType obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NavalWarStageBattleTopType Read(global::com.quareno.got.protocol.NavalWarStageBattleTopType obj, ProtoReader source) {
       int value = source.ReadInt32();
       switch(value) {
-        case 1: return global::NavalWarStageBattleTopType.Undone;
-        case 2: return global::NavalWarStageBattleTopType.Rand;
-        case 3: return global::NavalWarStageBattleTopType.Kill;
-        default: source.ThrowEnumException(typeof(global::NavalWarStageBattleTopType), value); return default(global::NavalWarStageBattleTopType);
+        case 1: return global::com.quareno.got.protocol.NavalWarStageBattleTopType.Undone;
+        case 2: return global::com.quareno.got.protocol.NavalWarStageBattleTopType.Rand;
+        case 3: return global::com.quareno.got.protocol.NavalWarStageBattleTopType.Kill;
+        default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NavalWarStageBattleTopType), value); return default(global::com.quareno.got.protocol.NavalWarStageBattleTopType);
       }
     }
-    private static void Write(global::NavalWarStageEnum obj, ProtoWriter dest) {
+    private static void Write(global::com.quareno.got.protocol.NavalWarStageEnum obj, ProtoWriter dest) {
       // Six named states are accepted. Any other value throws rather than being written as a raw
       // number.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(obj) {
-        case global::NavalWarStageEnum.Unlocked: ProtoWriter.WriteInt32((int)global::NavalWarStageEnum.Unlocked, dest); break;
-        case global::NavalWarStageEnum.Locked: ProtoWriter.WriteInt32((int)global::NavalWarStageEnum.Locked, dest); break;
-        case global::NavalWarStageEnum.Opening: ProtoWriter.WriteInt32((int)global::NavalWarStageEnum.Opening, dest); break;
-        case global::NavalWarStageEnum.Safe: ProtoWriter.WriteInt32((int)global::NavalWarStageEnum.Safe, dest); break;
-        case global::NavalWarStageEnum.Unrefresh: ProtoWriter.WriteInt32((int)global::NavalWarStageEnum.Unrefresh, dest); break;
-        case global::NavalWarStageEnum.SeasonLocked: ProtoWriter.WriteInt32((int)global::NavalWarStageEnum.SeasonLocked, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.Unlocked: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Unlocked, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.Locked: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Locked, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.Opening: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Opening, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.Safe: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Safe, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.Unrefresh: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.Unrefresh, dest); break;
+        case global::com.quareno.got.protocol.NavalWarStageEnum.SeasonLocked: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.NavalWarStageEnum.SeasonLocked, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, obj); break;
       }
     }
     /// <summary>
     /// Wire values 1 to 6 map to the six states in declaration order. Any other number throws.
     /// </summary>
-    private static global::NavalWarStageEnum Read(global::NavalWarStageEnum obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NavalWarStageEnum Read(global::com.quareno.got.protocol.NavalWarStageEnum obj, ProtoReader source) {
       int value = source.ReadInt32();
       switch(value) {
-        case 1: return global::NavalWarStageEnum.Unlocked;
-        case 2: return global::NavalWarStageEnum.Locked;
-        case 3: return global::NavalWarStageEnum.Opening;
-        case 4: return global::NavalWarStageEnum.Safe;
-        case 5: return global::NavalWarStageEnum.Unrefresh;
-        case 6: return global::NavalWarStageEnum.SeasonLocked;
-        default: source.ThrowEnumException(typeof(global::NavalWarStageEnum), value); return default(global::NavalWarStageEnum);
+        case 1: return global::com.quareno.got.protocol.NavalWarStageEnum.Unlocked;
+        case 2: return global::com.quareno.got.protocol.NavalWarStageEnum.Locked;
+        case 3: return global::com.quareno.got.protocol.NavalWarStageEnum.Opening;
+        case 4: return global::com.quareno.got.protocol.NavalWarStageEnum.Safe;
+        case 5: return global::com.quareno.got.protocol.NavalWarStageEnum.Unrefresh;
+        case 6: return global::com.quareno.got.protocol.NavalWarStageEnum.SeasonLocked;
+        default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.NavalWarStageEnum), value); return default(global::com.quareno.got.protocol.NavalWarStageEnum);
       }
     }
-    private static void Write(global::NavalWarStageTask obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::NavalWarStageTask)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NavalWarStageTask), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.NavalWarStageTask obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.NavalWarStageTask)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NavalWarStageTask), obj.GetType());
       int tmp2 = obj.stage;
       if(tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); /* http://code.google.com/p/protobuf-net/wiki/Performance#Field_numbers_-_99_other_notes */ ProtoWriter.WriteInt32(tmp2, dest); }
       int tmp3 = obj.id;
@@ -219,36 +219,36 @@ namespace com.quareno.got.protocol {
       if(tmp5 != default(long)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); /* http://code.google.com/p/protobuf-net/wiki/Performance#Field_numbers_-_99_other_notes */ ProtoWriter.WriteInt64(tmp5, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static global::NavalWarStageTask Read(global::NavalWarStageTask obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NavalWarStageTask Read(global::com.quareno.got.protocol.NavalWarStageTask obj, ProtoReader source) {
       int num;
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
-          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageTask(), source); {int tmp2 = source.ReadInt32(); obj.stage = tmp2;} break;
-          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageTask(), source); {int tmp3 = source.ReadInt32(); obj.id = tmp3;} break;
-          case 3: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageTask(), source); {int tmp4 = source.ReadInt32(); obj.status = tmp4;} break;
-          case 4: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageTask(), source); {long tmp5 = source.ReadInt64(); obj.endTime = tmp5;} break;
-          default: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageTask(), source); source.AppendExtensionData(obj); break;
+          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTask(), source); {int tmp2 = source.ReadInt32(); obj.stage = tmp2;} break;
+          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTask(), source); {int tmp3 = source.ReadInt32(); obj.id = tmp3;} break;
+          case 3: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTask(), source); {int tmp4 = source.ReadInt32(); obj.status = tmp4;} break;
+          case 4: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTask(), source); {long tmp5 = source.ReadInt64(); obj.endTime = tmp5;} break;
+          default: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTask(), source); source.AppendExtensionData(obj); break;
         }
       }
-      if(obj == null) ProtoReader.NoteObject(obj = new global::NavalWarStageTask(), source);
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTask(), source);
       return obj;
     }
-    private static void Write(global::NavalWarStageTaskGetRequest obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::NavalWarStageTaskGetRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NavalWarStageTaskGetRequest), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.NavalWarStageTaskGetRequest obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.NavalWarStageTaskGetRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NavalWarStageTaskGetRequest), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static global::NavalWarStageTaskGetRequest Read(global::NavalWarStageTaskGetRequest obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NavalWarStageTaskGetRequest Read(global::com.quareno.got.protocol.NavalWarStageTaskGetRequest obj, ProtoReader source) {
       while(source.ReadFieldHeader() > 0) {
-        if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageTaskGetRequest(), source); source.AppendExtensionData(obj);
+        if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTaskGetRequest(), source); source.AppendExtensionData(obj);
       }
-      if(obj == null) ProtoReader.NoteObject(obj = new global::NavalWarStageTaskGetRequest(), source);
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTaskGetRequest(), source);
       return obj;
     }
-    private static void Write(global::NavalWarStageTaskGetResponse obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::NavalWarStageTaskGetResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NavalWarStageTaskGetResponse), obj.GetType());
-      List<global::NavalWarStageTask> tmp2 = obj.tasks;
+    private static void Write(global::com.quareno.got.protocol.NavalWarStageTaskGetResponse obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.NavalWarStageTaskGetResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NavalWarStageTaskGetResponse), obj.GetType());
+      List<global::com.quareno.got.protocol.NavalWarStageTask> tmp2 = obj.tasks;
       if(tmp2!=null) {
-        foreach(global::NavalWarStageTask oneTmp2 in tmp2) {
+        foreach(global::com.quareno.got.protocol.NavalWarStageTask oneTmp2 in tmp2) {
           // Each task gets its own field-1 header and a length-prefixed sub-message. An empty or
           // null list writes nothing.
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -259,31 +259,31 @@ namespace com.quareno.got.protocol {
       }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static global::NavalWarStageTaskGetResponse Read(global::NavalWarStageTaskGetResponse obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NavalWarStageTaskGetResponse Read(global::com.quareno.got.protocol.NavalWarStageTaskGetResponse obj, ProtoReader source) {
       int num;
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
           // Consecutive field-1 entries are read in one pass. TryReadFieldHeader consumes the next
           // header only when it is also field 1. Each task is a length-prefixed sub-message read
           // into a fresh instance.
-          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageTaskGetResponse(), source); List<global::NavalWarStageTask> tmp2 = obj.tasks; if(tmp2==null) tmp2 = new List<global::NavalWarStageTask>(); int num2 = source.FieldNumber; do {SubItemToken token2 = ProtoReader.StartSubItem(source); global::NavalWarStageTask oneTmp2 = Read((global::NavalWarStageTask)null, source); ProtoReader.EndSubItem(token2, source); tmp2.Add(oneTmp2);} while(source.TryReadFieldHeader(num2)); break;
-          default: if(obj==null) ProtoReader.NoteObject(obj = new global::NavalWarStageTaskGetResponse(), source); source.AppendExtensionData(obj); break;
+          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTaskGetResponse(), source); List<global::com.quareno.got.protocol.NavalWarStageTask> tmp2 = obj.tasks; if(tmp2==null) tmp2 = new List<global::com.quareno.got.protocol.NavalWarStageTask>(); int num2 = source.FieldNumber; do {SubItemToken token2 = ProtoReader.StartSubItem(source); global::com.quareno.got.protocol.NavalWarStageTask oneTmp2 = Read((global::com.quareno.got.protocol.NavalWarStageTask)null, source); ProtoReader.EndSubItem(token2, source); tmp2.Add(oneTmp2);} while(source.TryReadFieldHeader(num2)); break;
+          default: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTaskGetResponse(), source); source.AppendExtensionData(obj); break;
         }
       }
-      if(obj == null) ProtoReader.NoteObject(obj = new global::NavalWarStageTaskGetResponse(), source);
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NavalWarStageTaskGetResponse(), source);
       return obj;
     }
-    private static void Write(global::NewCastleSKinRedPoint obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::NewCastleSKinRedPoint)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NewCastleSKinRedPoint), obj.GetType());
-      global::PlayerSkinType tmp2 = obj.skinType;
+    private static void Write(global::com.quareno.got.protocol.NewCastleSKinRedPoint obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.NewCastleSKinRedPoint)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NewCastleSKinRedPoint), obj.GetType());
+      global::com.quareno.got.protocol.PlayerSkinType tmp2 = obj.skinType;
       // Unlike the other messages, skinType is written even when it holds its default value. A
       // value other than NewCastle, Troop or Effect throws, so the field must hold one of those
       // three before writing.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch(tmp2) {
-        case global::PlayerSkinType.NewCastle: ProtoWriter.WriteInt32((int)global::PlayerSkinType.NewCastle, dest); break;
-        case global::PlayerSkinType.Troop: ProtoWriter.WriteInt32((int)global::PlayerSkinType.Troop, dest); break;
-        case global::PlayerSkinType.Effect: ProtoWriter.WriteInt32((int)global::PlayerSkinType.Effect, dest); break;
+        case global::com.quareno.got.protocol.PlayerSkinType.NewCastle: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerSkinType.NewCastle, dest); break;
+        case global::com.quareno.got.protocol.PlayerSkinType.Troop: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerSkinType.Troop, dest); break;
+        case global::com.quareno.got.protocol.PlayerSkinType.Effect: ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerSkinType.Effect, dest); break;
         default: ProtoWriter.ThrowEnumException(dest, tmp2); break;
       }
       int tmp3 = obj.skinId;
@@ -292,29 +292,29 @@ namespace com.quareno.got.protocol {
       ProtoWriter.WriteInt32(tmp3, dest);
       ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static global::NewCastleSKinRedPoint Read(global::NewCastleSKinRedPoint obj, ProtoReader source) {
+    private static global::com.quareno.got.protocol.NewCastleSKinRedPoint Read(global::com.quareno.got.protocol.NewCastleSKinRedPoint obj, ProtoReader source) {
       int num;
-      global::PlayerSkinType tmp2 = default(global::PlayerSkinType);
+      global::com.quareno.got.protocol.PlayerSkinType tmp2 = default(global::com.quareno.got.protocol.PlayerSkinType);
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
           // Wire values 1 to 3 map to NewCastle, Troop and Effect. Any other number throws rather
           // than being stored.
-          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::NewCastleSKinRedPoint(), source); int tmp2Value = source.ReadInt32(); switch(tmp2Value) {
-            case 1: tmp2 = global::PlayerSkinType.NewCastle; break;
-            case 2: tmp2 = global::PlayerSkinType.Troop; break;
-            case 3: tmp2 = global::PlayerSkinType.Effect; break;
-            default: source.ThrowEnumException(typeof(global::PlayerSkinType), tmp2Value); break;
+          case 1: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NewCastleSKinRedPoint(), source); int tmp2Value = source.ReadInt32(); switch(tmp2Value) {
+            case 1: tmp2 = global::com.quareno.got.protocol.PlayerSkinType.NewCastle; break;
+            case 2: tmp2 = global::com.quareno.got.protocol.PlayerSkinType.Troop; break;
+            case 3: tmp2 = global::com.quareno.got.protocol.PlayerSkinType.Effect; break;
+            default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.PlayerSkinType), tmp2Value); break;
           } tmp2 = obj.skinType = tmp2; break;
-          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::NewCastleSKinRedPoint(), source); {int tmp3 = source.ReadInt32(); obj.skinId = tmp3;} break;
-          default: if(obj==null) ProtoReader.NoteObject(obj = new global::NewCastleSKinRedPoint(), source); source.AppendExtensionData(obj); break;
+          case 2: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NewCastleSKinRedPoint(), source); {int tmp3 = source.ReadInt32(); obj.skinId = tmp3;} break;
+          default: if(obj==null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NewCastleSKinRedPoint(), source); source.AppendExtensionData(obj); break;
         }
       }
-      if(obj == null) ProtoReader.NoteObject(obj = new global::NewCastleSKinRedPoint(), source);
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.NewCastleSKinRedPoint(), source);
       return obj;
     }
-    private static void Write(global::NewcomerGuide obj, ProtoWriter dest) {
-      if(obj.GetType() != typeof(global::NewcomerGuide)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NewcomerGuide), obj.GetType());
-      global::GuideInfo tmp2 = obj.guide;
+    private static void Write(global::com.quareno.got.protocol.NewcomerGuide obj, ProtoWriter dest) {
+      if(obj.GetType() != typeof(global::com.quareno.got.protocol.NewcomerGuide)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NewcomerGuide), obj.GetType());
+      global::com.quareno.got.protocol.GuideInfo tmp2 = obj.guide;
       // A null guide is left out entirely. When present it is written as a length-prefixed
       // sub-message under field 1.
       if(tmp2 != null) {

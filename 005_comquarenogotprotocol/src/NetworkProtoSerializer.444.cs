@@ -119,19 +119,19 @@ namespace com.quareno.got.protocol
 			long tmpmarchId = instance.marchId;
 			if (tmpmarchId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmpmarchId, dest);
 			}
 			long tmpstartTime = instance.startTime;
 			if (tmpstartTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmpstartTime, dest);
 			}
 			long tmpendTime = instance.endTime;
 			if (tmpendTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmpendTime, dest);
 			}
 			List<int> tmpheroId = instance.heroId;
@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
 				// this form as well as the packed one.
 				foreach (int item in tmpheroId)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(item, dest);
 				}
 			}
@@ -170,7 +170,7 @@ namespace com.quareno.got.protocol
 			int tmpfillQuantity = instance.fillQuantity;
 			if (tmpfillQuantity != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpfillQuantity, dest);
 			}
 			NewDigTreasureMarchStatus tmpstatus = instance.status;
@@ -178,7 +178,7 @@ namespace com.quareno.got.protocol
 			// and 1 means DIGGING. Any other value throws instead of writing an unmapped number.
 			if (tmpstatus != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				switch (tmpstatus)
 				{
 				case NewDigTreasureMarchStatus.ON_THE_WAY:
@@ -195,31 +195,31 @@ namespace com.quareno.got.protocol
 			int tmpcollapseSpeed = instance.collapseSpeed;
 			if (tmpcollapseSpeed != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpcollapseSpeed, dest);
 			}
 			int tmppage = instance.page;
 			if (tmppage != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmppage, dest);
 			}
 			int tmpminePosId = instance.minePosId;
 			if (tmpminePosId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpminePosId, dest);
 			}
 			int tmpconfigId = instance.configId;
 			if (tmpconfigId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpconfigId, dest);
 			}
 			long tmpextensionTime = instance.extensionTime;
 			if (tmpextensionTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmpextensionTime, dest);
 			}
 			// Emits the unknown fields captured on read, after all known fields.
@@ -290,7 +290,7 @@ namespace com.quareno.got.protocol
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// HasSubValue stays true until the packed block's length is used up, so
 						// the block's length sets how many ids are added.
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							heroIds.Add(source.ReadInt32());
 						}
@@ -505,10 +505,10 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(NewEightDayActivityInfo), instance.GetType());
 			}
 			int tmpopId = instance.opId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmpopId, dest);
 			OperateActivityType tmpactivityType = instance.activityType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			// Wire numbers 1 to 18 map one-to-one to the names below. No name maps to 0, and any
 			// value outside these names throws after the field-2 header is written.
 			switch (tmpactivityType)
@@ -572,10 +572,10 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			long tmpstartTime = instance.startTime;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmpstartTime, dest);
 			long tmpendTime = instance.endTime;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmpendTime, dest);
 			List<NewEightDayInfo> tmpallDayInfo = instance.allDayInfo;
 			if (tmpallDayInfo != null)
@@ -759,10 +759,10 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(NewEightDayInfo), instance.GetType());
 			}
 			int tmpday = instance.day;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmpday, dest);
 			bool tmpisReward = instance.isReward;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(tmpisReward, dest);
 			List<NewEightDayLog> tmplogs = instance.logs;
 			if (tmplogs != null)
@@ -859,10 +859,10 @@ namespace com.quareno.got.protocol
 			}
 			// id and value are always written, even when 0.
 			int tmpid = instance.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(tmpid, dest);
 			long tmpvalue = instance.value;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmpvalue, dest);
 			ProtoWriter.AppendExtensionData(instance, dest);
 		}

@@ -20,35 +20,35 @@ namespace com.quareno.got.protocol {
       num = obj.opId;
       // The header is (field << 3) | wire type; for field 1 as Varint that is 8, so opId 0 still
       // costs two bytes: 08 00.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       int num2 = default(int);
       num2 = obj.activityType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       long num3 = default(long);
       num3 = obj.startTime;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num3, dest);
       long num4 = default(long);
       num4 = obj.battleEndTime;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num4, dest);
       long num5 = default(long);
       num5 = obj.endTime;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num5, dest);
       int num6 = default(int);
       num6 = obj.coinItemId;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num6, dest);
       int num7 = default(int);
       num7 = obj.taskSeasonId;
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num7, dest);
       int num8 = default(int);
       num8 = obj.shopId;
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num8, dest);
       // Each chapter gets its own length-delimited record with header (9 << 3) | 2 = 74. A null
       // list and an empty list both write nothing, so a reader cannot tell them apart.
@@ -68,7 +68,7 @@ namespace com.quareno.got.protocol {
       // Zero is omitted. A reader merging into an existing instance then keeps its earlier
       // refreshCommanderTime; a fresh instance stays at 0.
       if (num9 != 0L) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt64(num9, dest);
       }
       // Unknown fields read earlier are re-emitted unchanged after the known ones.
@@ -257,18 +257,18 @@ namespace com.quareno.got.protocol {
       }
       int num = default(int);
       num = obj.heroId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       bool flag = default(bool);
       flag = obj.isAlive;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(flag, dest);
       int num2 = default(int);
       num2 = obj.pos;
       // A negative pos is sign-extended to ten varint bytes; pos -1 takes 1 header byte plus 10
       // value bytes.
       if (num2 != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       ProtoWriter.AppendExtensionData(obj, dest);
@@ -351,11 +351,11 @@ namespace com.quareno.got.protocol {
       }
       int num = default(int);
       num = obj.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       int num2 = default(int);
       num2 = obj.difficultLevel;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -425,42 +425,42 @@ namespace com.quareno.got.protocol {
       }
       bool flag = default(bool);
       flag = obj.win;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(flag, dest);
       int num = default(int);
       num = obj.heroDeadNum;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       int num2 = default(int);
       num2 = obj.loseTimes;
       // loseTimes 0 is not sent. Merging into an existing request then leaves its previous
       // loseTimes in place.
       if (num2 != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = default(int);
       num3 = obj.duration1;
       if (num3 != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       int num4 = default(int);
       num4 = obj.duration2;
       if (num4 != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
       }
       int num5 = default(int);
       num5 = obj.duration3;
       if (num5 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
       }
       int num6 = default(int);
       num6 = obj.pveId;
       if (num6 != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num6, dest);
       }
       // Each commander is its own length-delimited record with header (8 << 3) | 2 = 66; a null or
@@ -478,13 +478,13 @@ namespace com.quareno.got.protocol {
       num7 = obj.power;
       // power is a 64-bit varint. 300 encodes as header 72 then AC 02, three bytes in all.
       if (num7 != 0L) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt64(num7, dest);
       }
       int num8 = default(int);
       num8 = obj.dragonId;
       if (num8 != 0) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num8, dest);
       }
       int num9 = default(int);
@@ -492,7 +492,7 @@ namespace com.quareno.got.protocol {
       // 100, is written as is.
       num9 = obj.remainingHealthPercentage;
       if (num9 != 0) {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num9, dest);
       }
       // Unknown fields come after field 11 whatever their own numbers are.
@@ -782,7 +782,7 @@ namespace com.quareno.got.protocol {
       }
       int num = default(int);
       num = obj.pveId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -832,7 +832,7 @@ namespace com.quareno.got.protocol {
       }
       int num = default(int);
       num = obj.pveId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
       ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -926,19 +926,19 @@ namespace com.quareno.got.protocol {
       // The three max ids are each omitted at zero. A reader then sees 0, or keeps a prior value
       // when merging into an existing instance.
       if (num != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       int num2 = default(int);
       num2 = obj.eliteMaxPveId;
       if (num2 != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = default(int);
       num3 = obj.epicMaxPveId;
       if (num3 != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       ProtoWriter.AppendExtensionData(obj, dest);

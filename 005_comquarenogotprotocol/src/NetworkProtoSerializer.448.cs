@@ -111,10 +111,10 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
     // rank and playerId are written even when zero. The header for field 1 as a varint is the
     // single byte (1 << 3) | 0 = 0x08. A negative rank takes 10 bytes, because int32 is
     // sign-extended to 64 bits in a varint.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
     long playerId = value.playerId;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
     string icon = value.icon;
     // A null string is left out entirely, and on read the field keeps the object's default. The
@@ -229,7 +229,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NewPveQuickSweepRequest), value.GetType());
     }
     int chapterId = value.chapterId;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(chapterId, writer);
     // Hero ids are written unpacked, with one header per id. Ids [5, 7] become 10 05 10 07.
     System.Collections.Generic.List<int> heroIds = value.heroIds;
@@ -237,7 +237,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
     {
       foreach (int current in heroIds)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(current, writer);
       }
     }
@@ -246,7 +246,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
     // so zero survives a round trip.
     if (dragonId != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(dragonId, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -296,7 +296,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // HasSubValue returns false once the packed block's declared length is used up, which
             // ends the loop.
-            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
             {
               heroIds.Add(reader.ReadInt32());
             }
@@ -412,7 +412,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NewPveRank), value.GetType());
     }
     int pveId = value.pveId;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(pveId, writer);
     System.Collections.Generic.List<NewPvePlayer> players = value.players;
     if (players != null)
@@ -492,10 +492,10 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NewPveReward), value.GetType());
     }
     int exp = value.exp;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
     int gold = value.gold;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(gold, writer);
     DisplayAssetPackage reward = value.reward;
     if (reward != null)
@@ -582,10 +582,10 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
     // Field 1 as a varint has the header 0x08. Field 3, length-delimited, has 0x1A. Field 4 as a
     // varint has (4 << 3) | 0 = 0x20.
     int pveId = value.pveId;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(pveId, writer);
     int num = value.num;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(num, writer);
     IntPair item = value.item;
     if (item != null)
@@ -600,14 +600,14 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
     {
       foreach (int current in heroIds)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(current, writer);
       }
     }
     int dragonId = value.dragonId;
     if (dragonId != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(dragonId, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -683,7 +683,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel{
           else
           {
             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
             {
               heroIds.Add(reader.ReadInt32());
             }

@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol
                 var tmp = instance.taskType;
                 // The header for field 1 with wire type varint is the single byte (1 << 3) | 0 =
                 // 0x08.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Only the listed members are written. Any other value, including an integer cast
                 // to the enum, throws instead of reaching the wire. A new member needs a case here
                 // and in each matching Read.
@@ -33,7 +33,7 @@ namespace com.quareno.got.protocol
                 int val = instance.taskId;
                 // taskId is written even when it is zero. For example, 300 goes out as 0x10 0xAC
                 // 0x02: the header (2 << 3) = 0x10, then 300 as a two-byte varint.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // A negative int is sign-extended to 64 bits before varint encoding, so it takes
                 // ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -41,12 +41,12 @@ namespace com.quareno.got.protocol
             {
                 long val = instance.compAmount;
                 // compAmount is always written. A negative value also takes ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             {
                 var tmp = instance.status;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 // Four status members are accepted. Anything else throws, so the wire never
                 // carries an unlisted status.
                 switch (tmp)
@@ -74,7 +74,7 @@ namespace com.quareno.got.protocol
                 // whatever the instance already holds; it is not set to zero.
                 if (val != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -196,7 +196,7 @@ namespace com.quareno.got.protocol
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.NewPveTaskAwardRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NewPveTaskAwardRequest), instance.GetType());
             {
                 var tmp = instance.taskType;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (tmp)
                 {
                     case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
@@ -212,7 +212,7 @@ namespace com.quareno.got.protocol
             }
             {
                 int val = instance.taskId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.NewPveTaskAwardResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NewPveTaskAwardResponse), instance.GetType());
             {
                 var tmp = instance.taskType;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (tmp)
                 {
                     case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
@@ -287,7 +287,7 @@ namespace com.quareno.got.protocol
             }
             {
                 int val = instance.taskId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -345,7 +345,7 @@ namespace com.quareno.got.protocol
         static void Write(global::com.quareno.got.protocol.NewPveTaskType instance, global::ProtoBuf.ProtoWriter dest)
         {
             var tmp = instance;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (tmp)
             {
                 case global::com.quareno.got.protocol.NewPveTaskType.NewPveTaskTypeAlliance:
@@ -494,12 +494,12 @@ namespace com.quareno.got.protocol
             {
                 long val = instance.id;
                 // id is written even when it is zero, so a reader always receives field 2.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             {
                 int val = instance.rank;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -508,7 +508,7 @@ namespace com.quareno.got.protocol
                 // that never set it.
                 if (val != default(long))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
                 }
             }
@@ -534,7 +534,7 @@ namespace com.quareno.got.protocol
                 long val = instance.worldId;
                 if (val != default(long))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
                 }
             }
@@ -542,7 +542,7 @@ namespace com.quareno.got.protocol
                 int val = instance.iconBox;
                 if (val != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -550,7 +550,7 @@ namespace com.quareno.got.protocol
                 int val = instance.winTimes;
                 if (val != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -558,7 +558,7 @@ namespace com.quareno.got.protocol
                 long val = instance.power;
                 if (val != default(long))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
                 }
             }
@@ -566,7 +566,7 @@ namespace com.quareno.got.protocol
                 int val = instance.campId;
                 if (val != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -575,7 +575,7 @@ namespace com.quareno.got.protocol
                 if (val != default(long))
                 {
                     // The header for field 12 is (12 << 3) | 0 = 0x60, still a single byte.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
                 }
             }
@@ -697,12 +697,12 @@ namespace com.quareno.got.protocol
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.NewRtsBattleReport)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NewRtsBattleReport), instance.GetType());
             {
                 long val = instance.startTime;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             {
                 long val = instance.endTime;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
             {
@@ -721,7 +721,7 @@ namespace com.quareno.got.protocol
                 // nonzero values reach the cases below.
                 if (val != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     // Any member not listed below throws instead of being written as a raw number.
                     switch (val)
                     {

@@ -16,26 +16,26 @@ namespace com.quareno.got.protocol {
       int num0 = obj.id;
       if (num0 != default(int))
         {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       // A negative int32 is sign-extended to 64 bits on the wire and takes 10 bytes.
       pb::ProtoWriter.WriteInt32(num0, dest);
       }
       long num1 = obj.startTime;
       if (num1 != default(long))
         {
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(num1, dest);
       }
       long num2 = obj.endTime;
       if (num2 != default(long))
         {
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(num2, dest);
       }
       int num3 = obj.day;
       if (num3 != default(int))
         {
-      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(num3, dest);
       }
       // Each element gets its own header, which is the unpacked form. A null list and an empty
@@ -46,7 +46,7 @@ namespace com.quareno.got.protocol {
       {
         foreach (int val in list0)
         {
-          pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+          pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
           pb::ProtoWriter.WriteInt32(val, dest);
         }
       }
@@ -117,7 +117,7 @@ namespace com.quareno.got.protocol {
             // In packed form, varints are read until the sub-item's length is used up. An empty
             // block adds nothing.
             pb::SubItemToken subItem = pb::ProtoReader.StartSubItem(source);
-            while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, source))
+            while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source))
               {list0.Add(source.ReadInt32());}
             pb::ProtoReader.EndSubItem(subItem, source);
           }
@@ -144,15 +144,15 @@ namespace com.quareno.got.protocol {
       // Unlike the other messages, id and day are written even when zero, so the receiver always
       // gets both. isOnce is still left out when false.
       int num0 = obj.id;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(num0, dest);
       int num1 = obj.day;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(num1, dest);
       bool val = obj.isOnce;
       if (val != default(bool))
         {
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(val, dest);
       }
       pb::ProtoWriter.AppendExtensionData(obj, dest);
@@ -202,7 +202,7 @@ namespace com.quareno.got.protocol {
       int num0 = obj.id;
       if (num0 != default(int))
         {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(num0, dest);
       }
       System.Collections.Generic.List<int> list0 = obj.day;
@@ -210,7 +210,7 @@ namespace com.quareno.got.protocol {
       {
         foreach (int val in list0)
         {
-          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
           pb::ProtoWriter.WriteInt32(val, dest);
         }
       }
@@ -244,7 +244,7 @@ namespace com.quareno.got.protocol {
           else
           {
             pb::SubItemToken subItem = pb::ProtoReader.StartSubItem(source);
-            while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, source))
+            while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source))
               {list0.Add(source.ReadInt32());}
             pb::ProtoReader.EndSubItem(subItem, source);
           }
@@ -269,7 +269,7 @@ namespace com.quareno.got.protocol {
       // behind the enum do not decide the wire value. Field 1 is always written, and a value other
       // than the four throws.
       ArchivesEnum val0 = obj.type;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       switch(val0){
         case ArchivesEnum.RECENT: {
           pb::ProtoWriter.WriteInt32(1, dest);
@@ -343,7 +343,7 @@ namespace com.quareno.got.protocol {
       if (obj.GetType() != typeof(NightKingArchivesResponse))
           ThrowUnexpectedSubtype(typeof(NightKingArchivesResponse), obj.GetType());
       ArchivesEnum val0 = obj.type;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       switch(val0){
         case ArchivesEnum.RECENT: {
           pb::ProtoWriter.WriteInt32(1, dest);
@@ -499,13 +499,13 @@ namespace com.quareno.got.protocol {
       long num0 = obj.declareWarTime;
       if (num0 != default(long))
         {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(num0, dest);
       }
       bool val = obj.nightKingDead;
       if (val != default(bool))
         {
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteBoolean(val, dest);
       }
       NewRankData val0 = obj.topKill;
@@ -526,7 +526,7 @@ namespace com.quareno.got.protocol {
       int num1 = obj.heroIconBox;
       if (num1 != default(int))
         {
-      pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(num1, dest);
       }
       string str1 = obj.heroAllianceCode;
@@ -544,13 +544,13 @@ namespace com.quareno.got.protocol {
       long num2 = obj.killTime;
       if (num2 != default(long))
         {
-      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(num2, dest);
       }
       int num3 = obj.rank;
       if (num3 != default(int))
         {
-      pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(num3, dest);
       }
       string str3 = obj.maxKillerIcon;
@@ -562,7 +562,7 @@ namespace com.quareno.got.protocol {
       int num4 = obj.maxKillerIconBox;
       if (num4 != default(int))
         {
-      pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(num4, dest);
       }
       string str4 = obj.maxKillerAllianceCode;
@@ -581,7 +581,7 @@ namespace com.quareno.got.protocol {
       long num5 = obj.maxKillerKillNum;
       if (num5 != default(long))
         {
-      pb::ProtoWriter.WriteFieldHeader(14, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(14, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt64(num5, dest);
       }
       pb::ProtoWriter.AppendExtensionData(obj, dest);

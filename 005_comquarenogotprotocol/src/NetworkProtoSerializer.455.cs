@@ -1,4 +1,3 @@
-using NetworkProto;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
@@ -11,32 +10,32 @@ namespace com.quareno.got.protocol
 		/// Writes NkInvadeNightKingInfoResponse as fields 1 to 6 in ascending order. A field
 		/// holding zero or false is left out, so the reader keeps its default for it.
 		/// </summary>
-		private static void Write(global::NetworkProto.NkInvadeNightKingInfoResponse P_0, global::ProtoBuf.ProtoWriter P_1)
+		private static void Write(global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse P_0, global::ProtoBuf.ProtoWriter P_1)
 		{
 			// Only the exact type is accepted. A subclass would carry members this writer cannot
 			// encode, so it throws instead of silently dropping them.
-			if ((object)P_0.GetType() != typeof(global::NetworkProto.NkInvadeNightKingInfoResponse))
+			if ((object)P_0.GetType() != typeof(global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.NkInvadeNightKingInfoResponse), P_0.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse), P_0.GetType());
 			}
 			int grid = P_0.grid;
 			// A zero grid is skipped. A reader cannot tell a written 0 from an absent field, so
 			// both end up as 0.
 			if (grid != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(grid, P_1);
 			}
             long originalSoldierNum = P_0.originalSoldierNum;
             if (originalSoldierNum != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt64(originalSoldierNum, P_1);
             }
             long cruSoldierNum = P_0.cruSoldierNum;
             if (cruSoldierNum != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt64(cruSoldierNum, P_1);
             }
 			List<IntPair> soldiers = P_0.soldiers;
@@ -58,13 +57,13 @@ namespace com.quareno.got.protocol
 			bool isClearShield = P_0.isClearShield;
 			if (isClearShield)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(isClearShield, P_1);
 			}
 			long playerNightKingKill = P_0.playerNightKingKill;
 			if (playerNightKingKill != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(playerNightKingKill, P_1);
 			}
 			// Re-emits any unknown fields kept by the reader, so a message read and written back
@@ -75,7 +74,7 @@ namespace com.quareno.got.protocol
 		/// Reads fields until the end of the current message or sub-item. When P_0 is null, the
 		/// instance is created on the first field, or at the end if none arrive.
 		/// </summary>
-		private static global::NetworkProto.NkInvadeNightKingInfoResponse Read(global::NetworkProto.NkInvadeNightKingInfoResponse P_0, global::ProtoBuf.ProtoReader P_1)
+		private static global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse Read(global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse P_0, global::ProtoBuf.ProtoReader P_1)
 		{
 			int num;
 			// ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which
@@ -90,7 +89,7 @@ namespace com.quareno.got.protocol
 					// fields are set, so the reader tracks this object from the start.
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::NetworkProto.NkInvadeNightKingInfoResponse();
+						global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeNightKingInfoResponse, P_1);
 						P_0 = nkInvadeNightKingInfoResponse;
 					}
@@ -102,7 +101,7 @@ namespace com.quareno.got.protocol
                 {
                         if (P_0 == null)
                         {
-                            global::NetworkProto.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::NetworkProto.NkInvadeNightKingInfoResponse();
+                            global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(nkInvadeNightKingInfoResponse, P_1);
                             P_0 = nkInvadeNightKingInfoResponse;
                         }
@@ -115,7 +114,7 @@ namespace com.quareno.got.protocol
                     {
                         if (P_0 == null)
                         {
-                            global::NetworkProto.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::NetworkProto.NkInvadeNightKingInfoResponse();
+                            global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(nkInvadeNightKingInfoResponse, P_1);
                             P_0 = nkInvadeNightKingInfoResponse;
                         }
@@ -127,7 +126,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::NetworkProto.NkInvadeNightKingInfoResponse();
+						global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeNightKingInfoResponse, P_1);
 						P_0 = nkInvadeNightKingInfoResponse;
 					}
@@ -146,7 +145,7 @@ namespace com.quareno.got.protocol
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
 						// Each element is read into a new instance (null target), so elements
 						// never share state.
-						IntPair item = Read(null, P_1);
+						IntPair item = Read((IntPair)null, P_1);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, P_1);
 						list2.Add(item);
 					}
@@ -157,7 +156,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::NetworkProto.NkInvadeNightKingInfoResponse();
+						global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeNightKingInfoResponse, P_1);
 						P_0 = nkInvadeNightKingInfoResponse;
 					}
@@ -169,7 +168,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::NetworkProto.NkInvadeNightKingInfoResponse();
+						global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeNightKingInfoResponse, P_1);
 						P_0 = nkInvadeNightKingInfoResponse;
 					}
@@ -182,7 +181,7 @@ namespace com.quareno.got.protocol
 				default:
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::NetworkProto.NkInvadeNightKingInfoResponse();
+						global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeNightKingInfoResponse, P_1);
 						P_0 = nkInvadeNightKingInfoResponse;
 					}
@@ -193,7 +192,7 @@ namespace com.quareno.got.protocol
 			// An empty message still yields a new instance, never null.
 			if (P_0 == null)
 			{
-				global::NetworkProto.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::NetworkProto.NkInvadeNightKingInfoResponse();
+				global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse nkInvadeNightKingInfoResponse = new global::com.quareno.got.protocol.NkInvadeNightKingInfoResponse();
 				global::ProtoBuf.ProtoReader.NoteObject(nkInvadeNightKingInfoResponse, P_1);
 				P_0 = nkInvadeNightKingInfoResponse;
 			}
@@ -203,16 +202,16 @@ namespace com.quareno.got.protocol
 		/// Writes NkInvadeStatue, which has only field 1. A zero grid writes just the extension
 		/// data, which may be nothing.
 		/// </summary>
-		private static void Write(global::NetworkProto.NkInvadeStatue P_0, global::ProtoBuf.ProtoWriter P_1)
+		private static void Write(global::com.quareno.got.protocol.NkInvadeStatue P_0, global::ProtoBuf.ProtoWriter P_1)
 		{
-			if ((object)P_0.GetType() != typeof(global::NetworkProto.NkInvadeStatue))
+			if ((object)P_0.GetType() != typeof(global::com.quareno.got.protocol.NkInvadeStatue))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.NkInvadeStatue), P_0.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NkInvadeStatue), P_0.GetType());
 			}
 			int grid = P_0.grid;
 			if (grid != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(grid, P_1);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -221,7 +220,7 @@ namespace com.quareno.got.protocol
 		/// Reads NkInvadeStatue. Field 1 sets grid, and any other field number is kept as extension
 		/// data.
 		/// </summary>
-		private static global::NetworkProto.NkInvadeStatue Read(global::NetworkProto.NkInvadeStatue P_0, global::ProtoBuf.ProtoReader P_1)
+		private static global::com.quareno.got.protocol.NkInvadeStatue Read(global::com.quareno.got.protocol.NkInvadeStatue P_0, global::ProtoBuf.ProtoReader P_1)
 		{
 			int num;
 			while ((num = P_1.ReadFieldHeader()) > 0)
@@ -230,7 +229,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeStatue nkInvadeStatue = new global::NetworkProto.NkInvadeStatue();
+						global::com.quareno.got.protocol.NkInvadeStatue nkInvadeStatue = new global::com.quareno.got.protocol.NkInvadeStatue();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeStatue, P_1);
 						P_0 = nkInvadeStatue;
 					}
@@ -241,7 +240,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeStatue nkInvadeStatue = new global::NetworkProto.NkInvadeStatue();
+						global::com.quareno.got.protocol.NkInvadeStatue nkInvadeStatue = new global::com.quareno.got.protocol.NkInvadeStatue();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeStatue, P_1);
 						P_0 = nkInvadeStatue;
 					}
@@ -250,22 +249,22 @@ namespace com.quareno.got.protocol
 			}
 			if (P_0 == null)
 			{
-				global::NetworkProto.NkInvadeStatue nkInvadeStatue = new global::NetworkProto.NkInvadeStatue();
+				global::com.quareno.got.protocol.NkInvadeStatue nkInvadeStatue = new global::com.quareno.got.protocol.NkInvadeStatue();
 				global::ProtoBuf.ProtoReader.NoteObject(nkInvadeStatue, P_1);
 				P_0 = nkInvadeStatue;
 			}
 			return P_0;
 		}
-		private static void Write(global::NetworkProto.NkInvadeTopWarRequest P_0, global::ProtoBuf.ProtoWriter P_1)
+		private static void Write(global::com.quareno.got.protocol.NkInvadeTopWarRequest P_0, global::ProtoBuf.ProtoWriter P_1)
 		{
-			if ((object)P_0.GetType() != typeof(global::NetworkProto.NkInvadeTopWarRequest))
+			if ((object)P_0.GetType() != typeof(global::com.quareno.got.protocol.NkInvadeTopWarRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.NkInvadeTopWarRequest), P_0.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NkInvadeTopWarRequest), P_0.GetType());
 			}
 			// Unlike the other booleans here, isGlobal is always written, even when false. A false
 			// value costs two bytes: tag (1 << 3) | 0 = 8, then 0.
 			bool isGlobal = P_0.isGlobal;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(isGlobal, P_1);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
 		}
@@ -273,7 +272,7 @@ namespace com.quareno.got.protocol
 		/// Reads NkInvadeTopWarRequest. Whether isGlobal was written as true or false, the reader
 		/// sets it from the value present.
 		/// </summary>
-		private static global::NetworkProto.NkInvadeTopWarRequest Read(global::NetworkProto.NkInvadeTopWarRequest P_0, global::ProtoBuf.ProtoReader P_1)
+		private static global::com.quareno.got.protocol.NkInvadeTopWarRequest Read(global::com.quareno.got.protocol.NkInvadeTopWarRequest P_0, global::ProtoBuf.ProtoReader P_1)
 		{
 			int num;
 			while ((num = P_1.ReadFieldHeader()) > 0)
@@ -282,7 +281,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeTopWarRequest nkInvadeTopWarRequest = new global::NetworkProto.NkInvadeTopWarRequest();
+						global::com.quareno.got.protocol.NkInvadeTopWarRequest nkInvadeTopWarRequest = new global::com.quareno.got.protocol.NkInvadeTopWarRequest();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeTopWarRequest, P_1);
 						P_0 = nkInvadeTopWarRequest;
 					}
@@ -293,7 +292,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeTopWarRequest nkInvadeTopWarRequest = new global::NetworkProto.NkInvadeTopWarRequest();
+						global::com.quareno.got.protocol.NkInvadeTopWarRequest nkInvadeTopWarRequest = new global::com.quareno.got.protocol.NkInvadeTopWarRequest();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeTopWarRequest, P_1);
 						P_0 = nkInvadeTopWarRequest;
 					}
@@ -302,7 +301,7 @@ namespace com.quareno.got.protocol
 			}
 			if (P_0 == null)
 			{
-				global::NetworkProto.NkInvadeTopWarRequest nkInvadeTopWarRequest = new global::NetworkProto.NkInvadeTopWarRequest();
+				global::com.quareno.got.protocol.NkInvadeTopWarRequest nkInvadeTopWarRequest = new global::com.quareno.got.protocol.NkInvadeTopWarRequest();
 				global::ProtoBuf.ProtoReader.NoteObject(nkInvadeTopWarRequest, P_1);
 				P_0 = nkInvadeTopWarRequest;
 			}
@@ -312,18 +311,18 @@ namespace com.quareno.got.protocol
 		/// Writes NkInvadeTopWarResponse as the repeated wars in field 1, then isGlobal in field 2,
 		/// written only when true.
 		/// </summary>
-		private static void Write(global::NetworkProto.NkInvadeTopWarResponse P_0, global::ProtoBuf.ProtoWriter P_1)
+		private static void Write(global::com.quareno.got.protocol.NkInvadeTopWarResponse P_0, global::ProtoBuf.ProtoWriter P_1)
 		{
-			if ((object)P_0.GetType() != typeof(global::NetworkProto.NkInvadeTopWarResponse))
+			if ((object)P_0.GetType() != typeof(global::com.quareno.got.protocol.NkInvadeTopWarResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.NkInvadeTopWarResponse), P_0.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NkInvadeTopWarResponse), P_0.GetType());
 			}
-			List<global::NetworkProto.NkInvadeWar> wars = P_0.wars;
+			List<global::com.quareno.got.protocol.NkInvadeWar> wars = P_0.wars;
 			if (wars != null)
 			{
 				// Each war is written as its own length-delimited field-1 entry, in list order.
 				// The reader adds them back in the order received.
-				foreach (global::NetworkProto.NkInvadeWar item in wars)
+				foreach (global::com.quareno.got.protocol.NkInvadeWar item in wars)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, P_1);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, P_1);
@@ -334,7 +333,7 @@ namespace com.quareno.got.protocol
 			bool isGlobal = P_0.isGlobal;
 			if (isGlobal)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(isGlobal, P_1);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -343,7 +342,7 @@ namespace com.quareno.got.protocol
 		/// Reads NkInvadeTopWarResponse. Consecutive field-1 entries are gathered in one pass
 		/// through the do-while loop.
 		/// </summary>
-		private static global::NetworkProto.NkInvadeTopWarResponse Read(global::NetworkProto.NkInvadeTopWarResponse P_0, global::ProtoBuf.ProtoReader P_1)
+		private static global::com.quareno.got.protocol.NkInvadeTopWarResponse Read(global::com.quareno.got.protocol.NkInvadeTopWarResponse P_0, global::ProtoBuf.ProtoReader P_1)
 		{
 			int num;
 			while ((num = P_1.ReadFieldHeader()) > 0)
@@ -354,21 +353,21 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeTopWarResponse nkInvadeTopWarResponse = new global::NetworkProto.NkInvadeTopWarResponse();
+						global::com.quareno.got.protocol.NkInvadeTopWarResponse nkInvadeTopWarResponse = new global::com.quareno.got.protocol.NkInvadeTopWarResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeTopWarResponse, P_1);
 						P_0 = nkInvadeTopWarResponse;
 					}
-					List<global::NetworkProto.NkInvadeWar> list = P_0.wars;
+					List<global::com.quareno.got.protocol.NkInvadeWar> list = P_0.wars;
 					if (list == null)
 					{
-						list = new List<global::NetworkProto.NkInvadeWar>();
+						list = new List<global::com.quareno.got.protocol.NkInvadeWar>();
 					}
 					int fieldNumber = P_1.FieldNumber;
 					do
 					{
-						List<global::NetworkProto.NkInvadeWar> list2 = list;
+						List<global::com.quareno.got.protocol.NkInvadeWar> list2 = list;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
-						global::NetworkProto.NkInvadeWar item = Read(null, P_1);
+						global::com.quareno.got.protocol.NkInvadeWar item = Read((global::com.quareno.got.protocol.NkInvadeWar)null, P_1);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, P_1);
 						list2.Add(item);
 					}
@@ -379,7 +378,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeTopWarResponse nkInvadeTopWarResponse = new global::NetworkProto.NkInvadeTopWarResponse();
+						global::com.quareno.got.protocol.NkInvadeTopWarResponse nkInvadeTopWarResponse = new global::com.quareno.got.protocol.NkInvadeTopWarResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeTopWarResponse, P_1);
 						P_0 = nkInvadeTopWarResponse;
 					}
@@ -390,7 +389,7 @@ namespace com.quareno.got.protocol
 				default:
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeTopWarResponse nkInvadeTopWarResponse = new global::NetworkProto.NkInvadeTopWarResponse();
+						global::com.quareno.got.protocol.NkInvadeTopWarResponse nkInvadeTopWarResponse = new global::com.quareno.got.protocol.NkInvadeTopWarResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeTopWarResponse, P_1);
 						P_0 = nkInvadeTopWarResponse;
 					}
@@ -400,7 +399,7 @@ namespace com.quareno.got.protocol
 			}
 			if (P_0 == null)
 			{
-				global::NetworkProto.NkInvadeTopWarResponse nkInvadeTopWarResponse = new global::NetworkProto.NkInvadeTopWarResponse();
+				global::com.quareno.got.protocol.NkInvadeTopWarResponse nkInvadeTopWarResponse = new global::com.quareno.got.protocol.NkInvadeTopWarResponse();
 				global::ProtoBuf.ProtoReader.NoteObject(nkInvadeTopWarResponse, P_1);
 				P_0 = nkInvadeTopWarResponse;
 			}
@@ -410,53 +409,53 @@ namespace com.quareno.got.protocol
 		/// Writes NkInvadeWar. Fields 1 to 3 are always written, and fields 4 to 10 only when
 		/// nonzero or non-null.
 		/// </summary>
-		private static void Write(global::NetworkProto.NkInvadeWar P_0, global::ProtoBuf.ProtoWriter P_1)
+		private static void Write(global::com.quareno.got.protocol.NkInvadeWar P_0, global::ProtoBuf.ProtoWriter P_1)
 		{
-			if ((object)P_0.GetType() != typeof(global::NetworkProto.NkInvadeWar))
+			if ((object)P_0.GetType() != typeof(global::com.quareno.got.protocol.NkInvadeWar))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.NkInvadeWar), P_0.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NkInvadeWar), P_0.GetType());
 			}
 			// worldId, warId and areaId are written even when zero, so they are always present on
 			// the wire.
 			long worldId = P_0.worldId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt64(worldId, P_1);
 			int warId = P_0.warId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt32(warId, P_1);
 			int areaId = P_0.areaId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt32(areaId, P_1);
 			int battleNum = P_0.battleNum;
 			// From here on, zero values are left out and the reader keeps its default.
 			if (battleNum != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(battleNum, P_1);
 			}
 			long killWhiteWalkers = P_0.killWhiteWalkers;
 			if (killWhiteWalkers != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(killWhiteWalkers, P_1);
 			}
 			long playerLost = P_0.playerLost;
 			if (playerLost != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(playerLost, P_1);
 			}
 			int participate = P_0.participate;
 			if (participate != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(participate, P_1);
 			}
-			List<global::NetworkProto.AntiWarHero> heroes = P_0.heroes;
+			List<global::com.quareno.got.protocol.AntiWarHero> heroes = P_0.heroes;
 			if (heroes != null)
 			{
 				// Each hero is a separate length-delimited field-8 entry, tag (8 << 3) | 2 = 66.
-				foreach (global::NetworkProto.AntiWarHero item in heroes)
+				foreach (global::com.quareno.got.protocol.AntiWarHero item in heroes)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, P_1);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, P_1);
@@ -467,13 +466,13 @@ namespace com.quareno.got.protocol
 			int grid = P_0.grid;
 			if (grid != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(grid, P_1);
 			}
 			long maxKill = P_0.maxKill;
 			if (maxKill != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(maxKill, P_1);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -482,7 +481,7 @@ namespace com.quareno.got.protocol
 		/// Reads NkInvadeWar. Fields may arrive in any order, and a repeated field number
 		/// overwrites the earlier scalar value.
 		/// </summary>
-		private static global::NetworkProto.NkInvadeWar Read(global::NetworkProto.NkInvadeWar P_0, global::ProtoBuf.ProtoReader P_1)
+		private static global::com.quareno.got.protocol.NkInvadeWar Read(global::com.quareno.got.protocol.NkInvadeWar P_0, global::ProtoBuf.ProtoReader P_1)
 		{
 			int num;
 			while ((num = P_1.ReadFieldHeader()) > 0)
@@ -493,7 +492,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -505,7 +504,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -517,7 +516,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -529,7 +528,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -541,7 +540,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -553,7 +552,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -565,7 +564,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -577,22 +576,22 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
-					List<global::NetworkProto.AntiWarHero> list = P_0.heroes;
+					List<global::com.quareno.got.protocol.AntiWarHero> list = P_0.heroes;
 					if (list == null)
 					{
-						list = new List<global::NetworkProto.AntiWarHero>();
+						list = new List<global::com.quareno.got.protocol.AntiWarHero>();
 					}
 					int fieldNumber = P_1.FieldNumber;
 					do
 					{
-						List<global::NetworkProto.AntiWarHero> list2 = list;
+						List<global::com.quareno.got.protocol.AntiWarHero> list2 = list;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
 						// Heroes are read into new instances, one per field-8 entry.
-						global::NetworkProto.AntiWarHero item = Read(null, P_1);
+						global::com.quareno.got.protocol.AntiWarHero item = Read((global::com.quareno.got.protocol.AntiWarHero)null, P_1);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, P_1);
 						list2.Add(item);
 					}
@@ -603,7 +602,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -615,7 +614,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -626,7 +625,7 @@ namespace com.quareno.got.protocol
 				default:
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+						global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 						P_0 = nkInvadeWar;
 					}
@@ -636,7 +635,7 @@ namespace com.quareno.got.protocol
 			}
 			if (P_0 == null)
 			{
-				global::NetworkProto.NkInvadeWar nkInvadeWar = new global::NetworkProto.NkInvadeWar();
+				global::com.quareno.got.protocol.NkInvadeWar nkInvadeWar = new global::com.quareno.got.protocol.NkInvadeWar();
 				global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWar, P_1);
 				P_0 = nkInvadeWar;
 			}
@@ -646,32 +645,32 @@ namespace com.quareno.got.protocol
 		/// Writes NkInvadeWarBattleEmailRequest. All three fields are always written, including a
 		/// zero warId or areaId.
 		/// </summary>
-		private static void Write(global::NetworkProto.NkInvadeWarBattleEmailRequest P_0, global::ProtoBuf.ProtoWriter P_1)
+		private static void Write(global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest P_0, global::ProtoBuf.ProtoWriter P_1)
 		{
-			if ((object)P_0.GetType() != typeof(global::NetworkProto.NkInvadeWarBattleEmailRequest))
+			if ((object)P_0.GetType() != typeof(global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.NkInvadeWarBattleEmailRequest), P_0.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest), P_0.GetType());
 			}
 			int warId = P_0.warId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt32(warId, P_1);
 			int areaId = P_0.areaId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt32(areaId, P_1);
-			global::NetworkProto.NkHeroEnum type = P_0.type;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+			global::com.quareno.got.protocol.NkHeroEnum type = P_0.type;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 			// NkHeroEnum values map to fixed wire numbers: TYPE_NIGHT_KING to 1, TYPE_HOUND to 2,
 			// TYPE_WOMEN to 3. Reordering or renumbering the enum in code does not change the
 			// wire, but it must stay in step with the switch in Read.
 			switch (type)
 			{
-			case global::NetworkProto.NkHeroEnum.TYPE_NIGHT_KING:
+			case global::com.quareno.got.protocol.NkHeroEnum.TYPE_NIGHT_KING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
 				break;
-			case global::NetworkProto.NkHeroEnum.TYPE_HOUND:
+			case global::com.quareno.got.protocol.NkHeroEnum.TYPE_HOUND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, P_1);
 				break;
-			case global::NetworkProto.NkHeroEnum.TYPE_WOMEN:
+			case global::com.quareno.got.protocol.NkHeroEnum.TYPE_WOMEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, P_1);
 				break;
 			default:
@@ -686,13 +685,13 @@ namespace com.quareno.got.protocol
 		/// <summary>
 		/// Reads NkInvadeWarBattleEmailRequest. The type field accepts only wire values 1 to 3.
 		/// </summary>
-		private static global::NetworkProto.NkInvadeWarBattleEmailRequest Read(global::NetworkProto.NkInvadeWarBattleEmailRequest P_0, global::ProtoBuf.ProtoReader P_1)
+		private static global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest Read(global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest P_0, global::ProtoBuf.ProtoReader P_1)
 		{
 			int num;
 			// Holds the last decoded type and starts at the enum default. It is assigned to
 			// P_0.type only when field 3 is present, so an absent field 3 leaves the instance's
 			// own value.
-			global::NetworkProto.NkHeroEnum type = default(global::NetworkProto.NkHeroEnum);
+			global::com.quareno.got.protocol.NkHeroEnum type = default(global::com.quareno.got.protocol.NkHeroEnum);
 			while ((num = P_1.ReadFieldHeader()) > 0)
 			{
 				switch (num)
@@ -701,7 +700,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::NetworkProto.NkInvadeWarBattleEmailRequest();
+						global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWarBattleEmailRequest, P_1);
 						P_0 = nkInvadeWarBattleEmailRequest;
 					}
@@ -713,7 +712,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::NetworkProto.NkInvadeWarBattleEmailRequest();
+						global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWarBattleEmailRequest, P_1);
 						P_0 = nkInvadeWarBattleEmailRequest;
 					}
@@ -725,7 +724,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::NetworkProto.NkInvadeWarBattleEmailRequest();
+						global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWarBattleEmailRequest, P_1);
 						P_0 = nkInvadeWarBattleEmailRequest;
 					}
@@ -735,18 +734,18 @@ namespace com.quareno.got.protocol
 					switch (num2)
 					{
 					case 1:
-						type = global::NetworkProto.NkHeroEnum.TYPE_NIGHT_KING;
+						type = global::com.quareno.got.protocol.NkHeroEnum.TYPE_NIGHT_KING;
 						break;
 					case 2:
-						type = global::NetworkProto.NkHeroEnum.TYPE_HOUND;
+						type = global::com.quareno.got.protocol.NkHeroEnum.TYPE_HOUND;
 						break;
 					case 3:
-						type = global::NetworkProto.NkHeroEnum.TYPE_WOMEN;
+						type = global::com.quareno.got.protocol.NkHeroEnum.TYPE_WOMEN;
 						break;
 					default:
 						// A wire value outside 1 to 3 throws, so an unknown hero type is never
 						// stored as a raw number.
-						P_1.ThrowEnumException(typeof(global::NetworkProto.NkHeroEnum), num2);
+						P_1.ThrowEnumException(typeof(global::com.quareno.got.protocol.NkHeroEnum), num2);
 						break;
 					}
 					type = (P_0.type = type);
@@ -755,7 +754,7 @@ namespace com.quareno.got.protocol
 				default:
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::NetworkProto.NkInvadeWarBattleEmailRequest();
+						global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWarBattleEmailRequest, P_1);
 						P_0 = nkInvadeWarBattleEmailRequest;
 					}
@@ -765,7 +764,7 @@ namespace com.quareno.got.protocol
 			}
 			if (P_0 == null)
 			{
-				global::NetworkProto.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::NetworkProto.NkInvadeWarBattleEmailRequest();
+				global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest nkInvadeWarBattleEmailRequest = new global::com.quareno.got.protocol.NkInvadeWarBattleEmailRequest();
 				global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWarBattleEmailRequest, P_1);
 				P_0 = nkInvadeWarBattleEmailRequest;
 			}
@@ -774,13 +773,13 @@ namespace com.quareno.got.protocol
 		/// <summary>
 		/// Writes NkInvadeWarBattleEmailResponse. A null battleReport writes no field 1 at all.
 		/// </summary>
-		private static void Write(global::NetworkProto.NkInvadeWarBattleEmailResponse P_0, global::ProtoBuf.ProtoWriter P_1)
+		private static void Write(global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse P_0, global::ProtoBuf.ProtoWriter P_1)
 		{
-			if ((object)P_0.GetType() != typeof(global::NetworkProto.NkInvadeWarBattleEmailResponse))
+			if ((object)P_0.GetType() != typeof(global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetworkProto.NkInvadeWarBattleEmailResponse), P_0.GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse), P_0.GetType());
 			}
-			global::NetworkProto.EmailSummary battleReport = P_0.battleReport;
+			global::com.quareno.got.protocol.EmailSummary battleReport = P_0.battleReport;
 			if (battleReport != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, P_1);
@@ -794,7 +793,7 @@ namespace com.quareno.got.protocol
 		/// Reads NkInvadeWarBattleEmailResponse. A repeated field 1 is merged into the same
 		/// EmailSummary rather than replacing it.
 		/// </summary>
-		private static global::NetworkProto.NkInvadeWarBattleEmailResponse Read(global::NetworkProto.NkInvadeWarBattleEmailResponse P_0, global::ProtoBuf.ProtoReader P_1)
+		private static global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse Read(global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse P_0, global::ProtoBuf.ProtoReader P_1)
 		{
 			int num;
 			while ((num = P_1.ReadFieldHeader()) > 0)
@@ -803,17 +802,17 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWarBattleEmailResponse nkInvadeWarBattleEmailResponse = new global::NetworkProto.NkInvadeWarBattleEmailResponse();
+						global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse nkInvadeWarBattleEmailResponse = new global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWarBattleEmailResponse, P_1);
 						P_0 = nkInvadeWarBattleEmailResponse;
 					}
-					global::NetworkProto.EmailSummary battleReport = P_0.battleReport;
+					global::com.quareno.got.protocol.EmailSummary battleReport = P_0.battleReport;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
 					// Passes the existing battleReport as the target, so fields decoded here are
 					// merged into it. It is null on first read, and then a new instance is made.
-					global::NetworkProto.EmailSummary instance = Read(battleReport, P_1);
+					global::com.quareno.got.protocol.EmailSummary instance = Read(battleReport, P_1);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, P_1);
-					global::NetworkProto.EmailSummary battleReport2 = instance;
+					global::com.quareno.got.protocol.EmailSummary battleReport2 = instance;
 					// The result is assigned only when non-null, so an existing battleReport is
 					// never cleared by this step.
 					if (battleReport2 != null)
@@ -825,7 +824,7 @@ namespace com.quareno.got.protocol
 				{
 					if (P_0 == null)
 					{
-						global::NetworkProto.NkInvadeWarBattleEmailResponse nkInvadeWarBattleEmailResponse = new global::NetworkProto.NkInvadeWarBattleEmailResponse();
+						global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse nkInvadeWarBattleEmailResponse = new global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse();
 						global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWarBattleEmailResponse, P_1);
 						P_0 = nkInvadeWarBattleEmailResponse;
 					}
@@ -834,7 +833,7 @@ namespace com.quareno.got.protocol
 			}
 			if (P_0 == null)
 			{
-				global::NetworkProto.NkInvadeWarBattleEmailResponse nkInvadeWarBattleEmailResponse = new global::NetworkProto.NkInvadeWarBattleEmailResponse();
+				global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse nkInvadeWarBattleEmailResponse = new global::com.quareno.got.protocol.NkInvadeWarBattleEmailResponse();
 				global::ProtoBuf.ProtoReader.NoteObject(nkInvadeWarBattleEmailResponse, P_1);
 				P_0 = nkInvadeWarBattleEmailResponse;
 			}

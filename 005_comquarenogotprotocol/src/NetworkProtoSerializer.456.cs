@@ -22,7 +22,7 @@ namespace com.quareno.got.protocol
                 // the field reads back as 0. A negative id takes 10 bytes as a varint.
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -30,7 +30,7 @@ namespace com.quareno.got.protocol
                 int val__Renamed = P_0.grid;
                 if ((val__Renamed != ((int)(0))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(val__Renamed, P_1);
                 }
             }
@@ -42,7 +42,7 @@ namespace com.quareno.got.protocol
                 {
                     // The header is written before the value is checked, which is why a bad value
                     // fails with the header already out.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                     switch (val__Renamed)
                     {
                         
@@ -329,7 +329,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.originalSoldierNum;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -337,7 +337,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.cruSoldierNum;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -346,7 +346,7 @@ namespace com.quareno.got.protocol
                 // Only true is written, as a single varint 1. False is the absent default.
                 if ((val__Renamed != false))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteBoolean(val__Renamed, P_1);
                 }
             }
@@ -822,7 +822,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.grandTotalKill;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -830,7 +830,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.grandTotalLost;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -838,7 +838,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.todayKill;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -846,7 +846,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.todayLost;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -854,7 +854,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.todayConvert;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -882,7 +882,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.allianceId;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -910,7 +910,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.allianceWorldId;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -918,7 +918,7 @@ namespace com.quareno.got.protocol
                 long val__Renamed = P_0.nightKingAllianceId;
                 if ((val__Renamed != ((long)(0L))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt64(val__Renamed, P_1);
                 }
             }
@@ -927,7 +927,7 @@ namespace com.quareno.got.protocol
                 // allianceIcon = 0 is not sent. Field 12 uses header byte 0x60 when it is.
                 if ((val__Renamed != ((int)(0))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(val__Renamed, P_1);
                 }
             }
@@ -1036,7 +1036,7 @@ namespace com.quareno.got.protocol
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(P_1);
                                 // Each cell is decoded into a new object (null target), so no cell
                                 // inherits values from another.
-                                item = global::com.quareno.got.protocol.NetworkProtoSerializer.Read(null, P_1);
+                                item = global::com.quareno.got.protocol.NetworkProtoSerializer.Read((global::com.quareno.got.protocol.NkInvadeWarRobotGridInfo)null, P_1);
                                 ProtoBuf.ProtoReader.EndSubItem(token, P_1);
                                 val__Grids.Add(item);
                             }
@@ -1164,7 +1164,7 @@ namespace com.quareno.got.protocol
                 // mainKey = 0 is not sent and reads back as 0 on the other side.
                 if ((val__Renamed != ((int)(0))))
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(val__Renamed, P_1);
                 }
             }
@@ -1181,7 +1181,7 @@ namespace com.quareno.got.protocol
                         // Each entry gets its own header; the list is not packed. subKey = [3, 5]
                         // goes out as 10 03 10 05 (0x10 is field 2, varint). A null or empty list
                         // writes nothing, so the reader cannot tell the two apart.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                         ProtoBuf.ProtoWriter.WriteInt32(val__subKey, P_1);
                     }
                 }

@@ -6,7 +6,7 @@ namespace com.quareno.got.protocol
   /// order, then appends the unknown fields kept on the instance, so a read-then-write round trip
   /// keeps fields this code does not know.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     #region Type-specific serializer implementations
     /// <summary>

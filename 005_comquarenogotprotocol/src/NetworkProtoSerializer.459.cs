@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(NpcSearchResponse), instance.GetType());
 			}
 			int grid = instance.grid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(grid, writer);
 			// Unknown fields collected on read are emitted after all known fields.
 			ProtoWriter.AppendExtensionData(instance, writer);
@@ -311,13 +311,13 @@ namespace com.quareno.got.protocol
 			// member at the value it already holds.
 			if (suitId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(suitId, writer);
 			}
 			int npcId = instance.npcId;
 			if (npcId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(npcId, writer);
 			}
 			ProtoWriter.AppendExtensionData(instance, writer);
@@ -379,7 +379,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(NPCType instance, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (instance)
 			{
 			case NPCType.NPC_CASTLE:
@@ -553,13 +553,13 @@ namespace com.quareno.got.protocol
 			// All three fields are written unconditionally, zeros included. Field 2's header is (2
 			// << 3) | 0 = 0x10, one byte. A finishTime of 300 then adds two more bytes, 0xAC 0x02.
 			uint buffId = instance.buffId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(buffId, writer);
 			uint finishTime = instance.finishTime;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(finishTime, writer);
 			uint totalSeconds = instance.totalSeconds;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(totalSeconds, writer);
 			ProtoWriter.AppendExtensionData(instance, writer);
 		}
@@ -629,12 +629,12 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(OccupyArea), instance.GetType());
 			}
 			int areaId = instance.areaId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(areaId, writer);
 			// status is always written, including NK_AREA_UNOCCUPIED as 0, so an unoccupied area
 			// still carries field 2. A status outside the three cases throws.
 			NkAreaStatus value = instance.status;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (value)
 			{
 			case NkAreaStatus.NK_AREA_UNOCCUPIED:
@@ -654,7 +654,7 @@ namespace com.quareno.got.protocol
 			// camp is omitted when its underlying value is 0, unlike status above.
 			if (camp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				// Wire numbers 0 to 67 follow the case order, and any value not listed throws. A
 				// reader of field 3 must use the same table.
 				switch (camp)
@@ -884,13 +884,13 @@ namespace com.quareno.got.protocol
 			// reader keeps its own value for them.
 			if (fightWarNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(fightWarNum, writer);
 			}
 			int whiteWalkerNum = instance.whiteWalkerNum;
 			if (whiteWalkerNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(whiteWalkerNum, writer);
 			}
 			ProtoWriter.AppendExtensionData(instance, writer);

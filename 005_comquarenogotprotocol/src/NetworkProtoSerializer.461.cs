@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol{
       field=OldPlayerShopInfo_.level;
       // Level is written even when it is 0, so field 1 is always present. Its header byte is (1 <<
       // 3) | 0 = 0x08, field 1 with wire type varint.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       List<OldPlayerShopLevelInfo> oldPlayerShopLevelInfo_=OldPlayerShopInfo_.oldPlayerShopLevelInfo;
       // A null list writes nothing, the same as an empty one, so the reader cannot tell the two
@@ -96,7 +96,7 @@ namespace com.quareno.got.protocol{
       if(OldPlayerShopLevelInfo_.GetType()!=typeof(OldPlayerShopLevelInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(OldPlayerShopLevelInfo), OldPlayerShopLevelInfo_.GetType());
       int field;
       field=OldPlayerShopLevelInfo_.level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       List<OldPlayerShopLevelItemInfo> oldPlayerShopLevelItemInfo_=OldPlayerShopLevelInfo_.oldPlayerShopLevelItemInfo;
       if(oldPlayerShopLevelItemInfo_!=null)
@@ -150,13 +150,13 @@ namespace com.quareno.got.protocol{
       if(OldPlayerShopLevelItemInfo_.GetType()!=typeof(OldPlayerShopLevelItemInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(OldPlayerShopLevelItemInfo), OldPlayerShopLevelItemInfo_.GetType());
       int field;
       field=OldPlayerShopLevelItemInfo_.itemId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       field=OldPlayerShopLevelItemInfo_.receiveTimes;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       field=OldPlayerShopLevelItemInfo_.limitTimes;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Varint,writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(OldPlayerShopLevelItemInfo_,writer);
     }
@@ -203,7 +203,7 @@ namespace com.quareno.got.protocol{
       // A zero activityId is not written. On read, an absent field 1 leaves activityId as the new
       // instance holds it.
       if(field!=0){
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       }
       List<OnceActivityTask> taskInfo_=OnceActivityInfo_.taskInfo;
@@ -219,13 +219,13 @@ namespace com.quareno.got.protocol{
       // startTime and endTime are 64-bit varints. A varint carries 7 bits per byte, so a value
       // near the top of the range takes up to 10 bytes; a value of 0 is not written at all.
       if(field2!=0){
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Varint,writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(field2,writer);
       }
       long field3;
       field3=OnceActivityInfo_.endTime;
       if(field3!=0){
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Varint,writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(field3,writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(OnceActivityInfo_,writer);
@@ -285,13 +285,13 @@ namespace com.quareno.got.protocol{
       int field;
       field=OnceActivityTask_.taskId;
       if(field!=0){
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       }
       long field2;
       field2=OnceActivityTask_.value;
       if(field2!=0){
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(field2,writer);
       }
       bool field3;
@@ -299,7 +299,7 @@ namespace com.quareno.got.protocol{
       // isGot is written only when true. False is conveyed by leaving field 3 out, which costs no
       // bytes.
       if(field3){
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Varint,writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(field3,writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(OnceActivityTask_,writer);
@@ -345,7 +345,7 @@ namespace com.quareno.got.protocol{
       int field;
       field=OneClickAllotAllianceSecretGiftRequest_.rankType;
       // rankType is written even when 0, so the request always carries field 1.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(OneClickAllotAllianceSecretGiftRequest_,writer);
     }
@@ -456,10 +456,10 @@ namespace com.quareno.got.protocol{
       int field;
       field=OneClickSynthesisGemRequest_.gemId;
       // gemId and num are both written unconditionally, zero included.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       field=OneClickSynthesisGemRequest_.num;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field,writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(OneClickSynthesisGemRequest_,writer);
     }
@@ -517,7 +517,7 @@ namespace com.quareno.got.protocol{
       List<int> adviserId_=OneKeyAddAdviserStaminaRequest_.adviserId;
       if(adviserId_!=null)
       foreach(int adviserId in adviserId_){
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(adviserId,writer);
       }
       List<IntPair> itemInfo_=OneKeyAddAdviserStaminaRequest_.itemInfo;

@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol {
   /// Per-message readers and writers for protobuf-net. The field numbers and enum wire numbers are
   /// the contract with the peer, and any change must be made on both sides.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     private static global::com.quareno.got.protocol.OneYuanItemInfo Read(global::com.quareno.got.protocol.OneYuanItemInfo obj, global::ProtoBuf.ProtoReader source) {
       int num;
       	global::com.quareno.got.protocol.OneYuanItemStatus oneofs = (global::com.quareno.got.protocol.OneYuanItemStatus) 0;

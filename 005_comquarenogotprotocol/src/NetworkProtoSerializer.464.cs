@@ -34,7 +34,7 @@ namespace com.quareno.got.protocol
       // header (2 << 3) | 0, then the value.
       if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL)
       {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum key = warType;
         // Each member is mapped to its wire number explicitly rather than cast. A new member must
         // be added here and in every matching Read switch, or it falls into the default branch and
@@ -223,7 +223,7 @@ namespace com.quareno.got.protocol
       // festId is always written, including 0, so the receiver always sees field 1. Fields such as
       // bossId below are instead skipped when 0.
       int festId = instance.festId;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(festId, writer);
       ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
     }
@@ -259,7 +259,7 @@ namespace com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenFestResponse), (object) instance.GetType());
       // status is always written, even when 0.
       int status = instance.status;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(status, writer);
       ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
     }
@@ -295,14 +295,14 @@ namespace com.quareno.got.protocol
       // targetPlayerId is always written as a varint Int64. A small positive id is short, for
       // example 300 becomes 0xAC 0x02. Any negative id takes the full 10 bytes.
       long targetPlayerId = instance.targetPlayerId;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt64(targetPlayerId, writer);
       // The same member-to-number mapping as the warType field in OpenEmbassyResponse. It is again
       // omitted when NORMAL.
       AllianceWarTypeEnum warType = instance.warType;
       if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL)
       {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum key = warType;
         switch (key)
         {
@@ -459,16 +459,16 @@ namespace com.quareno.got.protocol
       // curNum and maxNum are always written, even when 0. Here warType is field 3, not 2, so
       // field numbers for the same concept differ between messages.
       int curNum = instance.curNum;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(curNum, writer);
       int maxNum = instance.maxNum;
-      ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(maxNum, writer);
       AllianceWarTypeEnum warType = instance.warType;
       if (warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NORMAL)
       {
         // The header for field 3 as a varint is (3 << 3) | 0 = 0x18.
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum key = warType;
         switch (key)
         {
@@ -628,7 +628,7 @@ namespace com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (OpenRequest), (object) instance.GetType());
       // pos is always written, so 0 is sent explicitly.
       int pos = instance.pos;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(pos, writer);
       ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
     }
@@ -713,7 +713,7 @@ namespace com.quareno.got.protocol
       // A bossId of 0 is omitted, so after a round trip a 0 and an unset bossId look the same.
       if (bossId != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(bossId, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
@@ -754,13 +754,13 @@ namespace com.quareno.got.protocol
       int bossId = instance.bossId;
       if (bossId != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(bossId, writer);
       }
       int grid = instance.grid;
       if (grid != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(grid, writer);
       }
       long expireTime = instance.expireTime;
@@ -768,7 +768,7 @@ namespace com.quareno.got.protocol
       // tell "no expiry sent" from "expires at 0".
       if (expireTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(expireTime, writer);
       }
       // worldId and targetUniqueId use Int64 varints. A negative value always costs 10 bytes, but
@@ -776,14 +776,14 @@ namespace com.quareno.got.protocol
       long worldId = instance.worldId;
       if (worldId != 0L)
       {
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(worldId, writer);
       }
       long targetUniqueId = instance.targetUniqueId;
       if (targetUniqueId != 0L)
       {
         // The header for field 5 as a varint is (5 << 3) | 0 = 0x28.
-        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(targetUniqueId, writer);
       }
       // Extension data goes last, after all known fields, as in the other Write methods.

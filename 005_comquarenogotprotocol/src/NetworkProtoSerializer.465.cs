@@ -505,16 +505,16 @@ namespace com.quareno.got.protocol {
             int tmp = P_0.id;
             // id and type are written on every call, even when zero, so the receiver always sees
             // both fields. A negative value is sign-extended to a ten-byte varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(tmp, P_1);
             int tmp1 = P_0.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(tmp1, P_1);
             bool tmp2 = P_0.isBubble;
             // isBubble is written only when true. On the wire, false and absent are the same, and
             // a reader leaves the member at its default.
             if (tmp2) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(tmp2, P_1);
             }
             OperateActivity tmp3 = P_0.activity;
@@ -602,7 +602,7 @@ namespace com.quareno.got.protocol {
         /// 2.
         /// </summary>
         private static void Write(OperateActivityStat P_0, ProtoWriter P_1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
                 case OperateActivityStat.EAS_NONE:
                     ProtoWriter.WriteInt32(0, P_1);
@@ -646,7 +646,7 @@ namespace com.quareno.got.protocol {
         /// maps to 0.
         /// </summary>
         private static void Write(OperateActivityType P_0, ProtoWriter P_1) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch (P_0) {
                 // Numbers 1 to 16 follow the same order as the OperateActivity field numbers 1 to
                 // 16. For example, OAT_BLACK_FRIDAY is 16 and blackFridayActivity is field 16.

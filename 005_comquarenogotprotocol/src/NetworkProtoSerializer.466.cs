@@ -19,15 +19,15 @@ namespace com.quareno.got.protocol
       bool remove = value.remove;
       // The field header is (field << 3) | wire type, so this is the single byte 0x08, and the
       // boolean follows as a 0 or 1 varint.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(remove, writer);
       long playerId = value.playerId;
       // playerId goes out as a plain varint. For example, 300 encodes as 0xAC 0x02 after the
       // header byte 0x10.
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt64(playerId, writer);
       AlliancePlayerListType listType = value.listType;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       // These wire numbers are the contract with the peer: SPECIFY is 0 and CHAT is 1. Reordering
       // the enum members must not change them, and any other value throws instead of being sent.
       switch (listType)
@@ -130,7 +130,7 @@ namespace com.quareno.got.protocol
         }
       }
       AlliancePlayerListType listType = value.listType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (listType)
       {
         case AlliancePlayerListType.SPECIFY:
@@ -212,7 +212,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(OperateCityEventFailReason value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
         case OperateCityEventFailReason.GUILDER_NOT_ENOUGH:
@@ -258,10 +258,10 @@ namespace com.quareno.got.protocol
       if (!object.ReferenceEquals(value.GetType(), typeof (OperateCityEventRequest)))
         TypeModel.ThrowUnexpectedSubtype(typeof (OperateCityEventRequest), value.GetType());
       int eventId = value.eventId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(eventId, writer);
       bool isAgree = value.isAgree;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isAgree, writer);
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -306,7 +306,7 @@ namespace com.quareno.got.protocol
       // reason is always written, so it must hold one of the three members below, or writing the
       // whole response throws.
       OperateCityEventFailReason reason = value.reason;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (reason)
       {
         case OperateCityEventFailReason.GUILDER_NOT_ENOUGH:
@@ -323,10 +323,10 @@ namespace com.quareno.got.protocol
           break;
       }
       int eventId = value.eventId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(eventId, writer);
       bool isAgree = value.isAgree;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isAgree, writer);
       DisplayAssetPackage asset = value.asset;
       // A null asset is left off the wire entirely, and the reader then leaves the field as the
@@ -423,10 +423,10 @@ namespace com.quareno.got.protocol
       if (!object.ReferenceEquals(value.GetType(), typeof (OperateDecorationRequest)))
         TypeModel.ThrowUnexpectedSubtype(typeof (OperateDecorationRequest), value.GetType());
       int commanderSpId = value.commanderSPId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(commanderSpId, writer);
       DecorationOperateType decorationOperateType = value.decorationOperateType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (decorationOperateType)
       {
         case DecorationOperateType.WEAR:
@@ -440,7 +440,7 @@ namespace com.quareno.got.protocol
           break;
       }
       DecorationType decorationType = value.decorationType;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       switch (decorationType)
       {
         case DecorationType.CORNER_BLINKER_TYPE:
@@ -579,7 +579,7 @@ namespace com.quareno.got.protocol
       // operateType is always written. PIECE_SYNTHESIS, COMPLETE_CHIP and ITEM_OPEN_LOTTO map to
       // 1, 2 and 3, and anything else throws.
       ItemOperateType operateType = value.operateType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (operateType)
       {
         case ItemOperateType.PIECE_SYNTHESIS:
@@ -719,10 +719,10 @@ namespace com.quareno.got.protocol
       // Unlike the other operate requests, operateType here is a plain int with no enum mapping,
       // so any value is written and read without a check.
       int operateType = value.operateType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(operateType, writer);
       int heroId = value.heroId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(heroId, writer);
       // A null title writes nothing for field 3.
       Title title = value.title;

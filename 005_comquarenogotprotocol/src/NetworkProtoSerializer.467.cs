@@ -24,10 +24,10 @@ namespace com.quareno.got.protocol
             // negative heroId costs ten value bytes, because int32 varints are sign-extended to 64
             // bits.
             int num = instance.operateType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.heroId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             // A null title writes nothing. On read, an absent field 3 leaves the instance's title
             // as it was.
@@ -124,7 +124,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(OperateType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
                 case OperateType.normal:
@@ -192,14 +192,14 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(OtherBattleEmail), instance.GetType());
             }
             int num = instance.grid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             long num2 = instance.worldId;
             // Zero and absent look the same on the wire, so a worldId of 0 cannot be told apart
             // from an unset one.
             if (num2 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num2, dest);
             }
             string reportId = instance.reportId;
@@ -213,13 +213,13 @@ namespace com.quareno.got.protocol
             int num3 = instance.catchValue;
             if (num3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             int num4 = instance.LordExp;
             if (num4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num4, dest);
             }
 
@@ -281,7 +281,7 @@ namespace com.quareno.got.protocol
             long winPid = instance.winPid;
             if (winPid != 0L)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(winPid, dest);
             }
             // Kept unknown fields are re-emitted after field 11.
@@ -488,7 +488,7 @@ namespace com.quareno.got.protocol
             // keeps the instance's own playType.
             if (playType != BattleGamePlayType.CHESS)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Only CHESS through RELATION have wire numbers (1 to 11). Any other value, NORMAL
                 // included, goes to ThrowEnumException.
                 switch (playType)
@@ -576,7 +576,7 @@ namespace com.quareno.got.protocol
             int heroState = instance.heroState;
             if (heroState != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(heroState, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -742,20 +742,20 @@ namespace com.quareno.got.protocol
             int activityCross = instance.activityCross;
             if (activityCross != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(activityCross, dest);
             }
             // The open and close values are 64-bit. Zero means the field is not sent at all.
             long activityCrossOpen = instance.activityCrossOpen;
             if (activityCrossOpen != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(activityCrossOpen, dest);
             }
             long activityCrossClose = instance.activityCrossClose;
             if (activityCrossClose != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(activityCrossClose, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -941,10 +941,10 @@ namespace com.quareno.got.protocol
             // worldId is a 64-bit varint. A rankType of 0 still costs two bytes: header 0x10, then
             // 0x00.
             long num = instance.worldId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
             int num2 = instance.rankType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }

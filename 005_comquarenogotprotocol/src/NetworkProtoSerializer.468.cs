@@ -24,10 +24,10 @@ namespace com.quareno.got.protocol
             long worldId = obj.worldId;
             // The header for field 1 with varint wire type is the single byte 0x08, that is (1 <<
             // 3) | 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(worldId, writer);
             int rankType = obj.rankType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rankType, writer);
             List<RankData> list = obj.rankData;
             if (list != null)
@@ -145,7 +145,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(OverloadType value, ProtoWriter writer)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           switch (value)
           {
             case OverloadType.ET_NORMAL:
@@ -193,12 +193,12 @@ namespace com.quareno.got.protocol
               ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OverlordAwardListInfo), obj.GetType());
             }
             int awardId = obj.awardId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(awardId, writer);
             int leftTimes = obj.leftTimes;
             if (leftTimes != 0)
             {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
               ProtoWriter.WriteInt32(leftTimes, writer);
             }
             // A null awardPlayers list writes nothing. Each player is a separate length-prefixed
@@ -306,12 +306,12 @@ namespace com.quareno.got.protocol
               ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OverlordBriefInfo), obj.GetType());
             }
             int overlordId = obj.overlordId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(overlordId, writer);
             long warId = obj.warId;
             if (warId != 0L)
             {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
               ProtoWriter.WriteInt64(warId, writer);
             }
             // worldId entries are written unpacked, one header per value. An id of 4294967296
@@ -324,7 +324,7 @@ namespace com.quareno.got.protocol
                 while (enumerator.MoveNext())
                 {
                   long current = enumerator.Current;
-                  ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                  ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                   ProtoWriter.WriteInt64(current, writer);
                 }
               }
@@ -333,7 +333,7 @@ namespace com.quareno.got.protocol
             bool isOpen = obj.isOpen;
             if (isOpen)
             {
-              ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
               ProtoWriter.WriteBoolean(isOpen, writer);
             }
             OverlordWarPhase phase = obj.phase;
@@ -341,7 +341,7 @@ namespace com.quareno.got.protocol
             // instance's own initial phase.
             if (phase != OverlordWarPhase.WAR_NOT_OPEN)
             {
-              ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
               OverlordWarPhase overlordWarPhase = phase;
               // Members map to wire numbers 0, 1 and 2. Any other value throws after the header
               // has already been written.
@@ -364,22 +364,22 @@ namespace com.quareno.got.protocol
             long nextPhaseStartTime = obj.nextPhaseStartTime;
             if (nextPhaseStartTime != 0L)
             {
-              ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
               ProtoWriter.WriteInt64(nextPhaseStartTime, writer);
             }
             long seasonStart = obj.seasonStart;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(seasonStart, writer);
             long battleStart = obj.battleStart;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(battleStart, writer);
             long battleEnd = obj.battleEnd;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt64(battleEnd, writer);
             bool mineOverlord = obj.isMineOverlord;
             if (mineOverlord)
             {
-              ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
               ProtoWriter.WriteBoolean(mineOverlord, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -441,7 +441,7 @@ namespace com.quareno.got.protocol
                   SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                   // HasSubValue stays true while bytes remain inside the packed block. An empty
                   // block adds nothing.
-                  while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                  while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     list.Add(reader.ReadInt64());
                   ProtoReader.EndSubItem(subItemToken, reader);
                   break;
@@ -562,7 +562,7 @@ namespace com.quareno.got.protocol
               ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OverlordPlayerInWarInfoResponse), obj.GetType());
             }
             long killScore = obj.killScore;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(killScore, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -650,7 +650,7 @@ namespace com.quareno.got.protocol
           // grid is always written. A negative int32 is sign-extended to 64 bits as a varint, so
           // -1 takes 10 bytes after the header.
           int grid = obj.grid;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt32(grid, writer);
           ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -701,26 +701,26 @@ namespace com.quareno.got.protocol
               ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OverlordSetCastleGridResponse), obj.GetType());
             }
             int grid = obj.grid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(grid, writer);
             // resCode, warId and immigrantCoolDown are omitted when zero, so a zero value and an
             // absent field read back the same.
             int resCode = obj.resCode;
             if (resCode != 0)
             {
-              ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
               ProtoWriter.WriteInt32(resCode, writer);
             }
             long warId = obj.warId;
             if (warId != 0L)
             {
-              ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
               ProtoWriter.WriteInt64(warId, writer);
             }
             long immigrantCoolDown = obj.immigrantCoolDown;
             if (immigrantCoolDown != 0L)
             {
-              ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+              ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
               ProtoWriter.WriteInt64(immigrantCoolDown, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -806,13 +806,13 @@ namespace com.quareno.got.protocol
             // All three fields are always written, zero included. A reader therefore sees every
             // field even when an id is 0.
             int awardId = obj.awardId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(awardId, writer);
             long playerId = obj.playerId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
             long worldId = obj.worldId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(worldId, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -883,7 +883,7 @@ namespace com.quareno.got.protocol
             // status is written even when false, so field 1 is present in every message written
             // here.
             bool status = obj.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(status, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }

@@ -18,13 +18,13 @@ namespace com.quareno.got.protocol
             if (value.GetType() != typeof(OverlordWarAssignTitleRequest))
                 TypeModel.ThrowUnexpectedSubtype(typeof(OverlordWarAssignTitleRequest), value.GetType());
             long playerId = value.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
             long worldId = value.worldId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(worldId, writer);
             int titleId = value.titleId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(titleId, writer);
             // Unknown fields captured on read are appended after the known ones. This lets a
             // message from a newer peer survive a round trip without losing data.
@@ -80,7 +80,7 @@ namespace com.quareno.got.protocol
             if (value.GetType() != typeof(OverlordWarAssignTitleResponse))
                 TypeModel.ThrowUnexpectedSubtype(typeof(OverlordWarAssignTitleResponse), value.GetType());
             int status = value.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
             TitlePlayerInfo titlePlayerInfo = value.titlePlayerInfo;
             // A null titlePlayerInfo is left out entirely rather than written as an empty message.
@@ -142,7 +142,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(OverlordWarBigRank value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case OverlordWarBigRank.NO_TITLE:
@@ -192,7 +192,7 @@ namespace com.quareno.got.protocol
             // A zero titleId is still sent, so the receiver cannot tell an explicit zero from a
             // default.
             int titleId = value.titleId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(titleId, writer);
             ProtoWriter.AppendExtensionData((IExtensible) value, writer);
         }
@@ -226,7 +226,7 @@ namespace com.quareno.got.protocol
             // Status here is a bool, unlike the int status of the assign-title response. It
             // travels as varint 0 or 1, and false is still written.
             bool status = value.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(status, writer);
             ProtoWriter.AppendExtensionData((IExtensible) value, writer);
         }
@@ -258,7 +258,7 @@ namespace com.quareno.got.protocol
             if (value.GetType() != typeof(OverlordWarFieldRequest))
                 TypeModel.ThrowUnexpectedSubtype(typeof(OverlordWarFieldRequest), value.GetType());
             int overlordId = value.overlordId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(overlordId, writer);
             ProtoWriter.AppendExtensionData((IExtensible) value, writer);
         }
@@ -351,7 +351,7 @@ namespace com.quareno.got.protocol
             if (value.GetType() != typeof(OverlordWarGetAwardListRequest))
                 TypeModel.ThrowUnexpectedSubtype(typeof(OverlordWarGetAwardListRequest), value.GetType());
             int overlordId = value.overlordId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(overlordId, writer);
             ProtoWriter.AppendExtensionData((IExtensible) value, writer);
         }
@@ -435,7 +435,7 @@ namespace com.quareno.got.protocol
             // overlordId is Int64 here but Int32 in the field, award-list and history requests.
             // Both are varints, so for values within Int32 range the bytes are identical.
             long overlordId = value.overlordId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(overlordId, writer);
             ProtoWriter.AppendExtensionData((IExtensible) value, writer);
         }
@@ -516,7 +516,7 @@ namespace com.quareno.got.protocol
             if (value.GetType() != typeof(OverlordWarHistoryPointRequest))
                 TypeModel.ThrowUnexpectedSubtype(typeof(OverlordWarHistoryPointRequest), value.GetType());
             int overlordId = value.overlordId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(overlordId, writer);
             ProtoWriter.AppendExtensionData((IExtensible) value, writer);
         }

@@ -17,14 +17,14 @@ namespace com.quareno.got.protocol
       long val = P_0.assemblyId;
       // The header for field 1, varint, is (1 << 3) | 0 = 0x08. An assemblyId of 300 follows as
       // the two bytes 0xAC 0x02.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(val, P_1);
       // War type is written even when it is NONE. This keeps field 2 always present in the
       // cancel-assembly messages, unlike the chat request and response.
       global::com.quareno.got.protocol.AllianceWarTypeEnum val2 = P_0.warType;
       // The header for field 2, varint, is (2 << 3) | 0 = 0x10. TERRITORY_WAR then follows as the
       // single byte 0x02.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       // The wire number comes from this fixed table, not from the enum's numeric value. Adding a
       // member means adding a case here and in the matching Read switch, or that member throws on
       // write.
@@ -213,7 +213,7 @@ namespace com.quareno.got.protocol
       // War type goes out as field 2 with no default check, matching the request, so a NONE value
       // is still written.
       global::com.quareno.got.protocol.AllianceWarTypeEnum val = P_0.warType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       switch(val)
       {
         default:
@@ -372,11 +372,11 @@ namespace com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarChatMsg), P_0.GetType());
       long val = P_0.allianceId;
       // allianceId is written unconditionally, so 0 is sent as the bytes 0x08 0x00.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(val, P_1);
       int val2 = P_0.chatId;
       // chatId is also always written. A negative int32 is sign-extended to a 10-byte varint.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt32(val2, P_1);
       ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
     }
@@ -457,7 +457,7 @@ namespace com.quareno.got.protocol
       // side.
       if ((val3 != ((global::com.quareno.got.protocol.AllianceWarTypeEnum)((int)0))))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         switch(val3)
         {
           default:
@@ -644,7 +644,7 @@ namespace com.quareno.got.protocol
       if ((val != default(bool)))
       {
         // The header for field 1, varint, is 0x08. True follows as the byte 0x01.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(val, P_1);
       }
       long val2 = P_0.time;
@@ -652,7 +652,7 @@ namespace com.quareno.got.protocol
       // one, is written.
       if ((val2 != default(long)))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(val2, P_1);
       }
       global::com.quareno.got.protocol.AllianceWarTypeEnum val3 = P_0.warType;
@@ -662,7 +662,7 @@ namespace com.quareno.got.protocol
       {
         // The war type is field 3 in this message, header (3 << 3) | 0 = 0x18, not field 2 as in
         // the request.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         switch(val3)
         {
           default:

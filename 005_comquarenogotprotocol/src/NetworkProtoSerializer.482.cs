@@ -16,7 +16,7 @@ namespace com.quareno.got.protocol
             // Unlike the scalar fields of the messages, this enum is always written with its
             // header, even for PeerageWhite (wire 0). The header byte is (1 << 3) | 0 = 0x08, so
             // PeeragePurple encodes as 0x08 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Each member is mapped to a fixed wire number. Reordering or renumbering the C# enum
             // must not change these numbers, and Read must map the same numbers back.
             switch (value)
@@ -169,7 +169,7 @@ namespace com.quareno.got.protocol
             // into an existing response, a 0 therefore cannot replace an earlier nonzero value.
             if (departureNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 // A negative Int32 is sign-extended to 64 bits before varint encoding, so -1 takes
                 // 10 bytes after the 0x10 header.
                 ProtoBuf.ProtoWriter.WriteInt32(departureNum, writer);
@@ -252,7 +252,7 @@ namespace com.quareno.got.protocol
             // pos is written even when it is 0, unlike pos in PersonalCarriageInfo. A receiver
             // therefore always finds field 1, and merging into an existing request overwrites its
             // pos with 0. pos 3 encodes as 0x08 0x03, and pos 300 as 0x08 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
         }
@@ -388,7 +388,7 @@ namespace com.quareno.got.protocol
             // false is never written. Only true reaches the wire, as the bytes 0x10 0x01.
             if (isTrack)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(isTrack, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
@@ -469,7 +469,7 @@ namespace com.quareno.got.protocol
             Int32 pos = value.pos;
             if (pos != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
             }
             PersonalCarriageStatus status = value.status;
@@ -479,7 +479,7 @@ namespace com.quareno.got.protocol
             // the field header has already been written.
             if (status != PersonalCarriageStatus.PersonalCarriageStatusNormal)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (status)
                 {
                     // An undefined status throws here, with the field 2 header already written.
@@ -500,7 +500,7 @@ namespace com.quareno.got.protocol
             Int32 id = value.id;
             if (id != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(id, writer);
             }
             DisplayAssetPackage asset1 = value.asset1;
@@ -730,13 +730,13 @@ namespace com.quareno.got.protocol
             // bytes after the 0x08 header, and any negative value takes 10 bytes.
             if (startTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
             }
             Int64 endTime = value.endTime;
             if (endTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
             }
             // marchId is Int64 while id in PersonalCarriageInfo is Int32. Read must use ReadInt64
@@ -744,7 +744,7 @@ namespace com.quareno.got.protocol
             Int64 marchId = value.marchId;
             if (marchId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(marchId, writer);
             }
             EscortFunctionBattleCopyData battleData = value.battleData;
@@ -759,7 +759,7 @@ namespace com.quareno.got.protocol
             Int32 hit = value.hit;
             if (hit != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(hit, writer);
             }
             CarriagePlayerBaseInfo player = value.player;
@@ -902,7 +902,7 @@ namespace com.quareno.got.protocol
             Int32 pos = value.pos;
             // This follows the same rule as the draw-reward request: field 1 is written
             // unconditionally, including when pos is 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
         }
@@ -968,13 +968,13 @@ namespace com.quareno.got.protocol
             Int64 lastRefreshQualityTime = value.lastRefreshQualityTime;
             if (lastRefreshQualityTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(lastRefreshQualityTime, writer);
             }
             Int32 freeRefreshNum = value.freeRefreshNum;
             if (freeRefreshNum != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(freeRefreshNum, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);

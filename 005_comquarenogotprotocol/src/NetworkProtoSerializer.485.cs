@@ -282,7 +282,7 @@ namespace com.quareno.got.protocol
         {
           // A pid of 300 encodes as header 0x08 followed by the varint bytes 0xAC 0x02. A negative
           // pid always takes ten varint bytes.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
           global::ProtoBuf.ProtoWriter.WriteInt64((long)val, P_1);
         }
       }
@@ -291,7 +291,7 @@ namespace com.quareno.got.protocol
         int val = P_0.giftNum;
         if (val != 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
           // A giftNum of 5 encodes as 0x10 0x05. A negative value is sign-extended to 64 bits and
           // takes ten bytes, not five.
           global::ProtoBuf.ProtoWriter.WriteInt32((int)val, P_1);
@@ -370,7 +370,7 @@ namespace com.quareno.got.protocol
         long val = P_0.pid;
         if (val != 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
           global::ProtoBuf.ProtoWriter.WriteInt64((long)val, P_1);
         }
       }
@@ -379,7 +379,7 @@ namespace com.quareno.got.protocol
         int val = P_0.giftNum;
         if (val != 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
           global::ProtoBuf.ProtoWriter.WriteInt32((int)val, P_1);
         }
       }
@@ -388,7 +388,7 @@ namespace com.quareno.got.protocol
         int val = P_0.curReceiveNum;
         if (val != 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
           global::ProtoBuf.ProtoWriter.WriteInt32((int)val, P_1);
         }
       }
@@ -475,7 +475,7 @@ namespace com.quareno.got.protocol
       if (((object)P_0).GetType() != typeof(global::com.quareno.got.protocol.PlayerApplicant)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.PlayerApplicant), ((object)P_0).GetType());
       {
         long val = P_0.PlayerID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64((long)val, P_1);
       }
 
@@ -490,7 +490,7 @@ namespace com.quareno.got.protocol
 
       {
         int val = P_0.Icon;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)val, P_1);
       }
 

@@ -24,7 +24,7 @@ namespace com.quareno.got.protocol
             // The id is sent as a plain varint, not zigzag. A negative id therefore costs ten
             // bytes on the wire.
             Int64 V_0 = (Int64)(P_0.player_Id);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(V_0, P_1);
             System.String V_1 = P_0.nickname;
             // Unlike the strings below, nickname is checked only for null. An empty nickname is
@@ -35,10 +35,10 @@ namespace com.quareno.got.protocol
                 ProtoWriter.WriteString(V_1, P_1);
             }
             Int32 V_2 = (Int32)(P_0.lord_Id);
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(V_2, P_1);
             Int32 V_3 = (Int32)(P_0.vip_Level);
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(V_3, P_1);
             string V_4;
             // Null and "" are both omitted. The reader then leaves alliance_Code as the target
@@ -74,7 +74,7 @@ namespace com.quareno.got.protocol
             // the object already had.
             if(V_8 != com.quareno.got.protocol.PlayerMark.normal)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
                 switch(V_8)
                 {
                     case com.quareno.got.protocol.PlayerMark.normal:
@@ -112,7 +112,7 @@ namespace com.quareno.got.protocol
             Int32 V_9 = (Int32)(P_0.iconBox);
             if(V_9 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(V_9, P_1);
             }
             // Unknown fields captured by Read are written back last. A message can therefore pass
@@ -286,7 +286,7 @@ namespace com.quareno.got.protocol
             Int64 V_0 = (Int64)(P_0.player_id);
             if(V_0 != (long)0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(V_0, P_1);
             }
             string V_1;
@@ -304,13 +304,13 @@ namespace com.quareno.got.protocol
             Int32 V_3 = (Int32)(P_0.kill_soldier);
             if(V_3 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(V_3, P_1);
             }
             Int32 V_4 = (Int32)(P_0.kill_appliance);
             if(V_4 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(V_4, P_1);
             }
             // A null list writes nothing, and so does an empty one. The reader cannot tell the two
@@ -358,19 +358,19 @@ namespace com.quareno.got.protocol
             Int32 V_11 = (Int32)(P_0.dragonKills);
             if(V_11 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(V_11, P_1);
             }
             Int32 V_12 = (Int32)(P_0.kill_wall);
             if(V_12 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(V_12, P_1);
             }
             Int32 V_13 = (Int32)(P_0.dragonKillWall);
             if(V_13 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(V_13, P_1);
             }
             string V_14;
@@ -382,7 +382,7 @@ namespace com.quareno.got.protocol
             Int32 V_15 = (Int32)(P_0.lordId);
             if(V_15 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(V_15, P_1);
             }
             // worldId is an Int64 here, while PlayerData.world_Id is a string under a different
@@ -390,20 +390,20 @@ namespace com.quareno.got.protocol
             Int64 V_16 = (Int64)(P_0.worldId);
             if(V_16 != (long)0)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(V_16, P_1);
             }
             // power is Int64 because it can exceed the Int32 range used by the kill counters.
             Int64 V_17 = (Int64)(P_0.power);
             if(V_17 != (long)0)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(V_17, P_1);
             }
             Int32 V_18 = (Int32)(P_0.kill_wound_soldier);
             if(V_18 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(V_18, P_1);
             }
             // finalInjuryRate is sent as a raw Int32, with no scaling applied here. A negative
@@ -411,7 +411,7 @@ namespace com.quareno.got.protocol
             Int32 V_19 = (Int32)(P_0.finalInjuryRate);
             if(V_19 != (int)0)
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(V_19, P_1);
             }
             ProtoWriter.AppendExtensionData((IExtensible)P_0, P_1);
@@ -634,7 +634,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(com.quareno.got.protocol.PlayerFormationType P_0, ProtoWriter P_1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch(P_0)
             {
                 case com.quareno.got.protocol.PlayerFormationType.formationTypeNodeJSON:
@@ -677,7 +677,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(com.quareno.got.protocol.PlayerIdentityEnum P_0, ProtoWriter P_1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             switch(P_0)
             {
                 case com.quareno.got.protocol.PlayerIdentityEnum.Player:

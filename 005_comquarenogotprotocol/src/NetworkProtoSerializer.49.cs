@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
       int num3 = P_0.cureType;
       // cureType is written even when it is zero, so field 1 is always on the wire. Its header
       // byte is (1 << 3) | 0 = 0x08. A negative value costs a ten-byte varint.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Varint, P_1 );
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, P_1 );
       global::ProtoBuf.ProtoWriter.WriteInt32( num3, P_1 );
       {
         var prop = P_0.soldiers;
@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
       {
         // warType is always written, so ATTACK still appears on the wire as the varint 0.
         AllianceWarTypeEnum prop = P_0.warType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, P_1 );
         // This table fixes the wire numbers, not the numeric values of the C# enum members. Every
         // Read below must map the same numbers back. An enum member with no case here makes the
         // write throw.
@@ -104,7 +104,7 @@ namespace com.quareno.got.protocol
         // instance. For example, 300 goes out after the 0x20 header as the two bytes 0xAC 0x02.
         if( prop != default(long) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt64( prop, P_1 );
         }
       }
@@ -262,7 +262,7 @@ value3 = P_1.ReadInt32();
       {
         // Always written, so field 2 (header 0x10) is present even for ATTACK.
         AllianceWarTypeEnum prop = P_0.warType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Variant, P_1 );
         switch (prop)
         {
             case AllianceWarTypeEnum.ATTACK:
@@ -323,7 +323,7 @@ value3 = P_1.ReadInt32();
         // Omitted when zero. When present it uses header (3 << 3) | 0 = 0x18.
         if( prop != default(long) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt64( prop, P_1 );
         }
       }
@@ -448,12 +448,12 @@ value3 = P_1.ReadInt32();
       {
         // No zero check here, so field 1 is present even for pid 0.
         long prop = P_0.pid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, P_1 );
         global::ProtoBuf.ProtoWriter.WriteInt64( prop, P_1 );
       }
       {
         int prop = P_0.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 2, global::ProtoBuf.WireType.Variant, P_1 );
         global::ProtoBuf.ProtoWriter.WriteInt32( prop, P_1 );
       }
       {
@@ -461,7 +461,7 @@ value3 = P_1.ReadInt32();
         var prop = P_0.totalNum;
         if( prop != default(int) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt32( prop, P_1 );
         }
       }
@@ -473,7 +473,7 @@ value3 = P_1.ReadInt32();
         {
           foreach( var item in prop )
           {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Varint, P_1 );
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader( 4, global::ProtoBuf.WireType.Variant, P_1 );
             global::ProtoBuf.ProtoWriter.WriteInt64( item, P_1 );
           }
         }
@@ -482,7 +482,7 @@ value3 = P_1.ReadInt32();
         var prop = P_0.endTime;
         if( prop != default(long) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 5, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 5, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt64( prop, P_1 );
         }
       }
@@ -490,7 +490,7 @@ value3 = P_1.ReadInt32();
         var prop = P_0.boxId;
         if( prop != default(int) )
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 6, global::ProtoBuf.WireType.Varint, P_1 );
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader( 6, global::ProtoBuf.WireType.Variant, P_1 );
           global::ProtoBuf.ProtoWriter.WriteInt32( prop, P_1 );
         }
       }
@@ -553,7 +553,7 @@ value3 = P_1.ReadInt32();
               global::ProtoBuf.SubItemToken token_0 = global::ProtoBuf.ProtoReader.StartSubItem( P_1 );
               // HasSubValue turns false once the block's length is used up, so an empty packed
               // block adds nothing.
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, P_1))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, P_1))
               {
                 long item = P_1.ReadInt64();
                 list.Add(item);
@@ -599,7 +599,7 @@ value3 = P_1.ReadInt32();
         // false is still written as the varint 0 after header 0x08, so field 1 is present either
         // way.
         bool prop = P_0.isEnter;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 1, global::ProtoBuf.WireType.Variant, P_1 );
         global::ProtoBuf.ProtoWriter.WriteBoolean( prop, P_1 );
       }
       {
@@ -619,7 +619,7 @@ value3 = P_1.ReadInt32();
         // Same wire table as the other messages. Keep all four switches in step when the enum
         // changes.
         AllianceWarTypeEnum prop = P_0.warType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Varint, P_1 );
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader( 3, global::ProtoBuf.WireType.Variant, P_1 );
         switch (prop)
         {
             case AllianceWarTypeEnum.ATTACK:

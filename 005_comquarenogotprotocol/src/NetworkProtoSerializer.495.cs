@@ -73,15 +73,15 @@ namespace com.quareno.got.protocol
             // ids. For example, postId 300 becomes header byte 0x08 ((1 << 3) | 0) followed by
             // 0xAC 0x02.
             long D_1 = P_0.postId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_1, P_1);
 
             long D_2 = P_0.historianId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_2, P_1);
 
             long D_3 = P_0.replyId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_3, P_1);
 
             HistorianReply D_4 = P_0.reply;
@@ -166,15 +166,15 @@ namespace com.quareno.got.protocol
             }
 
             long D_1 = P_0.postId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_1, P_1);
 
             long D_2 = P_0.replyId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_2, P_1);
 
             long D_3 = P_0.subReplyId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_3, P_1);
 
             string D_4 = P_0.content;
@@ -242,15 +242,15 @@ namespace com.quareno.got.protocol
             }
 
             long D_1 = P_0.postId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_1, P_1);
 
             long D_2 = P_0.historianId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_2, P_1);
 
             long D_3 = P_0.replyId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_3, P_1);
 
             HistorianSubReply D_4 = P_0.reply;
@@ -322,7 +322,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(PowerChangedReason P_0, ProtoWriter P_1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             // These numbers are the wire values and must match the switch in Read below.
             // Reordering the enum members does not change them, but renumbering a case changes
             // what peers receive.
@@ -625,7 +625,7 @@ namespace com.quareno.got.protocol
 
             // playerId is written even when it is 0, so the field is always present on the wire.
             long D_1 = P_0.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(D_1, P_1);
 
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -673,7 +673,7 @@ namespace com.quareno.got.protocol
             // cancelDays is written even when zero. WriteInt32 sign-extends a negative value, so
             // -1 takes ten value bytes instead of one.
             int D_1 = P_0.cancelDays;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(D_1, P_1);
 
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -761,7 +761,7 @@ namespace com.quareno.got.protocol
             // absent look the same to the receiver.
             if (D_1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(D_1, P_1);
             }
 
@@ -813,7 +813,7 @@ namespace com.quareno.got.protocol
             long D_1 = P_0.playerId;
             if (D_1 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(D_1, P_1);
             }
 
@@ -829,7 +829,7 @@ namespace com.quareno.got.protocol
             long D_3 = P_0.worldId;
             if (D_3 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(D_3, P_1);
             }
 
@@ -843,21 +843,21 @@ namespace com.quareno.got.protocol
             int D_5 = P_0.iconBox;
             if (D_5 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(D_5, P_1);
             }
 
             long D_6 = P_0.power;
             if (D_6 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(D_6, P_1);
             }
 
             long D_7 = P_0.redBagTime;
             if (D_7 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(D_7, P_1);
             }
 
@@ -865,7 +865,7 @@ namespace com.quareno.got.protocol
             // Only true is sent, as header byte 0x40 ((8 << 3) | 0) followed by value byte 0x01.
             if (D_8)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(D_8, P_1);
             }
 

@@ -10,9 +10,9 @@ namespace com.quareno.got.protocol {
 		private static void Write(global::com.quareno.got.protocol.EmailBindingActivityInfo instance, global::ProtoBuf.ProtoWriter dest) {
 			if (((object)instance).GetType()!=typeof(global::com.quareno.got.protocol.EmailBindingActivityInfo))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.EmailBindingActivityInfo), ((object)instance).GetType());
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.email_id, dest);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// Undelivered goes out as 1, Blackfocused as 2 and Normal as 3. Any other status
 			// throws, so the instance must hold one of these three before it is written.
 			global::com.quareno.got.protocol.StatusType tmpEnum4 = instance.status;

@@ -2,7 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using NetworkProto;
 
 namespace com.quareno.got.protocol
 {
@@ -178,15 +177,15 @@ namespace com.quareno.got.protocol
       // Unlike messages that skip defaults, this writer always emits heroId, potentialId and
       // isAll, so a zero or false value still takes space on the wire.
       int heroId = value.heroId;
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       // An int32 is written as a varint, so a negative heroId costs ten bytes under the protobuf
       // encoding.
       ProtoWriter.WriteInt32(heroId, writer);
       int potentialId = value.potentialId;
-      ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(potentialId, writer);
       bool isAll = value.isAll;
-      ProtoWriter.WriteFieldHeader (3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (3, WireType.Variant, writer);
       // A bool is written as a one-byte varint, 0 or 1, and that byte is sent even when the value
       // is false.
       ProtoWriter.WriteBoolean(isAll, writer);
@@ -251,7 +250,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (ActiveHeroPotentialResponse), type);
       }
       int heroId = value.heroId;
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(heroId, writer);
       HeroPotential potential = value.potential;
       // A null potential is left out entirely, and the reader then leaves the field as it found
@@ -331,7 +330,7 @@ namespace com.quareno.got.protocol
       int succeedNum = value.succeedNum;
       // Zero is the default and is not written. A zero and a missing field read back the same way.
       if (succeedNum != 0) {
-        ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(succeedNum, writer);
       }
       List<InvitePlayerInfo> playerInfo = value.playerInfo;
@@ -350,24 +349,24 @@ namespace com.quareno.got.protocol
       // The int64 values go out as varints and are skipped at zero, so a zero time or score never
       // reaches the wire.
       if (totalScore != 0L) {
-        ProtoWriter.WriteFieldHeader (4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(totalScore, writer);
       }
       long lastGotBoxTime = value.lastGotBoxTime;
       if (lastGotBoxTime != 0L) {
-        ProtoWriter.WriteFieldHeader (5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (5, WireType.Variant, writer);
         ProtoWriter.WriteInt64(lastGotBoxTime, writer);
       }
       int inviteStageAwardFlag = value.inviteStageAwardFlag;
       if (inviteStageAwardFlag != 0) {
-        ProtoWriter.WriteFieldHeader (6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(inviteStageAwardFlag, writer);
       }
       int curAwardRecallNum = value.curAwardRecallNum;
       if (curAwardRecallNum != 0) {
         // 0xb is field 11 and must match case 11 in the reader. With varint, its header byte is
         // (11 << 3) | 0 = 88.
-        ProtoWriter.WriteFieldHeader (0xb, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (0xb, WireType.Variant, writer);
         ProtoWriter.WriteInt32(curAwardRecallNum, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -519,22 +518,22 @@ namespace com.quareno.got.protocol
       // Each scalar field below is written only when it differs from its default, which is 0 for
       // numbers and null or empty for strings.
       if (activityId != 0) {
-        ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activityId, writer);
       }
       long startTime = value.startTime;
       if (startTime != 0L) {
-        ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(startTime, writer);
       }
       long endTime = value.endTime;
       if (endTime != 0L) {
-        ProtoWriter.WriteFieldHeader (3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(endTime, writer);
       }
       int taskId = value.taskId;
       if (taskId != 0) {
-        ProtoWriter.WriteFieldHeader (4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(taskId, writer);
       }
       string icon = value.icon;
@@ -721,7 +720,7 @@ namespace com.quareno.got.protocol
       // Only true is written. False is the default, so it is omitted and reads back as false when
       // the field is missing.
       if (redPoint) {
-        ProtoWriter.WriteFieldHeader (2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader (2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(redPoint, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -789,7 +788,7 @@ namespace com.quareno.got.protocol
       // The header is written before the enum is checked. If the value is unknown, the exception
       // is raised after the header is already in the stream, so that writer's output is
       // incomplete.
-      ProtoWriter.WriteFieldHeader (1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
       switch (redPointType) {
           case RedPointTypeEnum.ACTIVITY:
               // The wire numbers are written as literals, not taken from the enum's own values.

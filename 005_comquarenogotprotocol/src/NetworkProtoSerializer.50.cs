@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol {
   /// field-number order and ends with any unknown fields kept from an earlier Read. Each Read
   /// accepts fields in any order, and for a field that repeats the last value wins.
   /// </summary>
-  public sealed class NetworkProtoSerializer : TypeModel {
+  public sealed partial class NetworkProtoSerializer : TypeModel {
     private static void Write(AllianceWarEnterResponse obj, ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass would lose its extra members on the wire, so

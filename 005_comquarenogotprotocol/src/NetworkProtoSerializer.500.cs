@@ -174,7 +174,7 @@ namespace com.quareno.got.protocol
       // groupId is always written, even when it is 0. The header byte is (1 << 3) | 0 = 0x08, so
       // groupId 0 costs two bytes: 0x08 0x00.
       long groupId = instance.groupId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(groupId, writer);
       // A null payload is omitted entirely, and the reader then leaves the field null. Each
       // payload is written length-prefixed with header (2 << 3) | 2 = 0x12 for field 2.
@@ -362,7 +362,7 @@ namespace com.quareno.got.protocol
       // horseWarId is written unconditionally, so 0 still appears on the wire as 0x08 0x00. A
       // negative id such as -1 is encoded as a ten-byte varint.
       long horseWarId = instance.horseWarId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(horseWarId, writer);
       long playerId = instance.playerId;
       // playerId is skipped when it is 0, so the reader cannot tell 0 from absent. Reading into a
@@ -370,7 +370,7 @@ namespace com.quareno.got.protocol
       // playerId. For example, playerId 300 is written as 0x10 0xAC 0x02.
       if (playerId != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
       }
       global::com.quareno.got.protocol.CSMessage csPayload = instance.csPayload;
@@ -601,13 +601,13 @@ namespace com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.ProtoLostPlaceEnvelope), ((object) instance).GetType());
       // lostPlaceId is always written, even when it is 0.
       long lostPlaceId = instance.lostPlaceId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(lostPlaceId, writer);
       long playerId = instance.playerId;
       // A zero playerId is not written, and the reader then leaves playerId unchanged.
       if (playerId != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
       }
       global::com.quareno.got.protocol.CSMessage csPayload = instance.csPayload;

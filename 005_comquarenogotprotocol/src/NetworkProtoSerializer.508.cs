@@ -101,7 +101,7 @@ namespace com.quareno.got.protocol{
             long worldId = value.worldId;
             // The request always writes field 1, even when worldId is 0, so zero costs two bytes
             // (0x08 0x00). The response below omits zero instead.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(worldId, writer);
             // Extension data is written last, after the known fields, so unknown fields captured
             // by Read are emitted again on the way out.
@@ -157,7 +157,7 @@ namespace com.quareno.got.protocol{
             // the reader keeps its initial value.
             if(worldId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(worldId, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -209,7 +209,7 @@ namespace com.quareno.got.protocol{
             // existing stage.
             if(stage != PvpWarStage.PwsUnknow)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 PvpWarStage stageToWrite = stage;
                 // The mapping goes through explicit cases, so the wire numbers stay 0, 1 and 2
                 // even if the enum members are renumbered. An undefined value such as
@@ -243,13 +243,13 @@ namespace com.quareno.got.protocol{
             long startTime = value.startTime;
             if(startTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
             }
             long endTime = value.endTime;
             if(endTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
             }
             List<WorldBrief> worldBrief = value.worldBrief;
@@ -280,25 +280,25 @@ namespace com.quareno.got.protocol{
             {
                 // A negative rank becomes a 10-byte varint, because int32 values are sign-extended
                 // to 64 bits on the wire.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(allianceRank, writer);
             }
             long allianceScore = value.allianceScore;
             if(allianceScore != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(allianceScore, writer);
             }
             int seasonId = value.seasonId;
             if(seasonId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(seasonId, writer);
             }
             long allianceTargetWorldId = value.allianceTargetWorldId;
             if(allianceTargetWorldId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(allianceTargetWorldId, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -487,7 +487,7 @@ namespace com.quareno.got.protocol{
             int season = value.season;
             // Zero is still written here (0x08 0x00), so a zero season and an absent season differ
             // on the wire.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(season, writer);
             PVPWarKingInfo kingInfo = value.kingInfo;
             if(kingInfo != null)
@@ -716,7 +716,7 @@ namespace com.quareno.got.protocol{
             }
             long pid = value.pid;
             // Always present on the wire, so a zero pid still costs two bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(pid, writer);
             string icon = value.icon;
             // A non-null icon is written even when empty. "" costs two bytes (tag 0x12, length 0)
@@ -736,13 +736,13 @@ namespace com.quareno.got.protocol{
             int iconBox = value.iconBox;
             if(iconBox != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(iconBox, writer);
             }
             long allianceId = value.allianceId;
             if(allianceId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
             }
             string allianceCode = value.allianceCode;
@@ -895,7 +895,7 @@ namespace com.quareno.got.protocol{
             // Writes the status as a one-field message. There is no case for PwssUnknow, so
             // writing it, or any unlisted value, throws from the default branch. The wire values
             // are only 1 to 3.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             PvpWarServerStatus status = value;
             switch(status)
             {
@@ -955,7 +955,7 @@ namespace com.quareno.got.protocol{
         /// PvpWarActivityInfo.
         /// </summary>
         static void Write(PvpWarStage value, ProtoBuf.ProtoWriter writer){
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             PvpWarStage stage = value;
             switch(stage)
             {
@@ -1016,7 +1016,7 @@ namespace com.quareno.got.protocol{
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QqGameGotRewardRequest), value.GetType());
             }
             QqGameGotRewardType type = value.type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             QqGameGotRewardType typeToWrite = type;
             // The five members map to wire values 1 to 5, independent of their numeric values in
             // the enum. Any member without a case throws.
@@ -1057,7 +1057,7 @@ namespace com.quareno.got.protocol{
             // A rewardId of 0 is omitted, so a reader keeps its initial value for that field.
             if(rewardId != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(rewardId, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

@@ -50,7 +50,7 @@ namespace com.quareno.got.protocol
                                 // Each element is read into a fresh instance (null target), so
                                 // entries are never merged with one another, even when they are
                                 // adjacent on the wire.
-                                AllotAllianceSecretGiftLogInfo item = Read(null, reader);
+                                AllotAllianceSecretGiftLogInfo item = Read((AllotAllianceSecretGiftLogInfo)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 items.Add(item);
                             }
@@ -712,7 +712,7 @@ namespace com.quareno.got.protocol
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // As with the gift log entries, each sample is read into a new
                                 // instance rather than merged into an earlier one.
-                                PlayerKnightSampleInfo item = Read(null, reader);
+                                PlayerKnightSampleInfo item = Read((PlayerKnightSampleInfo)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 items.Add(item);
                             }
@@ -878,7 +878,7 @@ namespace com.quareno.got.protocol
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Each alliance entry gets its own new instance; adjacent entries
                                 // are not merged.
-                                MoreAllianceInfo item = Read(null, reader);
+                                MoreAllianceInfo item = Read((MoreAllianceInfo)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 items.Add(item);
                             }

@@ -14,7 +14,7 @@ namespace com.quareno.got.protocol
             queryEnum = value.queryEnum;
             // Field 1 is written every time, with no default-value skip. Its header byte is (1 <<
             // 3) | 0 = 0x08.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.KnightQueryEnum current = queryEnum;
             switch (current)
             {
@@ -131,7 +131,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.KnightQueryEnum queryEnum;
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.PlayerKnightSampleInfo> sampleInfos;
             queryEnum = value.queryEnum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::com.quareno.got.protocol.KnightQueryEnum current = queryEnum;
             switch (current)
             {
@@ -267,7 +267,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.QueryRankType value, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
             case com.quareno.got.protocol.QueryRankType.__NAME:
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
                 {
                     // Ints are written unpacked, each with its own header. For example, mapSet [5,
                     // 300] becomes 08 05 08 AC 02. A negative int takes ten bytes as a varint.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)item, writer);
                 }
             }
@@ -410,7 +410,7 @@ namespace com.quareno.got.protocol
                         global::ProtoBuf.SubItemToken token = (global::ProtoBuf.ProtoReader.StartSubItem(reader));
                         // Varints are read until the packed block's length is used up, so an empty
                         // block adds nothing.
-                        while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)))
+                        while ((global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)))
                         {
                             mapSet.Add(reader.ReadInt32());
                         }
@@ -453,10 +453,10 @@ namespace com.quareno.got.protocol
             startTime = value.startTime;
             // Both times are written even when 0, as int64 varints, and a negative value takes ten
             // bytes.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)startTime, writer);
             endTime = value.endTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)endTime, writer);
             isFinish = value.isFinish;
             // false is never written, so a reader that finds no field 4 keeps its instance's
@@ -464,7 +464,7 @@ namespace com.quareno.got.protocol
             // 0x01.
             if ((isFinish != false))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isFinish, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
@@ -766,38 +766,38 @@ namespace com.quareno.got.protocol
             int paidQueue;
             com.quareno.got.protocol.AllianceWarTypeEnum warType;
             uid = value.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)uid, writer);
             mainType = value.main_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)mainType, writer);
             subType = value.sub_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)subType, writer);
             startTime = value.start_time;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)startTime, writer);
             finishTime = value.finish_time;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)finishTime, writer);
             speedupSeconds = value.speedup_seconds;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)speedupSeconds, writer);
             helpCount = value.help_count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)helpCount, writer);
             param1 = value.param1;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)param1, writer);
             // param2, param3 and param4 are written as int64 and param1 as int32, so a reader must
             // decode each with the matching width.
             param2 = value.param2;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)param2, writer);
             param3 = value.param3;
             // Field numbers 1 to 15 fit in a one-byte header. For example, field 10 as a varint is
             // (10 << 3) | 0 = 0x50, and a field number of 16 or more would need two header bytes.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)param3, writer);
             param4 = value.param4;
             // param4 and paidQueue are written only when nonzero, while fields 1 to 10 are written
@@ -805,13 +805,13 @@ namespace com.quareno.got.protocol
             // alike.
             if ((param4 != (long)0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64((long)param4, writer);
             }
             paidQueue = value.paidQueue;
             if ((paidQueue != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)paidQueue, writer);
             }
             warType = value.warType;
@@ -820,7 +820,7 @@ namespace com.quareno.got.protocol
             // therefore runs only for a nonzero underlying value.
             if ((warType != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::com.quareno.got.protocol.AllianceWarTypeEnum current = warType;
                 // Each member is sent under the wire number listed here (0 to 15), not under its
                 // C# value. Any reader of field 13 must use the same table. The header byte for

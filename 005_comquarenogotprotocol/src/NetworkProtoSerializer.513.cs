@@ -4,7 +4,6 @@ namespace com.quareno.got.protocol
     using System.Collections.Generic;
     using ProtoBuf;
     using ProtoBuf.Meta;
-    using global::com.quareno.got;
     using global::com.quareno.got.protocol;
 
     public sealed partial class NetworkProtoSerializer : TypeModel
@@ -113,7 +112,7 @@ namespace com.quareno.got.protocol
             System.Int64 num = instance.playerId;
             if (num != default(System.Int64))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
             {
@@ -131,7 +130,7 @@ namespace com.quareno.got.protocol
                 System.Int32 num2 = instance.iconBox;
                 if (num2 != default(System.Int32))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     // Int32 is a plain varint, not zigzag. 300 encodes as 0xAC 0x02, while -1
                     // takes ten bytes.
                     ProtoWriter.WriteInt32(num2, dest);
@@ -157,7 +156,7 @@ namespace com.quareno.got.protocol
                 System.Int32 num3 = instance.grid;
                 if (num3 != default(System.Int32))
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(num3, dest);
                 }
             }
@@ -329,10 +328,10 @@ namespace com.quareno.got.protocol
             // uid and cancel are written even when zero or false, unlike the zero-skipping
             // messages. For example, uid 5 with cancel false gives 08 05 10 00, four bytes before
             // any extension data.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             System.Boolean value = instance.cancel;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
         }
@@ -383,7 +382,7 @@ namespace com.quareno.got.protocol
             }
             System.Int32 num = instance.money;
             // money is always written, so 0 appears on the wire as 08 00.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
         }
@@ -423,7 +422,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.QuickChargeResponse), instance.GetType());
             }
             System.Int32 num = instance.money;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             {
                 System.String value = instance.png;
@@ -489,7 +488,7 @@ namespace com.quareno.got.protocol
             }
             // status is written even when false, as 08 00.
             System.Boolean value = instance.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
         }
@@ -589,7 +588,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.QuickFunctionType num = instance.type;
             // The field header is emitted before the value is checked. When the switch below
             // throws, dest already holds this header with no value after it.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             global::com.quareno.got.protocol.QuickFunctionType value = num;
             // Wire numbers are fixed here per member, not taken from the enum's underlying value.
             // For example, MAIL_GIFT goes out as header 0x08 followed by 0x09. Any value not
@@ -667,13 +666,13 @@ namespace com.quareno.got.protocol
             // param1 and param2 are skipped when zero. In that case the reader never assigns them.
             if (num2 != default(System.Int32))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             System.Int32 num3 = instance.param2;
             if (num3 != default(System.Int32))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);

@@ -20,7 +20,7 @@ namespace com.quareno.got.protocol {
             QuickFunctionType type = obj.type;
             // Field 1 is written on every call, even for a zero value. This differs from the
             // zero-skipping fields of RacingHorseInfo.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (type) {
                 case QuickFunctionType.QUICK_FUNCTION_BARTER:
                     // Each case writes the member's own integer rather than a fixed number, so the
@@ -217,7 +217,7 @@ namespace com.quareno.got.protocol {
             {
                 // This overload writes its own field-1 header before the value, so the caller must
                 // not write one as well.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (value) {
                     case QuickFunctionType.QUICK_FUNCTION_BARTER:
                         ProtoWriter.WriteInt32(((int)(QuickFunctionType.QUICK_FUNCTION_BARTER)), writer);
@@ -508,7 +508,7 @@ namespace com.quareno.got.protocol {
             // playerId is always written, even when 0. For example, 300 goes out as 0x08 (field 1,
             // varint), then 0xAC 0x02. A negative id takes ten bytes because it is sign-extended
             // to 64 bits.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(((long)(playerId)), writer);
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), writer);
         }
@@ -548,7 +548,7 @@ namespace com.quareno.got.protocol {
             }
             // As in the request, playerId is always written, even when 0.
             long playerId = obj.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(((long)(playerId)), writer);
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), writer);
         }
@@ -665,14 +665,14 @@ namespace com.quareno.got.protocol {
             // absent field therefore read back the same, and a reader cannot tell a 0 track from a
             // missing one.
             if ((track != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(track, writer);
             }
             long playerId = obj.playerId;
             // playerId is dropped when 0 here, unlike in QuitHorseWarRequest, where it is always
             // sent.
             if ((playerId != 0)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(playerId, writer);
             }
             System.Collections.Generic.List<Long2IntPair> speed = obj.speed;
@@ -704,7 +704,7 @@ namespace com.quareno.got.protocol {
             // HorseId_BackHorse is treated as the default and is never written. A reader that sees
             // no field 4 must take the horse as HorseId_BackHorse.
             if ((horseId != HorseIdEnum.HorseId_BackHorse)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 // An unknown horseId reaches the throw after the field-4 header is already
                 // written. The writer then holds a header with no value, so output from a writer
                 // that threw here cannot be used.
@@ -727,13 +727,13 @@ namespace com.quareno.got.protocol {
             // writes nothing.
             int distance = obj.distance;
             if ((distance != 0)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(distance, writer);
             }
             // lastCalcTime is a 64-bit varint and, like distance, is left out when 0.
             long lastCalcTime = obj.lastCalcTime;
             if ((lastCalcTime != 0)) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(lastCalcTime, writer);
             }
             System.Collections.Generic.List<CardEffectData> cardTypeEffects = obj.cardTypeEffects;

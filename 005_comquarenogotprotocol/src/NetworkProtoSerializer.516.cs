@@ -5,7 +5,7 @@ namespace com.quareno.got.protocol
   /// type. The field numbers and wire types used here must match on client and server, or entries
   /// will decode into the wrong members.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
     /// Reads one RankData entry. Fields 1 to 24 map onto its members, with strings as

@@ -115,11 +115,11 @@ namespace com.quareno.got.protocol
             // without its extra members.
             if (instance.GetType() != typeof(AllianceWarMemberGridRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarMemberGridRequest), instance.GetType()); }
             long tmp = instance.playerId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // This is a varint, so a negative playerId takes 10 bytes.
             ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
             AllianceWarTypeEnum tmp1 = instance.warType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             AllianceWarTypeEnum tmp2 = tmp1;
             // The wire number comes from the member name, not the enum's numeric value, and must
             // match the Read mapping and the peer. For example, Peace_HOF goes out as 8. A member
@@ -232,7 +232,7 @@ namespace com.quareno.got.protocol
             // keeps that instance's old value instead of getting zero.
             if (tmp != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
             }
             int tmp1 = instance.grid;
@@ -240,7 +240,7 @@ namespace com.quareno.got.protocol
             // reader.
             if (tmp1 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -299,16 +299,16 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(AllianceWarMiracleOwnerReturnRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarMiracleOwnerReturnRequest), instance.GetType()); }
             int tmp = instance.targetGrid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A negative targetGrid is sign-extended and takes 10 bytes on the wire.
             ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             long tmp1 = instance.marchId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp1, writer);
             AllianceWarTypeEnum tmp2 = instance.warType;
             // warType is field 3 in this message but field 2 in the other war messages. Field
             // numbers are per message and must match the peer's definition of this message.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             AllianceWarTypeEnum tmp3 = tmp2;
             switch (tmp3)
             {
@@ -418,10 +418,10 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(AllianceWarMiracleOwnerReturnResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarMiracleOwnerReturnResponse), instance.GetType()); }
             long tmp = instance.marchId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
             AllianceWarTypeEnum tmp1 = instance.warType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             AllianceWarTypeEnum tmp2 = tmp1;
             switch (tmp2)
             {
@@ -521,10 +521,10 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(AllianceWarMiracleReinforceRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceWarMiracleReinforceRequest), instance.GetType()); }
             int tmp = instance.targetGrid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             AllianceWarTypeEnum tmp1 = instance.warType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             AllianceWarTypeEnum tmp2 = tmp1;
             switch (tmp2)
             {

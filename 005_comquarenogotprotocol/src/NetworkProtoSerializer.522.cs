@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol{
 			PlayerIdentityEnum val0 = instance.identity;
 			// The header goes out before the value is checked. If the switch below throws, dest
 			// already holds a header with no value and has to be thrown away.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (val0)
 			{
 				// Only these two members have wire numbers, 2 and 3. Any other value, including
@@ -27,7 +27,7 @@ namespace com.quareno.got.protocol{
 				default: ProtoWriter.ThrowEnumException(dest, val0); break;
 			}
 			RecallActivitySubType val1 = instance.subType;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// This table must match every other switch on RecallActivitySubType in this file, in
 			// both directions. A member added to one switch but not the others serializes in one
 			// place and throws in another.
@@ -189,7 +189,7 @@ namespace com.quareno.got.protocol{
 		/// for RecallActivitySubType.
 		/// </summary>
 		static void Write(RecallActivitySubType val0, global::ProtoBuf.ProtoWriter dest) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (val0)
 			{
 				case RecallActivitySubType.Sub_SevenDaySign: ProtoWriter.WriteInt32((int)1, dest); break;
@@ -251,7 +251,7 @@ namespace com.quareno.got.protocol{
 		static void Write(RecallActivityTimeInfo instance, global::ProtoBuf.ProtoWriter dest) {
 			if(instance.GetType() != typeof(RecallActivityTimeInfo)) ThrowUnexpectedSubtype(typeof(RecallActivityTimeInfo), instance.GetType());
 			RecallActivitySubType val1 = instance.subType;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (val1)
 			{
 				case RecallActivitySubType.Sub_SevenDaySign: ProtoWriter.WriteInt32((int)1, dest); break;
@@ -281,13 +281,13 @@ namespace com.quareno.got.protocol{
 			// endTime is written only when nonzero, so an endTime of 0 costs nothing on the wire.
 			// On read, a missing field 3 leaves whatever value the constructor set.
 			long val2 = instance.startTime;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// As a varint, a negative long takes ten bytes. A time of -1 therefore costs eleven
 			// bytes with the header.
 			ProtoWriter.WriteInt64(val2, dest);
 			long val3 = instance.endTime;
 			if(val3 != default(long)) {
-				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val3, dest);
 			}
 			ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -359,7 +359,7 @@ namespace com.quareno.got.protocol{
 			// buyAction is written as a plain int with no range check, so any value, negative
 			// included, goes out as is. A negative value takes ten bytes as a varint.
 			int val0 = instance.buyAction;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val0, dest);
 			ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
 		}
@@ -392,7 +392,7 @@ namespace com.quareno.got.protocol{
 		static void Write(RecallQshkBuyResponse instance, global::ProtoBuf.ProtoWriter dest) {
 			if(instance.GetType() != typeof(RecallQshkBuyResponse)) ThrowUnexpectedSubtype(typeof(RecallQshkBuyResponse), instance.GetType());
 			int val0 = instance.buyAction;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val0, dest);
 			ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
 		}
@@ -424,7 +424,7 @@ namespace com.quareno.got.protocol{
 			// Days are written unpacked, one header per value, in list order. Duplicates and zero
 			// are written as they are. A null or empty list writes nothing.
 			if(list != null) foreach(int val in list) {
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -453,7 +453,7 @@ namespace com.quareno.got.protocol{
 						global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
 						// Reads varints until the packed block's length is used up. An empty block
 						// adds nothing.
-						while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+						while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
 							list31.Add(source.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, source);
@@ -476,7 +476,7 @@ namespace com.quareno.got.protocol{
 			if(instance.GetType() != typeof(RecallQshkSignResponse)) ThrowUnexpectedSubtype(typeof(RecallQshkSignResponse), instance.GetType());
 			List<int> list = instance.days;
 			if(list != null) foreach(int val in list) {
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -500,7 +500,7 @@ namespace com.quareno.got.protocol{
 					else
 					{
 						global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
-						while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+						while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
 							list31.Add(source.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, source);
@@ -524,7 +524,7 @@ namespace com.quareno.got.protocol{
 		/// after the field header has been written.
 		/// </summary>
 		static void Write(RecallRewardEnum val0, global::ProtoBuf.ProtoWriter dest) {
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (val0)
 			{
 				case RecallRewardEnum.Soldier: ProtoWriter.WriteInt32((int)1, dest); break;

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol {
             // A point of 0 produces no bytes. A reader that sees no field 1 leaves point as the
             // new object holds it.
             if ((val != 0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(val, P_1);
             }
             // Unknown fields captured while reading are written after the known ones. A message
@@ -74,12 +74,12 @@ namespace com.quareno.got.protocol {
             val = P_0.adventure_id;
             // Unlike point, both ids are always written, even when 0. A zero id costs two bytes:
             // the tag 0x08 and the value 0x00.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             // WriteInt32 sign-extends a negative value to 64 bits, so -1 is written as a ten-byte
             // varint. Non-negative ids below 128 take one byte.
             ProtoBuf.ProtoWriter.WriteInt32(val, P_1);
             val = P_0.adventure_sub_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -130,10 +130,10 @@ namespace com.quareno.got.protocol {
             // produce the same bytes.
             int val = default(int);
             val = P_0.adventure_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val, P_1);
             val = P_0.adventure_sub_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -185,10 +185,10 @@ namespace com.quareno.got.protocol {
             uint val = default(uint);
             val = P_0.taskId;
             // Both task fields are always written, even when 0, since no zero check guards them.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteUInt32(val, P_1);
             val = P_0.taskQuality;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteUInt32(val, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -377,7 +377,7 @@ namespace com.quareno.got.protocol {
             // A receiveId of 0 is skipped, and a reader that sees no field 1 leaves the field as
             // the new object holds it.
             if ((val != 0)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(val, P_1);
             }
             list = P_0.allReceiveIds;
@@ -386,7 +386,7 @@ namespace com.quareno.got.protocol {
                 // byte 0x10. Three ids cost three tag bytes plus their varints. A null list and an
                 // empty list both write nothing, so the wire does not tell them apart.
                 for (i = 0; (i < list.Count); i = (i + 1)) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(list[i], P_1);
                 }
             }
@@ -440,7 +440,7 @@ namespace com.quareno.got.protocol {
                             // HasSubValue turns false at the end of the length-prefixed block, so
                             // the loop stops exactly at the packed run's boundary. EndSubItem then
                             // checks that the reader sits at that boundary.
-                            for (; ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, P_1); ) {
+                            for (; ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, P_1); ) {
                                 list5.Add(P_1.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token0, P_1);
@@ -470,7 +470,7 @@ namespace com.quareno.got.protocol {
             }
             int val = default(int);
             val = P_0.taskId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -518,7 +518,7 @@ namespace com.quareno.got.protocol {
             ProtoBuf.SubItemToken token1 = default(ProtoBuf.SubItemToken);
             val = P_0.taskId;
             // taskId is always written, even when 0, unlike the optional sub-messages that follow.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val, P_1);
             obj0 = P_0.asset;
             // A null asset is omitted. Otherwise it is written as a length-prefixed sub-message
@@ -651,7 +651,7 @@ namespace com.quareno.got.protocol {
             val = P_0.succ;
             // succ is always written, so false still goes out as the tag 0x08 followed by the
             // value 0x00.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteBoolean(val, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -695,10 +695,10 @@ namespace com.quareno.got.protocol {
             // pid is 64-bit and is written with WriteInt64, up to ten bytes; id stays 32-bit.
             // Field 1 carries pid and field 2 carries id.
             val1 = P_0.pid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(val1, P_1);
             val2 = P_0.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val2, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -753,10 +753,10 @@ namespace com.quareno.got.protocol {
             // The response repeats the request layout exactly. Field 1 is the 64-bit pid and field
             // 2 is the 32-bit id, both always written.
             val1 = P_0.pid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(val1, P_1);
             val2 = P_0.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(val2, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }

@@ -80,7 +80,7 @@ namespace com.quareno.got.protocol
 			// at its default, which gives 0 again on the round trip.
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			// Extension data captured by Read is written last, after the known fields.
@@ -138,7 +138,7 @@ namespace com.quareno.got.protocol
 			int taskId = message.taskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -189,7 +189,7 @@ namespace com.quareno.got.protocol
 			// ReturnTask (wire 3) are accepted; any other value, including Unknown, throws. A
 			// request must therefore set one of those two before it can be sent.
 			PlayerIdentityEnum identity = message.identity;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (identity)
 			{
 			case PlayerIdentityEnum.InviteTask:
@@ -270,7 +270,7 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(ReceivedRecallNumAwardResponse), message.GetType());
 			}
 			PlayerIdentityEnum identity = message.identity;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (identity)
 			{
 			case PlayerIdentityEnum.InviteTask:
@@ -286,12 +286,12 @@ namespace com.quareno.got.protocol
 			int curAwardRecallNum = message.curAwardRecallNum;
 			// Field 2 is written even when curAwardRecallNum is 0, unlike awardNum below, which is
 			// omitted at 0.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(curAwardRecallNum, writer);
 			int awardNum = message.awardNum;
 			if (awardNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(awardNum, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -384,15 +384,15 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(ReceiveEquipRequest), message.GetType());
 			}
 			int itemId = message.itemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(itemId, writer);
 			bool isEvolution = message.isEvolution;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isEvolution, writer);
 			int equipUid = message.equipUid;
 			if (equipUid != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(equipUid, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -478,12 +478,12 @@ namespace com.quareno.got.protocol
 				ProtoWriter.EndSubItem(token, writer);
 			}
 			bool isEvolution = message.isEvolution;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isEvolution, writer);
 			int equipUid = message.equipUid;
 			if (equipUid != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(equipUid, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -576,7 +576,7 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(ReceiveFirstJoinCommanderAwardRequest), message.GetType());
 			}
 			int opType = message.opType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(opType, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -626,14 +626,14 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(ReceiveFirstJoinCommanderAwardResponse), message.GetType());
 			}
 			int opType = message.opType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(opType, writer);
 			bool isReceiveFirstJoinAward = message.isReceiveFirstJoinAward;
 			// false is the default and is omitted. A missing field 2 reads back as false on a
 			// fresh instance.
 			if (isReceiveFirstJoinAward)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(isReceiveFirstJoinAward, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -698,13 +698,13 @@ namespace com.quareno.got.protocol
 			int actionType = message.actionType;
 			if (actionType != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(actionType, writer);
 			}
 			int taskId = message.taskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -768,13 +768,13 @@ namespace com.quareno.got.protocol
 			int actionType = message.actionType;
 			if (actionType != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(actionType, writer);
 			}
 			int taskId = message.taskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -839,13 +839,13 @@ namespace com.quareno.got.protocol
 			int actionType = message.actionType;
 			if (actionType != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(actionType, writer);
 			}
 			int taskId = message.taskId;
 			if (taskId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(taskId, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);

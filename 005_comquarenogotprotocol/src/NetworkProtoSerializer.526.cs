@@ -1,4 +1,3 @@
-using NetworkProto;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;

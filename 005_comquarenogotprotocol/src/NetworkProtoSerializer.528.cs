@@ -4,7 +4,7 @@ namespace com.quareno.got.protocol
 	/// Serializer model for two messages. Each type has a static Write and Read that encode the
 	/// protobuf wire format directly, one field at a time.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
+	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
 		/// Writes the request as field 1 (activity group, varint) and field 2 (reward id, varint),
@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
 			global::com.quareno.got.protocol.IceFestivalActivityGroup activityGroup = message.activityGroup;
 			// The header is written before the value is checked. If the default branch below
 			// throws, the writer already holds this header with no value after it.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::com.quareno.got.protocol.IceFestivalActivityGroup groupValue = activityGroup;
 			// Each member maps to a fixed wire number. Read matches the raw number against the
 			// members' own values, so a member only reads back as itself when its value equals the
@@ -297,7 +297,7 @@ namespace com.quareno.got.protocol
 			// Written as an int32 varint. A negative id is sign-extended and takes ten bytes on
 			// the wire. Zero is still written, as 10 00.
 			int rewardId = message.rewardId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(rewardId, writer);
 			// Unknown fields picked up by Read go out after the known ones. A message passed
 			// through this model keeps fields it has no member for.
@@ -648,7 +648,7 @@ namespace com.quareno.got.protocol
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ReceiveIceFireBattleRewardResponse), message.GetType());
 }
 			global::com.quareno.got.protocol.IceFestivalActivityGroup activityGroup = message.activityGroup;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::com.quareno.got.protocol.IceFestivalActivityGroup groupValue = activityGroup;
 			// Same mapping as the request writer. The two switches have to stay identical, or a
 			// group written by one message will not match when read back in the other.
@@ -920,7 +920,7 @@ namespace com.quareno.got.protocol
 			}
 			// Written even when zero, as 10 00. A negative world id takes ten bytes as a varint.
 			long worldId = message.worldId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(worldId, writer);
 			// A null list and an empty list both write nothing for field 3, so a reader cannot
 			// tell them apart.
@@ -932,7 +932,7 @@ namespace com.quareno.got.protocol
 					// Unpacked form: each id gets its own header byte 18 followed by the value, so
 					// ids 5 and 7 encode as 18 05 18 07. Order and duplicates are kept exactly as
 					// in the list.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 					global::ProtoBuf.ProtoWriter.WriteInt32(rewardIds[index], writer);
 				}
 			}
@@ -1262,7 +1262,7 @@ namespace com.quareno.got.protocol
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							// HasSubValue stops at the end of the packed length, so a length of
 							// zero adds nothing.
-							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)){
+							while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)){
 								rewardIds.Add(reader.ReadInt32());
 }
 							// EndSubItem returns the reader to the enclosing message after the

@@ -74,7 +74,7 @@ namespace com.quareno.got.protocol
             // Field 1 is always written, even when it is zero, unlike fields 3 and 4 below. Zero
             // costs two bytes: header 0x08 and value 0x00. For a larger value such as 300, the
             // varint takes two bytes, 0xAC 0x02.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(leftReceiveNum, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(leftReceiveNum, dest);
             List<MoblizationTaskInfo> taskInfo = instance.taskInfo;
             // Each element is written as its own length-delimited field-2 entry, not as one packed
             // block. A null or empty list writes nothing.
@@ -84,7 +84,7 @@ namespace com.quareno.got.protocol
             // keeps the default, so 0 and absent mean the same thing.
             if (range != (MobilizationTaskRange)0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 MobilizationTaskRange rangeValue = range;
                 switch (rangeValue)
                 {
@@ -97,7 +97,7 @@ namespace com.quareno.got.protocol
             }
             int selfLeftReceiveNum = instance.selfLeftReceiveNum;
             // Field 4 is skipped at zero, and the reader then keeps its default of 0.
-            if (selfLeftReceiveNum != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(selfLeftReceiveNum, dest); }
+            if (selfLeftReceiveNum != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(selfLeftReceiveNum, dest); }
             List<MoblizationTaskInfo> selfTaskInfo = instance.selfTaskInfo;
             // Same layout as field 2, under field number 5.
             if (selfTaskInfo != null) { foreach (MoblizationTaskInfo selfItem in selfTaskInfo) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(selfItem, dest); Write(selfItem, dest); ProtoWriter.EndSubItem(token, dest); } }
@@ -199,7 +199,7 @@ namespace com.quareno.got.protocol
             }
 
             int pos = instance.pos;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(pos, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(pos, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveNavalSailStageAwardRequest Read(ReceiveNavalSailStageAwardRequest instance, ProtoReader source)
@@ -235,7 +235,7 @@ namespace com.quareno.got.protocol
             }
 
             int pos = instance.pos;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(pos, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(pos, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveNavalSailStageAwardResponse Read(ReceiveNavalSailStageAwardResponse instance, ProtoReader source)
@@ -275,7 +275,7 @@ namespace com.quareno.got.protocol
             }
 
             int rewardId = instance.rewardId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(rewardId, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(rewardId, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveNewLightKingStarStageRewardRequest Read(ReceiveNewLightKingStarStageRewardRequest instance, ProtoReader source)
@@ -311,7 +311,7 @@ namespace com.quareno.got.protocol
             }
 
             int rewardId = instance.rewardId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(rewardId, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(rewardId, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveNewLightKingStarStageRewardResponse Read(ReceiveNewLightKingStarStageRewardResponse instance, ProtoReader source)
@@ -348,7 +348,7 @@ namespace com.quareno.got.protocol
 
             // stage is always written, so a zero stage still appears on the wire.
             int stage = instance.stage;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(stage, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(stage, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveScoreStageAwardRequest Read(ReceiveScoreStageAwardRequest instance, ProtoReader source)
@@ -387,7 +387,7 @@ namespace com.quareno.got.protocol
             // ten varint bytes, and so does a negative int32 written with WriteInt32 elsewhere in
             // this file.
             long rewardFlag = instance.rewardFlag;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt64(rewardFlag, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(rewardFlag, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveScoreStageAwardResponse Read(ReceiveScoreStageAwardResponse instance, ProtoReader source)
@@ -426,7 +426,7 @@ namespace com.quareno.got.protocol
             List<int> rewardStage = instance.rewardStage;
             // Writes one header per value, in unpacked form. A null or empty list writes no field
             // 1 at all.
-            if (rewardStage != null) { foreach (int stage in rewardStage) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(stage, dest); } }
+            if (rewardStage != null) { foreach (int stage in rewardStage) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(stage, dest); } }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveSevenGodRewardRequest Read(ReceiveSevenGodRewardRequest instance, ProtoReader source)
@@ -450,7 +450,7 @@ namespace com.quareno.got.protocol
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 // HasSubValue stays true until the packed block's declared length
                                 // is used up. An empty block adds nothing.
-                                while (ProtoReader.HasSubValue(WireType.Varint, source)) { rewardStage.Add(source.ReadInt32()); }
+                                while (ProtoReader.HasSubValue(WireType.Variant, source)) { rewardStage.Add(source.ReadInt32()); }
                                 ProtoReader.EndSubItem(token, source);
                             }
                             else
@@ -486,7 +486,7 @@ namespace com.quareno.got.protocol
             List<int> rewardStage = instance.rewardStage;
             // Same unpacked layout as the request. The response reader accepts both packed and
             // unpacked input.
-            if (rewardStage != null) { foreach (int stage in rewardStage) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(stage, dest); } }
+            if (rewardStage != null) { foreach (int stage in rewardStage) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(stage, dest); } }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveSevenGodRewardResponse Read(ReceiveSevenGodRewardResponse instance, ProtoReader source)
@@ -504,7 +504,7 @@ namespace com.quareno.got.protocol
                             if (source.WireType == WireType.String)
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source)) { rewardStage.Add(source.ReadInt32()); }
+                                while (ProtoReader.HasSubValue(WireType.Variant, source)) { rewardStage.Add(source.ReadInt32()); }
                                 ProtoReader.EndSubItem(token, source);
                             }
                             else
@@ -537,11 +537,11 @@ namespace com.quareno.got.protocol
 
             int surpriseId = instance.surpriseId;
             // surpriseId is always written, even when it is zero.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(surpriseId, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(surpriseId, dest);
             int chooseIndex = instance.chooseIndex;
             // chooseIndex is left off at 0, and the reader then keeps 0. A choice of index 0 and
             // no choice look the same on the wire.
-            if (chooseIndex != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(chooseIndex, dest); }
+            if (chooseIndex != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(chooseIndex, dest); }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveSurpriseRewardRequest Read(ReceiveSurpriseRewardRequest instance, ProtoReader source)
@@ -584,10 +584,10 @@ namespace com.quareno.got.protocol
             }
 
             int surpriseId = instance.surpriseId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(surpriseId, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(surpriseId, dest);
             int chooseIndex = instance.chooseIndex;
             // Same rule as the request: a zero chooseIndex is not written.
-            if (chooseIndex != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(chooseIndex, dest); }
+            if (chooseIndex != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(chooseIndex, dest); }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static ReceiveSurpriseRewardResponse Read(ReceiveSurpriseRewardResponse instance, ProtoReader source)

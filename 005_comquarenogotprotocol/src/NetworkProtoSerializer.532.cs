@@ -242,7 +242,7 @@ namespace com.quareno.got.protocol
                         // Passing null gives each element a new instance instead of merging it
                         // into the previous one, so three consecutive field-1 entries yield three
                         // separate goods.
-                        com.quareno.got.protocol.RechargeStoreShopGoods item = Read(null, reader);
+                        com.quareno.got.protocol.RechargeStoreShopGoods item = Read((com.quareno.got.protocol.RechargeStoreShopGoods)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
@@ -628,7 +628,7 @@ namespace com.quareno.got.protocol
                         {
                             List<com.quareno.got.protocol.AllianceBaseInfo> list = allianceInfos;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.AllianceBaseInfo item = Read(null, reader);
+                            com.quareno.got.protocol.AllianceBaseInfo item = Read((com.quareno.got.protocol.AllianceBaseInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             list.Add(item);
                         }
@@ -819,7 +819,7 @@ namespace com.quareno.got.protocol
                         {
                             List<com.quareno.got.protocol.HeroInfo> list = commanders;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.HeroInfo item = Read(null, reader);
+                            com.quareno.got.protocol.HeroInfo item = Read((com.quareno.got.protocol.HeroInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             list.Add(item);
                         }

@@ -134,7 +134,7 @@ namespace com.quareno.got.protocol {
       int num1 = instance.action;
       // action is written even when it is zero, unlike the optional fields. A negative int32 is
       // sign-extended to 64 bits on the wire, so -1 takes ten bytes of varint while 1 takes one.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32((int)num1, writer);
       // Unknown fields captured by Read go out after all known fields.
       ProtoWriter.AppendExtensionData(instance, writer);
@@ -170,13 +170,13 @@ namespace com.quareno.got.protocol {
     private static void Write(com.quareno.got.protocol.RecommendGloryArenaRoomResponse instance, global::ProtoBuf.ProtoWriter writer) {
       if(instance.GetType() != typeof(com.quareno.got.protocol.RecommendGloryArenaRoomResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.RecommendGloryArenaRoomResponse), instance.GetType());
       int num3 = instance.action;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32((int)num3, writer);
       // recommendNum is omitted when 0. On read, a fresh instance then keeps its constructed
       // value, so 0 and absent cannot be told apart by the receiver.
       int num2 = instance.recommendNum;
       if(num2 != (int)0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)num2, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
@@ -222,7 +222,7 @@ namespace com.quareno.got.protocol {
     private static void Write(com.quareno.got.protocol.RecommendGloryArenaTeamRequest instance, global::ProtoBuf.ProtoWriter writer) {
       if(instance.GetType() != typeof(com.quareno.got.protocol.RecommendGloryArenaTeamRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.RecommendGloryArenaTeamRequest), instance.GetType());
       int num1 = instance.action;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32((int)num1, writer);
       ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -257,12 +257,12 @@ namespace com.quareno.got.protocol {
     private static void Write(com.quareno.got.protocol.RecommendGloryArenaTeamResponse instance, global::ProtoBuf.ProtoWriter writer) {
       if(instance.GetType() != typeof(com.quareno.got.protocol.RecommendGloryArenaTeamResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.RecommendGloryArenaTeamResponse), instance.GetType());
       int num3 = instance.action;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32((int)num3, writer);
       // Same rule as the room response: 0 is not sent.
       int num2 = instance.recommendNum;
       if(num2 != (int)0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)num2, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
@@ -454,7 +454,7 @@ namespace com.quareno.got.protocol {
         int i0 = 0, c0 = num3.Count;
         while(i0 < c0) {
           long item0 = num3[i0];
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt64((long)item0, writer);
           i0++;
         }
@@ -474,7 +474,7 @@ namespace com.quareno.got.protocol {
       long num1 = instance.maxActiveNumWorldId;
       // 0 is treated as absent and not sent.
       if(num1 != (long)0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64((long)num1, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);
@@ -504,7 +504,7 @@ namespace com.quareno.got.protocol {
             var token0 = ProtoReader.StartSubItem(reader);
             // HasSubValue stays true until the packed block's length prefix is used up, so an
             // empty packed block adds no values.
-            while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+            while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
               long value0;
               value0 = reader.ReadInt64();
               list2.Add(value0);
@@ -633,7 +633,7 @@ namespace com.quareno.got.protocol {
       if(instance.GetType() != typeof(com.quareno.got.protocol.RecommendPlayerInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.RecommendPlayerInfo), instance.GetType());
       long num5 = instance.pid;
       // pid is written even when it is 0.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64((long)num5, writer);
       string num4 = instance.name;
       // Null and empty strings are both omitted, so the receiver sees neither and cannot tell them
@@ -654,12 +654,12 @@ namespace com.quareno.got.protocol {
       }
       int num1 = instance.iconBox;
       if(num1 != (int)0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)num1, writer);
       }
       int num0 = instance.lordId;
       if(num0 != (int)0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32((int)num0, writer);
       }
       ProtoWriter.AppendExtensionData(instance, writer);

@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol {
     /// type. Every Read merges into the instance it is given, or creates one when given null. Every
     /// Write rejects subclasses and appends unknown fields after the known ones.
     /// </summary>
-    public sealed class NetworkProtoSerializer : TypeModel {
+    public sealed partial class NetworkProtoSerializer : TypeModel {
         /// <summary>
         /// This reads a RecommendPlayerInfo until the end of the current message or sub-item.
         /// Fields present on the wire overwrite those of the passed instance, and fields absent

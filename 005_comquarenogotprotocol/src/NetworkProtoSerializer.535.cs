@@ -200,7 +200,7 @@ namespace com.quareno.got.protocol
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Each element starts from null, so every field-1 occurrence becomes a new
 						// IntPair rather than merging into an earlier one.
-						global::com.quareno.got.protocol.IntPair intPair = global::com.quareno.got.protocol.NetworkProtoSerializer.Read(null, reader);
+						global::com.quareno.got.protocol.IntPair intPair = global::com.quareno.got.protocol.NetworkProtoSerializer.Read((global::com.quareno.got.protocol.IntPair)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list2.Add(intPair);
 					}
@@ -309,7 +309,7 @@ namespace com.quareno.got.protocol
 					{
 						global::System.Collections.Generic.List<com.quareno.got.protocol.IntPair> list2 = list;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::com.quareno.got.protocol.IntPair intPair = global::com.quareno.got.protocol.NetworkProtoSerializer.Read(null, reader);
+						global::com.quareno.got.protocol.IntPair intPair = global::com.quareno.got.protocol.NetworkProtoSerializer.Read((global::com.quareno.got.protocol.IntPair)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list2.Add(intPair);
 					}
@@ -336,7 +336,7 @@ namespace com.quareno.got.protocol
 					{
 					    global::System.Collections.Generic.List<com.quareno.got.protocol.IntPair> list4 = list3;
 						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						global::com.quareno.got.protocol.IntPair intPair2 = global::com.quareno.got.protocol.NetworkProtoSerializer.Read(null, reader);
+						global::com.quareno.got.protocol.IntPair intPair2 = global::com.quareno.got.protocol.NetworkProtoSerializer.Read((global::com.quareno.got.protocol.IntPair)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 						list4.Add(intPair2);
 					}

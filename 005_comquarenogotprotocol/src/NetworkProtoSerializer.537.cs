@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
     /// or of the enclosing sub-item. Known fields may arrive in any order, and a later scalar value
     /// overwrites an earlier one.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Fields 1 and 2 are scalars where the last occurrence wins. Field 3 is a repeated int64

@@ -9,10 +9,10 @@ namespace com.quareno.got.protocol {
       // pid and wish are written even when 0 or false, so both always appear on the wire. Every
       // later field is skipped when it holds its default.
       long num = value.pid;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       bool flag = value.wish;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
       // Null and empty names are both omitted, and a reader then leaves name as it was. After a
       // round trip the two cannot be told apart.
@@ -25,7 +25,7 @@ namespace com.quareno.got.protocol {
       // back as whatever the receiving object already holds.
       long power = value.power;
       if (power != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(power, writer);
       }
       string icon = value.icon;
@@ -35,12 +35,12 @@ namespace com.quareno.got.protocol {
       }
       int iconBox = value.iconBox;
       if (iconBox != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iconBox, writer);
       }
       int lordId = value.lordId;
       if (lordId != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(lordId, writer);
       }
       // Unknown fields captured by Read are appended after the known ones, so a message passed
@@ -160,7 +160,7 @@ namespace com.quareno.got.protocol {
     private static void Write(AllianceWarPhase value, ProtoBuf.ProtoWriter writer) {
       // The header goes into the output before the value is checked, so an unmapped phase throws
       // with the header already written.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (value) {
         // Wire numbers run 1 to 8 in declared order and no phase uses 0, so Think goes out as 1,
         // not 0.
@@ -232,7 +232,7 @@ namespace com.quareno.got.protocol {
       // FIVE_POINT is the default and is never sent. It comes back only if a new request already
       // holds FIVE_POINT, because Read assigns warType only when field 2 is present.
       if (warType != AllianceWarTypeEnum.FIVE_POINT) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         AllianceWarTypeEnum allianceWarTypeEnum = warType;
         switch (allianceWarTypeEnum) {
           case AllianceWarTypeEnum.FIVE_POINT:
@@ -438,7 +438,7 @@ namespace com.quareno.got.protocol {
       // A grid of 0 is not written. A reader sees 0 only if a new response starts with grid 0.
       int grid = value.grid;
       if (grid != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(grid, writer);
       }
       ALLIANCE_WAR_POSITION position = value.position;
@@ -446,7 +446,7 @@ namespace com.quareno.got.protocol {
       // response already holds GRID_5X3, because Read assigns position only when field 7 is
       // present.
       if (position != ALLIANCE_WAR_POSITION.GRID_5X3) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         // This member-to-number table is the inverse of the one in Read. Change both together, or
         // a position will decode as a different grid or throw.
         ALLIANCE_WAR_POSITION allianceWarPosition1 = position;
@@ -496,7 +496,7 @@ namespace com.quareno.got.protocol {
       // only if a new response starts with it.
       AllianceWarTypeEnum warType = value.warType;
       if (warType != AllianceWarTypeEnum.FIVE_POINT) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         // This table matches the request writer's: FIVE_POINT is 0 and SEASON_KILL_RANK is 15.
         // Keep it in step with both Read methods.
         AllianceWarTypeEnum allianceWarTypeEnum = warType;

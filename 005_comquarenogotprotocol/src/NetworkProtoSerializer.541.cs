@@ -88,7 +88,7 @@ namespace com.quareno.got.protocol
         {
             // The field 1 header is written before the value is checked. An unlisted value
             // therefore throws with that header already in the output and no value after it.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             // Only 1-14, 21-34, 1005, 1008 and 1009 are accepted. 0, 15-20 and every other number
             // fall to the default and throw. Example: 1005 encodes as header 0x08 followed by the
             // varint bytes 0xED 0x07.
@@ -290,7 +290,7 @@ namespace com.quareno.got.protocol
             long num = P_0.playerId;
             // playerId and createTime are written even when 0, unlike the zero-skipped fields of
             // Resources, so they are always present on the wire.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             List<DisplayResource> list = P_0.resource;
             // A null list and an empty list both write nothing, so a reader cannot tell the two
@@ -309,7 +309,7 @@ namespace com.quareno.got.protocol
                 }
             }
             long num2 = P_0.createTime;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num2, P_1);
             // Extension data kept from an earlier read is written last, after all known fields.
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -399,7 +399,7 @@ namespace com.quareno.got.protocol
             int num = P_0.food;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 // A negative amount is not skipped. As an int32 varint it is sign-extended and
                 // takes 10 bytes.
                 ProtoWriter.WriteInt32(num, P_1);
@@ -407,31 +407,31 @@ namespace com.quareno.got.protocol
             int num2 = P_0.wood;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
             int num3 = P_0.stone;
             if (num3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num3, P_1);
             }
             int num4 = P_0.iron;
             if (num4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num4, P_1);
             }
             int num5 = P_0.copper;
             if (num5 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num5, P_1);
             }
             int num6 = P_0.gold;
             if (num6 != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num6, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -537,13 +537,13 @@ namespace com.quareno.got.protocol
             // All three fields are written unconditionally, so zero values still cost two bytes
             // each. Example: num 3 encodes as 0x18 0x03.
             int num = P_0.shopType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             int num2 = P_0.shopId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num2, P_1);
             int num3 = P_0.num;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num3, P_1);
             ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -615,20 +615,20 @@ namespace com.quareno.got.protocol
             }
             // shopType, shopId and num are always written, matching the request.
             int num = P_0.shopType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             int num2 = P_0.shopId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num2, P_1);
             int num3 = P_0.num;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num3, P_1);
             // restCount alone is skipped when 0. A reader then keeps whatever restCount the target
             // already held, which is 0 for a fresh instance.
             int num4 = P_0.restCount;
             if (num4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num4, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -710,13 +710,13 @@ namespace com.quareno.got.protocol
             int num = P_0.shopId;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num, P_1);
             }
             int num2 = P_0.restCount;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
             // removeTime is written as a varint int64. Small positive values take a few bytes,
@@ -724,7 +724,7 @@ namespace com.quareno.got.protocol
             long num3 = P_0.removeTime;
             if (num3 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(num3, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -882,7 +882,7 @@ namespace com.quareno.got.protocol
             int num = P_0.resurrectionQuantity;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);

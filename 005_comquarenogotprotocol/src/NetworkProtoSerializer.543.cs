@@ -1,25 +1,25 @@
 namespace com.quareno.got.protocol
 {
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
     /// The standalone enum writer wraps the value as field 1 so the enum can stand as an item of
     /// its own. Any value outside the three listed members throws instead of being written as a raw
     /// integer.
     /// </summary>
-    private static void Write(global::rewardStatusEnum item, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::com.quareno.got.protocol.rewardStatusEnum item, global::ProtoBuf.ProtoWriter dest)
     {
 	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	    switch (item)
 	    {
-	      case global::rewardStatusEnum.HAVE_NOT_GOT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::rewardStatusEnum.HAVE_NOT_GOT, dest);
+	      case global::com.quareno.got.protocol.rewardStatusEnum.HAVE_NOT_GOT:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.rewardStatusEnum.HAVE_NOT_GOT, dest);
 		break;
-	      case global::rewardStatusEnum.HAVE_GOT:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::rewardStatusEnum.HAVE_GOT, dest);
+	      case global::com.quareno.got.protocol.rewardStatusEnum.HAVE_GOT:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.rewardStatusEnum.HAVE_GOT, dest);
 		break;
-	      case global::rewardStatusEnum.CANNOT_GET:
-	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::rewardStatusEnum.CANNOT_GET, dest);
+	      case global::com.quareno.got.protocol.rewardStatusEnum.CANNOT_GET:
+	        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.rewardStatusEnum.CANNOT_GET, dest);
 		break;
 	      default:
                 // The field-1 header is already on the stream when this throws, so the partial
@@ -28,30 +28,30 @@ namespace com.quareno.got.protocol
         	break;
 	    }
     }
-    private static global::rewardStatusEnum Read(global::rewardStatusEnum value, global::ProtoBuf.ProtoReader source)
+    private static global::com.quareno.got.protocol.rewardStatusEnum Read(global::com.quareno.got.protocol.rewardStatusEnum value, global::ProtoBuf.ProtoReader source)
     {
 	  int num = source.ReadInt32();
 	  switch (num)
 	  {
-	    case (int)global::rewardStatusEnum.HAVE_NOT_GOT:
-	      return global::rewardStatusEnum.HAVE_NOT_GOT;
-	    case (int)global::rewardStatusEnum.HAVE_GOT:
-	      return global::rewardStatusEnum.HAVE_GOT;
-	    case (int)global::rewardStatusEnum.CANNOT_GET:
-	      return global::rewardStatusEnum.CANNOT_GET;
+	    case (int)global::com.quareno.got.protocol.rewardStatusEnum.HAVE_NOT_GOT:
+	      return global::com.quareno.got.protocol.rewardStatusEnum.HAVE_NOT_GOT;
+	    case (int)global::com.quareno.got.protocol.rewardStatusEnum.HAVE_GOT:
+	      return global::com.quareno.got.protocol.rewardStatusEnum.HAVE_GOT;
+	    case (int)global::com.quareno.got.protocol.rewardStatusEnum.CANNOT_GET:
+	      return global::com.quareno.got.protocol.rewardStatusEnum.CANNOT_GET;
 	    default:
-	      source.ThrowEnumException(typeof(global::rewardStatusEnum), num);
+	      source.ThrowEnumException(typeof(global::com.quareno.got.protocol.rewardStatusEnum), num);
 	     break;
 	  }
 	  // Not reached for an unknown number, because ThrowEnumException throws. The statement exists
 	  // because the compiler requires a return on every path.
-	  return default(global::rewardStatusEnum);
+	  return default(global::com.quareno.got.protocol.rewardStatusEnum);
     }
-    private static void Write(global::RingWarApplyRequest item, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::com.quareno.got.protocol.RingWarApplyRequest item, global::ProtoBuf.ProtoWriter dest)
     {
             // Only the exact runtime type is accepted. A subclass could carry members this writer
             // does not know about, and they would be lost, so it throws instead.
-            if(item.GetType() != typeof(global::RingWarApplyRequest)) ThrowUnexpectedSubtype(typeof(global::RingWarApplyRequest), item.GetType());
+            if(item.GetType() != typeof(global::com.quareno.got.protocol.RingWarApplyRequest)) ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RingWarApplyRequest), item.GetType());
 	    global::com.quareno.got.protocol.RingWarLeague val = item.type;
 	    // The league is written even when it holds its default value, unlike warId. Its header
 	    // byte is (1 << 3) | 0 = 0x08.
@@ -79,7 +79,7 @@ namespace com.quareno.got.protocol
     	    // fields. Without this call, a read-modify-write round trip would lose them.
     	    global::ProtoBuf.ProtoWriter.AppendExtensionData(item, dest);
     }
-    private static global::RingWarApplyRequest Read(global::RingWarApplyRequest value, global::ProtoBuf.ProtoReader source)
+    private static global::com.quareno.got.protocol.RingWarApplyRequest Read(global::com.quareno.got.protocol.RingWarApplyRequest value, global::ProtoBuf.ProtoReader source)
     {
 	int fieldnum;
 	global::com.quareno.got.protocol.RingWarLeague val = default(global::com.quareno.got.protocol.RingWarLeague);
@@ -92,7 +92,7 @@ namespace com.quareno.got.protocol
 	      case 1:
 	        // The instance is created lazily on the first field. NoteObject registers it with the
 	        // reader before any nested read can refer back to it.
-	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::RingWarApplyRequest(), source);
+	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarApplyRequest(), source);
                 int typeVal = source.ReadInt32();
                 switch (typeVal)
                 {
@@ -117,7 +117,7 @@ namespace com.quareno.got.protocol
 		val = value.type = val;
                 break;
 	      default:
-	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::RingWarApplyRequest(), source);
+	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarApplyRequest(), source);
 		// Unrecognised field numbers are kept as extension data rather than skipped, so
 		// AppendExtensionData can write them out again later.
 		source.AppendExtensionData(value);
@@ -126,12 +126,12 @@ namespace com.quareno.got.protocol
         }
         // This runs when the message has no fields at all, so an empty message still yields a
         // non-null object.
-        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::RingWarApplyRequest(), source);
+        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarApplyRequest(), source);
         return value;
     }
-    private static void Write(global::RingWarApplyResponse item, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::com.quareno.got.protocol.RingWarApplyResponse item, global::ProtoBuf.ProtoWriter dest)
     {
-            if(item.GetType() != typeof(global::RingWarApplyResponse)) ThrowUnexpectedSubtype(typeof(global::RingWarApplyResponse), item.GetType());
+            if(item.GetType() != typeof(global::com.quareno.got.protocol.RingWarApplyResponse)) ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RingWarApplyResponse), item.GetType());
 	    global::com.quareno.got.protocol.RingWarLeague val = item.type;
 	    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	    global::com.quareno.got.protocol.RingWarLeague typeVal = val;
@@ -163,7 +163,7 @@ namespace com.quareno.got.protocol
       }
     	    global::ProtoBuf.ProtoWriter.AppendExtensionData(item, dest);
     }
-    private static global::RingWarApplyResponse Read(global::RingWarApplyResponse value, global::ProtoBuf.ProtoReader source)
+    private static global::com.quareno.got.protocol.RingWarApplyResponse Read(global::com.quareno.got.protocol.RingWarApplyResponse value, global::ProtoBuf.ProtoReader source)
     {
 	int fieldnum;
 	// This holds the last accepted league; it is written to the object only on the field-1 path.
@@ -175,7 +175,7 @@ namespace com.quareno.got.protocol
 	      case 1:
 	        // Created lazily and registered before the enum is parsed, so an empty message still
 	        // goes through the final creation below.
-	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::RingWarApplyResponse(), source);
+	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarApplyResponse(), source);
                 int typeVal = source.ReadInt32();
                 switch (typeVal)
                 {
@@ -198,17 +198,17 @@ namespace com.quareno.got.protocol
 		val = value.type = val;
                 break;
 	     case 2:
-	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::RingWarApplyResponse(), source);
+	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarApplyResponse(), source);
 		// A later field-2 occurrence overwrites an earlier one; the last value wins.
 		value.warId = source.ReadInt64();
                 break;
 	      default:
-	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::RingWarApplyResponse(), source);
+	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarApplyResponse(), source);
 		source.AppendExtensionData(value);
                 break;
             }
         }
-        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::RingWarApplyResponse(), source);
+        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarApplyResponse(), source);
         return value;
     }
     private static void Write(global::com.quareno.got.protocol.RingWarArmyFormationInfo item, global::ProtoBuf.ProtoWriter dest)
@@ -245,10 +245,10 @@ namespace com.quareno.got.protocol
       // field 3.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-	    System.Collections.Generic.List<global::WorldMarchSoilder> soldierInfoList = item.soldierInfo;
+	    System.Collections.Generic.List<global::com.quareno.got.protocol.WorldMarchSoilder> soldierInfoList = item.soldierInfo;
 	    if(soldierInfoList != null)
 	    {
-		foreach(global::WorldMarchSoilder soldierInfoItem in soldierInfoList)
+		foreach(global::com.quareno.got.protocol.WorldMarchSoilder soldierInfoItem in soldierInfoList)
 	        {
         	// Each soldier is its own length-delimited record with header (4 << 3) | 2 = 0x22, and
         	// the list is not packed. A null or empty list writes nothing.
@@ -313,15 +313,15 @@ namespace com.quareno.got.protocol
                 break;
 	     case 4:
 	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarArmyFormationInfo(), source);
-		    System.Collections.Generic.List<global::WorldMarchSoilder> soldierInfoList_ = value.soldierInfo;
-		    if(soldierInfoList_ == null) soldierInfoList_ = new System.Collections.Generic.List<global::WorldMarchSoilder>();
+		    System.Collections.Generic.List<global::com.quareno.got.protocol.WorldMarchSoilder> soldierInfoList_ = value.soldierInfo;
+		    if(soldierInfoList_ == null) soldierInfoList_ = new System.Collections.Generic.List<global::com.quareno.got.protocol.WorldMarchSoilder>();
 		    int num =  source.FieldNumber;
 		    do
 		    {
 			global::ProtoBuf.SubItemToken token_soldierInfo_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
 			// Each element is read with a null seed, so every entry becomes a fresh instance
 			// instead of merging into an earlier one.
-			global::WorldMarchSoilder soldierInfoItem_ = Read((global::WorldMarchSoilder)null, source);
+			global::com.quareno.got.protocol.WorldMarchSoilder soldierInfoItem_ = Read((global::com.quareno.got.protocol.WorldMarchSoilder)null, source);
 			global::ProtoBuf.ProtoReader.EndSubItem(token_soldierInfo_, source);
 			soldierInfoList_.Add(soldierInfoItem_);
 		    } while(source.TryReadFieldHeader(num));
@@ -424,7 +424,7 @@ namespace com.quareno.got.protocol
     private static void Write(global::com.quareno.got.protocol.RingWarBattleEmail item, global::ProtoBuf.ProtoWriter dest)
     {
             if(item.GetType() != typeof(global::com.quareno.got.protocol.RingWarBattleEmail)) ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RingWarBattleEmail), item.GetType());
-      global::GvgBattleReport val = item.report;
+      global::com.quareno.got.protocol.GvgBattleReport val = item.report;
       // A missing report writes nothing, and the reader then leaves report at its initial value.
       if(val != null)
       {
@@ -451,7 +451,7 @@ namespace com.quareno.got.protocol
             {
 	      case 1:
 	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarBattleEmail(), source);
-		global::GvgBattleReport report_ = value.report;
+		global::com.quareno.got.protocol.GvgBattleReport report_ = value.report;
 	        global::ProtoBuf.SubItemToken token_report_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
 	        // The existing report is the merge target, so repeated field-1 blocks combine into one
 	        // report.
@@ -484,10 +484,10 @@ namespace com.quareno.got.protocol
       int val1 = item.pos;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-	    System.Collections.Generic.List<global::AdviserPosInfo> adviserPosInfoList = item.adviserPosInfo;
+	    System.Collections.Generic.List<global::com.quareno.got.protocol.AdviserPosInfo> adviserPosInfoList = item.adviserPosInfo;
 	    if(adviserPosInfoList != null)
 	    {
-		foreach(global::AdviserPosInfo adviserPosInfoItem in adviserPosInfoList)
+		foreach(global::com.quareno.got.protocol.AdviserPosInfo adviserPosInfoItem in adviserPosInfoList)
 	        {
         	// Each adviser entry is a separate length-delimited field-3 record. A null list writes
         	// nothing.
@@ -516,14 +516,14 @@ namespace com.quareno.got.protocol
                 break;
 	     case 3:
 	        if(value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::com.quareno.got.protocol.RingWarBattleHero(), source);
-		    System.Collections.Generic.List<global::AdviserPosInfo> adviserPosInfoList_ = value.adviserPosInfo;
-		    if(adviserPosInfoList_ == null) adviserPosInfoList_ = new System.Collections.Generic.List<global::AdviserPosInfo>();
+		    System.Collections.Generic.List<global::com.quareno.got.protocol.AdviserPosInfo> adviserPosInfoList_ = value.adviserPosInfo;
+		    if(adviserPosInfoList_ == null) adviserPosInfoList_ = new System.Collections.Generic.List<global::com.quareno.got.protocol.AdviserPosInfo>();
 		    int num =  source.FieldNumber;
 		    do
 		    {
 			global::ProtoBuf.SubItemToken token_adviserPosInfo_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
 			// Null seed, so each adviser entry is a new object.
-			global::AdviserPosInfo adviserPosInfoItem_ = Read((global::AdviserPosInfo)null, source);
+			global::com.quareno.got.protocol.AdviserPosInfo adviserPosInfoItem_ = Read((global::com.quareno.got.protocol.AdviserPosInfo)null, source);
 			global::ProtoBuf.ProtoReader.EndSubItem(token_adviserPosInfo_, source);
 			adviserPosInfoList_.Add(adviserPosInfoItem_);
 		    } while(source.TryReadFieldHeader(num));

@@ -36,11 +36,11 @@ namespace com.quareno.got.protocol
             bool win = P_0.win;
             // The flag is always written, so a false result is sent explicitly as field 2 with the
             // value 0.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteBoolean(win, P_1);
 
             com.quareno.got.protocol.RingWarArmyType type = P_0.type;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             // The enum is mapped explicitly: ATTACK is written as 0 and DEFEND as 1. Any other
             // enum value throws rather than writing its raw number. The case list in Read must be
             // kept in step with this one.
@@ -58,23 +58,23 @@ namespace com.quareno.got.protocol
             }
 
             int rank = P_0.rank;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             // Worked example: field 4 as a varint has the header byte 0x20 ((4 << 3) | 0). A rank
             // of 300 then follows as the two bytes 0xAC 0x02.
             ProtoWriter.WriteInt32(rank, P_1);
 
             int rankChange = P_0.rankChange;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
             // Negative values are written as sign-extended varints. A rankChange of -3 therefore
             // takes ten bytes, while +3 takes one.
             ProtoWriter.WriteInt32(rankChange, P_1);
 
             long battleLogId = P_0.battleLogId;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(battleLogId, P_1);
 
             int createTime = P_0.createTime;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(createTime, P_1);
 
             long curScore = P_0.curScore;
@@ -82,17 +82,17 @@ namespace com.quareno.got.protocol
             // instance gets 0 for an absent field, so zero and "not sent" look the same on the
             // wire. Fields 2 to 7, by contrast, are always written even when zero or false.
             if (curScore != 0) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(curScore, P_1);
             }
             int changeScore = P_0.changeScore;
             if (changeScore != 0) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(changeScore, P_1);
             }
             long power = P_0.power;
             if (power != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(power, P_1);
             }
             // Unknown fields kept from an earlier Read are written back after the known fields, so
@@ -410,7 +410,7 @@ namespace com.quareno.got.protocol
                                 // Each element is read with a null target, so every entry on the
                                 // wire becomes a new log and two entries never merge into one
                                 // object.
-                                RingWarBattleLog battleLog = Read(null, P_1);
+                                RingWarBattleLog battleLog = Read((RingWarBattleLog)null, P_1);
                                 ProtoReader.EndSubItem(token, P_1);
                                 list.Add(battleLog);
                             }
@@ -455,7 +455,7 @@ namespace com.quareno.got.protocol
 
             int mailTemplate = P_0.mailTemplate;
             if (mailTemplate != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(mailTemplate, P_1);
             }
             // The mail content is nested as a length-delimited sub-message.
@@ -470,12 +470,12 @@ namespace com.quareno.got.protocol
 
             long time = P_0.time;
             if (time != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(time, P_1);
             }
             long ringWarId = P_0.ringWarId;
             if (ringWarId != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(ringWarId, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -596,11 +596,11 @@ namespace com.quareno.got.protocol
             }
 
             int soliderId = P_0.soliderId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(soliderId, P_1);
 
             int count = P_0.count;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(count, P_1);
             ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -680,7 +680,7 @@ namespace com.quareno.got.protocol
             }
 
             long playerId = P_0.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(playerId, P_1);
 
             string nickname = P_0.nickname;
@@ -693,15 +693,15 @@ namespace com.quareno.got.protocol
             }
 
             int lordId = P_0.lordId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(lordId, P_1);
 
             int rank = P_0.rank;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(rank, P_1);
 
             long power = P_0.power;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(power, P_1);
 
             string allianceCode = P_0.allianceCode;
@@ -725,7 +725,7 @@ namespace com.quareno.got.protocol
             // Both flags are written only when true. A reader that starts from a new instance gets
             // false when the field is absent.
             if (isRobot) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(isRobot, P_1);
             }
             string icon = P_0.icon;
@@ -735,32 +735,32 @@ namespace com.quareno.got.protocol
             }
             int iconBox = P_0.iconBox;
             if (iconBox != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(iconBox, P_1);
             }
             long worldId = P_0.worldId;
             if (worldId != 0) {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(worldId, P_1);
             }
             long score = P_0.score;
             if (score != 0) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(score, P_1);
             }
             int weaponID = P_0.weaponID;
             if (weaponID != 0) {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(weaponID, P_1);
             }
             bool isSP = P_0.isSP;
             if (isSP) {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(isSP, P_1);
             }
             int decoration2Id = P_0.decoration2Id;
             if (decoration2Id != 0) {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(decoration2Id, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -1030,11 +1030,11 @@ namespace com.quareno.got.protocol
             }
 
             int rank = P_0.rank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(rank, P_1);
 
             long playerId = P_0.playerId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(playerId, P_1);
             ProtoWriter.AppendExtensionData(P_0, P_1);
         }

@@ -19,10 +19,10 @@ namespace com.quareno.got.protocol {
             int rank = instance.rank;
             // Both values are plain varints. A negative rank such as -1 is sign-extended to 64
             // bits and takes ten bytes on the wire.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rank, writer);
             long playerId = instance.playerId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
             RingWarPkLog pkLog = instance.pkLog;
             // A null log writes nothing, so a reader merging into an existing object keeps
@@ -120,7 +120,7 @@ namespace com.quareno.got.protocol {
             int roundId = instance.roundId;
             // With roundId 0 nothing is written for field 1.
             if ((roundId != default(int))) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(roundId, writer);
             }
             List<RingWarDiamondLeagueTopPlayer> players = instance.players;
@@ -145,7 +145,7 @@ namespace com.quareno.got.protocol {
             }
             long winPid = instance.winPid;
             if ((winPid != default(long))) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(winPid, writer);
             }
             ProtoWriter.AppendExtensionData(((IExtensible)(instance)), writer);
@@ -186,7 +186,7 @@ namespace com.quareno.got.protocol {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Each element is read into a fresh object (null is passed), so
                             // entries never merge into earlier ones.
-                            RingWarDiamondLeagueTopPlayer player = NetworkProtoSerializer.Read(null, reader);
+                            RingWarDiamondLeagueTopPlayer player = NetworkProtoSerializer.Read((RingWarDiamondLeagueTopPlayer)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(player);
                         }
@@ -226,7 +226,7 @@ namespace com.quareno.got.protocol {
             }
             long worldId = instance.worldId;
             if ((worldId != default(long))) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(worldId, writer);
             }
             string allianceCode = instance.allianceCode;
@@ -245,12 +245,12 @@ namespace com.quareno.got.protocol {
             }
             int rank = instance.rank;
             if ((rank != default(int))) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(rank, writer);
             }
             long pid = instance.pid;
             if ((pid != default(long))) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(pid, writer);
             }
             ProtoWriter.AppendExtensionData(((IExtensible)(instance)), writer);
@@ -339,7 +339,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(RingWarFormationChangeRequest), instance.GetType());
             }
             RingWarArmyType type = instance.type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Army types map to wire values Inf=0 and Cav=1. Any other enum value stops the write.
             switch (type) {
                 case RingWarArmyType.Inf:
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol {
                     break;
             }
             RingWarArmyPos pos = instance.pos;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Positions are numbered from 1 on the wire (WarMaster=1, WarManOne=2, WarManTwo=3).
             // No position is written as 0.
             switch (pos) {
@@ -373,7 +373,7 @@ namespace com.quareno.got.protocol {
                     break;
             }
             RingWarArmyPos changePos = instance.changePos;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // Uses the same position mapping as field 2.
             switch (changePos) {
                 case RingWarArmyPos.WarMaster:
@@ -501,7 +501,7 @@ namespace com.quareno.got.protocol {
             }
             RingWarArmyType type = instance.type;
             // Inf is written as 0 even though the field is always present.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (type) {
                 case RingWarArmyType.Inf:
                     ProtoWriter.WriteInt32(0, writer);
@@ -515,7 +515,7 @@ namespace com.quareno.got.protocol {
             }
             RingWarArmyPos pos = instance.pos;
             // Positions start at 1, as in the request.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (pos) {
                 case RingWarArmyPos.WarMaster:
                     ProtoWriter.WriteInt32(1, writer);
@@ -531,7 +531,7 @@ namespace com.quareno.got.protocol {
                     break;
             }
             RingWarArmyPos changePos = instance.changePos;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (changePos) {
                 case RingWarArmyPos.WarMaster:
                     ProtoWriter.WriteInt32(1, writer);
@@ -653,13 +653,13 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(RingWarGetArmyFormationRequest), instance.GetType());
             }
             long warId = instance.warId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(warId, writer);
             long playerId = instance.playerId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
             RingWarArmyType type = instance.type;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // Uses the same army type mapping as the other messages: Inf=0, Cav=1. Anything else
             // throws.
             switch (type) {
@@ -749,10 +749,10 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(RingWarGetArmyFormationResponse), instance.GetType());
             }
             long playerId = instance.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
             RingWarArmyType type = instance.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (type) {
                 case RingWarArmyType.Inf:
                     ProtoWriter.WriteInt32(0, writer);
@@ -842,7 +842,7 @@ namespace com.quareno.got.protocol {
                             List<RingWarArmyFormationInfo> target = formationInfos;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Each entry starts from null, so entries never merge with each other.
-                            RingWarArmyFormationInfo info = NetworkProtoSerializer.Read(null, reader);
+                            RingWarArmyFormationInfo info = NetworkProtoSerializer.Read((RingWarArmyFormationInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(info);
                         }

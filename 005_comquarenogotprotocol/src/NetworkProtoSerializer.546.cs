@@ -4,7 +4,7 @@ namespace com.quareno.got.protocol
 	/// A type model with one static Write and Read per message. Field numbers and wire types must
 	/// match on both sides, or a peer misreads the bytes.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+	public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
 		private static void Write(RingWarGetBattleReportRequest obj, ProtoBuf.ProtoWriter dest)
 		{

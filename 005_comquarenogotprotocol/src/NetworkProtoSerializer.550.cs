@@ -112,7 +112,7 @@ namespace com.quareno.got.protocol
 			// are skipped when null and fields 11 and 12 are skipped when zero. For example,
 			// curRank = 0 costs no bytes, but score = 0 costs two: header 0x40 then 0x00.
 			long __field1 = value.playerId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(__field1, writer);
 			string __field2 = value.nickname;
 			if (__field2 != null)
@@ -127,10 +127,10 @@ namespace com.quareno.got.protocol
 				global::ProtoBuf.ProtoWriter.WriteString(__field3, writer);
 			}
 			long __field4 = value.worldId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(__field4, writer);
 			int __field5 = value.lordId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__field5, writer);
 			string __field6 = value.icon;
 			if (__field6 != null)
@@ -139,31 +139,31 @@ namespace com.quareno.got.protocol
 				global::ProtoBuf.ProtoWriter.WriteString(__field6, writer);
 			}
 			int __field7 = value.iconBox;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__field7, writer);
 			int __field8 = value.score;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__field8, writer);
 			// A negative scoreChange is encoded by WriteInt32 as a sign-extended ten-byte varint,
 			// so a drop of 1 point costs eleven bytes with its header rather than two.
 			int __field9 = value.scoreChange;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__field9, writer);
 			long __field10 = value.power;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(__field10, writer);
 			int __field11 = value.curRank;
 			// When curRank is zero nothing is sent, so the reader keeps whatever curRank the
 			// target object already held. On a fresh object that is the type's initial value.
 			if (__field11 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(__field11, writer);
 			}
 			int __field12 = value.changeRank;
 			if (__field12 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(__field12, writer);
 			}
 			// Unknown fields picked up on read are written last, after every known field.
@@ -335,7 +335,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(global::com.quareno.got.protocol.RingWarSmallRank value, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			if (value == global::com.quareno.got.protocol.RingWarSmallRank.TOP4)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.RingWarSmallRank.TOP4, writer);
@@ -368,7 +368,7 @@ namespace com.quareno.got.protocol
 			int __field1 = value.num;
 			if (__field1 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(__field1, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -421,10 +421,10 @@ namespace com.quareno.got.protocol
 			// Both counts are always sent, even at zero. For example, leftChallengeTimes = 0 and
 			// buyChallengeTimes = 2 encode as 08 00 10 02.
 			int __field1 = value.leftChallengeTimes;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__field1, writer);
 			int __field2 = value.buyChallengeTimes;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__field2, writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
@@ -502,7 +502,7 @@ namespace com.quareno.got.protocol
 			int __field2 = value.areaId;
 			if (__field2 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(__field2, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -605,7 +605,7 @@ namespace com.quareno.got.protocol
 			int __field5 = value.iconBox;
 			if (__field5 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(__field5, writer);
 			}
 			string __field6 = value.worldId;
@@ -617,7 +617,7 @@ namespace com.quareno.got.protocol
 			// markTimeMil is always sent, even at zero. banEndTime and createTimeMil are omitted
 			// at zero.
 			long __field7 = value.markTimeMil;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(__field7, writer);
 			// allianceCode and banReason are skipped when empty as well as when null. An empty
 			// allianceCode therefore reads back as the target's initial value, not as "". Fields 1
@@ -631,7 +631,7 @@ namespace com.quareno.got.protocol
 			long __field9 = value.banEndTime;
 			if (__field9 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(__field9, writer);
 			}
 			string __field10 = value.banReason;
@@ -643,13 +643,13 @@ namespace com.quareno.got.protocol
 			long __field11 = value.createTimeMil;
 			if (__field11 != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(__field11, writer);
 			}
 			int __field12 = value.castleLevel;
 			if (__field12 != default(int))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(__field12, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -955,7 +955,7 @@ namespace com.quareno.got.protocol
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RoleRegisterRequest), value.GetType());
 			}
 			long __field1 = value.serverId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(__field1, writer);
 			string __field2 = value.platform;
 			if (__field2 != null && __field2 != "")

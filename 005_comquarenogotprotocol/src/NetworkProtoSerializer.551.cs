@@ -86,12 +86,12 @@ namespace com.quareno.got.protocol {
       // look the same on the wire. The header for field 1 as a varint is one byte: (1 << 3) | 0 =
       // 0x08.
       if (__val_serverId != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(__val_serverId, dest);
       }
       long __val_roleId = instance.roleId;
       if (__val_roleId != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(__val_roleId, dest);
       }
       // Extension data always goes after the known fields, so it must stay the last step.
@@ -208,12 +208,12 @@ namespace com.quareno.got.protocol {
       // wire even when 0. A negative uid is sent as a 10-byte varint.
       long __val_uid = instance.uid;
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(__val_uid, dest);
       }
       int __val_type = instance.type;
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val_type, dest);
       }
       global::com.quareno.got.protocol.Coordinate __val_coordinate = instance.coordinate;
@@ -291,7 +291,7 @@ namespace com.quareno.got.protocol {
       // marchId has no zero check, so field 1 is written even when it is 0.
       long __val_marchId = instance.marchId;
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(__val_marchId, dest);
       }
       global::com.quareno.got.protocol.Coordinate __val_coordinate = instance.coordinate;
@@ -359,12 +359,12 @@ namespace com.quareno.got.protocol {
       // An id of 0 and a useNum of 0 are not sent. When reading, the absent fields are left
       // unassigned.
       if (__val_id != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val_id, dest);
       }
       int __val_useNum = instance.useNum;
       if (__val_useNum != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val_useNum, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -410,7 +410,7 @@ namespace com.quareno.got.protocol {
       global::com.quareno.got.protocol.AllianceWarTypeEnum __val_warType = instance.warType;
       // This header is written even for TYPE_KING_STONE. That entry costs two bytes, 0x08 then
       // 0x00, while the response omits it.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Each enum member maps to a fixed wire number from 0 to 15. This table, the matching Read
       // switch, and the two tables in the response must all stay mirror images of each other, or
       // values will decode as the wrong member.
@@ -508,7 +508,7 @@ namespace com.quareno.got.protocol {
       // warType, so this member and "absent" are the same on the wire.
       if (__val_warType != com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_KING_STONE)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Same mapping as in the request. It must stay identical.
         switch(__val_warType) {
           case com.quareno.got.protocol.AllianceWarTypeEnum.TYPE_KING_STONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;

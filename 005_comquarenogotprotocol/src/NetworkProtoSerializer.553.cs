@@ -186,11 +186,11 @@ namespace com.quareno.got.protocol
             // assemblyId and status are written unconditionally, so a zero id and the default
             // status still go on the wire. Fields 3 to 7, by contrast, are skipped when null or
             // zero.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.assemblyId, dest);
             // The header is written before the status is checked, so an unmapped status throws
             // after the header is already in dest and leaves this message partly written.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             RtsAssemblyStatus rtsAssemblyStatu1 = instance.status;
             // Each enum member maps to an explicit wire number, Waiting to 1 and ReserveTroops to
             // 2. The encoding does not depend on the enum's underlying values. Any other value
@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol
                         // Members are written unpacked, with one header per value. For members [7,
                         // 300] this emits 0x28 0x07 and then 0x28 0xAC 0x02. 0x28 is (5 << 3) | 0,
                         // meaning field 5 with wire type Varint, and 300 needs two varint bytes.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteInt64(current, dest);
                     }
                 }
@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol
             // on a new instance zero and absent decode the same.
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             // Extension data goes after all known fields, so unknown fields follow fields 1 to 7
@@ -376,7 +376,7 @@ namespace com.quareno.got.protocol
                                 global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 // This reads varints until the length-delimited block is used up.
                                 // An empty packed block adds nothing to the list.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
                                     nums.Add(source.ReadInt64());
                                 }
@@ -449,7 +449,7 @@ namespace com.quareno.got.protocol
             }
             // assemblyId is always written, even when zero. It is the only known field of this
             // request.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.assemblyId, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -494,7 +494,7 @@ namespace com.quareno.got.protocol
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RtsAssemblyDetailResponse), instance.GetType());
             }
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.assemblyId, dest);
             // A null list and an empty list both write no field 2 entries, and the two are
             // indistinguishable to a reader.
@@ -690,12 +690,12 @@ namespace com.quareno.got.protocol
             }
             // playerId is always written. Every other member field is omitted when it is 0, null
             // or an empty string.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.playerId, dest);
             long num = instance.worldId;
             if (num != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             }
             string str = instance.nickname;
@@ -709,7 +709,7 @@ namespace com.quareno.got.protocol
             int num1 = instance.iconBox;
             if (num1 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             }
             string str1 = instance.allianceCode;
@@ -727,7 +727,7 @@ namespace com.quareno.got.protocol
             long num2 = instance.allianceId;
             if (num2 != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -846,7 +846,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(RtsAssemblyStatus value, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
                 case RtsAssemblyStatus.Waiting:

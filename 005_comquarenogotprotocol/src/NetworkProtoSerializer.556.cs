@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
             // header byte is 0x08 (field 1, varint): tid 5 encodes as 08 05. A negative tid costs
             // ten bytes because the int64 is sign-extended into the varint.
             long num = P_0.tid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             // Fields the reader stored as extension data are written again after the known fields.
             // A message passed back out by this side therefore keeps data it did not understand.
@@ -84,10 +84,10 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RtsCureHeroRequest), P_0.GetType());
             }
             int num = P_0.heroId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num, P_1);
             AllianceWarTypeEnum allianceWarTypeEnum = P_0.warType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             // War types are mapped case by case instead of cast, so the wire numbers are fixed by
             // this table: ALL_SERVER is 0 and ADVANCED_PRACTICE is 15. Any enum value missing from
             // the table throws instead of being written.
@@ -187,7 +187,7 @@ namespace com.quareno.got.protocol
             bool flag = P_0.isEmploy;
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -371,7 +371,7 @@ namespace com.quareno.got.protocol
             // sign-extended varint.
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num, P_1);
             }
             AllianceWarTypeEnum allianceWarTypeEnum = P_0.warType;
@@ -379,7 +379,7 @@ namespace com.quareno.got.protocol
             // if its instance already starts as ALL_SERVER.
             if (allianceWarTypeEnum != AllianceWarTypeEnum.ALL_SERVER)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 switch (allianceWarTypeEnum)
                 {
                     case AllianceWarTypeEnum.ALL_SERVER:
@@ -472,7 +472,7 @@ namespace com.quareno.got.protocol
             bool flag = P_0.isEmploy;
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -681,12 +681,12 @@ namespace com.quareno.got.protocol
             }
             // time is an int64 varint under header 0x10, written even when zero.
             long num = P_0.time;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             RtsMarchType rtsMarchType = P_0.marchType;
             // Header 0x18 (field 3, varint). The value is the 1 through 21 wire number from the
             // table below.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
             switch (rtsMarchType)
             {
                 // March type wire numbers start at 1, not 0: RmtNone goes out as 1 and
@@ -807,7 +807,7 @@ namespace com.quareno.got.protocol
             // The war type sits in field 4 here, not field 2 as in the cure messages. The same 0
             // through 15 table applies, so KING_ARENA encodes as 20 04.
             AllianceWarTypeEnum allianceWarTypeEnum = P_0.warType;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
             switch (allianceWarTypeEnum)
             {
                 case AllianceWarTypeEnum.ALL_SERVER:
@@ -1229,7 +1229,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RtsDragTroopResponse), P_0.GetType());
             }
             long num = P_0.time;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64(num, P_1);
             ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -1283,7 +1283,7 @@ namespace com.quareno.got.protocol
             bool flag = P_0.isRefresh;
             if (flag)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag, P_1);
             }
             ProtoWriter.AppendExtensionData(P_0, P_1);

@@ -119,13 +119,13 @@ namespace com.quareno.got.protocol {
       // holds.
       int num = instance.id;
       if(num != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       // The type field is written even when it is 0, so field 2 is always present. For example,
       // type 3 encodes as header 0x10 ((2 << 3) | varint 0) followed by 0x03.
       int val0 = instance.type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val0, dest);
       global::com.quareno.got.protocol.Coordinate tmp0 = instance.coordinate;
       if(tmp0 != null) {
@@ -142,7 +142,7 @@ namespace com.quareno.got.protocol {
       }
       // playerWorld is always written, even when it is 0. Zero encodes as 0x28 0x00.
       long tmp2 = instance.playerWorld;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt64(tmp2, dest);
       string tmp3 = instance.allianceCode;
       if(tmp3 != null && tmp3 != "") {
@@ -156,12 +156,12 @@ namespace com.quareno.got.protocol {
       }
       long tmp5 = instance.createTime;
       if(tmp5 != 0L) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt64(tmp5, dest);
       }
       long tmp6 = instance.playerId;
       if(tmp6 != 0L) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt64(tmp6, dest);
       }
       // Extension data goes last, so after a round trip any unknown fields follow the known ones.
@@ -295,7 +295,7 @@ namespace com.quareno.got.protocol {
       }
       // playerId (field 2) and status (field 4) are written unconditionally, including zero.
       long val0 = instance.playerId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val0, dest);
       string tmp1 = instance.playerName;
       // Only null is skipped here, not "". An empty playerName is still written as field 3 with
@@ -305,7 +305,7 @@ namespace com.quareno.got.protocol {
         ProtoWriter.WriteString(tmp1, dest);
       }
       int val1 = instance.status;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val1, dest);
       string tmp2 = instance.allianceCode;
       if(tmp2 != null && tmp2 != "") {
@@ -314,17 +314,17 @@ namespace com.quareno.got.protocol {
       }
       int tmp3 = instance.level;
       if(tmp3 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp3, dest);
       }
       int tmp4 = instance.castleSkin;
       if(tmp4 != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp4, dest);
       }
       int tmp5 = instance.lordTitle;
       if(tmp5 != 0) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp5, dest);
       }
       string tmp6 = instance.allianceName;
@@ -460,27 +460,27 @@ namespace com.quareno.got.protocol {
       }
       // miracleID is always written, even when it is 0.
       int val0 = instance.miracleID;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(val0, dest);
       long tmp1 = instance.allianceID;
       if(tmp1 != 0L) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(tmp1, dest);
       }
       // Field numbers jump from 3 to 8. Fields 4 to 7 are never written by this method. On read
       // they fall to the default case and are kept as extension data.
       bool val1 = instance.peace;
       // peace is written even when false, unlike isBattle and isRemove below.
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(val1, dest);
       long tmp2 = instance.refreshTime;
       if(tmp2 != 0L) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt64(tmp2, dest);
       }
       int tmp3 = instance.firstOwnScore;
       if(tmp3 != 0) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp3, dest);
       }
       // Each element gets its own field 11 header (0x5A, i.e. (11 << 3) | length-delimited 2) and
@@ -498,7 +498,7 @@ namespace com.quareno.got.protocol {
       // The noaccess value is skipped on write, so a reader of this message sees no field 12 and
       // keeps whatever status it already had.
       if(tmp5 != global::com.quareno.got.protocol.RtsWarWinterFellStatus.noaccess) {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         // Enum members map to wire values 1, 2 and 3 through this explicit switch, not through the
         // enum's underlying numbers. This mapping must match the read switch in the Read method
         // for RtsMapMiracle.
@@ -525,23 +525,23 @@ namespace com.quareno.got.protocol {
       }
       long tmp6 = instance.winterFellItemRefreshTime;
       if(tmp6 != 0L) {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteInt64(tmp6, dest);
       }
       int tmp7 = instance.winterFellItemScore;
       if(tmp7 != 0) {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp7, dest);
       }
       bool tmp8 = instance.isBattle;
       // A false value is not written, so false and absent read the same.
       if(tmp8) {
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp8, dest);
       }
       bool tmp9 = instance.isRemove;
       if(tmp9) {
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp9, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);

@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol
 	/// here must match the peer's schema exactly. Renumbering a field silently moves its data into
 	/// extension data on the other side.
 	/// </summary>
-	public sealed class NetworkProtoSerializer : TypeModel
+	public sealed partial class NetworkProtoSerializer : TypeModel
 	{
 		/// <summary>
 		/// Writes fields in ascending number order. Null single members and null lists are omitted

@@ -508,7 +508,7 @@ namespace com.quareno.got.protocol {
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(P_1);
 							// Passing null makes every element a fresh instance. Incoming entries
 							// are never merged into existing ones.
-							AllianceWarPlayoffsGuessingHistoryInfo local4 = NetworkProtoSerializer.Read(null, P_1);
+							AllianceWarPlayoffsGuessingHistoryInfo local4 = NetworkProtoSerializer.Read((AllianceWarPlayoffsGuessingHistoryInfo)null, P_1);
 							ProtoBuf.ProtoReader.EndSubItem(token, P_1);
 							local3.Add(local4);
 						}

@@ -6,12 +6,12 @@ namespace com.quareno.got.protocol
 
     public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
-        private static void Write(global::RtsMapViewResponse obj, pb::ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.RtsMapViewResponse obj, pb::ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass would carry members this method does not
             // write, so it is rejected rather than silently truncated.
-            if (obj.GetType() != typeof(global::RtsMapViewResponse)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RtsMapViewResponse), obj.GetType());
-            global::RtsMapViewInfo __viewInfo_val = obj.viewInfo;
+            if (obj.GetType() != typeof(global::com.quareno.got.protocol.RtsMapViewResponse)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RtsMapViewResponse), obj.GetType());
+            global::com.quareno.got.protocol.RtsMapViewInfo __viewInfo_val = obj.viewInfo;
             if (__viewInfo_val != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol
                 // token must go back to EndSubItem for the same item, and nothing else may be
                 // written between them except the nested fields.
                 pb::SubItemToken __viewInfo_token = pb::ProtoWriter.StartSubItem(__viewInfo_val, writer);
-                Write((global::RtsMapViewInfo)__viewInfo_val, writer);
+                Write((global::com.quareno.got.protocol.RtsMapViewInfo)__viewInfo_val, writer);
                 pb::ProtoWriter.EndSubItem(__viewInfo_token, writer);
             }
             bool __isLastPackage_val = obj.isLastPackage;
@@ -34,7 +34,7 @@ namespace com.quareno.got.protocol
             // A message read and written again this way keeps fields this code does not know.
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::RtsMapViewResponse Read(global::RtsMapViewResponse obj, pb::ProtoReader reader)
+        private static global::com.quareno.got.protocol.RtsMapViewResponse Read(global::com.quareno.got.protocol.RtsMapViewResponse obj, pb::ProtoReader reader)
         {
             int field;
             
@@ -46,24 +46,24 @@ namespace com.quareno.got.protocol
                     // The instance is created only when the first field arrives and is then
                     // registered with the reader. This check is repeated in every case because any
                     // field may come first.
-                    if (obj == null) { obj = new global::RtsMapViewResponse(); pb::ProtoReader.NoteObject(obj, reader); }
-                    global::RtsMapViewInfo __viewInfo_val = obj.viewInfo;
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMapViewResponse(); pb::ProtoReader.NoteObject(obj, reader); }
+                    global::com.quareno.got.protocol.RtsMapViewInfo __viewInfo_val = obj.viewInfo;
                     pb::SubItemToken __viewInfo_token = pb::ProtoReader.StartSubItem(reader);
                     // The existing viewInfo is passed in, so a second field 1 merges into the
                     // object already read instead of replacing it. A null result leaves the
                     // current value untouched.
-                    global::RtsMapViewInfo __viewInfo_val2 = Read(__viewInfo_val, (pb::ProtoReader)reader);
+                    global::com.quareno.got.protocol.RtsMapViewInfo __viewInfo_val2 = Read(__viewInfo_val, (pb::ProtoReader)reader);
                     pb::ProtoReader.EndSubItem(__viewInfo_token, reader);
-                    global::RtsMapViewInfo val = __viewInfo_val2;
+                    global::com.quareno.got.protocol.RtsMapViewInfo val = __viewInfo_val2;
                     if(val != null) obj.viewInfo = val;
                     break;
                 case 2:
-                    if (obj == null) { obj = new global::RtsMapViewResponse(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMapViewResponse(); pb::ProtoReader.NoteObject(obj, reader); }
                     bool __isLastPackage_val = reader.ReadBoolean();
                     obj.isLastPackage = __isLastPackage_val;
                     break;
                 default:
-                    if (obj == null) { obj = new global::RtsMapViewResponse(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMapViewResponse(); pb::ProtoReader.NoteObject(obj, reader); }
                     // Fields with numbers this method does not handle are stored on the object
                     // instead of being dropped, so they can be written back out unchanged.
                     reader.AppendExtensionData(obj);
@@ -71,23 +71,23 @@ namespace com.quareno.got.protocol
             }
             // A message with no fields still yields a new default instance, so callers never
             // receive null from this method.
-            if (obj == null) { obj = new global::RtsMapViewResponse(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMapViewResponse(); pb::ProtoReader.NoteObject(obj, reader); }
             return obj;
         }
-        private static void Write(global::RtsMarchBaseInfo obj, pb::ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.RtsMarchBaseInfo obj, pb::ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(global::RtsMarchBaseInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RtsMarchBaseInfo), obj.GetType());
+            if (obj.GetType() != typeof(global::com.quareno.got.protocol.RtsMarchBaseInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RtsMarchBaseInfo), obj.GetType());
             long __tid_val = obj.tid;
             // tid is always written, even when it is zero. playerId is skipped at zero, so a
             // reader always sees field 1 for this type but may not see field 3.
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt64(__tid_val, writer);
-            global::TroopMarch __troopMarch_val = obj.troopMarch;
+            global::com.quareno.got.protocol.TroopMarch __troopMarch_val = obj.troopMarch;
             if (__troopMarch_val != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
                 pb::SubItemToken __troopMarch_token = pb::ProtoWriter.StartSubItem(__troopMarch_val, writer);
-                Write((global::TroopMarch)__troopMarch_val, writer);
+                Write((global::com.quareno.got.protocol.TroopMarch)__troopMarch_val, writer);
                 pb::ProtoWriter.EndSubItem(__troopMarch_token, writer);
             }
             long __playerId_val = obj.playerId;
@@ -98,44 +98,44 @@ namespace com.quareno.got.protocol
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::RtsMarchBaseInfo Read(global::RtsMarchBaseInfo obj, pb::ProtoReader reader)
+        private static global::com.quareno.got.protocol.RtsMarchBaseInfo Read(global::com.quareno.got.protocol.RtsMarchBaseInfo obj, pb::ProtoReader reader)
         {
             int field;
             
             while((field = reader.ReadFieldHeader()) > 0) switch(field)
             {
                 case 1:
-                    if (obj == null) { obj = new global::RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     long __tid_val = reader.ReadInt64();
                     obj.tid = __tid_val;
                     break;
                 case 2:
-                    if (obj == null) { obj = new global::RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
-                    global::TroopMarch __troopMarch_val = obj.troopMarch;
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    global::com.quareno.got.protocol.TroopMarch __troopMarch_val = obj.troopMarch;
                     pb::SubItemToken __troopMarch_token = pb::ProtoReader.StartSubItem(reader);
-                    global::TroopMarch __troopMarch_val2 = Read(__troopMarch_val, (pb::ProtoReader)reader);
+                    global::com.quareno.got.protocol.TroopMarch __troopMarch_val2 = Read(__troopMarch_val, (pb::ProtoReader)reader);
                     pb::ProtoReader.EndSubItem(__troopMarch_token, reader);
-                    global::TroopMarch val = __troopMarch_val2;
+                    global::com.quareno.got.protocol.TroopMarch val = __troopMarch_val2;
                     // A null troopMarch result keeps the current value. A non-null existing value
                     // is merged into, as with field 1 above.
                     if(val != null) obj.troopMarch = val;
                     break;
                 case 3:
-                    if (obj == null) { obj = new global::RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     long __playerId_val = reader.ReadInt64();
                     obj.playerId = __playerId_val;
                     break;
                 default:
-                    if (obj == null) { obj = new global::RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            if (obj == null) { obj = new global::RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchBaseInfo(); pb::ProtoReader.NoteObject(obj, reader); }
             return obj;
         }
-        private static void Write(global::RtsMarchCarArmyFormationInfo obj, pb::ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.RtsMarchCarArmyFormationInfo obj, pb::ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(global::RtsMarchCarArmyFormationInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RtsMarchCarArmyFormationInfo), obj.GetType());
+            if (obj.GetType() != typeof(global::com.quareno.got.protocol.RtsMarchCarArmyFormationInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RtsMarchCarArmyFormationInfo), obj.GetType());
             int __id_val = obj.id;
             // Zero ids are skipped. On read, an absent field leaves id or cfgId at the
             // constructor's value.
@@ -152,33 +152,33 @@ namespace com.quareno.got.protocol
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::RtsMarchCarArmyFormationInfo Read(global::RtsMarchCarArmyFormationInfo obj, pb::ProtoReader reader)
+        private static global::com.quareno.got.protocol.RtsMarchCarArmyFormationInfo Read(global::com.quareno.got.protocol.RtsMarchCarArmyFormationInfo obj, pb::ProtoReader reader)
         {
             int field;
             
             while((field = reader.ReadFieldHeader()) > 0) switch(field)
             {
                 case 1:
-                    if (obj == null) { obj = new global::RtsMarchCarArmyFormationInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarArmyFormationInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __id_val = reader.ReadInt32();
                     obj.id = __id_val;
                     break;
                 case 2:
-                    if (obj == null) { obj = new global::RtsMarchCarArmyFormationInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarArmyFormationInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __cfgId_val = reader.ReadInt32();
                     obj.cfgId = __cfgId_val;
                     break;
                 default:
-                    if (obj == null) { obj = new global::RtsMarchCarArmyFormationInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarArmyFormationInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            if (obj == null) { obj = new global::RtsMarchCarArmyFormationInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarArmyFormationInfo(); pb::ProtoReader.NoteObject(obj, reader); }
             return obj;
         }
-        private static void Write(global::RtsMarchCarInfo obj, pb::ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.RtsMarchCarInfo obj, pb::ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(global::RtsMarchCarInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RtsMarchCarInfo), obj.GetType());
+            if (obj.GetType() != typeof(global::com.quareno.got.protocol.RtsMarchCarInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RtsMarchCarInfo), obj.GetType());
             int __cfg_val = obj.cfg;
             if (__cfg_val != default(int))
             {
@@ -200,54 +200,54 @@ namespace com.quareno.got.protocol
                 {
                     pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
                     pb::SubItemToken at__skillInfo_token = pb::ProtoWriter.StartSubItem(subItem, writer);
-                    Write((global::RtsMarchCarSkillInfo)subItem, writer);
+                    Write((global::com.quareno.got.protocol.RtsMarchCarSkillInfo)subItem, writer);
                     pb::ProtoWriter.EndSubItem(at__skillInfo_token, writer);
                 }
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::RtsMarchCarInfo Read(global::RtsMarchCarInfo obj, pb::ProtoReader reader)
+        private static global::com.quareno.got.protocol.RtsMarchCarInfo Read(global::com.quareno.got.protocol.RtsMarchCarInfo obj, pb::ProtoReader reader)
         {
             int field;
             
             while((field = reader.ReadFieldHeader()) > 0) switch(field)
             {
                 case 1:
-                    if (obj == null) { obj = new global::RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __cfg_val = reader.ReadInt32();
                     obj.cfg = __cfg_val;
                     break;
                 case 2:
-                    if (obj == null) { obj = new global::RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __durable_val = reader.ReadInt32();
                     obj.durable = __durable_val;
                     break;
                 case 3:
-                    if (obj == null) { obj = new global::RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     var at__skillInfo = obj.skillInfo;
-                    if(at__skillInfo is null) at__skillInfo = new System.Collections.Generic.List<global::RtsMarchCarSkillInfo>();
+                    if(at__skillInfo is null) at__skillInfo = new System.Collections.Generic.List<global::com.quareno.got.protocol.RtsMarchCarSkillInfo>();
                     // Each skill entry is its own length-prefixed sub-message under field 3.
                     // Consecutive field-3 headers are consumed here in one pass.
                     int nestedField = reader.FieldNumber; do {
                     var tmp = pb::ProtoReader.StartSubItem(reader);
                     // Reading starts from null, so every entry becomes a new instance and is never
                     // merged into an earlier one.
-                    var __skillInfo_var = Read((global::RtsMarchCarSkillInfo)null, (pb::ProtoReader)reader);
+                    var __skillInfo_var = Read((global::com.quareno.got.protocol.RtsMarchCarSkillInfo)null, (pb::ProtoReader)reader);
                     pb::ProtoReader.EndSubItem(tmp, reader);
                     at__skillInfo.Add(__skillInfo_var);
                     } while (reader.TryReadFieldHeader(nestedField));
                     break;
                 default:
-                    if (obj == null) { obj = new global::RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            if (obj == null) { obj = new global::RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarInfo(); pb::ProtoReader.NoteObject(obj, reader); }
             return obj;
         }
-        private static void Write(global::RtsMarchCarSkillInfo obj, pb::ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.RtsMarchCarSkillInfo obj, pb::ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(global::RtsMarchCarSkillInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RtsMarchCarSkillInfo), obj.GetType());
+            if (obj.GetType() != typeof(global::com.quareno.got.protocol.RtsMarchCarSkillInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RtsMarchCarSkillInfo), obj.GetType());
             int __skillId_val = obj.skillId;
             if (__skillId_val != default(int))
             {
@@ -264,33 +264,33 @@ namespace com.quareno.got.protocol
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::RtsMarchCarSkillInfo Read(global::RtsMarchCarSkillInfo obj, pb::ProtoReader reader)
+        private static global::com.quareno.got.protocol.RtsMarchCarSkillInfo Read(global::com.quareno.got.protocol.RtsMarchCarSkillInfo obj, pb::ProtoReader reader)
         {
             int field;
             
             while((field = reader.ReadFieldHeader()) > 0) switch(field)
             {
                 case 1:
-                    if (obj == null) { obj = new global::RtsMarchCarSkillInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarSkillInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __skillId_val = reader.ReadInt32();
                     obj.skillId = __skillId_val;
                     break;
                 case 2:
-                    if (obj == null) { obj = new global::RtsMarchCarSkillInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarSkillInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     long __lastUseSkillTime_val = reader.ReadInt64();
                     obj.lastUseSkillTime = __lastUseSkillTime_val;
                     break;
                 default:
-                    if (obj == null) { obj = new global::RtsMarchCarSkillInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarSkillInfo(); pb::ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            if (obj == null) { obj = new global::RtsMarchCarSkillInfo(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchCarSkillInfo(); pb::ProtoReader.NoteObject(obj, reader); }
             return obj;
         }
-        private static void Write(global::RtsMarchHero obj, pb::ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.RtsMarchHero obj, pb::ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(global::RtsMarchHero)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RtsMarchHero), obj.GetType());
+            if (obj.GetType() != typeof(global::com.quareno.got.protocol.RtsMarchHero)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RtsMarchHero), obj.GetType());
             int __heroId_val = obj.heroId;
             // heroId is always written, even when it is 0. isEmploy is written only when true.
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -303,39 +303,39 @@ namespace com.quareno.got.protocol
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::RtsMarchHero Read(global::RtsMarchHero obj, pb::ProtoReader reader)
+        private static global::com.quareno.got.protocol.RtsMarchHero Read(global::com.quareno.got.protocol.RtsMarchHero obj, pb::ProtoReader reader)
         {
             int field;
             
             while((field = reader.ReadFieldHeader()) > 0) switch(field)
             {
                 case 1:
-                    if (obj == null) { obj = new global::RtsMarchHero(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchHero(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __heroId_val = reader.ReadInt32();
                     obj.heroId = __heroId_val;
                     break;
                 case 2:
-                    if (obj == null) { obj = new global::RtsMarchHero(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchHero(); pb::ProtoReader.NoteObject(obj, reader); }
                     bool __isEmploy_val = reader.ReadBoolean();
                     obj.isEmploy = __isEmploy_val;
                     break;
                 default:
-                    if (obj == null) { obj = new global::RtsMarchHero(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchHero(); pb::ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            if (obj == null) { obj = new global::RtsMarchHero(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchHero(); pb::ProtoReader.NoteObject(obj, reader); }
             return obj;
         }
-        private static void Write(global::RtsMarchShareMsg obj, pb::ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.RtsMarchShareMsg obj, pb::ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(global::RtsMarchShareMsg)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RtsMarchShareMsg), obj.GetType());
-            global::Coordinate __coordinate_val = obj.coordinate;
+            if (obj.GetType() != typeof(global::com.quareno.got.protocol.RtsMarchShareMsg)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.RtsMarchShareMsg), obj.GetType());
+            global::com.quareno.got.protocol.Coordinate __coordinate_val = obj.coordinate;
             if (__coordinate_val != null)
             {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
                 pb::SubItemToken __coordinate_token = pb::ProtoWriter.StartSubItem(__coordinate_val, writer);
-                Write((global::Coordinate)__coordinate_val, writer);
+                Write((global::com.quareno.got.protocol.Coordinate)__coordinate_val, writer);
                 pb::ProtoWriter.EndSubItem(__coordinate_token, writer);
             }
             string __allianceCode_val = obj.allianceCode;
@@ -416,57 +416,57 @@ namespace com.quareno.got.protocol
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::RtsMarchShareMsg Read(global::RtsMarchShareMsg obj, pb::ProtoReader reader)
+        private static global::com.quareno.got.protocol.RtsMarchShareMsg Read(global::com.quareno.got.protocol.RtsMarchShareMsg obj, pb::ProtoReader reader)
         {
             int field;
             
             while((field = reader.ReadFieldHeader()) > 0) switch(field)
             {
                 case 1:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
-                    global::Coordinate __coordinate_val = obj.coordinate;
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    global::com.quareno.got.protocol.Coordinate __coordinate_val = obj.coordinate;
                     pb::SubItemToken __coordinate_token = pb::ProtoReader.StartSubItem(reader);
-                    global::Coordinate __coordinate_val2 = Read(__coordinate_val, (pb::ProtoReader)reader);
+                    global::com.quareno.got.protocol.Coordinate __coordinate_val2 = Read(__coordinate_val, (pb::ProtoReader)reader);
                     pb::ProtoReader.EndSubItem(__coordinate_token, reader);
-                    global::Coordinate val = __coordinate_val2;
+                    global::com.quareno.got.protocol.Coordinate val = __coordinate_val2;
                     // The existing coordinate is passed to Read, so a repeated field 1 merges into
                     // it rather than replacing it.
                     if(val != null) obj.coordinate = val;
                     break;
                 case 2:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     string __allianceCode_val = reader.ReadString();
                     // The property is overwritten only with a non-null string. A repeated field 2
                     // keeps the last value read.
                     if(__allianceCode_val != null) obj.allianceCode = __allianceCode_val;
                     break;
                 case 3:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     string __playerName_val = reader.ReadString();
                     if(__playerName_val != null) obj.playerName = __playerName_val;
                     break;
                 case 4:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     string __playerIcon_val = reader.ReadString();
                     if(__playerIcon_val != null) obj.playerIcon = __playerIcon_val;
                     break;
                 case 5:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __iconBox_val = reader.ReadInt32();
                     obj.iconBox = __iconBox_val;
                     break;
                 case 6:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     long __worldId_val = reader.ReadInt64();
                     obj.worldId = __worldId_val;
                     break;
                 case 7:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __soldierNum_val = reader.ReadInt32();
                     obj.soldierNum = __soldierNum_val;
                     break;
                 case 8:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     var at__heroId = obj.heroId;
                     if(at__heroId is null) at__heroId = new System.Collections.Generic.List<int>();
                     // Field 8 is read in either of two encodings. A packed block (wire type
@@ -497,34 +497,34 @@ namespace com.quareno.got.protocol
                     }
                     break;
                 case 9:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __dragonId_val = reader.ReadInt32();
                     obj.dragonId = __dragonId_val;
                     break;
                 case 10:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __warCarId_val = reader.ReadInt32();
                     obj.warCarId = __warCarId_val;
                     break;
                 case 11:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __campId_val = reader.ReadInt32();
                     obj.campId = __campId_val;
                     break;
                 case 12:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     int __dragonRank_val = reader.ReadInt32();
                     obj.dragonRank = __dragonRank_val;
                     break;
                 default:
-                    if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+                    if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            if (obj == null) { obj = new global::RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
+            if (obj == null) { obj = new global::com.quareno.got.protocol.RtsMarchShareMsg(); pb::ProtoReader.NoteObject(obj, reader); }
             return obj;
         }
-        private static void Write(global::RtsMarchStatus obj, pb::ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.RtsMarchStatus obj, pb::ProtoWriter writer)
         {
             // The status is written as field 1, a varint. The wire numbers 0 to 12 are fixed by
             // this switch, not by the enum's underlying values, so reordering the enum does not
@@ -532,43 +532,43 @@ namespace com.quareno.got.protocol
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             switch (obj)
             {
-                case global::RtsMarchStatus.RT_STATUS_NONE:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_NONE:
                     pb::ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::RtsMarchStatus.RT_PREPARE_STATUS:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_PREPARE_STATUS:
                     pb::ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_MARCH:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_MARCH:
                     pb::ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_COLLECTION:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_COLLECTION:
                     pb::ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_STATION:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_STATION:
                     pb::ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_DIEING:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_DIEING:
                     pb::ProtoWriter.WriteInt32(5, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_RETREAT:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_RETREAT:
                     pb::ProtoWriter.WriteInt32(6, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_FORCE:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_FORCE:
                     pb::ProtoWriter.WriteInt32(7, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_WAR:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_WAR:
                     pb::ProtoWriter.WriteInt32(8, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_RETURN:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_RETURN:
                     pb::ProtoWriter.WriteInt32(9, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_DESTROYED:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_DESTROYED:
                     pb::ProtoWriter.WriteInt32(10, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_STATION_MOVE:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_STATION_MOVE:
                     pb::ProtoWriter.WriteInt32(11, writer);
                     break;
-                case global::RtsMarchStatus.RT_STATUS_GARRISON:
+                case global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_GARRISON:
                     pb::ProtoWriter.WriteInt32(12, writer);
                     break;
                 default:
@@ -579,33 +579,33 @@ namespace com.quareno.got.protocol
             }
         }
 
-        private static global::RtsMarchStatus Read(global::RtsMarchStatus obj, pb::ProtoReader reader)
+        private static global::com.quareno.got.protocol.RtsMarchStatus Read(global::com.quareno.got.protocol.RtsMarchStatus obj, pb::ProtoReader reader)
         {
             // The obj parameter is not used. The result depends only on the next varint in the
             // stream.
             int value = reader.ReadInt32();
             switch (value)
             {
-                case 0: return global::RtsMarchStatus.RT_STATUS_NONE;
-                case 1: return global::RtsMarchStatus.RT_PREPARE_STATUS;
-                case 2: return global::RtsMarchStatus.RT_STATUS_MARCH;
-                case 3: return global::RtsMarchStatus.RT_STATUS_COLLECTION;
-                case 4: return global::RtsMarchStatus.RT_STATUS_STATION;
-                case 5: return global::RtsMarchStatus.RT_STATUS_DIEING;
-                case 6: return global::RtsMarchStatus.RT_STATUS_RETREAT;
-                case 7: return global::RtsMarchStatus.RT_STATUS_FORCE;
-                case 8: return global::RtsMarchStatus.RT_STATUS_WAR;
-                case 9: return global::RtsMarchStatus.RT_STATUS_RETURN;
-                case 10: return global::RtsMarchStatus.RT_STATUS_DESTROYED;
-                case 11: return global::RtsMarchStatus.RT_STATUS_STATION_MOVE;
-                case 12: return global::RtsMarchStatus.RT_STATUS_GARRISON;
+                case 0: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_NONE;
+                case 1: return global::com.quareno.got.protocol.RtsMarchStatus.RT_PREPARE_STATUS;
+                case 2: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_MARCH;
+                case 3: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_COLLECTION;
+                case 4: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_STATION;
+                case 5: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_DIEING;
+                case 6: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_RETREAT;
+                case 7: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_FORCE;
+                case 8: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_WAR;
+                case 9: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_RETURN;
+                case 10: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_DESTROYED;
+                case 11: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_STATION_MOVE;
+                case 12: return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_GARRISON;
                 default:
                     // Wire values outside 0 to 12 throw instead of producing an undefined enum
                     // value.
-                    reader.ThrowEnumException(typeof(global::RtsMarchStatus), value);
+                    reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.RtsMarchStatus), value);
                     // This return only satisfies C#'s rule that every path returns a value.
                     // ThrowEnumException is the path actually taken.
-                    return global::RtsMarchStatus.RT_STATUS_NONE;
+                    return global::com.quareno.got.protocol.RtsMarchStatus.RT_STATUS_NONE;
             }
         }
     }

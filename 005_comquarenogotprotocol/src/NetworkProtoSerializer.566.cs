@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
     /// pair. The field numbers, wire types and enum wire numbers used here are the contract with
     /// the other side, so changing any of them changes the format.
     /// </summary>
-    public sealed class NetworkProtoSerializer : TypeModel
+    public sealed partial class NetworkProtoSerializer : TypeModel
     {
         static void Write(RuinGuardBuildingTime message, ProtoWriter writer)
         {
@@ -24,7 +24,7 @@ namespace com.quareno.got.protocol
             // never reached from this method.
             if (f__type != RuinGuardBuildingTimeType.Unknow)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 RuinGuardBuildingTimeType typeSwitchVariable0 = f__type;
                 // The wire numbers 1 to 4 come from this explicit mapping, not from the enum's
                 // underlying values. Reordering or renumbering the enum members does not change
@@ -47,7 +47,7 @@ namespace com.quareno.got.protocol
             // reader cannot tell "set to zero" from "not sent".
             if (f_endTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // Values are plain varints, not zigzag-encoded. A value of 300 takes two bytes,
                 // while any negative value takes the full ten bytes.
                 ProtoWriter.WriteInt64(f_endTime, writer);
@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol
             // Every other phase is written as its fixed number from 2 to 9.
             if (f_spType != RuinGuardWarSpecialParamType.RGWProcessPeace)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 RuinGuardWarSpecialParamType typeSwitchVariable1 = f_spType;
                 if (typeSwitchVariable1 == RuinGuardWarSpecialParamType.RGWProcessPeace)
                     ProtoWriter.WriteInt32(1, writer);
@@ -83,7 +83,7 @@ namespace com.quareno.got.protocol
             int f_miracleHp = message.miracleHp;
             if (f_miracleHp != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 // WriteInt32 writes a plain varint. Negative numbers are sign-extended to 64 bits
                 // and take ten bytes, and non-negative values below 128 take one byte.
                 ProtoWriter.WriteInt32(f_miracleHp, writer);
@@ -91,37 +91,37 @@ namespace com.quareno.got.protocol
             int f_miracleMaxHp = message.miracleMaxHp;
             if (f_miracleMaxHp != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_miracleMaxHp, writer);
             }
             long f_occupyTime = message.occupyTime;
             if (f_occupyTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_occupyTime, writer);
             }
             int f_marchSkin = message.marchSkin;
             if (f_marchSkin != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_marchSkin, writer);
             }
             int f_buildState = message.buildState;
             if (f_buildState != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_buildState, writer);
             }
             int f_buildProgress = message.buildProgress;
             if (f_buildProgress != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_buildProgress, writer);
             }
             long f_builderPlayerId = message.builderPlayerId;
             if (f_builderPlayerId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_builderPlayerId, writer);
             }
             string f_builderPlayerName = message.builderPlayerName;
@@ -140,26 +140,26 @@ namespace com.quareno.got.protocol
                 // which is one byte per id on top of its varint.
                 foreach (long subValue in f_builderPlayerIds)
                 {
-                    ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(subValue, writer);
                 }
             }
             int f_builderCount = message.builderCount;
             if (f_builderCount != 0)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_builderCount, writer);
             }
             long f_collectAmount = message.collectAmount;
             if (f_collectAmount != 0L)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_collectAmount, writer);
             }
             long f_collectSpeed = message.collectSpeed;
             if (f_collectSpeed != 0L)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_collectSpeed, writer);
             }
             int f_collectorNum = message.collectorNum;
@@ -167,13 +167,13 @@ namespace com.quareno.got.protocol
             {
                 // Field numbers 16 and up need a two-byte tag. For example, 16 << 3 = 128 exceeds
                 // the one-byte varint limit of 127, so fields 16 and 17 each cost one extra byte.
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_collectorNum, writer);
             }
             long f_createTime = message.createTime;
             if (f_createTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_createTime, writer);
             }
             // Retained unknown fields are emitted last, after field 17. The output order is
@@ -354,7 +354,7 @@ namespace com.quareno.got.protocol
                         if (reader.WireType == WireType.String)
                         {
                             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt64());
                             }
@@ -435,7 +435,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         static void Write(RuinGuardBuildingTimeType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             RuinGuardBuildingTimeType typeSwitchVariable0 = value;
             if (typeSwitchVariable0 == RuinGuardBuildingTimeType.Unknow)
                 ProtoWriter.WriteInt32(1, writer);
@@ -481,7 +481,7 @@ namespace com.quareno.got.protocol
             long f_allianceId = message.allianceId;
             if (f_allianceId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_allianceId, writer);
             }
             string f_allianceCode = message.allianceCode;
@@ -494,25 +494,25 @@ namespace com.quareno.got.protocol
             long f_allianceScore = message.allianceScore;
             if (f_allianceScore != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_allianceScore, writer);
             }
             int f_attendNum = message.attendNum;
             if (f_attendNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_attendNum, writer);
             }
             int f_buildingNum = message.buildingNum;
             if (f_buildingNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_buildingNum, writer);
             }
             int f_specialBuildingNum = message.specialBuildingNum;
             if (f_specialBuildingNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_specialBuildingNum, writer);
             }
             string f_allianceName = message.allianceName;
@@ -613,7 +613,7 @@ namespace com.quareno.got.protocol
             // when it is RGCamp_Defend.
             if (f_camp != RuinGuardCampEnum.RGCamp_Attack)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 RuinGuardCampEnum typeSwitchVariable0 = f_camp;
                 if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Attack)
                     ProtoWriter.WriteInt32(1, writer);
@@ -639,25 +639,25 @@ namespace com.quareno.got.protocol
             int f_attendNum = message.attendNum;
             if (f_attendNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_attendNum, writer);
             }
             int f_buildingNum = message.buildingNum;
             if (f_buildingNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_buildingNum, writer);
             }
             int f_specialBuildingNum = message.specialBuildingNum;
             if (f_specialBuildingNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(f_specialBuildingNum, writer);
             }
             long f_allianceMat = message.allianceMat;
             if (f_allianceMat != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(f_allianceMat, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -768,7 +768,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         static void Write(RuinGuardCampEnum value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             RuinGuardCampEnum typeSwitchVariable0 = value;
             if (typeSwitchVariable0 == RuinGuardCampEnum.RGCamp_Attack)
                 ProtoWriter.WriteInt32(1, writer);

@@ -15,7 +15,7 @@ namespace com.quareno.got.protocol {
                 // Zero is skipped. For type=0, id=5, buyTimes=0 the output is just 0x10 0x05,
                 // where the header (2<<3)|0 = 0x10 marks field 2 as a varint.
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     // Two's complement varint: 300 becomes 0xAC 0x02, while any negative value, -1
                     // included, takes ten bytes.
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
@@ -24,14 +24,14 @@ namespace com.quareno.got.protocol {
             {
                 var value__ = typed.id;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
             {
                 var value__ = typed.buyTimes;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol {
             {
                 var value__ = typed.type;
                 // Required, so there is no zero check, and type=0 still writes 0x08 0x00.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -127,7 +127,7 @@ namespace com.quareno.got.protocol {
             {
                 var value__ = typed.type;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
@@ -203,7 +203,7 @@ namespace com.quareno.got.protocol {
         private static void Write(global::com.quareno.got.protocol.RuinGuardWarSpecialParamType instance, global::ProtoBuf.ProtoWriter writer) {
             // The header is written before the value is checked, so an undefined value throws
             // after the header is already on the writer.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(instance) {
                 case RuinGuardWarSpecialParamType.CORPS_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)RuinGuardWarSpecialParamType.CORPS_RANK, writer); break;
                 case RuinGuardWarSpecialParamType.PLAYER_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)RuinGuardWarSpecialParamType.PLAYER_RANK, writer); break;
@@ -244,12 +244,12 @@ namespace com.quareno.got.protocol {
             if(instance.GetType() != typeof(RuinsActivityAccumulateRewardGotRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RuinsActivityAccumulateRewardGotRequest), instance.GetType());
             {
                 var value__ = typed.activityId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
             }
             {
                 var value__ = typed.num;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -289,14 +289,14 @@ namespace com.quareno.got.protocol {
             {
                 var value__ = typed.activityId;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
             {
                 var value__ = typed.num;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
@@ -341,14 +341,14 @@ namespace com.quareno.got.protocol {
             {
                 var value__ = typed.id;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
             {
                 var value__ = typed.name;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
@@ -365,14 +365,14 @@ namespace com.quareno.got.protocol {
             {
                 var value__ = typed.rule;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
             {
                 var value__ = typed.shoplistID;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
@@ -415,14 +415,14 @@ namespace com.quareno.got.protocol {
             {
                 var value__ = typed.freeResetTime;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
             {
                 var value__ = typed.freeResetNum;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
@@ -445,14 +445,14 @@ namespace com.quareno.got.protocol {
             {
                 var value__ = typed.beginTime;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
             {
                 var value__ = typed.endTime;
                 if(value__ != default(int)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
                 }
             }
@@ -620,7 +620,7 @@ namespace com.quareno.got.protocol {
             if(instance.GetType() != typeof(RuinsActivityExchangeRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RuinsActivityExchangeRequest), instance.GetType());
             {
                 var value__ = typed.activityId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value__, writer);
             }
             {
@@ -629,7 +629,7 @@ namespace com.quareno.got.protocol {
                     foreach(var item in value__) {
                         // Unpacked, with one tag per element: slot {1, 2} becomes 0x10 0x01 0x10
                         // 0x02.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                     }
                 }
@@ -638,7 +638,7 @@ namespace com.quareno.got.protocol {
                 var value__ = typed.weaponKeyId;
                 if (value__ != default(global::System.Collections.Generic.List<long>)) {
                     foreach(var item in value__) {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                         // A long is written as a varint of up to ten bytes, and a negative value
                         // always takes ten.
                         global::ProtoBuf.ProtoWriter.WriteInt64(item, writer);

@@ -70,7 +70,7 @@ namespace com.quareno.got.protocol
 						SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
 						// In packed form, values are read until the block's declared length is
 						// used up. An empty block adds nothing.
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -107,7 +107,7 @@ namespace com.quareno.got.protocol
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list2.Add(reader.ReadInt64());
 						}
@@ -192,7 +192,7 @@ namespace com.quareno.got.protocol
 						// Repeated scalars are written unpacked, with one header per element. For
 						// field 1 as a varint, the header byte is (1 << 3) | 0 = 0x08, so the list
 						// [5, 7] becomes 08 05 08 07.
-						ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 						ProtoWriter.WriteInt64(current, writer);
 					}
 				}
@@ -270,7 +270,7 @@ namespace com.quareno.got.protocol
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt64());
 						}
@@ -361,7 +361,7 @@ namespace com.quareno.got.protocol
 			int activityId = message.activityId;
 			// No zero check here, so a request always carries field 1. A negative Int32 is
 			// sign-extended and takes ten bytes as a varint.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(activityId, writer);
 			List<int> boxType = message.boxType;
 			if (boxType != null)
@@ -371,7 +371,7 @@ namespace com.quareno.got.protocol
 					while (enumerator.MoveNext())
 					{
 						int current = enumerator.Current;
-						ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 						ProtoWriter.WriteInt32(current, writer);
 					}
 				}
@@ -427,7 +427,7 @@ namespace com.quareno.got.protocol
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -469,7 +469,7 @@ namespace com.quareno.got.protocol
 					while (enumerator.MoveNext())
 					{
 						int current = enumerator.Current;
-						ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 						ProtoWriter.WriteInt32(current, writer);
 					}
 				}
@@ -512,7 +512,7 @@ namespace com.quareno.got.protocol
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -545,7 +545,7 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(RuinsActivityInfoRequest), message.GetType());
 			}
 			int activityId = message.activityId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(activityId, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}
@@ -603,13 +603,13 @@ namespace com.quareno.got.protocol
 			int activityId = message.activityId;
 			if (activityId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(activityId, writer);
 			}
 			int refreshCount = message.refreshCount;
 			if (refreshCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(refreshCount, writer);
 			}
 			long countDownTime = message.countDownTime;
@@ -617,13 +617,13 @@ namespace com.quareno.got.protocol
 			// one, is sent.
 			if (countDownTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(countDownTime, writer);
 			}
 			int todayFreeLotteryUseNum = message.todayFreeLotteryUseNum;
 			if (todayFreeLotteryUseNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(todayFreeLotteryUseNum, writer);
 			}
 			List<RuinsActivitySlotItem> items = message.items;
@@ -646,7 +646,7 @@ namespace com.quareno.got.protocol
 			int accumulate = message.accumulate;
 			if (accumulate != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(accumulate, writer);
 			}
 			List<int> accumulateRewardGot = message.accumulateRewardGot;
@@ -657,7 +657,7 @@ namespace com.quareno.got.protocol
 					while (enumerator2.MoveNext())
 					{
 						int current2 = enumerator2.Current;
-						ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 						ProtoWriter.WriteInt32(current2, writer);
 					}
 				}
@@ -670,7 +670,7 @@ namespace com.quareno.got.protocol
 					while (enumerator3.MoveNext())
 					{
 						int current3 = enumerator3.Current;
-						ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 						ProtoWriter.WriteInt32(current3, writer);
 					}
 				}
@@ -799,7 +799,7 @@ namespace com.quareno.got.protocol
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list2.Add(reader.ReadInt32());
 						}
@@ -832,7 +832,7 @@ namespace com.quareno.got.protocol
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken subItemToken3 = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list3.Add(reader.ReadInt32());
 						}
@@ -871,21 +871,21 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(RuinsActivityLotteryRequest), message.GetType());
 			}
 			int activityId = message.activityId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(activityId, writer);
 			bool isAllOpen = message.isAllOpen;
 			// Only true is written. A false flag produces no bytes and reads back as the new
 			// instance's starting value.
 			if (isAllOpen)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(isAllOpen, writer);
 			}
 			int slot = message.slot;
 			// A slot of 0 is left out, so a reader cannot tell slot 0 apart from an absent slot.
 			if (slot != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(slot, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -970,7 +970,7 @@ namespace com.quareno.got.protocol
 			int activityId = message.activityId;
 			if (activityId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(activityId, writer);
 			}
 			List<RuinsActivitySlotItem> items = message.items;
@@ -993,7 +993,7 @@ namespace com.quareno.got.protocol
 			{
 				// isCostEnough uses field number 4. Any reader of this message must use the same
 				// number, or the flag lands in its extension data.
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(isCostEnough, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);

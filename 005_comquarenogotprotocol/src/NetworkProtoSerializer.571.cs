@@ -119,7 +119,7 @@ namespace com.quareno.got.protocol
 			// Written even when zero, so a zero id still costs two bytes: header 0x08 (field 1
 			// shifted left 3, wire type 0) followed by 0x00.
 			Int32 val = P_0.activityId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(val, P_1);
 
 			// Re-emits unknown fields captured while reading, after the known ones.
@@ -182,13 +182,13 @@ namespace com.quareno.got.protocol
 			// example, activityId 5 with refreshCount 0 encodes as just 0x08 0x05.
 			if(val != default(Int32))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(val, P_1);
 			}
 			val = P_0.refreshCount;
 			if(val != default(Int32))
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(val, P_1);
 			}
 
@@ -262,13 +262,13 @@ namespace com.quareno.got.protocol
 			val = P_0.slot;
 			if(val != default(Int32))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(val, P_1);
 			}
 			val = P_0.type;
 			if(val != default(Int32))
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(val, P_1);
 			}
 			// Booleans are written only when true, as a header plus 0x01; false costs no bytes and
@@ -277,7 +277,7 @@ namespace com.quareno.got.protocol
 			valBool = P_0.isOpen;
 			if(valBool == true)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(valBool, P_1);
 			}
 			// Header 0x22 is field 4 with the length-delimited wire type. The length prefix is
@@ -293,19 +293,19 @@ namespace com.quareno.got.protocol
 			valBool = P_0.isRare;
 			if(valBool == true)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(valBool, P_1);
 			}
 			valBool = P_0.isExChange;
 			if(valBool == true)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(valBool, P_1);
 			}
 			valBool = P_0.skinExChange;
 			if(valBool == true)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(valBool, P_1);
 			}
 			// Same pattern as reward, on field 8; 0x42 is the header.
@@ -500,7 +500,7 @@ namespace com.quareno.got.protocol
 			// flag is not sent when zero.
 			if(val != default(Int32))
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(val, P_1);
 			}
 
@@ -586,16 +586,16 @@ namespace com.quareno.got.protocol
 			// it is a plain varint with no zigzag.
 			Int64 val;
 			val = P_0.playerLost;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt64(val, P_1);
 			val = P_0.whiteWalkerLost;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 			ProtoWriter.WriteInt64(val, P_1);
 			// recordTime alone is skipped when zero.
 			val = P_0.recordTime;
 			if(val != default(Int64))
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(val, P_1);
 			}
 
@@ -750,7 +750,7 @@ namespace com.quareno.got.protocol
 			Int32 val;
 			// grid is written unconditionally, so grid 0 still goes on the wire as 0x08 0x00.
 			val = P_0.grid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(val, P_1);
 			List<Int32> repeatedValue;
 			repeatedValue = P_0.targetIds;
@@ -760,7 +760,7 @@ namespace com.quareno.got.protocol
 			{
 				foreach (var val2 in repeatedValue)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 					ProtoWriter.WriteInt32(val2, P_1);
 				}
 			}
@@ -771,7 +771,7 @@ namespace com.quareno.got.protocol
 			if(val3 != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
 			{
 				var valEnum = val3;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				// Each member maps to an explicit wire number, so the numbers on the wire do not
 				// follow the C# enum's own values. A value outside the mapped set throws through
 				// ThrowEnumException after the header is already written.
@@ -888,7 +888,7 @@ namespace com.quareno.got.protocol
 							token = ProtoReader.StartSubItem(P_1);
 							// HasSubValue returns false at the end of the packed block, so an
 							// empty block adds nothing.
-							while (ProtoReader.HasSubValue(WireType.Varint, P_1))
+							while (ProtoReader.HasSubValue(WireType.Variant, P_1))
 							{
 								repeated.Add(P_1.ReadInt32());
 							}

@@ -20,7 +20,7 @@ namespace com.quareno.got.protocol
             // buildId is written even when it is 0, so field 1 is always present. With buildId 0
             // the output begins 08 00, the header for field 1 as a varint followed by 0.
             t = obj.buildId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(t, writer);
             {
                 // A null list writes nothing, the same as an empty list, so a reader cannot tell
@@ -32,7 +32,7 @@ namespace com.quareno.got.protocol
                     {
                         // Each element gets its own header. A negative id is sign-extended to 64
                         // bits and takes ten bytes after the header.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                     }
                 }
@@ -43,7 +43,7 @@ namespace com.quareno.got.protocol
                 // warType at its default, so the round trip still holds.
                 if (tmp != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     var tmpI32 = tmp;
                     // The wire number comes from this table by member name, not from the enum's
                     // underlying value, so reordering or renumbering enum members does not change
@@ -124,7 +124,7 @@ namespace com.quareno.got.protocol
                                 var len = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Reads varints until the packed block's length is used up. An
                                 // empty block adds nothing.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 {
                                     targetIds.Add(reader.ReadInt32());
                                 }
@@ -203,7 +203,7 @@ namespace com.quareno.got.protocol
                 // type 0 is not written, so the reader leaves it at 0.
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -255,7 +255,7 @@ namespace com.quareno.got.protocol
                 int tmp = obj.type;
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -296,7 +296,7 @@ namespace com.quareno.got.protocol
             // Unlike the response, the request writes activityId even when it is 0. activityId 0
             // yields 08 00 here but no bytes at all in SaveCommonSelectGiftIndexResponse.
             t = obj.activityId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(t, writer);
             {
                 var tmp = obj.index;
@@ -306,7 +306,7 @@ namespace com.quareno.got.protocol
                     {
                         // Elements go out in list order and duplicates are kept, so [0, 0] gives
                         // 10 00 10 00.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                     }
                 }
@@ -315,7 +315,7 @@ namespace com.quareno.got.protocol
                 int tmp = obj.type;
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -353,7 +353,7 @@ namespace com.quareno.got.protocol
                             else
                             {
                                 var len = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 {
                                     indexList.Add(reader.ReadInt32());
                                 }
@@ -386,7 +386,7 @@ namespace com.quareno.got.protocol
                 int tmp = obj.activityId;
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -396,7 +396,7 @@ namespace com.quareno.got.protocol
                 {
                     foreach (var val in tmp)
                     {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
                     }
                 }
@@ -405,7 +405,7 @@ namespace com.quareno.got.protocol
                 int tmp = obj.type;
                 if (tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
                 }
             }
@@ -441,7 +441,7 @@ namespace com.quareno.got.protocol
                             else
                             {
                                 var len = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 {
                                     indexList.Add(reader.ReadInt32());
                                 }
@@ -568,7 +568,7 @@ namespace com.quareno.got.protocol
             // status is written even when it is 0, so field 2 is always present. status 0 gives 10
             // 00.
             t = obj.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(t, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -620,7 +620,7 @@ namespace com.quareno.got.protocol
             int t;
             // status is written even when it is 0, as in SaveGuideRequest.
             t = obj.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(t, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }

@@ -191,7 +191,7 @@ namespace com.quareno.got.protocol
       // Result is written even when it is zero, so the field is always present. A Result of 0
       // costs two bytes, 08 00.
       int token = instance.Result;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(token, dest);
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -235,13 +235,13 @@ namespace com.quareno.got.protocol
       // All three fields are written even at their defaults. An all-default request is therefore
       // six bytes: 08 00 10 00 18 00.
       int x1 = instance.activityId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
       int x2 = instance.index;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(x2, dest);
       bool x3 = instance.isRemind;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       // A bool is a one-byte varint, 0 or 1.
       ProtoBuf.ProtoWriter.WriteBoolean(x3, dest);
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -305,19 +305,19 @@ namespace com.quareno.got.protocol
       // constructed.
       if (x != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(x, dest);
       }
       int x_1 = instance.index;
       if (x_1 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(x_1, dest);
       }
       bool x_2 = instance.isRemind;
       if (x_2)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(x_2, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -388,7 +388,7 @@ namespace com.quareno.got.protocol
       // warType is field 2 in this request but field 1 in SaveRtsArmyFormationResponse. Each
       // message is decoded by its own reader, so changing either number breaks peers that still
       // use the old one.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       AllianceWarTypeEnum token_2 = val;
       // The wire numbers are fixed in this switch rather than taken from the enum's underlying
       // values, so reordering or renumbering AllianceWarTypeEnum members leaves the wire format
@@ -574,7 +574,7 @@ namespace com.quareno.got.protocol
       // left is whatever the constructor set.
       if (defaultWarType != AllianceWarTypeEnum.SUPERHEGEMONYWAR)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         AllianceWarTypeEnum token = defaultWarType;
         switch (token)
         {
@@ -848,7 +848,7 @@ namespace com.quareno.got.protocol
         foreach (int i in x)
         {
           // Each element gets header 0x08, which is field 1 with the varint wire type.
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(i, dest);
         }
       }

@@ -113,7 +113,7 @@ namespace com.quareno.got.protocol {
         // field is 0 in the instance it fills. When it is written, the header for field 1 varint
         // is the single byte 0x08, from (1 << 3) | 0.
         if (num != 0L) {
-          pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt64(num, writer);
         }
         // A null list and an empty list both write nothing, so after a round trip they cannot be
@@ -201,17 +201,17 @@ namespace com.quareno.got.protocol {
         // WriteInt32 sign-extends to 64 bits, so a negative result costs ten bytes. For example,
         // -1 is the header 0x08 followed by ten varint bytes.
         if (result != 0) {
-          pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt32(result, writer);
         }
         long warId = message.acrossNorthWarId;
         if (warId != 0L) {
-          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt64(warId, writer);
         }
         int playerNum = message.playerNum;
         if (playerNum != 0) {
-          pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt32(playerNum, writer);
         }
         if (message.playerList != null) {
@@ -226,20 +226,20 @@ namespace com.quareno.got.protocol {
         }
         int planId = message.planId;
         if (planId != 0) {
-          pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt32(planId, writer);
         }
         // randomLevels is always written unpacked, one header per value. For example, [3, 5]
         // becomes 0x30 0x03 0x30 0x05, where 0x30 is (6 << 3) | 0.
         if (message.randomLevels != null) {
           foreach (int current2 in message.randomLevels) {
-            pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, writer);
+            pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32(current2, writer);
           }
         }
         int frameId = message.frameId;
         if (frameId != 0) {
-          pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt32(frameId, writer);
         }
         if (message.levels != null) {
@@ -336,7 +336,7 @@ namespace com.quareno.got.protocol {
                         pb::SubItemToken token2 = pb::ProtoReader.StartSubItem(reader);
                         // HasSubValue stops at the end of the packed region, so a zero-length run
                         // adds nothing.
-                        while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, reader)) {
+                        while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, reader)) {
                             list2.Add(reader.ReadInt32());
                         }
                         pb::ProtoReader.EndSubItem(token2, reader);
@@ -415,13 +415,13 @@ namespace com.quareno.got.protocol {
         // rewardTimes is written unconditionally, unlike the zero-skipped fields elsewhere. A
         // count of 0 still appears on the wire as 0x08 0x00.
         int num = message.rewardTimes;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(num, writer);
         global::com.quareno.got.protocol.CarnivalActivityRewardTimesType rewardTimesType = message.type;
         // CARNIVAL_REWARD_TIMES_NEWBIE is the value left off the wire. Every other member is
         // written as field 2.
         if (rewardTimesType != global::com.quareno.got.protocol.CarnivalActivityRewardTimesType.CARNIVAL_REWARD_TIMES_NEWBIE) {
-          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
           // Wire numbers come from this switch, not from the enum's underlying values, so KEEP is
           // sent as 2. Any member not listed throws instead of emitting a number that the matching
           // reader would reject.
@@ -632,29 +632,29 @@ namespace com.quareno.got.protocol {
         }
         // activityOpen is written even when false, so field 1 is always present on the wire.
         bool activityOpen = message.activityOpen;
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteBoolean(activityOpen, writer);
         int seasonId = message.seasonId;
         if (seasonId != 0) {
-          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt32(seasonId, writer);
         }
         // startTime and endTime are int64 varints and are omitted when 0.
         long startTime = message.startTime;
         if (startTime != 0L) {
-          pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt64(startTime, writer);
         }
         long endTime = message.endTime;
         if (endTime != 0L) {
-          pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
           pb::ProtoWriter.WriteInt64(endTime, writer);
         }
         global::com.quareno.got.protocol.OldPlayerActivityType activityType = message.activityType;
         // OLD_PLAYER_ACTIVITY_SIGN is the omitted value. The others go out as SIGN 1, GROW 2,
         // GREED 3 and ACTIVATION_CODE 4, and any unlisted member throws.
         if (activityType != global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_SIGN) {
-          pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, writer);
+          pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
           switch (activityType) {
             case global::com.quareno.got.protocol.OldPlayerActivityType.OLD_PLAYER_ACTIVITY_SIGN:
               pb::ProtoWriter.WriteInt32(1, writer);

@@ -7,7 +7,7 @@ namespace com.quareno.got.protocol {
     /// fields in ascending field-number order and then any unknown fields kept from an earlier
     /// read.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads SCActivityTimeInfo, merging into hasBreaked when it is not null. Field 1 carries

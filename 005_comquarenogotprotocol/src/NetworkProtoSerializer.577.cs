@@ -274,7 +274,7 @@ namespace com.quareno.got.protocol {
             bool isBlock = instance.isBlock;
             // isBlock is written even when false, unlike the zero-skipping numeric fields
             // elsewhere. false encodes as 0x08 0x00 and true as 0x08 0x01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(isBlock, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -440,7 +440,7 @@ namespace com.quareno.got.protocol {
             // are still written, as ten-byte varints, because int64 varints of negative values
             // always use ten bytes.
             if ((teamId != ((long)0))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(teamId, dest);
             }
             global::com.quareno.got.protocol.DisplayAssetPackage asset = instance.asset;
@@ -516,7 +516,7 @@ namespace com.quareno.got.protocol {
             global::com.quareno.got.protocol.AdviserExploreTeamNotifyType scType = instance.scType;
             // The header is written before the value is mapped. An unmapped scType throws with
             // 0x08 already in dest, so the output written so far must be discarded.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Enum members map to fixed wire numbers, 1 for FORMATION_SCNOTIFY and 2 for
             // DISSOLVE_SCNOTIFY, whatever their numeric values in C#. Read applies the same
             // mapping in reverse.
@@ -553,7 +553,7 @@ namespace com.quareno.got.protocol {
             long teamId = instance.teamId;
             // A zero teamId is omitted here as well, so a receiver sees zero and absent alike.
             if ((teamId != ((long)0))) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(teamId, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -727,7 +727,7 @@ namespace com.quareno.got.protocol {
             // A poolGroup of 0 is omitted. A negative value is sign-extended by the int32 varint
             // encoding and takes ten bytes.
             if ((poolGroup != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(poolGroup, dest);
             }
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.AdviserPassTask> tasks = instance.tasks;

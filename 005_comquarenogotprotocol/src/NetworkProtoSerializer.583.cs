@@ -12,7 +12,7 @@ namespace com.quareno.got.protocol {
       AllianceWarTypeEnum    _warType    = P_0.warType;
       // The header goes out before the value is checked, so if the switch throws, the output
       // already holds a field-1 header with no value after it and cannot be used.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       // The war type is written even when it equals the enum default, unlike the chat and ext-data
       // messages. Every value, the default included, must be one of the listed members or the
       // writer throws.
@@ -52,7 +52,7 @@ namespace com.quareno.got.protocol {
       // negative count is still written, as a ten-byte varint, because Int32 varints are
       // sign-extended to 64 bits.
       if(_defenceTroopsAmount != default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(_defenceTroopsAmount, P_1);
       }
       // Extension data is appended after all known fields. A round trip keeps unknown fields but
@@ -144,7 +144,7 @@ namespace com.quareno.got.protocol {
       // A default war type is left off the wire here, so reading it back leaves warType at the
       // instance's current value rather than setting it.
       if(_warType != default(AllianceWarTypeEnum)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
         switch((AllianceWarTypeEnum)_warType) {
         case AllianceWarTypeEnum.AWT_ONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_ONE, P_1); break;
         case AllianceWarTypeEnum.AWT_TWO: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_TWO, P_1); break;
@@ -227,7 +227,7 @@ namespace com.quareno.got.protocol {
       AllianceWarTypeEnum    _warType    = P_0.warType;
       // As in the battle update, field 1 is always written, so this message always carries a war
       // type that passes the enum check.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch((AllianceWarTypeEnum)_warType) {
       case AllianceWarTypeEnum.AWT_ONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_ONE, P_1); break;
       case AllianceWarTypeEnum.AWT_TWO: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_TWO, P_1); break;
@@ -298,7 +298,7 @@ namespace com.quareno.got.protocol {
       // Like the chat message, ext data omits the default war type, so an absent field 1 on read
       // means "unchanged", not "invalid".
       if(_warType != default(AllianceWarTypeEnum)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
         switch((AllianceWarTypeEnum)_warType) {
         case AllianceWarTypeEnum.AWT_ONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_ONE, P_1); break;
         case AllianceWarTypeEnum.AWT_TWO: global::ProtoBuf.ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.AWT_TWO, P_1); break;
@@ -330,14 +330,14 @@ namespace com.quareno.got.protocol {
       // Zero warId is omitted. Other values go out as 64-bit varints, for example 300 takes two
       // bytes and any negative value takes ten.
       if(_warId != default(long)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt64(_warId, P_1);
       }
       int  _expireTs    = P_0.expireTs;
       // Zero is omitted here and for version below, so zero and "not sent" cannot be told apart on
       // read.
       if(_expireTs != default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(_expireTs, P_1);
       }
       string    _data2    = P_0.data2;
@@ -347,7 +347,7 @@ namespace com.quareno.got.protocol {
       }
       int  _version    = P_0.version;
       if(_version != default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(_version, P_1);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);

@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
 /// Write/Read pair, and both halves use the same field numbers and the same enum-to-integer tables.
 /// If you change a number or a table on one side only, older peers will misread the data or throw.
 /// </summary>
-public sealed class NetworkProtoSerializer : TypeModel {
+public sealed partial class NetworkProtoSerializer : TypeModel {
     /// <summary>
     /// Writes the hospital state. Both fields are always emitted, even when state is false and
     /// warType is NONE, so this message is never empty on the wire. With state true and SEAL (wire
@@ -21,9 +21,9 @@ public sealed class NetworkProtoSerializer : TypeModel {
         // lose its extra members, so it throws instead.
         if (obj.GetType() != typeof(SCAllianceWarHospitalState)) TypeModel.ThrowUnexpectedSubtype(typeof(SCAllianceWarHospitalState), obj.GetType());
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(obj.state, writer);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // The wire integer is the enum's numeric value. Read maps 0..15 back in declaration
             // order, so NONE must stay 0 and SEASON_11 must stay 15 for values to round-trip. A
             // new member needs a case here and in every Read table.
@@ -115,7 +115,7 @@ public sealed class NetworkProtoSerializer : TypeModel {
             // Because NORMAL is never sent, the receiver only gets NORMAL if its fresh instance
             // already defaults to it.
             if (obj.phase != AllianceWarPhase.ALLIANCE_WAR_PHASE_NORMAL) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (obj.phase) {
                     case AllianceWarPhase.ALLIANCE_WAR_PHASE_NORMAL: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_NORMAL, writer); break;
                     case AllianceWarPhase.ALLIANCE_WAR_PHASE_APPLY: ProtoWriter.WriteInt32((int)AllianceWarPhase.ALLIANCE_WAR_PHASE_APPLY, writer); break;
@@ -131,27 +131,27 @@ public sealed class NetworkProtoSerializer : TypeModel {
             // Zero is not sent. A negative round is still written, and a negative int32 varint
             // takes 10 bytes.
             if (obj.round != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.round, writer);
             }
             if (obj.season != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.season, writer);
             }
             // applyStart and applyEnd are written independently. Either can be present without the
             // other, and a zero bound is indistinguishable from a missing one.
             if (obj.applyStart != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.applyStart, writer);
             }
             if (obj.applyEnd != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(obj.applyEnd, writer);
             }
             // PRELIMINARY is the skipped default, so only PLAYOFFS and TOHELL ever appear as field
             // 6.
             if (obj.matchStage != AllianceWarStageEnum.WAR_STAGE_PRELIMINARY) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 switch (obj.matchStage) {
                     case AllianceWarStageEnum.WAR_STAGE_PRELIMINARY: ProtoWriter.WriteInt32((int)AllianceWarStageEnum.WAR_STAGE_PRELIMINARY, writer); break;
                     case AllianceWarStageEnum.WAR_STAGE_PLAYOFFS: ProtoWriter.WriteInt32((int)AllianceWarStageEnum.WAR_STAGE_PLAYOFFS, writer); break;
@@ -161,7 +161,7 @@ public sealed class NetworkProtoSerializer : TypeModel {
             }
             // The header is written before the switch, so an undefined warType throws only after
             // the header byte (7 << 3 | 0 = 0x38) is already in the stream.
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             switch (obj.warType) {
                 case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE, writer); break;
                 case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL, writer); break;
@@ -317,7 +317,7 @@ public sealed class NetworkProtoSerializer : TypeModel {
             }
             // Unlike the other two messages, this warType is skipped when it is NONE.
             if (obj.warType != AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 switch (obj.warType) {
                     case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_NONE, writer); break;
                     case AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL: ProtoWriter.WriteInt32((int)AllianceWarTypeEnum.ALLIANCE_WAR_TYPE_SEAL, writer); break;

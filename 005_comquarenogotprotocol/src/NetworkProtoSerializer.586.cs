@@ -6,8 +6,8 @@ namespace com.quareno.got.protocol {
     /// Fields go out in ascending field-number order. Unknown fields kept from an earlier read go
     /// last, so a message that passed through this client keeps them.
     /// </summary>
-    private static void Write(global::SCAllianceWarSystemSoldierInfo obj, global::ProtoBuf.ProtoWriter dest) {
-      System.Type expected = typeof(global::SCAllianceWarSystemSoldierInfo);
+    private static void Write(global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo obj, global::ProtoBuf.ProtoWriter dest) {
+      System.Type expected = typeof(global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo);
       // Only the exact type is accepted. A subclass would carry members this writer never emits,
       // so it throws rather than dropping them.
       if(obj.GetType() != expected) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
@@ -24,25 +24,25 @@ namespace com.quareno.got.protocol {
       }}
       // EWT_PROTECTED_TIME is treated as the default and is not sent. A reader that never sees
       // field 2 leaves warType as the fresh object has it.
-      if(obj.warType != global::AllianceWarTypeEnum.EWT_PROTECTED_TIME) {
+      if(obj.warType != global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_PROTECTED_TIME) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch(obj.warType) {
-          case AllianceWarTypeEnum.EWT_PROTECTED_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_PROTECTED_TIME, dest); break;
-          case AllianceWarTypeEnum.EWT_A: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_A, dest); break;
-          case AllianceWarTypeEnum.EWT_B: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_B, dest); break;
-          case AllianceWarTypeEnum.EWT_C: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_C, dest); break;
-          case AllianceWarTypeEnum.EWT_D: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_D, dest); break;
-          case AllianceWarTypeEnum.EWT_E: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_E, dest); break;
-          case AllianceWarTypeEnum.EWT_F: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_F, dest); break;
-          case AllianceWarTypeEnum.EWT_G: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_G, dest); break;
-          case AllianceWarTypeEnum.EWT_H: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_H, dest); break;
-          case AllianceWarTypeEnum.EWT_I: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_I, dest); break;
-          case AllianceWarTypeEnum.EWT_J: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_J, dest); break;
-          case AllianceWarTypeEnum.EWT_K: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_K, dest); break;
-          case AllianceWarTypeEnum.EWT_L: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_L, dest); break;
-          case AllianceWarTypeEnum.EWT_M: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_M, dest); break;
-          case AllianceWarTypeEnum.EWT_N: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_N, dest); break;
-          case AllianceWarTypeEnum.EWT_O: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EWT_O, dest); break;
+          case AllianceWarTypeEnum.EWT_PROTECTED_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_PROTECTED_TIME, dest); break;
+          case AllianceWarTypeEnum.EWT_A: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_A, dest); break;
+          case AllianceWarTypeEnum.EWT_B: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_B, dest); break;
+          case AllianceWarTypeEnum.EWT_C: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_C, dest); break;
+          case AllianceWarTypeEnum.EWT_D: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_D, dest); break;
+          case AllianceWarTypeEnum.EWT_E: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_E, dest); break;
+          case AllianceWarTypeEnum.EWT_F: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_F, dest); break;
+          case AllianceWarTypeEnum.EWT_G: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_G, dest); break;
+          case AllianceWarTypeEnum.EWT_H: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_H, dest); break;
+          case AllianceWarTypeEnum.EWT_I: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_I, dest); break;
+          case AllianceWarTypeEnum.EWT_J: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_J, dest); break;
+          case AllianceWarTypeEnum.EWT_K: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_K, dest); break;
+          case AllianceWarTypeEnum.EWT_L: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_L, dest); break;
+          case AllianceWarTypeEnum.EWT_M: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_M, dest); break;
+          case AllianceWarTypeEnum.EWT_N: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_N, dest); break;
+          case AllianceWarTypeEnum.EWT_O: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_O, dest); break;
           // A value outside the listed members, such as one cast from an out-of-range int, throws
           // instead of going out as a raw number.
           default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.warType); break;
@@ -57,52 +57,52 @@ namespace com.quareno.got.protocol {
     /// may be null. It is created on the first field, or after the loop if no field came, so the
     /// result is never null.
     /// </summary>
-    private static global::SCAllianceWarSystemSoldierInfo Read(global::SCAllianceWarSystemSoldierInfo obj, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo Read(global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo obj, global::ProtoBuf.ProtoReader source) {
       int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
       case 1:
         // NoteObject registers the new instance with the reader before any of its fields are read.
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllianceWarSystemSoldierInfo(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo(), source);
         var __orig_value__ = obj.soldierInfo;
-        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::BuildingSystemSoldierInfo>();
+        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::com.quareno.got.protocol.BuildingSystemSoldierInfo>();
         // The field number is kept so the loop below can take consecutive elements without going
         // back through the outer switch.
         int __key__ = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var tmp = Read(default(global::BuildingSystemSoldierInfo), source);
+          var tmp = Read(default(global::com.quareno.got.protocol.BuildingSystemSoldierInfo), source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
           __value__.Add(tmp);
         } while (source.TryReadFieldHeader(__key__));
         break;
       case 2:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllianceWarSystemSoldierInfo(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo(), source);
         // Wire values 0 to 15 map one to one onto the listed members. The sender must use the same
         // numbering.
         int wireValue = source.ReadInt32();
         switch(wireValue) {
-          case 0: obj.warType = global::AllianceWarTypeEnum.EWT_PROTECTED_TIME; break;
-          case 1: obj.warType = global::AllianceWarTypeEnum.EWT_A; break;
-          case 2: obj.warType = global::AllianceWarTypeEnum.EWT_B; break;
-          case 3: obj.warType = global::AllianceWarTypeEnum.EWT_C; break;
-          case 4: obj.warType = global::AllianceWarTypeEnum.EWT_D; break;
-          case 5: obj.warType = global::AllianceWarTypeEnum.EWT_E; break;
-          case 6: obj.warType = global::AllianceWarTypeEnum.EWT_F; break;
-          case 7: obj.warType = global::AllianceWarTypeEnum.EWT_G; break;
-          case 8: obj.warType = global::AllianceWarTypeEnum.EWT_H; break;
-          case 9: obj.warType = global::AllianceWarTypeEnum.EWT_I; break;
-          case 10: obj.warType = global::AllianceWarTypeEnum.EWT_J; break;
-          case 11: obj.warType = global::AllianceWarTypeEnum.EWT_K; break;
-          case 12: obj.warType = global::AllianceWarTypeEnum.EWT_L; break;
-          case 13: obj.warType = global::AllianceWarTypeEnum.EWT_M; break;
-          case 14: obj.warType = global::AllianceWarTypeEnum.EWT_N; break;
-          case 15: obj.warType = global::AllianceWarTypeEnum.EWT_O; break;
+          case 0: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_PROTECTED_TIME; break;
+          case 1: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_A; break;
+          case 2: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_B; break;
+          case 3: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_C; break;
+          case 4: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_D; break;
+          case 5: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_E; break;
+          case 6: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_F; break;
+          case 7: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_G; break;
+          case 8: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_H; break;
+          case 9: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_I; break;
+          case 10: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_J; break;
+          case 11: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_K; break;
+          case 12: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_L; break;
+          case 13: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_M; break;
+          case 14: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_N; break;
+          case 15: obj.warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.EWT_O; break;
           // An unknown number, for example 16, throws rather than being stored. A new member needs
           // a case here and one in Write.
-          default: source.ThrowEnumException(typeof(global::AllianceWarTypeEnum), wireValue); break;
+          default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), wireValue); break;
         }
         break;
         default:
-          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllianceWarSystemSoldierInfo(), source);
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo(), source);
           // Unknown field numbers are stored on obj rather than skipped, so Write can send them
           // back unchanged.
           source.AppendExtensionData(obj);
@@ -110,15 +110,15 @@ namespace com.quareno.got.protocol {
       }}
       // An empty message, such as a zero-length sub-item, still yields an instance with default
       // fields.
-      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllianceWarSystemSoldierInfo(), source);
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllianceWarSystemSoldierInfo(), source);
       return obj;
     }
 
     /// <summary>
     /// This follows the soldier-info layout: repeated field 1, then the unknown fields.
     /// </summary>
-    private static void Write(global::SCAllIceFestivalActivityConfig obj, global::ProtoBuf.ProtoWriter dest) {
-      System.Type expected = typeof(global::SCAllIceFestivalActivityConfig);
+    private static void Write(global::com.quareno.got.protocol.SCAllIceFestivalActivityConfig obj, global::ProtoBuf.ProtoWriter dest) {
+      System.Type expected = typeof(global::com.quareno.got.protocol.SCAllIceFestivalActivityConfig);
       if(obj.GetType() != expected) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
       // A null configs list writes no field-1 records.
       if(obj.configs != null) { foreach (var subObj in obj.configs) {
@@ -133,16 +133,16 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// Field 1 may come any number of times. Each element is its own length-delimited sub-item.
     /// </summary>
-    private static global::SCAllIceFestivalActivityConfig Read(global::SCAllIceFestivalActivityConfig obj, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCAllIceFestivalActivityConfig Read(global::com.quareno.got.protocol.SCAllIceFestivalActivityConfig obj, global::ProtoBuf.ProtoReader source) {
       int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
       case 1:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllIceFestivalActivityConfig(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllIceFestivalActivityConfig(), source);
         var __orig_value__ = obj.configs;
-        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::IceFestivalActivityConfig>();
+        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::com.quareno.got.protocol.IceFestivalActivityConfig>();
         int __key__ = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var tmp = Read(default(global::IceFestivalActivityConfig), source);
+          var tmp = Read(default(global::com.quareno.got.protocol.IceFestivalActivityConfig), source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
           __value__.Add(tmp);
         } while (source.TryReadFieldHeader(__key__));
@@ -150,19 +150,19 @@ namespace com.quareno.got.protocol {
         // The field number is not checked against a known range. Anything other than 1 is kept as
         // extension data.
         default:
-          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllIceFestivalActivityConfig(), source);
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllIceFestivalActivityConfig(), source);
           source.AppendExtensionData(obj);
           break;
       }}
-      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllIceFestivalActivityConfig(), source);
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllIceFestivalActivityConfig(), source);
       return obj;
     }
 
     /// <summary>
     /// Each activity is written as a separate field-1 sub-item.
     /// </summary>
-    private static void Write(global::SCAllKingdomCelebrationActivityInfo obj, global::ProtoBuf.ProtoWriter dest) {
-      System.Type expected = typeof(global::SCAllKingdomCelebrationActivityInfo);
+    private static void Write(global::com.quareno.got.protocol.SCAllKingdomCelebrationActivityInfo obj, global::ProtoBuf.ProtoWriter dest) {
+      System.Type expected = typeof(global::com.quareno.got.protocol.SCAllKingdomCelebrationActivityInfo);
       if(obj.GetType() != expected) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
       if(obj.kingdomCelebrationActivity != null) { foreach (var subObj in obj.kingdomCelebrationActivity) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -176,34 +176,34 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// If no fields arrive, this still returns a new, empty instance.
     /// </summary>
-    private static global::SCAllKingdomCelebrationActivityInfo Read(global::SCAllKingdomCelebrationActivityInfo obj, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCAllKingdomCelebrationActivityInfo Read(global::com.quareno.got.protocol.SCAllKingdomCelebrationActivityInfo obj, global::ProtoBuf.ProtoReader source) {
       int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
       case 1:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllKingdomCelebrationActivityInfo(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllKingdomCelebrationActivityInfo(), source);
         var __orig_value__ = obj.kingdomCelebrationActivity;
-        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::KingdomCelebrationActivityInfo>();
+        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::com.quareno.got.protocol.KingdomCelebrationActivityInfo>();
         int __key__ = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var tmp = Read(default(global::KingdomCelebrationActivityInfo), source);
+          var tmp = Read(default(global::com.quareno.got.protocol.KingdomCelebrationActivityInfo), source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
           __value__.Add(tmp);
         } while (source.TryReadFieldHeader(__key__));
         break;
         default:
-          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllKingdomCelebrationActivityInfo(), source);
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllKingdomCelebrationActivityInfo(), source);
           source.AppendExtensionData(obj);
           break;
       }}
-      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllKingdomCelebrationActivityInfo(), source);
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllKingdomCelebrationActivityInfo(), source);
       return obj;
     }
 
     /// <summary>
     /// The repeated field 1 goes first, then field 2, then unknown fields.
     /// </summary>
-    private static void Write(global::SCAllKingdomCelebrationConfig obj, global::ProtoBuf.ProtoWriter dest) {
-      System.Type expected = typeof(global::SCAllKingdomCelebrationConfig);
+    private static void Write(global::com.quareno.got.protocol.SCAllKingdomCelebrationConfig obj, global::ProtoBuf.ProtoWriter dest) {
+      System.Type expected = typeof(global::com.quareno.got.protocol.SCAllKingdomCelebrationConfig);
       if(obj.GetType() != expected) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
       if(obj.kingdomCelebrationConfig != null) { foreach (var subObj in obj.kingdomCelebrationConfig) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -219,16 +219,16 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static global::SCAllKingdomCelebrationConfig Read(global::SCAllKingdomCelebrationConfig obj, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCAllKingdomCelebrationConfig Read(global::com.quareno.got.protocol.SCAllKingdomCelebrationConfig obj, global::ProtoBuf.ProtoReader source) {
       int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
       case 1:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllKingdomCelebrationConfig(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllKingdomCelebrationConfig(), source);
         var __orig_value__ = obj.kingdomCelebrationConfig;
-        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::KingdomCelebrationConfig>();
+        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::com.quareno.got.protocol.KingdomCelebrationConfig>();
         int __key__ = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var tmp = Read(default(global::KingdomCelebrationConfig), source);
+          var tmp = Read(default(global::com.quareno.got.protocol.KingdomCelebrationConfig), source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
           __value__.Add(tmp);
         } while (source.TryReadFieldHeader(__key__));
@@ -236,23 +236,23 @@ namespace com.quareno.got.protocol {
       // An explicit false is accepted. A later field 2 overwrites an earlier one, so the last
       // value wins.
       case 2:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllKingdomCelebrationConfig(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllKingdomCelebrationConfig(), source);
         obj.isAll = source.ReadBoolean();
         break;
         default:
-          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllKingdomCelebrationConfig(), source);
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllKingdomCelebrationConfig(), source);
           source.AppendExtensionData(obj);
           break;
       }}
-      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllKingdomCelebrationConfig(), source);
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllKingdomCelebrationConfig(), source);
       return obj;
     }
 
     /// <summary>
     /// This uses the same single repeated-field layout as the other list messages.
     /// </summary>
-    private static void Write(global::SCAllLoginRewardActivityInfo obj, global::ProtoBuf.ProtoWriter dest) {
-      System.Type expected = typeof(global::SCAllLoginRewardActivityInfo);
+    private static void Write(global::com.quareno.got.protocol.SCAllLoginRewardActivityInfo obj, global::ProtoBuf.ProtoWriter dest) {
+      System.Type expected = typeof(global::com.quareno.got.protocol.SCAllLoginRewardActivityInfo);
       if(obj.GetType() != expected) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
       if(obj.loginRewardActivity != null) { foreach (var subObj in obj.loginRewardActivity) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -267,26 +267,26 @@ namespace com.quareno.got.protocol {
     /// A header of 0 ends the loop, so trailing bytes past the sub-item length are never reached
     /// here.
     /// </summary>
-    private static global::SCAllLoginRewardActivityInfo Read(global::SCAllLoginRewardActivityInfo obj, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCAllLoginRewardActivityInfo Read(global::com.quareno.got.protocol.SCAllLoginRewardActivityInfo obj, global::ProtoBuf.ProtoReader source) {
       int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
       case 1:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLoginRewardActivityInfo(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLoginRewardActivityInfo(), source);
         var __orig_value__ = obj.loginRewardActivity;
-        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::LoginRewardActivityInfo>();
+        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::com.quareno.got.protocol.LoginRewardActivityInfo>();
         int __key__ = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var tmp = Read(default(global::LoginRewardActivityInfo), source);
+          var tmp = Read(default(global::com.quareno.got.protocol.LoginRewardActivityInfo), source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
           __value__.Add(tmp);
         } while (source.TryReadFieldHeader(__key__));
         break;
         default:
-          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLoginRewardActivityInfo(), source);
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLoginRewardActivityInfo(), source);
           source.AppendExtensionData(obj);
           break;
       }}
-      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLoginRewardActivityInfo(), source);
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLoginRewardActivityInfo(), source);
       return obj;
     }
 
@@ -294,8 +294,8 @@ namespace com.quareno.got.protocol {
     /// The layout is the same as the celebration config: repeated field 1, then an optional flag in
     /// field 2.
     /// </summary>
-    private static void Write(global::SCAllLoginRewardConfig obj, global::ProtoBuf.ProtoWriter dest) {
-      System.Type expected = typeof(global::SCAllLoginRewardConfig);
+    private static void Write(global::com.quareno.got.protocol.SCAllLoginRewardConfig obj, global::ProtoBuf.ProtoWriter dest) {
+      System.Type expected = typeof(global::com.quareno.got.protocol.SCAllLoginRewardConfig);
       if(obj.GetType() != expected) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
       if(obj.loginRewardConfig != null) { foreach (var subObj in obj.loginRewardConfig) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -311,39 +311,39 @@ namespace com.quareno.got.protocol {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
-    private static global::SCAllLoginRewardConfig Read(global::SCAllLoginRewardConfig obj, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCAllLoginRewardConfig Read(global::com.quareno.got.protocol.SCAllLoginRewardConfig obj, global::ProtoBuf.ProtoReader source) {
       int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
       case 1:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLoginRewardConfig(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLoginRewardConfig(), source);
         var __orig_value__ = obj.loginRewardConfig;
-        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::LoginRewardConfig>();
+        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::com.quareno.got.protocol.LoginRewardConfig>();
         int __key__ = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var tmp = Read(default(global::LoginRewardConfig), source);
+          var tmp = Read(default(global::com.quareno.got.protocol.LoginRewardConfig), source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
           __value__.Add(tmp);
         } while (source.TryReadFieldHeader(__key__));
         break;
       // ReadBoolean reads a variant, so a sender using another wire type for field 2 fails here.
       case 2:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLoginRewardConfig(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLoginRewardConfig(), source);
         obj.isAll = source.ReadBoolean();
         break;
         default:
-          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLoginRewardConfig(), source);
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLoginRewardConfig(), source);
           source.AppendExtensionData(obj);
           break;
       }}
-      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLoginRewardConfig(), source);
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLoginRewardConfig(), source);
       return obj;
     }
 
     /// <summary>
     /// Each vote is written as its own field-1 sub-item. Null or empty votes write nothing.
     /// </summary>
-    private static void Write(global::SCAllLostPlaceImpeachVoteInfo obj, global::ProtoBuf.ProtoWriter dest) {
-      System.Type expected = typeof(global::SCAllLostPlaceImpeachVoteInfo);
+    private static void Write(global::com.quareno.got.protocol.SCAllLostPlaceImpeachVoteInfo obj, global::ProtoBuf.ProtoWriter dest) {
+      System.Type expected = typeof(global::com.quareno.got.protocol.SCAllLostPlaceImpeachVoteInfo);
       if(obj.GetType() != expected) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
       if(obj.votes != null) { foreach (var subObj in obj.votes) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -357,34 +357,34 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// Vote elements are read in the order they arrive on the wire.
     /// </summary>
-    private static global::SCAllLostPlaceImpeachVoteInfo Read(global::SCAllLostPlaceImpeachVoteInfo obj, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCAllLostPlaceImpeachVoteInfo Read(global::com.quareno.got.protocol.SCAllLostPlaceImpeachVoteInfo obj, global::ProtoBuf.ProtoReader source) {
       int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
       case 1:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLostPlaceImpeachVoteInfo(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLostPlaceImpeachVoteInfo(), source);
         var __orig_value__ = obj.votes;
-        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::LostPlaceImpeachVoteInfo>();
+        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::com.quareno.got.protocol.LostPlaceImpeachVoteInfo>();
         int __key__ = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var tmp = Read(default(global::LostPlaceImpeachVoteInfo), source);
+          var tmp = Read(default(global::com.quareno.got.protocol.LostPlaceImpeachVoteInfo), source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
           __value__.Add(tmp);
         } while (source.TryReadFieldHeader(__key__));
         break;
         default:
-          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLostPlaceImpeachVoteInfo(), source);
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLostPlaceImpeachVoteInfo(), source);
           source.AppendExtensionData(obj);
           break;
       }}
-      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllLostPlaceImpeachVoteInfo(), source);
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllLostPlaceImpeachVoteInfo(), source);
       return obj;
     }
 
     /// <summary>
     /// The configs list is written element by element under field 1.
     /// </summary>
-    private static void Write(global::SCAllMakeAWishConfig obj, global::ProtoBuf.ProtoWriter dest) {
-      System.Type expected = typeof(global::SCAllMakeAWishConfig);
+    private static void Write(global::com.quareno.got.protocol.SCAllMakeAWishConfig obj, global::ProtoBuf.ProtoWriter dest) {
+      System.Type expected = typeof(global::com.quareno.got.protocol.SCAllMakeAWishConfig);
       if(obj.GetType() != expected) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
       if(obj.configs != null) { foreach (var subObj in obj.configs) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -398,34 +398,34 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// This reader handles only field 1 and keeps every other field as extension data.
     /// </summary>
-    private static global::SCAllMakeAWishConfig Read(global::SCAllMakeAWishConfig obj, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCAllMakeAWishConfig Read(global::com.quareno.got.protocol.SCAllMakeAWishConfig obj, global::ProtoBuf.ProtoReader source) {
       int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
       case 1:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllMakeAWishConfig(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllMakeAWishConfig(), source);
         var __orig_value__ = obj.configs;
-        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::MakeAWishConfig>();
+        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::com.quareno.got.protocol.MakeAWishConfig>();
         int __key__ = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var tmp = Read(default(global::MakeAWishConfig), source);
+          var tmp = Read(default(global::com.quareno.got.protocol.MakeAWishConfig), source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
           __value__.Add(tmp);
         } while (source.TryReadFieldHeader(__key__));
         break;
         default:
-          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllMakeAWishConfig(), source);
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllMakeAWishConfig(), source);
           source.AppendExtensionData(obj);
           break;
       }}
-      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllMakeAWishConfig(), source);
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllMakeAWishConfig(), source);
       return obj;
     }
 
     /// <summary>
     /// The infos list is written element by element under field 1, followed by unknown fields.
     /// </summary>
-    private static void Write(global::SCAllMakeAWishInfo obj, global::ProtoBuf.ProtoWriter dest) {
-      System.Type expected = typeof(global::SCAllMakeAWishInfo);
+    private static void Write(global::com.quareno.got.protocol.SCAllMakeAWishInfo obj, global::ProtoBuf.ProtoWriter dest) {
+      System.Type expected = typeof(global::com.quareno.got.protocol.SCAllMakeAWishInfo);
       if(obj.GetType() != expected) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expected, obj.GetType());
       if(obj.infos != null) { foreach (var subObj in obj.infos) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -440,26 +440,26 @@ namespace com.quareno.got.protocol {
     /// Consecutive field-1 headers are taken in the inner loop. A non-consecutive one comes back
     /// through case 1.
     /// </summary>
-    private static global::SCAllMakeAWishInfo Read(global::SCAllMakeAWishInfo obj, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCAllMakeAWishInfo Read(global::com.quareno.got.protocol.SCAllMakeAWishInfo obj, global::ProtoBuf.ProtoReader source) {
       int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) { switch(fieldNumber) {
       case 1:
-        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllMakeAWishInfo(), source);
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllMakeAWishInfo(), source);
         var __orig_value__ = obj.infos;
-        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::MakeAWishInfo>();
+        var __value__ = __orig_value__ ?? new global::System.Collections.Generic.List<global::com.quareno.got.protocol.MakeAWishInfo>();
         int __key__ = source.FieldNumber;
         do {
           global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var tmp = Read(default(global::MakeAWishInfo), source);
+          var tmp = Read(default(global::com.quareno.got.protocol.MakeAWishInfo), source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_, source);
           __value__.Add(tmp);
         } while (source.TryReadFieldHeader(__key__));
         break;
         default:
-          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllMakeAWishInfo(), source);
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllMakeAWishInfo(), source);
           source.AppendExtensionData(obj);
           break;
       }}
-      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::SCAllMakeAWishInfo(), source);
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.quareno.got.protocol.SCAllMakeAWishInfo(), source);
       return obj;
     }
   }

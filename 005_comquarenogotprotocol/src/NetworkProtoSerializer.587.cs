@@ -240,7 +240,7 @@ namespace com.quareno.got.protocol
             if (obj.lotteryConfig != null) { foreach (LotteryConfig elem in obj.lotteryConfig) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(elem, dest); Write(elem, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest); } }
             // isAll is written only when true, as header (2 << 3) | 0 = 16 (0x10) followed by the
             // byte 1. False writes nothing, so false and a missing field read back the same.
-            if (obj.isAll) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.isAll, dest); }
+            if (obj.isAll) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteBoolean(obj.isAll, dest); }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static SCAllPayActivityConfig Read(SCAllPayActivityConfig obj, global::ProtoBuf.ProtoReader source)

@@ -4,7 +4,7 @@ namespace com.quareno.got.protocol {
     /// field numbers and wire types used here must match the peer's schema exactly, or the other
     /// side misreads or skips the data.
     /// </summary>
-    public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+    public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         private static void Write(global::com.quareno.got.protocol.SCAllSpecialGiftInfo @object, global::ProtoBuf.ProtoWriter dest) {
             // Only the exact type is handled. A subclass carries fields this method does not
             // write, so it is rejected with an exception rather than written without them.

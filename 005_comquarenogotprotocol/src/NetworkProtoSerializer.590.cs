@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol
     /// instance. Every Write first checks the exact runtime type, then writes known fields in
     /// field-number order, then replays the kept unknown fields.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
 
         /// <summary>

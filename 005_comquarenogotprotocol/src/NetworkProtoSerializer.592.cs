@@ -1,4 +1,3 @@
-using NetworkProto;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -113,7 +112,7 @@ namespace com.quareno.got.protocol
                         {
                             List<MonthCardConfig> list2 = list;
                             SubItemToken token = ProtoReader.StartSubItem(P_1);
-                            MonthCardConfig item = NetworkProtoSerializer.Read(null, P_1);
+                            MonthCardConfig item = NetworkProtoSerializer.Read((MonthCardConfig)null, P_1);
                             // EndSubItem must follow the nested read. It restores the outer
                             // message's read limit, and the outer loop relies on that limit to
                             // continue after this element.
@@ -147,7 +146,7 @@ namespace com.quareno.got.protocol
                         SubItemToken token2 = ProtoReader.StartSubItem(P_1);
                         // Null is passed so that every list element is read into a fresh CardInfo
                         // and is never merged into an earlier element.
-                        CardInfo item2 = NetworkProtoSerializer.Read(null, P_1);
+                        CardInfo item2 = NetworkProtoSerializer.Read((CardInfo)null, P_1);
                         ProtoReader.EndSubItem(token2, P_1);
                         list4.Add(item2);
                     }
@@ -452,7 +451,7 @@ namespace com.quareno.got.protocol
                     {
                         List<ChannelActivityInfo> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(P_1);
-                        ChannelActivityInfo item = NetworkProtoSerializer.Read(null, P_1);
+                        ChannelActivityInfo item = NetworkProtoSerializer.Read((ChannelActivityInfo)null, P_1);
                         ProtoReader.EndSubItem(token, P_1);
                         list2.Add(item);
                     }

@@ -78,7 +78,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCChatChannelChange(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCChatChannelChange(), source); return instance;
 		}
 		/// <summary>
 		/// Only the exact type is accepted. A subclass could carry members that this method never
@@ -153,7 +153,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCChatGroupChange(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCChatGroupChange(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCChurchNotify instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCChurchNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCChurchNotify),instance.GetType());
@@ -186,7 +186,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCChurchNotify(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCChurchNotify(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCityBuildingRemoved instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCityBuildingRemoved)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCityBuildingRemoved),instance.GetType());
@@ -224,7 +224,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCityBuildingRemoved(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCityBuildingRemoved(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCityBuildings instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCityBuildings)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCityBuildings),instance.GetType());
@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCityBuildings(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCityBuildings(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCClientSimplifiedMode instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCClientSimplifiedMode)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCClientSimplifiedMode),instance.GetType());
@@ -338,7 +338,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCClientSimplifiedMode(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCClientSimplifiedMode(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo),instance.GetType());
@@ -393,7 +393,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCollectAssemblyPlayerInfo(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate),instance.GetType());
@@ -438,7 +438,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCommanderGuideActivityInfoUpdate(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCommanderPassAddScore instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCommanderPassAddScore)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCommanderPassAddScore),instance.GetType());
@@ -477,7 +477,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCommanderPassAddScore(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCommanderPassAddScore(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCommanderPassInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCommanderPassInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCommanderPassInfo),instance.GetType());
@@ -510,7 +510,7 @@ namespace com.quareno.got.protocol {
 					break;
 				}
 			}
-			return instance ?? global::ProtoBuf.ProtoReader.NoteObject(new global::com.quareno.got.protocol.SCCommanderPassInfo(), source);
+			if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.quareno.got.protocol.SCCommanderPassInfo(), source); return instance;
 		}
 		private static void Write(global::com.quareno.got.protocol.SCCommanderPassStartInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{if (instance.GetType()!=typeof(global::com.quareno.got.protocol.SCCommanderPassStartInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCCommanderPassStartInfo),instance.GetType());

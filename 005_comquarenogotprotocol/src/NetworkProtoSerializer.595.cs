@@ -80,7 +80,7 @@ namespace com.quareno.got.protocol
             global::System.Collections.Generic.List<int> groupPool = (global::System.Collections.Generic.List<int>)((P_0).@groupPool);
             if (groupPool != null) {
                 foreach (int groupPoolItem in groupPool) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
                     // Negative values are sign-extended to 64 bits, so each one takes ten bytes on
                     // the wire.
                     ProtoWriter.WriteInt32((int)groupPoolItem, P_1);
@@ -112,7 +112,7 @@ namespace com.quareno.got.protocol
                             // 300].
                             if ((P_1.WireType) == WireType.String) {
                                 SubItemToken stoken = ProtoReader.StartSubItem(P_1);
-                                while (ProtoReader.HasSubValue(WireType.Varint, P_1)) {
+                                while (ProtoReader.HasSubValue(WireType.Variant, P_1)) {
                                     groupPool.Add((int)P_1.ReadInt32());
                                 }
                                 ProtoReader.EndSubItem(stoken, P_1);
@@ -150,7 +150,7 @@ namespace com.quareno.got.protocol
             // buffId is written even when 0, so 0 costs two bytes (08 00). Optional fields
             // elsewhere in this class are skipped at their default instead.
             uint buffId = (uint)((P_0).@buffId);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             // Unsigned varint: any uint fits in at most five bytes, unlike a negative int32, which
             // takes ten.
             ProtoWriter.WriteUInt32((uint)buffId, P_1);
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
 
             // assemblyId is always written, even at 0. For example, 1 encodes as 08 01.
             long assemblyId = (long)((P_0).@assemblyId);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt64((long)assemblyId, P_1);
             // Field 2 uses header 0x12 ((2 << 3) | String) and is skipped entirely when coordinate
             // is null.
@@ -371,7 +371,7 @@ namespace com.quareno.got.protocol
             global::System.Collections.Generic.List<long> members = (global::System.Collections.Generic.List<long>)((P_0).@members);
             if (members != null) {
                 foreach (long member in members) {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                     ProtoWriter.WriteInt64((long)member, P_1);
                 }
             }
@@ -379,7 +379,7 @@ namespace com.quareno.got.protocol
             // warType is written only when it differs from the enum default, whose underlying
             // value is 0. An absent field 4 leaves the reader's value unchanged.
             if(warType != default(global::com.quareno.got.protocol.AllianceWarTypeEnum)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 // Each known value is written as its underlying integer under header 0x20 ((4 <<
                 // 3) | Varint). Any value outside 0 to 15, such as a cast integer with no matching
                 // member, throws here instead of being written. A new enum member needs a case
@@ -457,7 +457,7 @@ namespace com.quareno.got.protocol
                             // elements appended to any existing list.
                             if ((P_1.WireType) == WireType.String) {
                                 SubItemToken stoken = ProtoReader.StartSubItem(P_1);
-                                while (ProtoReader.HasSubValue(WireType.Varint, P_1)) {
+                                while (ProtoReader.HasSubValue(WireType.Variant, P_1)) {
                                     members.Add((long)P_1.ReadInt64());
                                 }
                                 ProtoReader.EndSubItem(stoken, P_1);
@@ -562,11 +562,11 @@ namespace com.quareno.got.protocol
             // grid is always written, even at 0. dragonBaitId below is skipped at 0, so grid 7
             // with dragonBaitId 0 encodes as just 08 07.
             int grid = (int)((P_0).@grid);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32((int)grid, P_1);
             int dragonBaitId = (int)((P_0).@dragonBaitId);
             if(dragonBaitId != default(int)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32((int)dragonBaitId, P_1);
             }
             ProtoWriter.AppendExtensionData((IExtensible)(object)P_0, P_1);
@@ -620,25 +620,25 @@ namespace com.quareno.got.protocol
             // activityId is always written. The three following times are optional and omitted
             // when 0.
             int activityId = (int)((P_0).@activityId);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32((int)activityId, P_1);
             long startTime = (long)((P_0).@startTime);
             // Header 0x10 ((2 << 3) | Varint). A startTime of 0 is not sent, so the reader cannot
             // tell 0 apart from an absent field.
             if(startTime != default(long)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64((long)startTime, P_1);
             }
             long previewDay = (long)((P_0).@previewDay);
             // previewDay is field 3 with header 0x18. It is skipped at 0.
             if(previewDay != default(long)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64((long)previewDay, P_1);
             }
             long endTime = (long)((P_0).@endTime);
             // endTime is field 4 with header 0x20. It is skipped at 0, like the other times.
             if(endTime != default(long)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64((long)endTime, P_1);
             }
             ProtoWriter.AppendExtensionData((IExtensible)(object)P_0, P_1);
@@ -709,7 +709,7 @@ namespace com.quareno.got.protocol
 
             // dragonId is always written as field 1, even at 0.
             int dragonId = (int)((P_0).@dragonId);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32((int)dragonId, P_1);
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.DragonDressBase> dragonDressInfo = (global::System.Collections.Generic.List<global::com.quareno.got.protocol.DragonDressBase>)((P_0).@dragonDressInfo);
             if (dragonDressInfo != null) {

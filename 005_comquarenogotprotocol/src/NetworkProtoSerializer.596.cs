@@ -93,7 +93,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         // is absent, so 0 round-trips without being sent.
         if (dragonId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(dragonId, writer);
         }
         // Extension data captured by Read is always appended after the known fields, so unknown
@@ -408,20 +408,20 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         long playerId = instance.playerId;
         // playerId, grid, skillId and dragonId are written with no zero check, so a reader always
         // receives them explicitly.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
         int grid = instance.grid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(grid, writer);
         int skillId = instance.skillId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(skillId, writer);
         AllianceWarTypeEnum warType = instance.warType;
         // A war type whose underlying value is zero is not sent. When field 4 is absent, the
         // reader leaves the instance's warType as it was.
         if (warType != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             // Wire numbers are mapped explicitly, one per member, so the encoding does not depend
             // on the enum's declared values. kCampWar, for example, goes out as 6.
             switch (warType)
@@ -482,7 +482,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         int dragonId = instance.dragonId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(dragonId, writer);
         if (instance.dragonDressInfo != null)
         {
@@ -498,7 +498,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         int skillLevel = instance.skillLevel;
         if (skillLevel != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(skillLevel, writer);
         }
         // Ids are written unpacked, with one field-8 header per id. For three ids that means three
@@ -507,7 +507,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             foreach (long aroundPlayerId in instance.aroundPlayerId)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(aroundPlayerId, writer);
             }
         }
@@ -669,7 +669,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
                     if (reader.WireType == ProtoBuf.WireType.String)
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                             aroundPlayerId.Add(reader.ReadInt64());
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
@@ -711,7 +711,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof (SCDragonStoneExpiredNotify))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SCDragonStoneExpiredNotify), instance.GetType());
         long stones = instance.stones;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(stones, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
     }
@@ -764,7 +764,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
         int activityId = instance.activityId;
         if (activityId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
         }
         DropActivity dropActivity = instance.dropActivity;

@@ -348,7 +348,7 @@ namespace com.quareno.got.protocol
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each element is read into a fresh object, never merged into an
                             // existing one.
-                            EmailUnReadContent item = Read(null, reader);
+                            EmailUnReadContent item = Read((EmailUnReadContent)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             list.Add(item);
                         }
@@ -376,7 +376,7 @@ namespace com.quareno.got.protocol
                         {
                             List<EmailUnReadContent> list = attachments;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            EmailUnReadContent item = Read(null, reader);
+                            EmailUnReadContent item = Read((EmailUnReadContent)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             list.Add(item);
                         }
@@ -669,7 +669,7 @@ namespace com.quareno.got.protocol
                         {
                             List<EquipSlotRefineInfo> list = refines;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            EquipSlotRefineInfo refine = Read(null, reader);
+                            EquipSlotRefineInfo refine = Read((EquipSlotRefineInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             list.Add(refine);
                         }

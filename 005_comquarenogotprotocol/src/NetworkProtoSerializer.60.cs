@@ -29,7 +29,7 @@ namespace com.quareno.got.protocol
                 // roundId takes ten bytes, because an int32 varint is sign-extended to 64 bits.
                 if(num != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
                 // warType as it already was, which for a new object is that same default.
                 if(num != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     // This switch maps each member to a fixed wire integer from 0 to 15 instead of
                     // casting. The C# numeric values of the enum therefore do not have to match
                     // the wire. Adding a member needs a case here and in every matching switch, or
@@ -263,7 +263,7 @@ namespace com.quareno.got.protocol
                 global::com.quareno.got.protocol.AllianceWarTypeEnum num = obj.warType;
                 if(num != default(global::com.quareno.got.protocol.AllianceWarTypeEnum))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     // This mapping must stay in step with the request writer and both readers. A
                     // member has to map to the same wire integer in all four places.
                     switch(num)
@@ -453,7 +453,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
                 case global::com.quareno.got.protocol.AllianceWarPlayoffsWinOrLoseEnum.AWPWOL_PLAYOFFSWINSIDE:
@@ -505,7 +505,7 @@ namespace com.quareno.got.protocol
                 int num = obj.buffId;
                 if(num != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -516,7 +516,7 @@ namespace com.quareno.got.protocol
                 // byte except the last.
                 if(num2 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
                 }
             }
@@ -592,7 +592,7 @@ namespace com.quareno.got.protocol
                 long num = obj.startTime;
                 if(num != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
                 }
             }
@@ -600,7 +600,7 @@ namespace com.quareno.got.protocol
                 long num2 = obj.endTime;
                 if(num2 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
                 }
             }
@@ -608,7 +608,7 @@ namespace com.quareno.got.protocol
                 long num3 = obj.nextStartTime;
                 if(num3 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
                 }
             }
@@ -616,7 +616,7 @@ namespace com.quareno.got.protocol
                 long num4 = obj.nextEndTime;
                 if(num4 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
                 }
             }
@@ -806,7 +806,7 @@ namespace com.quareno.got.protocol
                 int num = obj.round;
                 if(num != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
                 }
             }
@@ -814,7 +814,7 @@ namespace com.quareno.got.protocol
                 int num2 = obj.taskId;
                 if(num2 != 0)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
                 }
             }
@@ -822,7 +822,7 @@ namespace com.quareno.got.protocol
                 long num3 = obj.process;
                 if(num3 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
                 }
             }
@@ -830,7 +830,7 @@ namespace com.quareno.got.protocol
                 long num4 = obj.value;
                 if(num4 != 0L)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
                 }
             }
@@ -838,7 +838,7 @@ namespace com.quareno.got.protocol
                 global::com.quareno.got.protocol.AllianceWarTaskStatus num5 = obj.taskStatus;
                 if(num5 != default(global::com.quareno.got.protocol.AllianceWarTaskStatus))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     // The wire integers for each status are fixed here and in the reader. They do
                     // not depend on the C# numeric values of AllianceWarTaskStatus.
                     switch(num5)

@@ -44,7 +44,7 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             // PlayerSignUp is the value this writer leaves out, not wire 0 as the other fields do.
             // A message carrying PlayerSignUp therefore has no field 1, and the reader then leaves
             // phase as the instance already held it.
-            if(tmp != AllianceWarPhase.PlayerSignUp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != AllianceWarPhase.PlayerSignUp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
             case AllianceWarPhase.PlayerSignUp: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
             case AllianceWarPhase.Hiding: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
@@ -63,19 +63,19 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             int tmp = instance.round;
             // Zero is omitted. For example, round 5 is written as field header (2<<3)|0 = 0x10
             // followed by 0x05, and round 0 writes nothing.
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // Negative ints are encoded as 64-bit varints, so any negative round takes ten bytes
             // after the header.
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.season;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.battleRound;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         // Preserved unknown fields are written after all known ones, so they always trail the
@@ -119,23 +119,23 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         if(((object) instance).GetType() != typeof(SCGloryArenaPlayerBaseInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGloryArenaPlayerBaseInfo), ((object) instance).GetType()); }
         {
             int tmp = instance.isCommander;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.powerScoreRate;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.powerScoreBuff;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             bool tmp = instance.isHosting;
             // Only true is sent. False and absence look the same on the wire.
-            if(tmp == true) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp == true) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, writer); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -171,14 +171,14 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         }
         {
             int tmp = instance.oldTitle;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             // The long is written as a plain varint, not zigzag. Non-negative kill counts stay
             // short, while any negative value takes ten bytes.
             long tmp = instance.totalKill;
-            if(tmp != (long)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (long)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -262,17 +262,17 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         if(((object) instance).GetType() != typeof(SCGloryArenaSingleCampInfo)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SCGloryArenaSingleCampInfo), ((object) instance).GetType()); }
         {
             int tmp = instance.campId;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.dragonBuildingId;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
             int tmp = instance.castleSkinBuildingId;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         {
@@ -345,7 +345,7 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             GloryArenaTeamNotifyType tmp = instance.scType;
             // Unlike phase and notifyType, scType has no default that is skipped. Field 1 is
             // always written, so every value must map to 1..3 or the write throws.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
             case GloryArenaTeamNotifyType.SELF_SELECT: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
             case GloryArenaTeamNotifyType.SELECT_ROOM: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
@@ -362,7 +362,7 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         }
         {
             long tmp = instance.teamId;
-            if(tmp != (long)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (long)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // A zero teamId is not sent, so receivers see absence rather than an explicit zero.
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer); }
         }
@@ -410,7 +410,7 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
             GloryArenaRoomNotifyType tmp = instance.notifyType;
             // SELF is the omitted default here, even though it maps to wire 1. A room message
             // without field 1 leaves notifyType as the reader's instance already had it.
-            if(tmp != GloryArenaRoomNotifyType.SELF) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != GloryArenaRoomNotifyType.SELF) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
             case GloryArenaRoomNotifyType.SELF: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
             case GloryArenaRoomNotifyType.ALL: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
@@ -428,7 +428,7 @@ public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeM
         {
             // A zero roomId is omitted, like the other integer fields.
             int tmp = instance.roomId;
-            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            if(tmp != (int)0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer); }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

@@ -132,7 +132,7 @@ namespace com.quareno.got.protocol
             // type. A negative value still takes ten bytes as an Int32 varint.
             if (cardId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(cardId, writer);
             }
             int campId = instance.campId;
@@ -140,7 +140,7 @@ namespace com.quareno.got.protocol
             // type.
             if (campId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(campId, writer);
             }
             // Extension data is written after the known fields, which go out in ascending field
@@ -209,7 +209,7 @@ namespace com.quareno.got.protocol
             int buildId = instance.buildId;
             if (buildId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(buildId, writer);
             }
             List<GloryOccupyChangeSpeedInfo> occupyChangeSpeedInfo = instance.occupyChangeSpeedInfo;
@@ -313,7 +313,7 @@ namespace com.quareno.got.protocol
                 {
                     // Each uid gets its own header, which is the unpacked form, so [1, 2] becomes
                     // 08 01 08 02. The reader also accepts the packed form.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(item, writer);
                 }
             }
@@ -348,7 +348,7 @@ namespace com.quareno.got.protocol
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // HasSubValue stays true until the block's declared length is used up. An
                         // empty packed block of length 0 therefore adds nothing.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             items.Add(reader.ReadInt32());
                         }
@@ -550,7 +550,7 @@ namespace com.quareno.got.protocol
             // zero-initialised one, falls to the default branch and throws.
             if (updateType != (GloryWarPlayerJoinUpdateType)1)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (updateType)
                 {
                 case (GloryWarPlayerJoinUpdateType)1:
@@ -586,7 +586,7 @@ namespace com.quareno.got.protocol
             // and any other value throws.
             if (warType != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (warType)
                 {
                 case (AllianceWarTypeEnum)0:

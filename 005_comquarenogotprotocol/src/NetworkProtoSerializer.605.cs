@@ -26,7 +26,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     // field at 0 in both cases.
     if (buildingId != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // As a varint int32, a negative value takes ten bytes, not the few that a small positive
       // value needs.
       ProtoWriter.WriteInt32(buildingId, writer);
@@ -61,25 +61,25 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     int attNum = value.attNum;
     if (attNum != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(attNum, writer);
     }
     int defNum = value.defNum;
     if (defNum != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(defNum, writer);
     }
     int defense = value.defense;
     if (defense != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(defense, writer);
     }
     int soldierQueueNum = value.soldierQueueNum;
     if (soldierQueueNum != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(soldierQueueNum, writer);
     }
     GloryWarBuildingBattleGod attGod = value.attGod;
@@ -284,16 +284,16 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     int buildId = value.buildId;
     // BuildId and scType are always written, even when 0, unlike taskId. For example, buildId 0
     // still costs two bytes: header 0x08 (field 1, varint) and value 0x00.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(buildId, writer);
     int scType = value.scType;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(scType, writer);
     int taskId = value.taskId;
     // A taskId of 0 is left out, so the reader sees it as 0 whether or not it was sent.
     if (taskId != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(taskId, writer);
     }
     GloryBuildTask task = value.task;
@@ -457,7 +457,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     int battleCoin = value.battleCoin;
     if (battleCoin != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(battleCoin, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -506,7 +506,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     long food = value.food;
     if (food != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(food, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -555,7 +555,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     int campId = value.campId;
     // CampId is always written, even when 0. The message is therefore at least two bytes: header
     // 0x08 and the value.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(campId, writer);
     List<GloryWarCampSkill> skillInfo = value.skillInfo;
     if (skillInfo != null)
@@ -650,7 +650,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     // IsCancel is only written when true. False and absent both read back as false.
     if (isCancel)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isCancel, writer);
     }
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -788,7 +788,7 @@ public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     bool state = value.state;
     // State is always written, even when false. The message is therefore always at least two
     // bytes: header 0x08, then 0x00 or 0x01.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(state, writer);
     ProtoWriter.AppendExtensionData((IExtensible) value, writer);
   }

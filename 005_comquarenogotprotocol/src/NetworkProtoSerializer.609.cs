@@ -26,13 +26,13 @@ namespace com.quareno.got.protocol
 				// The header is the field number shifted left by 3, OR'd with the wire type. Field
 				// 1 as a varint gives 0x08, and a totalScore of 300 follows as 0xAC 0x02. A
 				// negative int32 is sign-extended and takes 10 bytes.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num, P_1);
 			}
 			ScienceGamblePoolType scienceGamblePoolType = P_0.nextPoolType;
 			if (scienceGamblePoolType != ScienceGamblePoolType.LEVEL_1)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ScienceGamblePoolType scienceGamblePoolType2 = scienceGamblePoolType;
 				// Wire numbers 1, 2 and 3 are fixed here rather than taken from the enum's numeric
 				// values, so renumbering the enum does not change the format. A new member needs a
@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol
 			int num2 = P_0.totalGames;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num2, P_1);
 			}
 			ScienceGambleSessionInfo scienceGambleSessionInfo = P_0.currentSession;
@@ -74,13 +74,13 @@ namespace com.quareno.got.protocol
 			int num3 = P_0.cabinsNum;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num3, P_1);
 			}
 			int num4 = P_0.captainNum;
 			if (num4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num4, P_1);
 			}
 			// Unknown fields kept while reading are written back after the known ones. Data from a
@@ -214,7 +214,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(ScienceGambleBarrelNumEffectType P_0, ProtoWriter P_1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (P_0)
 			{
 			case ScienceGambleBarrelNumEffectType.NUM_ADD:
@@ -262,13 +262,13 @@ namespace com.quareno.got.protocol
 			int num = P_0.barrelIndex;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num, P_1);
 			}
 			ScienceGambleBarrelType scienceGambleBarrelType = P_0.barrelType;
 			if (scienceGambleBarrelType != ScienceGambleBarrelType.MAGNIFICATION)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ScienceGambleBarrelType scienceGambleBarrelType2 = scienceGambleBarrelType;
 				switch (scienceGambleBarrelType2)
 				{
@@ -289,7 +289,7 @@ namespace com.quareno.got.protocol
 			ScienceGambleBarrelNumEffectType scienceGambleBarrelNumEffectType = P_0.operation;
 			if (scienceGambleBarrelNumEffectType != ScienceGambleBarrelNumEffectType.NUM_ADD)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ScienceGambleBarrelNumEffectType scienceGambleBarrelNumEffectType2 = scienceGambleBarrelNumEffectType;
 				switch (scienceGambleBarrelNumEffectType2)
 				{
@@ -307,7 +307,7 @@ namespace com.quareno.got.protocol
 			int num2 = P_0.value;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num2, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -409,7 +409,7 @@ namespace com.quareno.got.protocol
 
 		private static void Write(ScienceGambleBarrelType P_0, ProtoWriter P_1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			switch (P_0)
 			{
 			case ScienceGambleBarrelType.MAGNIFICATION:
@@ -461,31 +461,31 @@ namespace com.quareno.got.protocol
 			int num = P_0.finalQuality;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num, P_1);
 			}
 			int num2 = P_0.finalCount;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num2, P_1);
 			}
 			int num3 = P_0.addScore;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num3, P_1);
 			}
 			int num4 = P_0.totalScore;
 			if (num4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num4, P_1);
 			}
 			ScienceGamblePoolType scienceGamblePoolType = P_0.nextPoolLevel;
 			if (scienceGamblePoolType != ScienceGamblePoolType.LEVEL_1)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ScienceGamblePoolType scienceGamblePoolType2 = scienceGamblePoolType;
 				switch (scienceGamblePoolType2)
 				{
@@ -507,19 +507,19 @@ namespace com.quareno.got.protocol
 			bool isUpgraded = P_0.isUpgraded;
 			if (isUpgraded)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isUpgraded, P_1);
 			}
 			int num5 = P_0.gameAmount;
 			if (num5 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num5, P_1);
 			}
 			ScienceGamblePoolType scienceGamblePoolType3 = P_0.poolLevel;
 			if (scienceGamblePoolType3 != ScienceGamblePoolType.LEVEL_1)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ScienceGamblePoolType scienceGamblePoolType4 = scienceGamblePoolType3;
 				switch (scienceGamblePoolType4)
 				{
@@ -540,13 +540,13 @@ namespace com.quareno.got.protocol
 			int num6 = P_0.cabinsNum;
 			if (num6 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num6, P_1);
 			}
 			int num7 = P_0.captainNum;
 			if (num7 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num7, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -721,7 +721,7 @@ namespace com.quareno.got.protocol
 			long num = P_0.playerId;
 			if (num != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(num, P_1);
 			}
 			string text = P_0.nickname;
@@ -733,7 +733,7 @@ namespace com.quareno.got.protocol
 			int num2 = P_0.lordId;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num2, P_1);
 			}
 			string text2 = P_0.icon;
@@ -745,13 +745,13 @@ namespace com.quareno.got.protocol
 			int num3 = P_0.iconBox;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num3, P_1);
 			}
 			int num4 = P_0.kingdomId;
 			if (num4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num4, P_1);
 			}
 			string text3 = P_0.allianceCode;
@@ -764,13 +764,13 @@ namespace com.quareno.got.protocol
 			long num5 = P_0.rewardTime;
 			if (num5 != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(num5, P_1);
 			}
 			int num6 = P_0.poolLevel;
 			if (num6 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(num6, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -909,7 +909,7 @@ namespace com.quareno.got.protocol
 				TypeModel.ThrowUnexpectedSubtype(typeof(ScienceGambleJackpotRecordRequest), P_0.GetType());
 			}
 			int activityId = P_0.activityId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(activityId, P_1);
 			ProtoWriter.AppendExtensionData(P_0, P_1);
 		}

@@ -3,43 +3,43 @@ using scg = System.Collections.Generic;
 namespace com.quareno.got.protocol {
   public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
   
-  private static void Write(global::AllianceWarQueueDisplay obj, global::ProtoBuf.ProtoWriter dest) {
+  private static void Write(global::com.quareno.got.protocol.AllianceWarQueueDisplay obj, global::ProtoBuf.ProtoWriter dest) {
     // Only the exact type is accepted. A subclass throws, because only this type's fields would be
     // written and the extra state would be lost.
-    if (obj.GetType() != typeof(global::AllianceWarQueueDisplay))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarQueueDisplay), obj.GetType());
+    if (obj.GetType() != typeof(global::com.quareno.got.protocol.AllianceWarQueueDisplay))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceWarQueueDisplay), obj.GetType());
     {
       long field = obj.uid;
       // The header packs the field number and wire type into one varint. For field 1 as varint, (1
       // << 3) | 0 = 0x08.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
     }
     {
       int field = obj.main_type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       // Negative ints are varint-encoded as a 64-bit value. For example, a main_type of -1 takes
       // 10 bytes on the wire, while 1 takes 1 byte.
       global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
     }
     {
       int field = obj.sub_type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
     }
     {
       int field = obj.start_time;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
     }
     {
       int field = obj.finish_time;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
     }
     {
       int field = obj.speedup_seconds;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
     }
     {
@@ -47,35 +47,35 @@ namespace com.quareno.got.protocol {
       // zero. A reader that sees no field 7 to 11 leaves that member at its existing value.
       int field = obj.param1;
       if (field != default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
       }
     }
     {
       long field = obj.param2;
       if (field != default(long)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
       }
     }
     {
       long field = obj.param3;
       if (field != default(long)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
       }
     }
     {
       long field = obj.param4;
       if (field != default(long)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
       }
     }
     {
       long field = obj.param5;
       if (field != default(long)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
       }
     }
@@ -87,7 +87,7 @@ namespace com.quareno.got.protocol {
   /// The instance is created lazily on the first field. NoteObject registers it with the reader
   /// before any member is set, so reference tracking sees the same object that is returned.
   /// </summary>
-  private static global::AllianceWarQueueDisplay Read(global::AllianceWarQueueDisplay __instance, global::ProtoBuf.ProtoReader source) {
+  private static global::com.quareno.got.protocol.AllianceWarQueueDisplay Read(global::com.quareno.got.protocol.AllianceWarQueueDisplay __instance, global::ProtoBuf.ProtoReader source) {
     int num;
     // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which ends
     // the loop.
@@ -95,7 +95,7 @@ namespace com.quareno.got.protocol {
       switch (num) {
         case 1: { // long
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           long val = source.ReadInt64();
@@ -104,7 +104,7 @@ namespace com.quareno.got.protocol {
         }
         case 2: { // int
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           int val = source.ReadInt32();
@@ -113,7 +113,7 @@ namespace com.quareno.got.protocol {
         }
         case 3: { // int
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           int val = source.ReadInt32();
@@ -122,7 +122,7 @@ namespace com.quareno.got.protocol {
         }
         case 4: { // int
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           int val = source.ReadInt32();
@@ -131,7 +131,7 @@ namespace com.quareno.got.protocol {
         }
         case 5: { // int
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           int val = source.ReadInt32();
@@ -140,7 +140,7 @@ namespace com.quareno.got.protocol {
         }
         case 6: { // int
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           int val = source.ReadInt32();
@@ -149,7 +149,7 @@ namespace com.quareno.got.protocol {
         }
         case 7: { // int
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           int val = source.ReadInt32();
@@ -158,7 +158,7 @@ namespace com.quareno.got.protocol {
         }
         case 8: { // long
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           long val = source.ReadInt64();
@@ -167,7 +167,7 @@ namespace com.quareno.got.protocol {
         }
         case 9: { // long
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           long val = source.ReadInt64();
@@ -176,7 +176,7 @@ namespace com.quareno.got.protocol {
         }
         case 10: { // long
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           long val = source.ReadInt64();
@@ -185,7 +185,7 @@ namespace com.quareno.got.protocol {
         }
         case 11: { // long
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           long val = source.ReadInt64();
@@ -194,7 +194,7 @@ namespace com.quareno.got.protocol {
         }
         default: {
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueDisplay();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
@@ -204,22 +204,22 @@ namespace com.quareno.got.protocol {
     }
     // An empty message still yields a fresh instance, so this method never returns null.
     if ((object)__instance == null) {
-      __instance = new global::AllianceWarQueueDisplay();
+      __instance = new global::com.quareno.got.protocol.AllianceWarQueueDisplay();
       global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
     }
     return __instance;
   }
 
-  private static void Write(global::AllianceWarQueueMarchInfoRequest obj, global::ProtoBuf.ProtoWriter dest) {
-    if (obj.GetType() != typeof(global::AllianceWarQueueMarchInfoRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarQueueMarchInfoRequest), obj.GetType());
+  private static void Write(global::com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest), obj.GetType());
     {
       // A null list and an empty list both produce no field 1 at all, so the reader cannot tell
       // them apart.
       scg::List<long> field = obj.MarchID;
       if (field != null) {
         foreach (long val in field) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
       }
@@ -227,70 +227,70 @@ namespace com.quareno.got.protocol {
     {
       // warType is written even when it is UnknowType (0). Its header goes out before the switch,
       // so an out-of-range value throws after the header is already in the stream.
-      global::AllianceWarTypeEnum field = obj.warType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::com.quareno.got.protocol.AllianceWarTypeEnum field = obj.warType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch(field) {
-        case global::AllianceWarTypeEnum.UnknowType: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UnknowType: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.WarPrepare: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarPrepare: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.WarEnd: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarEnd: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.LeaveWarMap: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LeaveWarMap: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.OccupyGarrison: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyGarrison: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.OccupyFortress: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyFortress: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.EarthquakeEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.EarthquakeEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.PlagueEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.PlagueEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.FloodEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FloodEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.FirePowerEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FirePowerEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.MistEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MistEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.SnowEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.SnowEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.MapBoxEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MapBoxEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.StormEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.StormEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.AboutArchery: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AboutArchery: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.FreeRelieveMarchQueue: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FreeRelieveMarchQueue: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
         }
@@ -302,16 +302,16 @@ namespace com.quareno.got.protocol {
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
   }
-  private static global::AllianceWarQueueMarchInfoRequest Read(global::AllianceWarQueueMarchInfoRequest __instance, global::ProtoBuf.ProtoReader source) {
+  private static global::com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest Read(global::com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest __instance, global::ProtoBuf.ProtoReader source) {
     int num;
     // Unknown warType codes throw rather than going to extension data. Only unknown field numbers
     // are preserved.
-    global::AllianceWarTypeEnum val = (global::AllianceWarTypeEnum)0;
+    global::com.quareno.got.protocol.AllianceWarTypeEnum val = (global::com.quareno.got.protocol.AllianceWarTypeEnum)0;
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: { // MarchID|long
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueMarchInfoRequest();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           scg::List<long> list = __instance.MarchID;
@@ -321,7 +321,7 @@ namespace com.quareno.got.protocol {
           }
           if (source.WireType == global::ProtoBuf.WireType.String) { // packed
             global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
             {
                 list.Add(source.ReadInt64());
             }
@@ -340,77 +340,77 @@ namespace com.quareno.got.protocol {
         }
         case 2: { // warType|AllianceWarTypeEnum
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueMarchInfoRequest();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           int token = source.ReadInt32();
           switch(token) {
             case 0: {
-              val = global::AllianceWarTypeEnum.UnknowType;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.UnknowType;
               break;
             }
             case 1: {
-              val = global::AllianceWarTypeEnum.WarPrepare;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarPrepare;
               break;
             }
             case 2: {
-              val = global::AllianceWarTypeEnum.WarEnd;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarEnd;
               break;
             }
             case 3: {
-              val = global::AllianceWarTypeEnum.LeaveWarMap;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.LeaveWarMap;
               break;
             }
             case 4: {
-              val = global::AllianceWarTypeEnum.OccupyGarrison;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyGarrison;
               break;
             }
             case 5: {
-              val = global::AllianceWarTypeEnum.OccupyFortress;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyFortress;
               break;
             }
             case 6: {
-              val = global::AllianceWarTypeEnum.EarthquakeEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.EarthquakeEvent;
               break;
             }
             case 7: {
-              val = global::AllianceWarTypeEnum.PlagueEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.PlagueEvent;
               break;
             }
             case 8: {
-              val = global::AllianceWarTypeEnum.FloodEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FloodEvent;
               break;
             }
             case 9: {
-              val = global::AllianceWarTypeEnum.FirePowerEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FirePowerEvent;
               break;
             }
             case 10: {
-              val = global::AllianceWarTypeEnum.MistEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.MistEvent;
               break;
             }
             case 11: {
-              val = global::AllianceWarTypeEnum.SnowEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.SnowEvent;
               break;
             }
             case 12: {
-              val = global::AllianceWarTypeEnum.MapBoxEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.MapBoxEvent;
               break;
             }
             case 13: {
-              val = global::AllianceWarTypeEnum.StormEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.StormEvent;
               break;
             }
             case 14: {
-              val = global::AllianceWarTypeEnum.AboutArchery;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.AboutArchery;
               break;
             }
             case 15: {
-              val = global::AllianceWarTypeEnum.FreeRelieveMarchQueue;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FreeRelieveMarchQueue;
               break;
             }
             default: {
-              source.ThrowEnumException(typeof(global::AllianceWarTypeEnum), token);
+              source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), token);
               break;
             }
           }
@@ -419,7 +419,7 @@ namespace com.quareno.got.protocol {
         }
         default: {
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueMarchInfoRequest();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
@@ -428,19 +428,19 @@ namespace com.quareno.got.protocol {
       }
     }
     if ((object)__instance == null) {
-      __instance = new global::AllianceWarQueueMarchInfoRequest();
+      __instance = new global::com.quareno.got.protocol.AllianceWarQueueMarchInfoRequest();
       global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
     }
     return __instance;
   }
 
-  private static void Write(global::AllianceWarQueueMarchInfoResponse obj, global::ProtoBuf.ProtoWriter dest) {
-    if (obj.GetType() != typeof(global::AllianceWarQueueMarchInfoResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarQueueMarchInfoResponse), obj.GetType());
+  private static void Write(global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse), obj.GetType());
     {
-      scg::List<global::QueueMarchInfo> field = obj.MarchInfos;
+      scg::List<global::com.quareno.got.protocol.QueueMarchInfo> field = obj.MarchInfos;
       if (field != null) {
-        foreach (global::QueueMarchInfo val in field) {
+        foreach (global::com.quareno.got.protocol.QueueMarchInfo val in field) {
           // Field 1 with the String wire type gives the header byte (1 << 3) | 2 = 0x0A.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           // Each element is length-delimited. StartSubItem reserves the length prefix and
@@ -452,70 +452,70 @@ namespace com.quareno.got.protocol {
       }
     }
     {
-      global::AllianceWarTypeEnum field = obj.warType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::com.quareno.got.protocol.AllianceWarTypeEnum field = obj.warType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       switch(field) {
-        case global::AllianceWarTypeEnum.UnknowType: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UnknowType: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.WarPrepare: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarPrepare: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.WarEnd: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WarEnd: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.LeaveWarMap: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.LeaveWarMap: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.OccupyGarrison: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyGarrison: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.OccupyFortress: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyFortress: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.EarthquakeEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.EarthquakeEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.PlagueEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.PlagueEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.FloodEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FloodEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.FirePowerEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FirePowerEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.MistEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MistEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.SnowEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.SnowEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.MapBoxEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.MapBoxEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.StormEvent: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.StormEvent: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.AboutArchery: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.AboutArchery: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
           break;
         }
-        case global::AllianceWarTypeEnum.FreeRelieveMarchQueue: {
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.FreeRelieveMarchQueue: {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
           break;
         }
@@ -527,31 +527,31 @@ namespace com.quareno.got.protocol {
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
   }
-  private static global::AllianceWarQueueMarchInfoResponse Read(global::AllianceWarQueueMarchInfoResponse __instance, global::ProtoBuf.ProtoReader source) {
+  private static global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse Read(global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse __instance, global::ProtoBuf.ProtoReader source) {
     int num;
-    global::AllianceWarTypeEnum val = (global::AllianceWarTypeEnum)0;
+    global::com.quareno.got.protocol.AllianceWarTypeEnum val = (global::com.quareno.got.protocol.AllianceWarTypeEnum)0;
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: { // MarchInfos|object
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueMarchInfoResponse();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
-          scg::List<global::QueueMarchInfo> list = __instance.MarchInfos;
+          scg::List<global::com.quareno.got.protocol.QueueMarchInfo> list = __instance.MarchInfos;
           if (list == null)
           {
-            list = new scg::List<global::QueueMarchInfo>();
+            list = new scg::List<global::com.quareno.got.protocol.QueueMarchInfo>();
           }
           // Consecutive elements with the same field number are read in one pass. Each element is
           // a separate length-delimited sub-message.
           int found = source.FieldNumber;
           do { 
             {
-              global::QueueMarchInfo tmp = default(global::QueueMarchInfo);
+              global::com.quareno.got.protocol.QueueMarchInfo tmp = default(global::com.quareno.got.protocol.QueueMarchInfo);
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Passing null makes the nested reader build a new element, so list entries never
               // share an instance.
-              tmp = Read((global::QueueMarchInfo)null, source);
+              tmp = Read((global::com.quareno.got.protocol.QueueMarchInfo)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               list.Add(tmp);
             }
@@ -560,77 +560,77 @@ namespace com.quareno.got.protocol {
         }
         case 2: { // warType|AllianceWarTypeEnum
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueMarchInfoResponse();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           int token = source.ReadInt32();
           switch(token) {
             case 0: {
-              val = global::AllianceWarTypeEnum.UnknowType;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.UnknowType;
               break;
             }
             case 1: {
-              val = global::AllianceWarTypeEnum.WarPrepare;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarPrepare;
               break;
             }
             case 2: {
-              val = global::AllianceWarTypeEnum.WarEnd;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.WarEnd;
               break;
             }
             case 3: {
-              val = global::AllianceWarTypeEnum.LeaveWarMap;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.LeaveWarMap;
               break;
             }
             case 4: {
-              val = global::AllianceWarTypeEnum.OccupyGarrison;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyGarrison;
               break;
             }
             case 5: {
-              val = global::AllianceWarTypeEnum.OccupyFortress;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.OccupyFortress;
               break;
             }
             case 6: {
-              val = global::AllianceWarTypeEnum.EarthquakeEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.EarthquakeEvent;
               break;
             }
             case 7: {
-              val = global::AllianceWarTypeEnum.PlagueEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.PlagueEvent;
               break;
             }
             case 8: {
-              val = global::AllianceWarTypeEnum.FloodEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FloodEvent;
               break;
             }
             case 9: {
-              val = global::AllianceWarTypeEnum.FirePowerEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FirePowerEvent;
               break;
             }
             case 10: {
-              val = global::AllianceWarTypeEnum.MistEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.MistEvent;
               break;
             }
             case 11: {
-              val = global::AllianceWarTypeEnum.SnowEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.SnowEvent;
               break;
             }
             case 12: {
-              val = global::AllianceWarTypeEnum.MapBoxEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.MapBoxEvent;
               break;
             }
             case 13: {
-              val = global::AllianceWarTypeEnum.StormEvent;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.StormEvent;
               break;
             }
             case 14: {
-              val = global::AllianceWarTypeEnum.AboutArchery;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.AboutArchery;
               break;
             }
             case 15: {
-              val = global::AllianceWarTypeEnum.FreeRelieveMarchQueue;
+              val = global::com.quareno.got.protocol.AllianceWarTypeEnum.FreeRelieveMarchQueue;
               break;
             }
             default: {
-              source.ThrowEnumException(typeof(global::AllianceWarTypeEnum), token);
+              source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), token);
               break;
             }
           }
@@ -640,7 +640,7 @@ namespace com.quareno.got.protocol {
         }
         default: {
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarQueueMarchInfoResponse();
+            __instance = new global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
@@ -649,15 +649,15 @@ namespace com.quareno.got.protocol {
       }
     }
     if ((object)__instance == null) {
-      __instance = new global::AllianceWarQueueMarchInfoResponse();
+      __instance = new global::com.quareno.got.protocol.AllianceWarQueueMarchInfoResponse();
       global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
     }
     return __instance;
   }
 
-  private static void Write(global::AllianceWarRankRecordIndex obj, global::ProtoBuf.ProtoWriter dest) {
-    if (obj.GetType() != typeof(global::AllianceWarRankRecordIndex))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarRankRecordIndex), obj.GetType());
+  private static void Write(global::com.quareno.got.protocol.AllianceWarRankRecordIndex obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::com.quareno.got.protocol.AllianceWarRankRecordIndex))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceWarRankRecordIndex), obj.GetType());
     {
       string field = obj.recordId;
       if (field != null && field != "") {
@@ -666,46 +666,46 @@ namespace com.quareno.got.protocol {
       }
     }
     {
-      global::AllianceWarSmallRank field = obj.small;
+      global::com.quareno.got.protocol.AllianceWarSmallRank field = obj.small;
       // SmallGarrison is treated as the default and is never written. A reader that finds no field
       // 2 keeps whatever small already holds. So changing which member counts as the default
       // changes what the other side decodes from a missing field.
-      if (field != global::AllianceWarSmallRank.SmallGarrison) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      if (field != global::com.quareno.got.protocol.AllianceWarSmallRank.SmallGarrison) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         switch(field) {
-          case global::AllianceWarSmallRank.SmallGarrison: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.SmallGarrison: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
             break;
           }
-          case global::AllianceWarSmallRank.SmallFortress: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.SmallFortress: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
             break;
           }
-          case global::AllianceWarSmallRank.KillReport: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.KillReport: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
             break;
           }
-          case global::AllianceWarSmallRank.Capacity: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.Capacity: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
             break;
           }
-          case global::AllianceWarSmallRank.FireFarm: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.FireFarm: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
             break;
           }
-          case global::AllianceWarSmallRank.IronFarm: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.IronFarm: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
             break;
           }
-          case global::AllianceWarSmallRank.Lumber: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.Lumber: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
             break;
           }
-          case global::AllianceWarSmallRank.Food: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.Food: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
             break;
           }
-          case global::AllianceWarSmallRank.LegonsMarch: {
+          case global::com.quareno.got.protocol.AllianceWarSmallRank.LegonsMarch: {
             global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
             break;
           }
@@ -719,22 +719,22 @@ namespace com.quareno.got.protocol {
     {
       long field = obj.allianceId;
       if (field != default(long)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(field, dest);
       }
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
   }
-  private static global::AllianceWarRankRecordIndex Read(global::AllianceWarRankRecordIndex __instance, global::ProtoBuf.ProtoReader source) {
+  private static global::com.quareno.got.protocol.AllianceWarRankRecordIndex Read(global::com.quareno.got.protocol.AllianceWarRankRecordIndex __instance, global::ProtoBuf.ProtoReader source) {
     int num;
     // The reader has no case for code 0, so 0 is only the starting value of this local. Any code
     // outside 1..9 on the wire throws instead of being stored.
-    global::AllianceWarSmallRank val = (global::AllianceWarSmallRank)0;
+    global::com.quareno.got.protocol.AllianceWarSmallRank val = (global::com.quareno.got.protocol.AllianceWarSmallRank)0;
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: { // recordId|string
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarRankRecordIndex();
+            __instance = new global::com.quareno.got.protocol.AllianceWarRankRecordIndex();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           {
@@ -749,49 +749,49 @@ namespace com.quareno.got.protocol {
         }
         case 2: { // small|AllianceWarSmallRank
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarRankRecordIndex();
+            __instance = new global::com.quareno.got.protocol.AllianceWarRankRecordIndex();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           int token = source.ReadInt32();
           switch(token) {
             case 1: {
-              val = global::AllianceWarSmallRank.SmallGarrison;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.SmallGarrison;
               break;
             }
             case 2: {
-              val = global::AllianceWarSmallRank.SmallFortress;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.SmallFortress;
               break;
             }
             case 3: {
-              val = global::AllianceWarSmallRank.KillReport;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.KillReport;
               break;
             }
             case 4: {
-              val = global::AllianceWarSmallRank.Capacity;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.Capacity;
               break;
             }
             case 5: {
-              val = global::AllianceWarSmallRank.FireFarm;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.FireFarm;
               break;
             }
             case 6: {
-              val = global::AllianceWarSmallRank.IronFarm;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.IronFarm;
               break;
             }
             case 7: {
-              val = global::AllianceWarSmallRank.Lumber;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.Lumber;
               break;
             }
             case 8: {
-              val = global::AllianceWarSmallRank.Food;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.Food;
               break;
             }
             case 9: {
-              val = global::AllianceWarSmallRank.LegonsMarch;
+              val = global::com.quareno.got.protocol.AllianceWarSmallRank.LegonsMarch;
               break;
             }
             default: {
-              source.ThrowEnumException(typeof(global::AllianceWarSmallRank), token);
+              source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarSmallRank), token);
               break;
             }
           }
@@ -800,7 +800,7 @@ namespace com.quareno.got.protocol {
         }
         case 3: { // allianceId|long
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarRankRecordIndex();
+            __instance = new global::com.quareno.got.protocol.AllianceWarRankRecordIndex();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           // allianceId is skipped by the writer when zero, so a zero id is never seen on the wire.
@@ -810,7 +810,7 @@ namespace com.quareno.got.protocol {
         }
         default: {
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarRankRecordIndex();
+            __instance = new global::com.quareno.got.protocol.AllianceWarRankRecordIndex();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
@@ -819,15 +819,15 @@ namespace com.quareno.got.protocol {
       }
     }
     if ((object)__instance == null) {
-      __instance = new global::AllianceWarRankRecordIndex();
+      __instance = new global::com.quareno.got.protocol.AllianceWarRankRecordIndex();
       global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
     }
     return __instance;
   }
 
-  private static void Write(global::AllianceWarRankRecordRequest obj, global::ProtoBuf.ProtoWriter dest) {
-    if (obj.GetType() != typeof(global::AllianceWarRankRecordRequest))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarRankRecordRequest), obj.GetType());
+  private static void Write(global::com.quareno.got.protocol.AllianceWarRankRecordRequest obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::com.quareno.got.protocol.AllianceWarRankRecordRequest))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceWarRankRecordRequest), obj.GetType());
     {
       string field = obj.recordId;
       if (field != null) {
@@ -841,13 +841,13 @@ namespace com.quareno.got.protocol {
   /// This has the same lazy-creation pattern as the other readers. An empty message yields a new
   /// request with recordId left at its initial value.
   /// </summary>
-  private static global::AllianceWarRankRecordRequest Read(global::AllianceWarRankRecordRequest __instance, global::ProtoBuf.ProtoReader source) {
+  private static global::com.quareno.got.protocol.AllianceWarRankRecordRequest Read(global::com.quareno.got.protocol.AllianceWarRankRecordRequest __instance, global::ProtoBuf.ProtoReader source) {
     int num;
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: { // recordId|string
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarRankRecordRequest();
+            __instance = new global::com.quareno.got.protocol.AllianceWarRankRecordRequest();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           {
@@ -861,7 +861,7 @@ namespace com.quareno.got.protocol {
         }
         default: {
           if ((object)__instance == null) {
-            __instance = new global::AllianceWarRankRecordRequest();
+            __instance = new global::com.quareno.got.protocol.AllianceWarRankRecordRequest();
             global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
           }
           source.AppendExtensionData((global::ProtoBuf.IExtensible)__instance);
@@ -870,20 +870,20 @@ namespace com.quareno.got.protocol {
       }
     }
     if ((object)__instance == null) {
-      __instance = new global::AllianceWarRankRecordRequest();
+      __instance = new global::com.quareno.got.protocol.AllianceWarRankRecordRequest();
       global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
     }
     return __instance;
   }
 
-  private static void Write(global::AllianceWarRankRecordResponse obj, global::ProtoBuf.ProtoWriter dest) {
-    if (obj.GetType() != typeof(global::AllianceWarRankRecordResponse))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AllianceWarRankRecordResponse), obj.GetType());
+  private static void Write(global::com.quareno.got.protocol.AllianceWarRankRecordResponse obj, global::ProtoBuf.ProtoWriter dest) {
+    if (obj.GetType() != typeof(global::com.quareno.got.protocol.AllianceWarRankRecordResponse))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AllianceWarRankRecordResponse), obj.GetType());
     {
       // Each RankData is written as its own length-delimited field 1. A null list writes nothing.
-      scg::List<global::RankData> field = obj.rank;
+      scg::List<global::com.quareno.got.protocol.RankData> field = obj.rank;
       if (field != null) {
-        foreach (global::RankData val in field) {
+        foreach (global::com.quareno.got.protocol.RankData val in field) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
           Write(val, dest);
@@ -892,7 +892,7 @@ namespace com.quareno.got.protocol {
       }
     }
     {
-      global::AllianceWarRankRecordIndex field = obj.reportRankType;
+      global::com.quareno.got.protocol.AllianceWarRankRecordIndex field = obj.reportRankType;
       if ((object)field != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
         // The length prefix of field 2 covers only the nested index's fields, including its

@@ -19,7 +19,7 @@ namespace com.quareno.got.protocol
       int num = P_0.level;
       if (num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
       }
       LimitPkType limitPkType = P_0.type;
@@ -28,7 +28,7 @@ namespace com.quareno.got.protocol
       // instance starts with that value.
       if (limitPkType != LimitPkType.LPT_Multi)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         // Wire numbers are fixed by this mapping (LPT_Multi = 1, LPT_Friend = 2), not by the
         // enum's numeric values. Any other member throws and stops the write.
         switch (limitPkType)
@@ -48,7 +48,7 @@ namespace com.quareno.got.protocol
       // LPS_MyTurn is the omitted default here, in the same way as type above.
       if (limitPkStatus != LimitPkStatus.LPS_MyTurn)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         switch (limitPkStatus)
         {
           case LimitPkStatus.LPS_MyTurn:
@@ -65,13 +65,13 @@ namespace com.quareno.got.protocol
       int num1 = P_0.myPowerUp;
       if (num1 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
       }
       int num2 = P_0.robotPowerUp;
       if (num2 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       }
       string allianceCode = P_0.robotAllianceCode;
@@ -91,26 +91,26 @@ namespace com.quareno.got.protocol
       int num3 = P_0.icon;
       if (num3 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
       }
       int num4 = P_0.startTime;
       if (num4 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
       }
       bool flag1 = P_0.isGot;
       // Only true is written, so false and "absent" look the same to the reader.
       if (flag1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag1, P_1);
       }
       bool flag2 = P_0.isLogin;
       if (flag2)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag2, P_1);
       }
       // Re-emits fields that Read stored as extension data because it had no case for them. A
@@ -311,13 +311,13 @@ namespace com.quareno.got.protocol
       int num1 = P_0.myPowerUp;
       if (num1 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
       }
       int num2 = P_0.robotPowerUp;
       if (num2 != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
@@ -395,7 +395,7 @@ namespace com.quareno.got.protocol
       // no result field at all.
       if (photoChangeResultEnum != PhotoChangeResultEnum.PhotoChage_success)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         switch (photoChangeResultEnum)
         {
           case PhotoChangeResultEnum.PhotoChage_success:
@@ -498,7 +498,7 @@ namespace com.quareno.got.protocol
       // wire numbers start at 1.
       if (lostPlacePhase != LostPlacePhase.LPP_None)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         switch (lostPlacePhase)
         {
           case LostPlacePhase.LPP_None:
@@ -527,7 +527,7 @@ namespace com.quareno.got.protocol
       int seasonId = P_0.seasonId;
       if (seasonId != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(seasonId, P_1);
       }
       // The three times and bindingAllianceId are 64-bit varints. Each is written only when it is
@@ -535,32 +535,32 @@ namespace com.quareno.got.protocol
       long phaseEndTime = P_0.phaseEndTime;
       if (phaseEndTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(phaseEndTime, P_1);
       }
       bool flag = P_0.isApply;
       if (flag)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, P_1);
       }
       long seasonEndTime = P_0.seasonEndTime;
       if (seasonEndTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(seasonEndTime, P_1);
       }
       long battleStartTime = P_0.battleStartTime;
       if (battleStartTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(battleStartTime, P_1);
       }
       LostPlaceMatchLevelEnum placeMatchLevelEnum = P_0.level;
       // LPMLE_Low is the omitted default. The members map to wire values 1, 2 and 3 in that order.
       if (placeMatchLevelEnum != LostPlaceMatchLevelEnum.LPMLE_Low)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
         switch (placeMatchLevelEnum)
         {
           case LostPlaceMatchLevelEnum.LPMLE_Low:
@@ -580,7 +580,7 @@ namespace com.quareno.got.protocol
       long bindingAllianceId = P_0.bindingAllianceId;
       if (bindingAllianceId != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt64(bindingAllianceId, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
@@ -748,7 +748,7 @@ namespace com.quareno.got.protocol
       bool isSetting = P_0.isSetting;
       if (isSetting)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteBoolean(isSetting, P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) P_0, P_1);
@@ -830,13 +830,13 @@ namespace com.quareno.got.protocol
       int homeId = P_0.homeId;
       if (homeId != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(homeId, P_1);
       }
       int homeIdCd = P_0.homeIdCd;
       if (homeIdCd != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(homeIdCd, P_1);
       }
       // A null list and an empty list both write nothing, and they look the same to the reader.
@@ -856,7 +856,7 @@ namespace com.quareno.got.protocol
       int declareNum = P_0.declareNum;
       if (declareNum != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
         ProtoBuf.ProtoWriter.WriteInt32(declareNum, P_1);
       }
       // Same per-element layout as above, under field 5.

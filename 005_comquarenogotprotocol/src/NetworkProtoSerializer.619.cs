@@ -12,13 +12,13 @@ namespace com.quareno.got.protocol {
       // to 7, a reader sees zero and absence the same way, except when merging into an existing
       // object.
       long num = value.worldId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       int num1 = value.miracleId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       int num2 = value.flag;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       MiracleGarrisonInfo info = value.garrisons;
       if (info != null) {
@@ -32,17 +32,17 @@ namespace com.quareno.got.protocol {
       }
       int num3 = value.curNum;
       if (num3 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
       }
       long num4 = value.limit;
       if (num4 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
       }
       long num5 = value.allianceWarId;
       if (num5 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num5, writer);
       }
       // Unknown fields captured by AppendExtensionData on read are written back after the known
@@ -128,14 +128,14 @@ namespace com.quareno.got.protocol {
       }
       long num = value.worldOpenTime;
       if (num != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       }
       AllianceWarTypeEnum @enum = value.warType;
       // ALLIANCE_WAR_NONE is the default and is never put on the wire. This matches the reader,
       // which starts from ALLIANCE_WAR_NONE when field 3 is absent.
       if (@enum != AllianceWarTypeEnum.ALLIANCE_WAR_NONE) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         switch (@enum) {
           // A value outside the listed members, such as an integer cast to the enum, throws
           // instead of sending a number the other side may not map.
@@ -186,7 +186,7 @@ namespace com.quareno.got.protocol {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each entry is read into a fresh object, because null is passed, and added in wire
               // order.
-              MiracleState item = Read(null, reader);
+              MiracleState item = Read((MiracleState)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list1.Add(item);
             } while (reader.TryReadFieldHeader(num));
@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol {
       // omitted.
       int num = value.rewardStatus;
       if (num != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -288,12 +288,12 @@ namespace com.quareno.got.protocol {
       long num = value.moreAllianceId;
       // moreAllianceId is always written, even when zero, so field 1 is present on every message
       // of this type.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(num, writer);
       AllianceWarTypeEnum @enum = value.warType;
       if (@enum != AllianceWarTypeEnum.ALLIANCE_WAR_NONE) {
         // Same enum rules as SCMiracleNotify: NONE is omitted, and an unnamed value throws.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         switch (@enum) {
           default: {
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, @enum);
@@ -390,7 +390,7 @@ namespace com.quareno.got.protocol {
             do {
               List<AssemblyTargetInfo> list1 = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-              AssemblyTargetInfo item = Read(null, reader);
+              AssemblyTargetInfo item = Read((AssemblyTargetInfo)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list1.Add(item);
             } while (reader.TryReadFieldHeader(num2));
@@ -403,7 +403,7 @@ namespace com.quareno.got.protocol {
             do {
               List<AssemblyMarchBrief> list1 = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-              AssemblyMarchBrief item = Read(null, reader);
+              AssemblyMarchBrief item = Read((AssemblyMarchBrief)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list1.Add(item);
             } while (reader.TryReadFieldHeader(num2));
@@ -419,13 +419,13 @@ namespace com.quareno.got.protocol {
       int num = value.grid;
       // grid is always written, even when zero. hpChangeNum goes out only when non-zero, so a zero
       // change shows up only as an absent field 2.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       int num1 = value.hpChangeNum;
       if (num1 != 0) {
         // A negative Int32 on a Varint field is sign-extended to 64 bits and takes ten bytes. For
         // example, -1 costs ten bytes plus the header.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -463,7 +463,7 @@ namespace com.quareno.got.protocol {
       int num = value.merchantId;
       // merchantId is always written, even when zero, unlike createTime and scType, which are
       // skipped at zero.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       // buyItemPos is written unpacked, with each element getting its own field 2 header and
       // varint. For example, three positions cost three headers and three values. A null or empty
@@ -472,18 +472,18 @@ namespace com.quareno.got.protocol {
       if (list != null) {
         var list0 = list;
         foreach (var item in list0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         }   
       }
       long num1 = value.createTime;
       if (num1 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
       }
       int num2 = value.scType;
       if (num2 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

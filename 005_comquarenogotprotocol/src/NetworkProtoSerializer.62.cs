@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using com.quareno.armageddon2_network_proto_csharp;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -118,10 +117,10 @@ namespace com.quareno.got.protocol
             // The header byte is (1 << 3) | 0 = 0x08. A marchID of 300 then follows as the two
             // varint bytes 0xAC 0x02. A negative marchID is written in two's complement and always
             // takes 10 bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(marchID, dest);
             AllianceWarTypeEnum warType = data.warType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // The enum-to-wire mapping is explicit and runs 0 to 15. These numbers are the
             // contract with the peer. Renumbering a member here without changing every Read
             // switch, and the peer, changes what the other side decodes.
@@ -315,18 +314,18 @@ namespace com.quareno.got.protocol
                 ThrowUnexpectedSubtype(typeof(AllianceWarRecallMarchResponse), data.GetType());
             }
             long marchID = data.marchID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(marchID, dest);
             long endTime = data.endTime;
             // The header byte for field 2 as a varint is (2 << 3) | 0 = 0x10. endTime is written
             // as a plain signed varint, so a negative value costs 10 bytes.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(endTime, dest);
             AllianceWarTypeEnum warType = data.warType;
             // The header byte for field 3 as a varint is (3 << 3) | 0 = 0x18. The enum numbering
             // must stay identical to the one in the recall request and the repatriation messages,
             // because all of them decode through the same 0 to 15 table.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (warType)
             {
                 case AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE:
@@ -517,13 +516,13 @@ namespace com.quareno.got.protocol
                 ThrowUnexpectedSubtype(typeof(AllianceWarRepatriationAssemblyRequest), data.GetType());
             }
             long assemblyId = data.assemblyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(assemblyId, dest);
             long marchId = data.marchId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(marchId, dest);
             AllianceWarTypeEnum warType = data.warType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (warType)
             {
                 case AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE:
@@ -717,7 +716,7 @@ namespace com.quareno.got.protocol
             }
             AllianceWarTypeEnum warType = data.warType;
             // The header byte is 0x18, the same as warType in the other three-field messages.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (warType)
             {
                 case AllianceWarTypeEnum.ALLIANCE_WAR_ASSEMBLE:

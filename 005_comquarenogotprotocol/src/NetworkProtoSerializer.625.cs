@@ -6,7 +6,7 @@ namespace com.quareno.got.protocol {
   /// Readers match fields on the number alone, so a number must never be given to a different
   /// field.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     
     private static void Write(SCPlayerPower P_0, global::ProtoBuf.ProtoWriter P_1) {
       // Only the exact type is accepted. A subclass could carry fields this method does not know,

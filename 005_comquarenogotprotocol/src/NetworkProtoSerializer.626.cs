@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.PromptStyle PromptStyle = obj.style;
 			// Field 1 is written even when the style is the default. A style other than topbar or
 			// dialog throws from ThrowEnumException.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (PromptStyle)
 			{
 				case com.quareno.got.protocol.PromptStyle.topbar:
@@ -106,7 +106,7 @@ namespace com.quareno.got.protocol {
 			// wire. Int32 varints are sign-extended to 64 bits, so -1 encodes as ten bytes while 1
 			// takes one.
 			int field2 = obj.reqId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)field2, writer);
 			string field3 = obj.prompt;
 			// A null prompt is omitted. When reading, a missing field 3 leaves prompt as the
@@ -237,7 +237,7 @@ namespace com.quareno.got.protocol {
 				// The wire number is 4, not 2. Fields 2 and 3 are not mapped and end up in
 				// extension data when read. clicked_red_dot is written only when true, so false
 				// and absent read back the same.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(field2, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -296,7 +296,7 @@ namespace com.quareno.got.protocol {
 			// already held.
 			if(field2)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(field2, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -428,15 +428,15 @@ namespace com.quareno.got.protocol {
 			// pveId and elitePveId are always written, even when zero. modeType is written only
 			// when non-zero, so a reader cannot tell zero from absent for that field.
 			int field1 = obj.pveId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)field1, writer);
 			int field2 = obj.elitePveId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)field2, writer);
 			int field3 = obj.modeType;
 			if(field3 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)field3, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -525,13 +525,13 @@ namespace com.quareno.got.protocol {
 			// leaves the old values in place when these fields are absent.
 			if(field1 != 0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)field1, writer);
 			}
 			long field2 = obj.targetWorldId;
 			if(field2 != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				// targetWorldId is a plain 64-bit varint, so a negative id takes ten bytes and
 				// small positive ids take one or two.
 				global::ProtoBuf.ProtoWriter.WriteInt64((long)field2, writer);

@@ -192,7 +192,7 @@ namespace com.quareno.got.protocol
             
             long msgId = instance.msgId;
             // msgId is always written, even when it is 0, so the reader always sees field 1.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(msgId, dest);
             // Preserved unknown fields go last, after every known field. A reader handles them the
             // same way in any position.
@@ -246,7 +246,7 @@ namespace com.quareno.got.protocol
                 {
                     // Ids are written unpacked: each id gets its own header. For example, three
                     // ids give three field-1 varint entries.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(taskId, dest);
                 }
             
@@ -292,7 +292,7 @@ namespace com.quareno.got.protocol
                         SubItemToken packedToken = ProtoReader.StartSubItem(source);
                         // Values are read until the packed length is exhausted. A packed block of
                         // length 0 adds nothing.
-                        while(ProtoReader.HasSubValue(WireType.Varint, source))
+                        while(ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             val_list.Add(source.ReadInt32());
                         }
@@ -326,7 +326,7 @@ namespace com.quareno.got.protocol
             }
             
             int id = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
             ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
         }
@@ -503,21 +503,21 @@ namespace com.quareno.got.protocol
             }
             
             int season = instance.season;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(season, dest);
             bool isOpen = instance.isOpen;
             // isOpen is sent only when true. An absent field 2 leaves the reader's value
             // untouched, which is false on a fresh instance.
             if(isOpen != false)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(isOpen, dest);
             }
             
             RingWarLeague type = instance.type;
             // type is always written. Only the four named leagues map to wire values 1..4, and any
             // other enum value makes the write throw.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch (type)
             {
                 case RingWarLeague.RING_WAR_LEAGUE_1:
@@ -551,7 +551,7 @@ namespace com.quareno.got.protocol
             RingWarPhase phase = instance.phase;
             // phase is always written, using wire values 1..5 from ENROLL through FINISH. An
             // unnamed phase value throws.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             switch (phase)
             {
                 case RingWarPhase.RING_WAR_PHASE_ENROLL:
@@ -592,7 +592,7 @@ namespace com.quareno.got.protocol
             // explicit 0.
             if(warId != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(warId, dest);
             }
             
@@ -600,7 +600,7 @@ namespace com.quareno.got.protocol
             // isBye is sent only when true.
             if(isBye != false)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(isBye, dest);
             }
             
@@ -609,7 +609,7 @@ namespace com.quareno.got.protocol
             // nextSeasonStartTime below.
             if(seasonStartTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(seasonStartTime, dest);
             }
             
@@ -617,7 +617,7 @@ namespace com.quareno.got.protocol
             // roundId is omitted when 0.
             if(roundId != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(roundId, dest);
             }
             
@@ -626,7 +626,7 @@ namespace com.quareno.got.protocol
             // sees no field 9 keeps the instance's current value.
             if(unlockType != RingWarLeague.RING_WAR_LEAGUE_1)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 switch (unlockType)
                 {
                     case RingWarLeague.RING_WAR_LEAGUE_1:
@@ -662,7 +662,7 @@ namespace com.quareno.got.protocol
             int nextSeasonStartTime = instance.nextSeasonStartTime;
             if(nextSeasonStartTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(nextSeasonStartTime, dest);
             }
             
@@ -905,10 +905,10 @@ namespace com.quareno.got.protocol
             long fightFrame = instance.fightFrame;
             // fightFrame and fightFrameTime are always written, even when 0, so readers always
             // receive fields 3 and 4.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(fightFrame, dest);
             long fightFrameTime = instance.fightFrameTime;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(fightFrameTime, dest);
             ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
         }

@@ -9,13 +9,13 @@ namespace com.quareno.got.protocol {
   /// wire types. The bytes carry only numbers, not member names. Renumbering a field on one side
   /// alone makes the peer put the data under the wrong member or keep it as unknown extension data.
   /// </summary>
-  public sealed class NetworkProtoSerializer : TypeModel {
+  public sealed partial class NetworkProtoSerializer : TypeModel {
     /// <summary>
     /// Field 1 is repeated, with one length-delimited RtsTroopNotify per entry. Any other field
     /// number is kept as extension data instead of being rejected, so a sender with extra fields
     /// does not break this reader.
     /// </summary>
-    private static global::SCRtsTroopNotify Read(global::SCRtsTroopNotify instance, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCRtsTroopNotify Read(global::com.quareno.got.protocol.SCRtsTroopNotify instance, global::ProtoBuf.ProtoReader source) {
       int num;
       // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
       // loop.
@@ -24,24 +24,24 @@ namespace com.quareno.got.protocol {
           // The instance is created only when the first field arrives, so an instance passed in by
           // the caller is merged into rather than replaced. NoteObject registers it with the
           // reader before any nested read.
-          if(instance == null) { instance = new global::SCRtsTroopNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsTroopNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
           source.AppendExtensionData(instance);
         } else {
-          if(instance == null) { instance = new global::SCRtsTroopNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          List<global::RtsTroopNotify> list = instance.troops;
-          if(list == null) list = new List<global::RtsTroopNotify>();
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsTroopNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          List<global::com.quareno.got.protocol.RtsTroopNotify> list = instance.troops;
+          if(list == null) list = new List<global::com.quareno.got.protocol.RtsTroopNotify>();
           int field = source.FieldNumber;
           // Consecutive entries of field 1 are consumed here. TryReadFieldHeader advances only
           // when the next header has the same number, so a different field in between hands
           // control back to the outer loop. A later run of field 1 then enters this branch again.
           do {
-            List<global::RtsTroopNotify> __target = list;
+            List<global::com.quareno.got.protocol.RtsTroopNotify> __target = list;
             // StartSubItem reads the length prefix and limits the nested read to it. EndSubItem
             // then requires the element to have consumed exactly that many bytes.
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // Passing null gives every wire entry a fresh element, so repeated entries never merge
             // into one another.
-            global::RtsTroopNotify typed_1 = Read((global::RtsTroopNotify)null, source);
+            global::com.quareno.got.protocol.RtsTroopNotify typed_1 = Read((global::com.quareno.got.protocol.RtsTroopNotify)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             __target.Add(typed_1);
           } while (source.TryReadFieldHeader(field));
@@ -49,19 +49,19 @@ namespace com.quareno.got.protocol {
       }
       // A message with no fields at all still yields a non-null instance, so a zero-length payload
       // never comes back as null.
-      if(instance == null) { instance = new global::SCRtsTroopNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+      if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsTroopNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
       return instance;
     }
-    private static void Write(global::SCRtsWorldDeleteObject instance, global::ProtoBuf.ProtoWriter writer) {
+    private static void Write(global::com.quareno.got.protocol.SCRtsWorldDeleteObject instance, global::ProtoBuf.ProtoWriter writer) {
       // Only the exact type is accepted. A subclass is rejected because this layout encodes only
       // the declared members and would drop anything it adds.
-      if(instance.GetType() != typeof(global::SCRtsWorldDeleteObject)) {
-        ThrowUnexpectedSubtype(typeof(global::SCRtsWorldDeleteObject), instance.GetType());
+      if(instance.GetType() != typeof(global::com.quareno.got.protocol.SCRtsWorldDeleteObject)) {
+        ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCRtsWorldDeleteObject), instance.GetType());
       }
       // A null list writes nothing, and so does an empty one. The reader cannot tell the two
       // apart.
       if(instance.delObjects != null) {
-        foreach(global::RtMapObjectSimple typed_1 in instance.delObjects) {
+        foreach(global::com.quareno.got.protocol.RtMapObjectSimple typed_1 in instance.delObjects) {
           // The list is written unpacked: every element gets its own field-1 header with the
           // length-delimited wire type. This matches the do/while loop in Read.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -77,35 +77,35 @@ namespace com.quareno.got.protocol {
       // through this side keeps data it does not understand.
       ProtoWriter.AppendExtensionData(instance, writer);
     }
-    private static global::SCRtsWorldDeleteObject Read(global::SCRtsWorldDeleteObject instance, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCRtsWorldDeleteObject Read(global::com.quareno.got.protocol.SCRtsWorldDeleteObject instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while((num = source.ReadFieldHeader()) > 0) {
         if(num != 1) { // .delObjects
-          if(instance == null) { instance = new global::SCRtsWorldDeleteObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldDeleteObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
           source.AppendExtensionData(instance);
         } else {
-          if(instance == null) { instance = new global::SCRtsWorldDeleteObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          List<global::RtMapObjectSimple> list = instance.delObjects;
-          if(list == null) list = new List<global::RtMapObjectSimple>();
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldDeleteObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          List<global::com.quareno.got.protocol.RtMapObjectSimple> list = instance.delObjects;
+          if(list == null) list = new List<global::com.quareno.got.protocol.RtMapObjectSimple>();
           int field = source.FieldNumber;
           do {
-            List<global::RtMapObjectSimple> __target = list;
+            List<global::com.quareno.got.protocol.RtMapObjectSimple> __target = list;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::RtMapObjectSimple typed_1 = Read((global::RtMapObjectSimple)null, source);
+            global::com.quareno.got.protocol.RtMapObjectSimple typed_1 = Read((global::com.quareno.got.protocol.RtMapObjectSimple)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             __target.Add(typed_1);
           } while (source.TryReadFieldHeader(field));
         }
       }
-      if(instance == null) { instance = new global::SCRtsWorldDeleteObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+      if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldDeleteObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
       return instance;
     }
-    private static void Write(global::SCRtsWorldDragonStatus instance, global::ProtoBuf.ProtoWriter writer) {
-      if(instance.GetType() != typeof(global::SCRtsWorldDragonStatus)) {
-        ThrowUnexpectedSubtype(typeof(global::SCRtsWorldDragonStatus), instance.GetType());
+    private static void Write(global::com.quareno.got.protocol.SCRtsWorldDragonStatus instance, global::ProtoBuf.ProtoWriter writer) {
+      if(instance.GetType() != typeof(global::com.quareno.got.protocol.SCRtsWorldDragonStatus)) {
+        ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCRtsWorldDragonStatus), instance.GetType());
       }
       if(instance.dragons != null) {
-        foreach(global::RtsWorldDragonInfo typed_1 in instance.dragons) {
+        foreach(global::com.quareno.got.protocol.RtsWorldDragonInfo typed_1 in instance.dragons) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -119,53 +119,53 @@ namespace com.quareno.got.protocol {
       // enum without both cases makes this end throw on write and the other end throw on read.
       switch(instance.warType)
       {
-        case global::AllianceWarTypeEnum.NONE:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.NONE, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE, writer);
         break;
-        case global::AllianceWarTypeEnum.WORLD_WAR:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.WORLD_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR, writer);
         break;
-        case global::AllianceWarTypeEnum.OLD_SEEDS:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.OLD_SEEDS, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.OLD_SEEDS:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OLD_SEEDS, writer);
         break;
-        case global::AllianceWarTypeEnum.DARK_FOREST:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.DARK_FOREST, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DARK_FOREST:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DARK_FOREST, writer);
         break;
-        case global::AllianceWarTypeEnum.TECHNOLOGIES:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.TECHNOLOGIES, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TECHNOLOGIES:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TECHNOLOGIES, writer);
         break;
-        case global::AllianceWarTypeEnum.GARRISONS:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.GARRISONS, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISONS:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISONS, writer);
         break;
-        case global::AllianceWarTypeEnum.EMBLEM:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.EMBLEM, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.EMBLEM:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EMBLEM, writer);
         break;
-        case global::AllianceWarTypeEnum.GUILD_DEFENSE:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.GUILD_DEFENSE, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_DEFENSE:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_DEFENSE, writer);
         break;
-        case global::AllianceWarTypeEnum.NORTH_WAR:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.NORTH_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.NORTH_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NORTH_WAR, writer);
         break;
-        case global::AllianceWarTypeEnum.DRAGON_WAR:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.DRAGON_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR, writer);
         break;
-        case global::AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA, writer);
         break;
-        case global::AllianceWarTypeEnum.DOOMSDAY_WAR:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.DOOMSDAY_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.DOOMSDAY_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DOOMSDAY_WAR, writer);
         break;
-        case global::AllianceWarTypeEnum.CROSS_FIELD_WAR:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.CROSS_FIELD_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_FIELD_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_FIELD_WAR, writer);
         break;
-        case global::AllianceWarTypeEnum.ACE_OF_SPADES:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.ACE_OF_SPADES, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ACE_OF_SPADES:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ACE_OF_SPADES, writer);
         break;
-        case global::AllianceWarTypeEnum.WINTER_FELL_WAR:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.WINTER_FELL_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.WINTER_FELL_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WINTER_FELL_WAR, writer);
         break;
-        case global::AllianceWarTypeEnum.TANABATA_WAR:
-        ProtoWriter.WriteInt32((int)global::AllianceWarTypeEnum.TANABATA_WAR, writer);
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.TANABATA_WAR:
+        ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TANABATA_WAR, writer);
         break;
         default:
         // A value outside the listed members, such as an integer cast to the enum, stops the write
@@ -176,74 +176,74 @@ namespace com.quareno.got.protocol {
 
       ProtoWriter.AppendExtensionData(instance, writer);
     }
-    private static global::SCRtsWorldDragonStatus Read(global::SCRtsWorldDragonStatus instance, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCRtsWorldDragonStatus Read(global::com.quareno.got.protocol.SCRtsWorldDragonStatus instance, global::ProtoBuf.ProtoReader source) {
       int num;
       // The starting value only keeps tmp1 definitely assigned. When field 2 never arrives,
       // instance.warType is left as it was.
-      global::AllianceWarTypeEnum tmp1 = global::AllianceWarTypeEnum.NONE;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE;
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
           case 1: // .dragons
-          if(instance == null) { instance = new global::SCRtsWorldDragonStatus(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          List<global::RtsWorldDragonInfo> list = instance.dragons;
-          if(list == null) list = new List<global::RtsWorldDragonInfo>();
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldDragonStatus(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          List<global::com.quareno.got.protocol.RtsWorldDragonInfo> list = instance.dragons;
+          if(list == null) list = new List<global::com.quareno.got.protocol.RtsWorldDragonInfo>();
           int field = source.FieldNumber;
           do {
-            List<global::RtsWorldDragonInfo> __target = list;
+            List<global::com.quareno.got.protocol.RtsWorldDragonInfo> __target = list;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::RtsWorldDragonInfo typed_1 = Read((global::RtsWorldDragonInfo)null, source);
+            global::com.quareno.got.protocol.RtsWorldDragonInfo typed_1 = Read((global::com.quareno.got.protocol.RtsWorldDragonInfo)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             __target.Add(typed_1);
           } while (source.TryReadFieldHeader(field));
           break;
           case 2: // .warType
-          if(instance == null) { instance = new global::SCRtsWorldDragonStatus(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldDragonStatus(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
           // The wire value is a varint read as the enum's underlying int.
           int num_2 = source.ReadInt32();
           switch(num_2)
           {
-            case (int)global::AllianceWarTypeEnum.NONE: tmp1 = global::AllianceWarTypeEnum.NONE; break;
-            case (int)global::AllianceWarTypeEnum.WORLD_WAR: tmp1 = global::AllianceWarTypeEnum.WORLD_WAR; break;
-            case (int)global::AllianceWarTypeEnum.OLD_SEEDS: tmp1 = global::AllianceWarTypeEnum.OLD_SEEDS; break;
-            case (int)global::AllianceWarTypeEnum.DARK_FOREST: tmp1 = global::AllianceWarTypeEnum.DARK_FOREST; break;
-            case (int)global::AllianceWarTypeEnum.TECHNOLOGIES: tmp1 = global::AllianceWarTypeEnum.TECHNOLOGIES; break;
-            case (int)global::AllianceWarTypeEnum.GARRISONS: tmp1 = global::AllianceWarTypeEnum.GARRISONS; break;
-            case (int)global::AllianceWarTypeEnum.EMBLEM: tmp1 = global::AllianceWarTypeEnum.EMBLEM; break;
-            case (int)global::AllianceWarTypeEnum.GUILD_DEFENSE: tmp1 = global::AllianceWarTypeEnum.GUILD_DEFENSE; break;
-            case (int)global::AllianceWarTypeEnum.NORTH_WAR: tmp1 = global::AllianceWarTypeEnum.NORTH_WAR; break;
-            case (int)global::AllianceWarTypeEnum.DRAGON_WAR: tmp1 = global::AllianceWarTypeEnum.DRAGON_WAR; break;
-            case (int)global::AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA: tmp1 = global::AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA; break;
-            case (int)global::AllianceWarTypeEnum.DOOMSDAY_WAR: tmp1 = global::AllianceWarTypeEnum.DOOMSDAY_WAR; break;
-            case (int)global::AllianceWarTypeEnum.CROSS_FIELD_WAR: tmp1 = global::AllianceWarTypeEnum.CROSS_FIELD_WAR; break;
-            case (int)global::AllianceWarTypeEnum.ACE_OF_SPADES: tmp1 = global::AllianceWarTypeEnum.ACE_OF_SPADES; break;
-            case (int)global::AllianceWarTypeEnum.WINTER_FELL_WAR: tmp1 = global::AllianceWarTypeEnum.WINTER_FELL_WAR; break;
-            case (int)global::AllianceWarTypeEnum.TANABATA_WAR: tmp1 = global::AllianceWarTypeEnum.TANABATA_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NONE; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.OLD_SEEDS: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.OLD_SEEDS; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DARK_FOREST: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DARK_FOREST; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TECHNOLOGIES: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.TECHNOLOGIES; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISONS: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GARRISONS; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.EMBLEM: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.EMBLEM; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_DEFENSE: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.GUILD_DEFENSE; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.NORTH_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.NORTH_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DRAGON_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WORLD_WAR_HISTORY_DATA; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.DOOMSDAY_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.DOOMSDAY_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_FIELD_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_FIELD_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.ACE_OF_SPADES: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.ACE_OF_SPADES; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.WINTER_FELL_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.WINTER_FELL_WAR; break;
+            case (int)global::com.quareno.got.protocol.AllianceWarTypeEnum.TANABATA_WAR: tmp1 = global::com.quareno.got.protocol.AllianceWarTypeEnum.TANABATA_WAR; break;
             // A number with no matching member throws instead of being stored as an undefined enum
             // value.
-            default: source.ThrowEnumException(typeof(global::AllianceWarTypeEnum), num_2); break;
+            default: source.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), num_2); break;
           }
           // Reached only after a listed case matched. If field 2 appears more than once, the last
           // value wins.
-          instance.warType = (global::AllianceWarTypeEnum)tmp1;
+          instance.warType = (global::com.quareno.got.protocol.AllianceWarTypeEnum)tmp1;
           break;
           default:
-          if(instance == null) { instance = new global::SCRtsWorldDragonStatus(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldDragonStatus(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
           // Unknown field numbers are kept as extension data so Write can send them back out.
           source.AppendExtensionData(instance);
           break;
         }
       }
-      if(instance == null) { instance = new global::SCRtsWorldDragonStatus(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+      if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldDragonStatus(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
       return instance;
     }
-    private static void Write(global::SCRtsWorldNewObject instance, global::ProtoBuf.ProtoWriter writer) {
-      if(instance.GetType() != typeof(global::SCRtsWorldNewObject)) {
-        ThrowUnexpectedSubtype(typeof(global::SCRtsWorldNewObject), instance.GetType());
+    private static void Write(global::com.quareno.got.protocol.SCRtsWorldNewObject instance, global::ProtoBuf.ProtoWriter writer) {
+      if(instance.GetType() != typeof(global::com.quareno.got.protocol.SCRtsWorldNewObject)) {
+        ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCRtsWorldNewObject), instance.GetType());
       }
       // Each repeated member uses its own field number, 1 to 3, and the same one-entry-per-element
       // layout. The reader's switch sorts entries back into the right list by that number.
       if(instance.castles != null) {
-        foreach(global::RtsMapCastle typed_1 in instance.castles) {
+        foreach(global::com.quareno.got.protocol.RtsMapCastle typed_1 in instance.castles) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -251,7 +251,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.miracles != null) {
-        foreach(global::RtsMapMiracle typed_1 in instance.miracles) {
+        foreach(global::com.quareno.got.protocol.RtsMapMiracle typed_1 in instance.miracles) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -259,7 +259,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.mines != null) {
-        foreach(global::RtsMineMiracle typed_1 in instance.mines) {
+        foreach(global::com.quareno.got.protocol.RtsMineMiracle typed_1 in instance.mines) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -269,7 +269,7 @@ namespace com.quareno.got.protocol {
       // A singular sub-message is written only when set, so absence on the wire reads back as the
       // member's unchanged value.
       if(instance.item != null) {
-        global::RtsWinterFellItem typed_1 = instance.item;
+        global::com.quareno.got.protocol.RtsWinterFellItem typed_1 = instance.item;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
         Write(typed_1, writer);
@@ -278,57 +278,57 @@ namespace com.quareno.got.protocol {
 
       ProtoWriter.AppendExtensionData(instance, writer);
     }
-    private static global::SCRtsWorldNewObject Read(global::SCRtsWorldNewObject instance, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCRtsWorldNewObject Read(global::com.quareno.got.protocol.SCRtsWorldNewObject instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while((num = source.ReadFieldHeader()) > 0) {
         switch(num) {
           case 1: // .castles
-          if(instance == null) { instance = new global::SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          List<global::RtsMapCastle> list = instance.castles;
-          if(list == null) list = new List<global::RtsMapCastle>();
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          List<global::com.quareno.got.protocol.RtsMapCastle> list = instance.castles;
+          if(list == null) list = new List<global::com.quareno.got.protocol.RtsMapCastle>();
           int field = source.FieldNumber;
           do {
-            List<global::RtsMapCastle> __target = list;
+            List<global::com.quareno.got.protocol.RtsMapCastle> __target = list;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::RtsMapCastle typed_1 = Read((global::RtsMapCastle)null, source);
+            global::com.quareno.got.protocol.RtsMapCastle typed_1 = Read((global::com.quareno.got.protocol.RtsMapCastle)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             __target.Add(typed_1);
           } while (source.TryReadFieldHeader(field));
           break;
           case 2: // .miracles
-          if(instance == null) { instance = new global::SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          List<global::RtsMapMiracle> list_2 = instance.miracles;
-          if(list_2 == null) list_2 = new List<global::RtsMapMiracle>();
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          List<global::com.quareno.got.protocol.RtsMapMiracle> list_2 = instance.miracles;
+          if(list_2 == null) list_2 = new List<global::com.quareno.got.protocol.RtsMapMiracle>();
           int field_2 = source.FieldNumber;
           do {
-            List<global::RtsMapMiracle> __target = list_2;
+            List<global::com.quareno.got.protocol.RtsMapMiracle> __target = list_2;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::RtsMapMiracle typed_1 = Read((global::RtsMapMiracle)null, source);
+            global::com.quareno.got.protocol.RtsMapMiracle typed_1 = Read((global::com.quareno.got.protocol.RtsMapMiracle)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             __target.Add(typed_1);
           } while (source.TryReadFieldHeader(field_2));
           break;
           case 3: // .mines
-          if(instance == null) { instance = new global::SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          List<global::RtsMineMiracle> list_3 = instance.mines;
-          if(list_3 == null) list_3 = new List<global::RtsMineMiracle>();
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          List<global::com.quareno.got.protocol.RtsMineMiracle> list_3 = instance.mines;
+          if(list_3 == null) list_3 = new List<global::com.quareno.got.protocol.RtsMineMiracle>();
           int field_3 = source.FieldNumber;
           do {
-            List<global::RtsMineMiracle> __target = list_3;
+            List<global::com.quareno.got.protocol.RtsMineMiracle> __target = list_3;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::RtsMineMiracle typed_1 = Read((global::RtsMineMiracle)null, source);
+            global::com.quareno.got.protocol.RtsMineMiracle typed_1 = Read((global::com.quareno.got.protocol.RtsMineMiracle)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             __target.Add(typed_1);
           } while (source.TryReadFieldHeader(field_3));
           break;
           case 4: // .item
-          if(instance == null) { instance = new global::SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
           // The current item is handed to Read, so a field-4 payload merges into the existing
           // object. Several field-4 entries in one message therefore build up one item instead of
           // replacing each other.
-          global::RtsWinterFellItem typed_4 = instance.item;
+          global::com.quareno.got.protocol.RtsWinterFellItem typed_4 = instance.item;
           global::ProtoBuf.SubItemToken token_4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::RtsWinterFellItem typed2_4 = Read(typed_4, source);
+          global::com.quareno.got.protocol.RtsWinterFellItem typed2_4 = Read(typed_4, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token_4, source);
           typed_4 = typed2_4;
           // Assigned only when Read returned an object; otherwise the member keeps its previous
@@ -336,20 +336,20 @@ namespace com.quareno.got.protocol {
           if(typed_4 != null) instance.item = typed_4;
           break;
           default:
-          if(instance == null) { instance = new global::SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
           source.AppendExtensionData(instance);
           break;
         }
       }
-      if(instance == null) { instance = new global::SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+      if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldNewObject(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
       return instance;
     }
-    private static void Write(global::SCRtsWorldObjectUpdateNotify instance, global::ProtoBuf.ProtoWriter writer) {
-      if(instance.GetType() != typeof(global::SCRtsWorldObjectUpdateNotify)) {
-        ThrowUnexpectedSubtype(typeof(global::SCRtsWorldObjectUpdateNotify), instance.GetType());
+    private static void Write(global::com.quareno.got.protocol.SCRtsWorldObjectUpdateNotify instance, global::ProtoBuf.ProtoWriter writer) {
+      if(instance.GetType() != typeof(global::com.quareno.got.protocol.SCRtsWorldObjectUpdateNotify)) {
+        ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCRtsWorldObjectUpdateNotify), instance.GetType());
       }
       if(instance.briefs != null) {
-        foreach(global::RtsWorldMapObjectBrief typed_1 in instance.briefs) {
+        foreach(global::com.quareno.got.protocol.RtsWorldMapObjectBrief typed_1 in instance.briefs) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -358,57 +358,57 @@ namespace com.quareno.got.protocol {
       }
       ProtoWriter.AppendExtensionData(instance, writer);
     }
-    private static global::SCRtsWorldObjectUpdateNotify Read(global::SCRtsWorldObjectUpdateNotify instance, global::ProtoBuf.ProtoReader source) {
+    private static global::com.quareno.got.protocol.SCRtsWorldObjectUpdateNotify Read(global::com.quareno.got.protocol.SCRtsWorldObjectUpdateNotify instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while((num = source.ReadFieldHeader()) > 0) {
         if(num != 1) { // .briefs
-          if(instance == null) { instance = new global::SCRtsWorldObjectUpdateNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldObjectUpdateNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
           source.AppendExtensionData(instance);
         } else {
-          if(instance == null) { instance = new global::SCRtsWorldObjectUpdateNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-          List<global::RtsWorldMapObjectBrief> list = instance.briefs;
-          if(list == null) list = new List<global::RtsWorldMapObjectBrief>();
+          if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldObjectUpdateNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          List<global::com.quareno.got.protocol.RtsWorldMapObjectBrief> list = instance.briefs;
+          if(list == null) list = new List<global::com.quareno.got.protocol.RtsWorldMapObjectBrief>();
           int field = source.FieldNumber;
           do {
-            List<global::RtsWorldMapObjectBrief> __target = list;
+            List<global::com.quareno.got.protocol.RtsWorldMapObjectBrief> __target = list;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::RtsWorldMapObjectBrief typed_1 = Read((global::RtsWorldMapObjectBrief)null, source);
+            global::com.quareno.got.protocol.RtsWorldMapObjectBrief typed_1 = Read((global::com.quareno.got.protocol.RtsWorldMapObjectBrief)null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             __target.Add(typed_1);
           } while (source.TryReadFieldHeader(field));
         }
       }
-      if(instance == null) { instance = new global::SCRtsWorldObjectUpdateNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+      if(instance == null) { instance = new global::com.quareno.got.protocol.SCRtsWorldObjectUpdateNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
       return instance;
     }
-    private static void Write(global::SCRtsWorldUpdateObject instance, global::ProtoBuf.ProtoWriter writer) {
-      if(instance.GetType() != typeof(global::SCRtsWorldUpdateObject)) {
-        ThrowUnexpectedSubtype(typeof(global::SCRtsWorldUpdateObject), instance.GetType());
+    private static void Write(global::com.quareno.got.protocol.SCRtsWorldUpdateObject instance, global::ProtoBuf.ProtoWriter writer) {
+      if(instance.GetType() != typeof(global::com.quareno.got.protocol.SCRtsWorldUpdateObject)) {
+        ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCRtsWorldUpdateObject), instance.GetType());
       }
       // Fields 1 to 4 are singular sub-messages and are written only when non-null.
       if(instance.coordinate != null) {
-        global::Coordinate typed_1 = instance.coordinate;
+        global::com.quareno.got.protocol.Coordinate typed_1 = instance.coordinate;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
         Write(typed_1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       if(instance.castle != null) {
-        global::RtsMapCastle typed_1 = instance.castle;
+        global::com.quareno.got.protocol.RtsMapCastle typed_1 = instance.castle;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
         Write(typed_1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       if(instance.miracle != null) {
-        global::RtsMapMiracle typed_1 = instance.miracle;
+        global::com.quareno.got.protocol.RtsMapMiracle typed_1 = instance.miracle;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
         Write(typed_1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       if(instance.items != null) {
-        global::RtsWinterFellItem typed_1 = instance.items;
+        global::com.quareno.got.protocol.RtsWinterFellItem typed_1 = instance.items;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
         Write(typed_1, writer);
@@ -417,7 +417,7 @@ namespace com.quareno.got.protocol {
       // From field 5 on, the repeated members use the same one-entry-per-element layout. Fields 5
       // to 15 are written in ascending order, one member each.
       if(instance.mines != null) {
-        foreach(global::RtsMineMiracle typed_1 in instance.mines) {
+        foreach(global::com.quareno.got.protocol.RtsMineMiracle typed_1 in instance.mines) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -431,7 +431,7 @@ namespace com.quareno.got.protocol {
         ProtoWriter.WriteBoolean(instance.isBroadWar, writer);
       }
       if(instance.city != null) {
-        foreach(global::LostPlaceCity typed_1 in instance.city) {
+        foreach(global::com.quareno.got.protocol.LostPlaceCity typed_1 in instance.city) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -439,7 +439,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.building != null) {
-        foreach(global::LostPlaceBuilding typed_1 in instance.building) {
+        foreach(global::com.quareno.got.protocol.LostPlaceBuilding typed_1 in instance.building) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -447,7 +447,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.fieldArmies != null) {
-        foreach(global::LostPlaceFieldArmy typed_1 in instance.fieldArmies) {
+        foreach(global::com.quareno.got.protocol.LostPlaceFieldArmy typed_1 in instance.fieldArmies) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -455,7 +455,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.airWall != null) {
-        foreach(global::LostPlaceAirWall typed_1 in instance.airWall) {
+        foreach(global::com.quareno.got.protocol.LostPlaceAirWall typed_1 in instance.airWall) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -463,7 +463,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.tpHalo != null) {
-        foreach(global::RtsTpHalo typed_1 in instance.tpHalo) {
+        foreach(global::com.quareno.got.protocol.RtsTpHalo typed_1 in instance.tpHalo) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -471,7 +471,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.idolRewards != null) {
-        foreach(global::RtsIdolReward typed_1 in instance.idolRewards) {
+        foreach(global::com.quareno.got.protocol.RtsIdolReward typed_1 in instance.idolRewards) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -479,7 +479,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.treasures != null) {
-        foreach(global::NorthWarTreasure typed_1 in instance.treasures) {
+        foreach(global::com.quareno.got.protocol.NorthWarTreasure typed_1 in instance.treasures) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -487,7 +487,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.dragonInfos != null) {
-        foreach(global::NorthWarDragonInfo typed_1 in instance.dragonInfos) {
+        foreach(global::com.quareno.got.protocol.NorthWarDragonInfo typed_1 in instance.dragonInfos) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);
@@ -495,7 +495,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if(instance.dragonRewards != null) {
-        foreach(global::NorthWarDragonReward typed_1 in instance.dragonRewards) {
+        foreach(global::com.quareno.got.protocol.NorthWarDragonReward typed_1 in instance.dragonRewards) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(typed_1, writer);
           Write(typed_1, writer);

@@ -9,7 +9,7 @@ namespace com.quareno.got.protocol
     /// wire types used here must match the sending side exactly, or fields are misread or end up
     /// among the unknown fields.
     /// </summary>
-    public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Writes fields in ascending field-number order (1 to 4), then any unknown fields kept

@@ -58,7 +58,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // 5 produces the header byte 0x08 followed by 0x05.
         if(val0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1,WireType.Varint,P_1);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,P_1);
             ProtoWriter.WriteInt64(val0,P_1);
         }
         // Unknown fields captured on read are appended after the known ones, so they survive a
@@ -105,7 +105,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
             int num0 = list0.Count;
             for(int i = 0; i < num0; i ++) {
                 int val0 = list0[i];
-                ProtoWriter.WriteFieldHeader(1,WireType.Varint,P_1);
+                ProtoWriter.WriteFieldHeader(1,WireType.Variant,P_1);
                 // As an int32 varint, a negative id such as -1 takes ten bytes on the wire.
                 ProtoWriter.WriteInt32(val0,P_1);
             }
@@ -143,7 +143,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
                     // Reads varints until the packed block's declared length is used up.
                     // EndSubItem must pair with StartSubItem to return the reader to the enclosing
                     // message's bounds.
-                    while (ProtoReader.HasSubValue(WireType.Varint, P_1))
+                    while (ProtoReader.HasSubValue(WireType.Variant, P_1))
                         list0.Add(P_1.ReadInt32());
                     ProtoReader.EndSubItem(token0, P_1);
                 }
@@ -447,7 +447,7 @@ public sealed partial class NetworkProtoSerializer : TypeModel {
         // falls back to its own default.
         if(val0!=global::com.quareno.got.protocol.AllianceWarTypeEnum.ALW_STORM)
         {
-            ProtoWriter.WriteFieldHeader(2,WireType.Varint,P_1);
+            ProtoWriter.WriteFieldHeader(2,WireType.Variant,P_1);
             // Members map to fixed wire numbers 0 to 15; for example, ALW_CASTLE is sent as 15.
             // The mapping is by name, so reordering the enum members leaves the wire value alone.
             // Changing a number here changes what existing peers read.

@@ -283,7 +283,7 @@ namespace com.quareno.got.protocol {
                         global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each element is read with null, so every entry becomes a new instance
                         // instead of merging into an earlier one.
-                        com.quareno.got.protocol.GuideNotifyInfo tmp2 = Read(null, reader);
+                        com.quareno.got.protocol.GuideNotifyInfo tmp2 = Read((com.quareno.got.protocol.GuideNotifyInfo)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, reader);
                         tmpContainer0.Add(tmp2);
                     }
@@ -497,7 +497,7 @@ namespace com.quareno.got.protocol {
                     do {
                         System.Collections.Generic.List<com.quareno.got.protocol.DisplayItem> tmpContainer0 = tmp1;
                         global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.quareno.got.protocol.DisplayItem tmp2 = Read(null, reader);
+                        com.quareno.got.protocol.DisplayItem tmp2 = Read((com.quareno.got.protocol.DisplayItem)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, reader);
                         tmpContainer0.Add(tmp2);
                     }
@@ -627,7 +627,7 @@ namespace com.quareno.got.protocol {
                         do {
                             System.Collections.Generic.List<com.quareno.got.protocol.MarchConflictInfo> tmpContainer0 = tmp2;
                             global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            com.quareno.got.protocol.MarchConflictInfo tmp3 = Read(null, reader);
+                            com.quareno.got.protocol.MarchConflictInfo tmp3 = Read((com.quareno.got.protocol.MarchConflictInfo)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token0, reader);
                             tmpContainer0.Add(tmp3);
                         }

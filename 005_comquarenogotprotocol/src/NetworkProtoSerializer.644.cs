@@ -7,10 +7,10 @@ namespace com.quareno.got.protocol {
     /// 2 (the war type), then any unknown fields kept from an earlier read. The fields go out in
     /// ascending order.
     /// </summary>
-    private static void Write(global::SCWarPlayerHero obj, global::ProtoBuf.ProtoWriter writer) {
+    private static void Write(global::com.quareno.got.protocol.SCWarPlayerHero obj, global::ProtoBuf.ProtoWriter writer) {
       // Only the exact type is accepted. A subclass could carry members this writer does not know
       // about, so it throws instead of writing part of the object.
-      if (obj.GetType() != typeof(global::SCWarPlayerHero)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SCWarPlayerHero), obj.GetType());
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.SCWarPlayerHero)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCWarPlayerHero), obj.GetType());
       // A null list writes nothing for field 1, which is the same output as an empty list, so the
       // reader cannot tell the two apart.
       if (obj.heroes != null) {
@@ -25,7 +25,7 @@ namespace com.quareno.got.protocol {
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
-      global::AllianceWarTypeEnum warType = obj.warType;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = obj.warType;
       // Field 2 is written even for UNDEFINE_TYPE, so every message carries it. Its header byte is
       // 0x10 ((2 << 3) | 0).
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -34,22 +34,22 @@ namespace com.quareno.got.protocol {
       // Read, or writing it throws. For example, ALLIANCE_BOSS_WAR goes out as the bytes 0x10
       // 0x03.
       switch(warType) {
-        case global::AllianceWarTypeEnum.UNDEFINE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-        case global::AllianceWarTypeEnum.GAPOINT_CAMP_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case global::AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_BOSS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_WAR_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_WAR_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-        case global::AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-        case global::AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-        case global::AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
       // Any value without a case, such as an arbitrary int cast to the enum, throws instead of
       // sending an unlisted number.
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, warType); break;
@@ -63,17 +63,17 @@ namespace com.quareno.got.protocol {
     /// obj may be null. The instance is then created on the first field, or after the loop when
     /// there are no fields, so an empty payload still yields a new object.
     /// </summary>
-    private static global::SCWarPlayerHero Read(global::SCWarPlayerHero obj, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.SCWarPlayerHero Read(global::com.quareno.got.protocol.SCWarPlayerHero obj, global::ProtoBuf.ProtoReader reader) {
       int field;
       // Holds the war type decoded last. If field 2 appears twice, the later value wins. If it
       // never appears, obj.warType keeps whatever the instance already had.
-      global::AllianceWarTypeEnum warType = global::AllianceWarTypeEnum.UNDEFINE_TYPE;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
             {
               if (obj == null) {
-                var created = new global::SCWarPlayerHero();
+                var created = new global::com.quareno.got.protocol.SCWarPlayerHero();
                 // Registers the new instance with the reader before any of its members or nested
                 // items are read.
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -81,7 +81,7 @@ namespace com.quareno.got.protocol {
               }
               var list = obj.heroes;
               if (list == null) {
-                list = new global::System.Collections.Generic.List<global::HeroDisplay>();
+                list = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.HeroDisplay>();
               }
               // Remembers the field number so the loop below can take consecutive entries of the
               // same field in one pass.
@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol {
               do {
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // Passing null makes the nested Read create a fresh HeroDisplay for each entry.
-                var item = Read((global::HeroDisplay)null, reader);
+                var item = Read((global::com.quareno.got.protocol.HeroDisplay)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 list.Add(item);
               }
@@ -101,7 +101,7 @@ namespace com.quareno.got.protocol {
             break;
           case 2:
             if (obj == null) {
-              var created = new global::SCWarPlayerHero();
+              var created = new global::com.quareno.got.protocol.SCWarPlayerHero();
               global::ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -109,23 +109,23 @@ namespace com.quareno.got.protocol {
             // makes the whole message fail to decode.
             int value = reader.ReadInt32();
             switch(value) {
-              case 0: warType = global::AllianceWarTypeEnum.UNDEFINE_TYPE; break;
-              case 1: warType = global::AllianceWarTypeEnum.GAPOINT_CAMP_WAR; break;
-              case 2: warType = global::AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR; break;
-              case 3: warType = global::AllianceWarTypeEnum.ALLIANCE_BOSS_WAR; break;
-              case 4: warType = global::AllianceWarTypeEnum.ALLIANCE_COMPETITION; break;
-              case 5: warType = global::AllianceWarTypeEnum.ALLIANCE_WAR_TARGET; break;
-              case 6: warType = global::AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE; break;
-              case 7: warType = global::AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH; break;
-              case 8: warType = global::AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL; break;
-              case 9: warType = global::AllianceWarTypeEnum.ALLIANCE_WAR_RANK; break;
-              case 10: warType = global::AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER; break;
-              case 11: warType = global::AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER; break;
-              case 12: warType = global::AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR; break;
-              case 13: warType = global::AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR; break;
-              case 14: warType = global::AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR; break;
-              case 15: warType = global::AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR; break;
-            default: reader.ThrowEnumException(typeof(global::AllianceWarTypeEnum), value); break;
+              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE; break;
+              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR; break;
+              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR; break;
+              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR; break;
+              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION; break;
+              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET; break;
+              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE; break;
+              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH; break;
+              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL; break;
+              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK; break;
+              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER; break;
+              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER; break;
+              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR; break;
+              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR; break;
+              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR; break;
+              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR; break;
+            default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value); break;
             }
             obj.warType = warType;
             break;
@@ -133,7 +133,7 @@ namespace com.quareno.got.protocol {
           // through AppendExtensionData.
           default:
             if (obj == null) {
-              var created = new global::SCWarPlayerHero();
+              var created = new global::com.quareno.got.protocol.SCWarPlayerHero();
               global::ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -143,7 +143,7 @@ namespace com.quareno.got.protocol {
       }
       // Reached only when the payload had no fields.
       if (obj == null) {
-        var created = new global::SCWarPlayerHero();
+        var created = new global::com.quareno.got.protocol.SCWarPlayerHero();
         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
@@ -153,8 +153,8 @@ namespace com.quareno.got.protocol {
     /// Uses the same layout as SCWarPlayerHero: repeated ParamDisplay entries in field 1 and the
     /// war type in field 2.
     /// </summary>
-    private static void Write(global::SCWarPlayerParam obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::SCWarPlayerParam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SCWarPlayerParam), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.SCWarPlayerParam obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.SCWarPlayerParam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCWarPlayerParam), obj.GetType());
       if (obj.display != null) {
         foreach(var item in obj.display) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -163,27 +163,27 @@ namespace com.quareno.got.protocol {
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
-      global::AllianceWarTypeEnum warType = obj.warType;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = obj.warType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       // This member-to-number mapping must match every other war-type writer and reader in this
       // file.
       switch(warType) {
-        case global::AllianceWarTypeEnum.UNDEFINE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-        case global::AllianceWarTypeEnum.GAPOINT_CAMP_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case global::AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_BOSS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_WAR_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_WAR_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-        case global::AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-        case global::AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-        case global::AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, warType); break;
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -192,26 +192,26 @@ namespace com.quareno.got.protocol {
     /// Follows the SCWarPlayerHero reader: lazy creation, consecutive field-1 entries in one pass,
     /// strict war-type mapping, and unknown fields kept on obj.
     /// </summary>
-    private static global::SCWarPlayerParam Read(global::SCWarPlayerParam obj, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.SCWarPlayerParam Read(global::com.quareno.got.protocol.SCWarPlayerParam obj, global::ProtoBuf.ProtoReader reader) {
       int field;
-      global::AllianceWarTypeEnum warType = global::AllianceWarTypeEnum.UNDEFINE_TYPE;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
             {
               if (obj == null) {
-                var created = new global::SCWarPlayerParam();
+                var created = new global::com.quareno.got.protocol.SCWarPlayerParam();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
               var list = obj.display;
               if (list == null) {
-                list = new global::System.Collections.Generic.List<global::ParamDisplay>();
+                list = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.ParamDisplay>();
               }
               int fieldNumber = reader.FieldNumber;
               do {
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                var item = Read((global::ParamDisplay)null, reader);
+                var item = Read((global::com.quareno.got.protocol.ParamDisplay)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 list.Add(item);
               }
@@ -221,7 +221,7 @@ namespace com.quareno.got.protocol {
             break;
           case 2:
             if (obj == null) {
-              var created = new global::SCWarPlayerParam();
+              var created = new global::com.quareno.got.protocol.SCWarPlayerParam();
               global::ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -229,29 +229,29 @@ namespace com.quareno.got.protocol {
             // Must mirror the writer's mapping. An unlisted number throws rather than being
             // stored.
             switch(value) {
-              case 0: warType = global::AllianceWarTypeEnum.UNDEFINE_TYPE; break;
-              case 1: warType = global::AllianceWarTypeEnum.GAPOINT_CAMP_WAR; break;
-              case 2: warType = global::AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR; break;
-              case 3: warType = global::AllianceWarTypeEnum.ALLIANCE_BOSS_WAR; break;
-              case 4: warType = global::AllianceWarTypeEnum.ALLIANCE_COMPETITION; break;
-              case 5: warType = global::AllianceWarTypeEnum.ALLIANCE_WAR_TARGET; break;
-              case 6: warType = global::AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE; break;
-              case 7: warType = global::AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH; break;
-              case 8: warType = global::AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL; break;
-              case 9: warType = global::AllianceWarTypeEnum.ALLIANCE_WAR_RANK; break;
-              case 10: warType = global::AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER; break;
-              case 11: warType = global::AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER; break;
-              case 12: warType = global::AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR; break;
-              case 13: warType = global::AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR; break;
-              case 14: warType = global::AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR; break;
-              case 15: warType = global::AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR; break;
-            default: reader.ThrowEnumException(typeof(global::AllianceWarTypeEnum), value); break;
+              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE; break;
+              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR; break;
+              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR; break;
+              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR; break;
+              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION; break;
+              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET; break;
+              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE; break;
+              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH; break;
+              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL; break;
+              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK; break;
+              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER; break;
+              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER; break;
+              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR; break;
+              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR; break;
+              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR; break;
+              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR; break;
+            default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value); break;
             }
             obj.warType = warType;
             break;
           default:
             if (obj == null) {
-              var created = new global::SCWarPlayerParam();
+              var created = new global::com.quareno.got.protocol.SCWarPlayerParam();
               global::ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -260,7 +260,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if (obj == null) {
-        var created = new global::SCWarPlayerParam();
+        var created = new global::com.quareno.got.protocol.SCWarPlayerParam();
         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
@@ -269,8 +269,8 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// Uses the same layout with DisplaySoldier entries in field 1 and the war type in field 2.
     /// </summary>
-    private static void Write(global::SCWarPlayerSoldier obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::SCWarPlayerSoldier)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SCWarPlayerSoldier), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.SCWarPlayerSoldier obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.SCWarPlayerSoldier)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCWarPlayerSoldier), obj.GetType());
       if (obj.soldiers != null) {
         foreach(var item in obj.soldiers) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -279,26 +279,26 @@ namespace com.quareno.got.protocol {
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
-      global::AllianceWarTypeEnum warType = obj.warType;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = obj.warType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       // Keep this mapping in step with the other war-type switches in this file.
       switch(warType) {
-        case global::AllianceWarTypeEnum.UNDEFINE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-        case global::AllianceWarTypeEnum.GAPOINT_CAMP_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case global::AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_BOSS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_WAR_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_WAR_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-        case global::AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-        case global::AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-        case global::AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-        case global::AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+        case global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
       default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, warType); break;
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -306,26 +306,26 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// Follows the same reading pattern as the other war-type messages in this file.
     /// </summary>
-    private static global::SCWarPlayerSoldier Read(global::SCWarPlayerSoldier obj, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.SCWarPlayerSoldier Read(global::com.quareno.got.protocol.SCWarPlayerSoldier obj, global::ProtoBuf.ProtoReader reader) {
       int field;
-      global::AllianceWarTypeEnum warType = global::AllianceWarTypeEnum.UNDEFINE_TYPE;
+      global::com.quareno.got.protocol.AllianceWarTypeEnum warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
             {
               if (obj == null) {
-                var created = new global::SCWarPlayerSoldier();
+                var created = new global::com.quareno.got.protocol.SCWarPlayerSoldier();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
               var list = obj.soldiers;
               if (list == null) {
-                list = new global::System.Collections.Generic.List<global::DisplaySoldier>();
+                list = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.DisplaySoldier>();
               }
               int fieldNumber = reader.FieldNumber;
               do {
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                var item = Read((global::DisplaySoldier)null, reader);
+                var item = Read((global::com.quareno.got.protocol.DisplaySoldier)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 list.Add(item);
               }
@@ -335,35 +335,35 @@ namespace com.quareno.got.protocol {
             break;
           case 2:
             if (obj == null) {
-              var created = new global::SCWarPlayerSoldier();
+              var created = new global::com.quareno.got.protocol.SCWarPlayerSoldier();
               global::ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
             int value = reader.ReadInt32();
             switch(value) {
-              case 0: warType = global::AllianceWarTypeEnum.UNDEFINE_TYPE; break;
-              case 1: warType = global::AllianceWarTypeEnum.GAPOINT_CAMP_WAR; break;
-              case 2: warType = global::AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR; break;
-              case 3: warType = global::AllianceWarTypeEnum.ALLIANCE_BOSS_WAR; break;
-              case 4: warType = global::AllianceWarTypeEnum.ALLIANCE_COMPETITION; break;
-              case 5: warType = global::AllianceWarTypeEnum.ALLIANCE_WAR_TARGET; break;
-              case 6: warType = global::AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE; break;
-              case 7: warType = global::AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH; break;
-              case 8: warType = global::AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL; break;
-              case 9: warType = global::AllianceWarTypeEnum.ALLIANCE_WAR_RANK; break;
-              case 10: warType = global::AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER; break;
-              case 11: warType = global::AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER; break;
-              case 12: warType = global::AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR; break;
-              case 13: warType = global::AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR; break;
-              case 14: warType = global::AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR; break;
-              case 15: warType = global::AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR; break;
-            default: reader.ThrowEnumException(typeof(global::AllianceWarTypeEnum), value); break;
+              case 0: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.UNDEFINE_TYPE; break;
+              case 1: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GAPOINT_CAMP_WAR; break;
+              case 2: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALL_SERVER_ALLIANCE_WAR; break;
+              case 3: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BOSS_WAR; break;
+              case 4: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_COMPETITION; break;
+              case 5: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_TARGET; break;
+              case 6: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TROOP_EXERCISE; break;
+              case 7: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TREASURE_RUSH; break;
+              case 8: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_BATTLE_ROYAL; break;
+              case 9: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_WAR_RANK; break;
+              case 10: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_TRIAL_MONSTER; break;
+              case 11: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEMORY_MONSTER; break;
+              case 12: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_CASTLE_WAR; break;
+              case 13: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.ALLIANCE_MEGALOPOLIS_WAR; break;
+              case 14: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.GIANT_THRONE_HELP_ATTACK_WAR; break;
+              case 15: warType = global::com.quareno.got.protocol.AllianceWarTypeEnum.CROSS_BATTLE_ROYAL_WAR; break;
+            default: reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.AllianceWarTypeEnum), value); break;
             }
             obj.warType = warType;
             break;
           default:
             if (obj == null) {
-              var created = new global::SCWarPlayerSoldier();
+              var created = new global::com.quareno.got.protocol.SCWarPlayerSoldier();
               global::ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -372,7 +372,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if (obj == null) {
-        var created = new global::SCWarPlayerSoldier();
+        var created = new global::com.quareno.got.protocol.SCWarPlayerSoldier();
         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
@@ -382,8 +382,8 @@ namespace com.quareno.got.protocol {
     /// Has a single repeated field 1 and no war type. A null or empty weaponInfo with no preserved
     /// unknown fields produces zero bytes.
     /// </summary>
-    private static void Write(global::SCWeaponInfo obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::SCWeaponInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SCWeaponInfo), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.SCWeaponInfo obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.SCWeaponInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCWeaponInfo), obj.GetType());
       if (obj.weaponInfo != null) {
         foreach(var item in obj.weaponInfo) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -397,25 +397,25 @@ namespace com.quareno.got.protocol {
     /// <summary>
     /// When the payload is empty, this still returns a new SCWeaponInfo rather than null.
     /// </summary>
-    private static global::SCWeaponInfo Read(global::SCWeaponInfo obj, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.SCWeaponInfo Read(global::com.quareno.got.protocol.SCWeaponInfo obj, global::ProtoBuf.ProtoReader reader) {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
             {
               if (obj == null) {
-                var created = new global::SCWeaponInfo();
+                var created = new global::com.quareno.got.protocol.SCWeaponInfo();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
               var list = obj.weaponInfo;
               if (list == null) {
-                list = new global::System.Collections.Generic.List<global::WeaponInfo>();
+                list = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.WeaponInfo>();
               }
               int fieldNumber = reader.FieldNumber;
               do {
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                var item = Read((global::WeaponInfo)null, reader);
+                var item = Read((global::com.quareno.got.protocol.WeaponInfo)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 list.Add(item);
               }
@@ -425,7 +425,7 @@ namespace com.quareno.got.protocol {
             break;
           default:
             if (obj == null) {
-              var created = new global::SCWeaponInfo();
+              var created = new global::com.quareno.got.protocol.SCWeaponInfo();
               global::ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -434,7 +434,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if (obj == null) {
-        var created = new global::SCWeaponInfo();
+        var created = new global::com.quareno.got.protocol.SCWeaponInfo();
         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }
@@ -444,8 +444,8 @@ namespace com.quareno.got.protocol {
     /// id and key are always written, even when 0. Fields 3 to 7 are left out when they hold their
     /// skip value, and Read then leaves those members as the instance already holds them.
     /// </summary>
-    private static void Write(global::SCWebMessageNotify obj, global::ProtoBuf.ProtoWriter writer) {
-      if (obj.GetType() != typeof(global::SCWebMessageNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SCWebMessageNotify), obj.GetType());
+    private static void Write(global::com.quareno.got.protocol.SCWebMessageNotify obj, global::ProtoBuf.ProtoWriter writer) {
+      if (obj.GetType() != typeof(global::com.quareno.got.protocol.SCWebMessageNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SCWebMessageNotify), obj.GetType());
       int id = obj.id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // A plain varint: 300 takes two bytes (0xAC 0x02), while a negative id such as -1 takes ten,
@@ -488,14 +488,14 @@ namespace com.quareno.got.protocol {
     /// Fields are accepted in any order. A repeated scalar field overwrites the earlier value, and
     /// every case creates obj lazily, as in the other readers.
     /// </summary>
-    private static global::SCWebMessageNotify Read(global::SCWebMessageNotify obj, global::ProtoBuf.ProtoReader reader) {
+    private static global::com.quareno.got.protocol.SCWebMessageNotify Read(global::com.quareno.got.protocol.SCWebMessageNotify obj, global::ProtoBuf.ProtoReader reader) {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
           case 1:
             {
               if (obj == null) {
-                var created = new global::SCWebMessageNotify();
+                var created = new global::com.quareno.got.protocol.SCWebMessageNotify();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
@@ -506,7 +506,7 @@ namespace com.quareno.got.protocol {
           case 2:
             {
               if (obj == null) {
-                var created = new global::SCWebMessageNotify();
+                var created = new global::com.quareno.got.protocol.SCWebMessageNotify();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
@@ -517,7 +517,7 @@ namespace com.quareno.got.protocol {
           case 3:
             {
               if (obj == null) {
-                var created = new global::SCWebMessageNotify();
+                var created = new global::com.quareno.got.protocol.SCWebMessageNotify();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
@@ -531,7 +531,7 @@ namespace com.quareno.got.protocol {
           case 4:
             {
               if (obj == null) {
-                var created = new global::SCWebMessageNotify();
+                var created = new global::com.quareno.got.protocol.SCWebMessageNotify();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
@@ -542,7 +542,7 @@ namespace com.quareno.got.protocol {
           case 5:
             {
               if (obj == null) {
-                var created = new global::SCWebMessageNotify();
+                var created = new global::com.quareno.got.protocol.SCWebMessageNotify();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
@@ -554,7 +554,7 @@ namespace com.quareno.got.protocol {
           case 6:
             {
               if (obj == null) {
-                var created = new global::SCWebMessageNotify();
+                var created = new global::com.quareno.got.protocol.SCWebMessageNotify();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
@@ -565,7 +565,7 @@ namespace com.quareno.got.protocol {
           case 7:
             {
               if (obj == null) {
-                var created = new global::SCWebMessageNotify();
+                var created = new global::com.quareno.got.protocol.SCWebMessageNotify();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
               }
@@ -575,7 +575,7 @@ namespace com.quareno.got.protocol {
             break;
           default:
             if (obj == null) {
-              var created = new global::SCWebMessageNotify();
+              var created = new global::com.quareno.got.protocol.SCWebMessageNotify();
               global::ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
@@ -584,7 +584,7 @@ namespace com.quareno.got.protocol {
         }
       }
       if (obj == null) {
-        var created = new global::SCWebMessageNotify();
+        var created = new global::com.quareno.got.protocol.SCWebMessageNotify();
         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
         obj = created;
       }

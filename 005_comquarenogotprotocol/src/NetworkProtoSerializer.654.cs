@@ -85,7 +85,7 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.bounty;
       // bounty is written even when zero. For example, 300 encodes as 0x08 0xAC 0x02 (header, then
       // 300 as a two-byte varint), and 0 encodes as 0x08 0x00.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // WriteInt32 sign-extends negative values to 64 bits, so any negative bounty takes ten bytes
       // after the header.
       ProtoWriter.WriteInt32(tmp2, dest);
@@ -109,7 +109,7 @@ namespace com.quareno.got.protocol {
     private static void Write(SetBountyResponse obj, ProtoWriter dest) {
       if(obj.GetType()!=typeof(global::com.quareno.got.protocol.SetBountyResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SetBountyResponse), obj.GetType());
       bool tmp2 = obj.succ;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // succ is always written, so false still costs two bytes (0x08 0x00) instead of being left
       // out.
       ProtoWriter.WriteBoolean(tmp2, dest);
@@ -133,10 +133,10 @@ namespace com.quareno.got.protocol {
     private static void Write(SetCastleGridRequest obj, ProtoWriter dest) {
       if(obj.GetType()!=typeof(global::com.quareno.got.protocol.SetCastleGridRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SetCastleGridRequest), obj.GetType());
       int tmp2 = obj.grid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp2, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum tmp3 = obj.warType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum tmp4 = tmp3;
       // Each enum member is mapped to its wire number case by case rather than cast. Renaming or
       // reordering the C# members therefore leaves the wire values unchanged. A value outside this
@@ -166,7 +166,7 @@ namespace com.quareno.got.protocol {
       // worldId is sent only when non-zero, with header byte 0x18 for field 3 as a varint. The
       // reader leaves worldId at its default when the field is absent, so 0 and absent decode the
       // same.
-      if (tmp5 != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt64(tmp5, dest); }
+      if (tmp5 != default(long)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64(tmp5, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetCastleGridRequest Read(global::com.quareno.got.protocol.SetCastleGridRequest value, ProtoReader source) {
@@ -221,10 +221,10 @@ namespace com.quareno.got.protocol {
     private static void Write(SetCastleGridResponse obj, ProtoWriter dest) {
       if(obj.GetType()!=typeof(global::com.quareno.got.protocol.SetCastleGridResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SetCastleGridResponse), obj.GetType());
       int tmp2 = obj.grid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp2, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum tmp3 = obj.warType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::com.quareno.got.protocol.AllianceWarTypeEnum tmp4 = tmp3;
       switch (tmp4) {
         case AllianceWarTypeEnum.NULL_TYPE: ProtoWriter.WriteInt32((int)0, dest); break;
@@ -248,9 +248,9 @@ namespace com.quareno.got.protocol {
       int tmp5 = obj.resCode;
       // resCode and warId are omitted when zero, unlike grid and warType, which are always
       // written. A receiver cannot tell a zero resCode from an absent one.
-      if (tmp5 != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp5, dest); }
+      if (tmp5 != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp5, dest); }
       int tmp6 = obj.warId;
-      if (tmp6 != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp6, dest); }
+      if (tmp6 != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp6, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetCastleGridResponse Read(global::com.quareno.got.protocol.SetCastleGridResponse value, ProtoReader source) {
@@ -307,7 +307,7 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.status;
       // A zero status is not sent. An all-default request therefore encodes as zero bytes plus any
       // extension data, and Read still returns an instance with status 0.
-      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp2, dest); }
+      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp2, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetCastleLostMoveRequest Read(global::com.quareno.got.protocol.SetCastleLostMoveRequest value, ProtoReader source) {
@@ -330,7 +330,7 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.status;
       // Same rule as the request: status 0 is left off the wire and decodes back to 0 through the
       // default.
-      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp2, dest); }
+      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp2, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetCastleLostMoveResponse Read(global::com.quareno.got.protocol.SetCastleLostMoveResponse value, ProtoReader source) {
@@ -353,10 +353,10 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.bookmark;
       // bookmark and blessingId are both written even when zero. A request always carries at least
       // four bytes: two headers and two one-byte values.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp2, dest);
       int tmp3 = obj.blessingId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(tmp3, dest);
       ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -384,9 +384,9 @@ namespace com.quareno.got.protocol {
       int tmp2 = obj.bookmark;
       // Unlike the request, the response omits bookmark and wishBlessingId when zero. A message
       // with both at zero encodes to nothing but extension data.
-      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp2, dest); }
+      if (tmp2 != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp2, dest); }
       int tmp3 = obj.wishBlessingId;
-      if (tmp3 != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp3, dest); }
+      if (tmp3 != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp3, dest); }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::com.quareno.got.protocol.SetDragonBlessingWishResponse Read(global::com.quareno.got.protocol.SetDragonBlessingWishResponse value, ProtoReader source) {
@@ -417,7 +417,7 @@ namespace com.quareno.got.protocol {
       // Each element gets its own field header (unpacked encoding) rather than one length-prefixed
       // block. For example, [5, 7] encodes as 0x08 0x05 0x08 0x07. A null or empty list writes
       // nothing, and list order and duplicates are kept as they are.
-      if (tmp5 != null) { foreach (int tmp3 in tmp5) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(tmp3, dest); } }
+      if (tmp5 != null) { foreach (int tmp3 in tmp5) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(tmp3, dest); } }
       ProtoWriter.AppendExtensionData(obj, dest);
     }
   }

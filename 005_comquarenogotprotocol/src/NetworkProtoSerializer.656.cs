@@ -5,7 +5,7 @@ namespace com.quareno.got.protocol
     /// numbers, wire types and zero-skipping rules here are the wire contract, so both ends must
     /// keep them in step.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Fills P_0 from the reader, or builds a new instance if P_0 is null. Fields 1–3 are read
@@ -111,17 +111,17 @@ namespace com.quareno.got.protocol
             // Each header is one byte for these field numbers: tag = field << 3 | 0 for Varint. So
             // marchId=5, id=2, num=0 writes 08 05 10 02, and field 3 is absent.
             var num = P_0.marchId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
             var num2 = P_0.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             var num3 = P_0.num;
             // A zero num is left off the wire. The reader then leaves num at its prior value,
             // which is 0 for a fresh instance.
             if (num3 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
 
@@ -224,21 +224,21 @@ namespace com.quareno.got.protocol
             // fields.
             if (num != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
             }
 
             var num2 = P_0.id;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
 
             var num3 = P_0.num;
             if (num3 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
 
@@ -334,14 +334,14 @@ namespace com.quareno.got.protocol
             var num = P_0.id;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
 
             var num2 = P_0.churchId;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
 
@@ -349,7 +349,7 @@ namespace com.quareno.got.protocol
             var num3 = P_0.playerId;
             if (num3 != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(num3, P_1);
             }
 
@@ -358,7 +358,7 @@ namespace com.quareno.got.protocol
             var num4 = P_0.Grid;
             // Negative Int32 values are sign-extended to 64 bits in Varint form. For example, a
             // Grid of -1 takes ten bytes after the header.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -465,19 +465,19 @@ namespace com.quareno.got.protocol
             var num = P_0.FireworksId;
             if (num != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
 
             // This field is unconditional, so it appears on the wire between the optional fields 1
             // and 3 whatever their values.
             var num2 = P_0.Grid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             var num3 = P_0.num;
             if (num3 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
 
@@ -572,13 +572,13 @@ namespace com.quareno.got.protocol
 
             // marchId is the only Int64 here. Fields 2 and 3 are Int32.
             var num = P_0.marchId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
             var num2 = P_0.FireworksId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             var num3 = P_0.num;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -672,21 +672,21 @@ namespace com.quareno.got.protocol
             var num = P_0.marchId;
             if (num != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
             }
 
             var num2 = P_0.FireworksId;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
 
             var num3 = P_0.num;
             if (num3 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
 
@@ -781,15 +781,15 @@ namespace com.quareno.got.protocol
 
             // With marchId=7, id=3 and num=4 the body is 08 07 10 03 18 04.
             var num = P_0.marchId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
             var num2 = P_0.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             var num3 = P_0.num;
             if (num3 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
 
@@ -885,21 +885,21 @@ namespace com.quareno.got.protocol
             var num = P_0.marchId;
             if (num != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
             }
 
             var num2 = P_0.id;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
 
             var num3 = P_0.num;
             if (num3 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
 
@@ -908,7 +908,7 @@ namespace com.quareno.got.protocol
             var num4 = P_0.score;
             if (num4 != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt64(num4, P_1);
             }
 
@@ -1018,16 +1018,16 @@ namespace com.quareno.got.protocol
 
             // The bool goes out as a one-byte varint, 1 for true and 0 for false, after tag 08.
             var isParticipant = P_0.isParticipant;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteBoolean(isParticipant, P_1);
             // pid is 64-bit. Its header byte is 0x10.
             var pid = P_0.pid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(pid, P_1);
             // The header for field 3 (0x18) is written before the value is checked. If the switch
             // below throws, the output already ends in that header.
             var warType = P_0.warType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             // The wire number comes from this table, not from the enum's declaration order. For
             // example, ALLIANCE_WAR_TYPE_ATTACK_ONCE is written as 1 and
             // ALLIANCE_WAR_TYPE_CANCELLED as 15.

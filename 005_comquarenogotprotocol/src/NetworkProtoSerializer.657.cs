@@ -8,7 +8,7 @@ namespace com.quareno.got.protocol {
     /// existing instance. The field numbers and wire types here must match the peer exactly, or the
     /// bytes decode into the wrong members.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Read merges into message when it is non-null and only allocates a new instance when it
         /// is null. Fields absent from the payload therefore keep whatever value the passed-in

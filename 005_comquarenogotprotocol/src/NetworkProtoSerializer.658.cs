@@ -87,10 +87,10 @@ namespace com.quareno.got.protocol
             // (0x08 0x00). A negative value is sign-extended to a ten-byte varint, so -1 takes
             // eleven bytes including its header.
             int position = instance.position;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(position, dest);
             int heroId = instance.heroId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(heroId, dest);
             // Retained unknown fields are written after the known ones. The encoded order is field
             // 1, field 2, then extension data.
@@ -167,19 +167,19 @@ namespace com.quareno.got.protocol
             int position = instance.position;
             if (position != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(position, dest);
             }
             int heroId = instance.heroId;
             if (heroId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(heroId, dest);
             }
             int decoration2Id = instance.decoration2Id;
             if (decoration2Id != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(decoration2Id, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -250,7 +250,7 @@ namespace com.quareno.got.protocol
             // The flag is written even when false, so the message is never empty. False encodes as
             // 0x08 0x00 and true as 0x08 0x01.
             bool skip = instance.skip;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(skip, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -298,7 +298,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.SetSkipSecondaryPasswordResponse), instance.GetType());
             }
             bool skip = instance.skip;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(skip, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -628,10 +628,10 @@ namespace com.quareno.got.protocol
             }
             // id and status are always written, even when zero. Only param1 is optional.
             int id = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(id, dest);
             int status = instance.status;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(status, dest);
             string param1 = instance.param1;
             // Null and the empty string are both omitted, so the wire never distinguishes them. A
@@ -723,7 +723,7 @@ namespace com.quareno.got.protocol
             int exchangeId = instance.exchangeId;
             if (exchangeId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(exchangeId, dest);
             }
             List<global::com.quareno.got.protocol.SevenGodExchangeShareReq> reqList = instance.reqList;
@@ -869,7 +869,7 @@ namespace com.quareno.got.protocol
             int exchangeId = instance.exchangeId;
             if (exchangeId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(exchangeId, dest);
             }
             // needItemIds and giveItemIds share the same element type. Only the field number, 3 or
@@ -902,13 +902,13 @@ namespace com.quareno.got.protocol
             long createTime = instance.createTime;
             if (createTime != default(long))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(createTime, dest);
             }
             long endTime = instance.endTime;
             if (endTime != default(long))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(endTime, dest);
             }
             global::com.quareno.got.protocol.SevenGodExchangeStatus status = instance.status;
@@ -916,7 +916,7 @@ namespace com.quareno.got.protocol
             // an absent field 7 as S_WAIT_SHARE for the status to round-trip.
             if (status != global::com.quareno.got.protocol.SevenGodExchangeStatus.S_WAIT_SHARE)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 global::com.quareno.got.protocol.SevenGodExchangeStatus value = status;
                 // The wire numbers are fixed here at 1 to 4, apart from whatever the enum's own
                 // values are. For example, S_WAIT_REQ goes out as header 0x38 followed by 0x02.

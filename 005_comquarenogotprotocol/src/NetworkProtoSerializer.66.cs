@@ -6,7 +6,7 @@ namespace com.quareno.got.protocol {
   /// an optional existing instance to merge into and returns the result. Each Write emits the known
   /// fields in ascending field-number order.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Layout: field 1 materialsScore and field 2 useMaterials (int64 varints, omitted when zero),
     /// then field 3 warType (always written).

@@ -22,7 +22,7 @@ namespace com.quareno.got.protocol
             ChatChannel channel = obj.channel;
             // The field header goes out before the value is checked. If the switch below throws,
             // the bytes written so far end mid-field and must not be sent.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Channel wire numbers run from 1 to 21 and follow the case order, not necessarily the
             // enum's own numeric values. No channel maps to wire value 0. Any change here must
             // match the read switch in both request types.
@@ -100,10 +100,10 @@ namespace com.quareno.got.protocol
             long marchId = obj.marchId;
             // Varint field 2, so the header byte is (2 << 3) | 0 = 0x10. Example: 300 encodes as
             // AC 02. A negative id always takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(marchId, writer);
             AllianceWarTypeEnum warType = obj.warType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             // War type wire numbers run from 0 to 15. Mass maps to 0 and is still written
             // explicitly, so a reader sees 18 00 rather than a missing field.
             switch (warType)
@@ -418,7 +418,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShareSummaryMsg), obj.GetType());
             }
             ShareType shareType = obj.shareType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Share type wire numbers are 1 to 3. No share type maps to 0, and any other value
             // throws after the field 1 header has been written.
             switch (shareType)
@@ -573,7 +573,7 @@ namespace com.quareno.got.protocol
             // The channel uses the same 1 to 21 table as ShareRtsMarchRequest. The two tables must
             // stay identical.
             ChatChannel channel = obj.channel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (channel)
             {
                 case ChatChannel.World:
@@ -644,10 +644,10 @@ namespace com.quareno.got.protocol
                     break;
             }
             long receiverId = obj.receiverId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(receiverId, writer);
             TeamTypeEnum teamType = obj.teamType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             // Team type wire numbers are only 0 (Monster) and 1 (Rts). Any other value throws
             // after the field 3 header has been written.
             switch (teamType)
@@ -822,7 +822,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShareTeamInviteResponse), obj.GetType());
             }
             TeamTypeEnum teamType = obj.teamType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (teamType)
             {
                 case TeamTypeEnum.Monster:
@@ -897,7 +897,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(ShareType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case ShareType.Email:

@@ -23,7 +23,7 @@ namespace com.quareno.got.protocol
         	com.quareno.got.protocol.ShareType val = obj.shareType;
         	// A field header is (field number << 3) | wire type, so field 1 as Varint is the byte
         	// 0x08, field 3 is 0x18 and field 4 is 0x20.
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         	// Enum members are mapped to fixed wire numbers rather than cast, so renumbering the
         	// C# enum does not change the wire format. A value outside these cases throws instead
         	// of sending a number the peer cannot map.
@@ -36,10 +36,10 @@ namespace com.quareno.got.protocol
         	// grid is written even when 0. As a varint, 300 becomes the two bytes 0xAC 0x02, and a
         	// negative int32 takes ten bytes.
         	int val2 = obj.grid;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val2,writer);
         	com.quareno.got.protocol.ChatChannel val3 = obj.channel;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         	// Uses the same explicit mapping as above, with wire numbers 1 through 21. Adding a
         	// channel needs a case here and a matching case in Read, or one side throws.
         	switch (val3) {
@@ -67,7 +67,7 @@ namespace com.quareno.got.protocol
         		default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3); break;
         	}
         	long val4 = obj.playerId;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt64(val4,writer);
         	// Re-emits fields captured by the default branch of Read, so a message that is read
         	// and written again keeps fields this code does not know.
@@ -188,12 +188,12 @@ namespace com.quareno.got.protocol
         	// true encodes as header 0x08 followed by 0x01, and false produces no bytes at all.
         	bool val = obj.isOpen;
         	if (val) {
-        		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         		global::ProtoBuf.ProtoWriter.WriteBoolean(val,writer);
         	}
         	bool val2 = obj.marriageIsOpen;
         	if (val2) {
-        		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         		global::ProtoBuf.ProtoWriter.WriteBoolean(val2,writer);
         	}
         	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -235,7 +235,7 @@ namespace com.quareno.got.protocol
         {
         	if (obj.GetType() != typeof(com.quareno.got.protocol.ShieldSKinOpenMarriageSetRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.ShieldSKinOpenMarriageSetRequest), obj.GetType());
         	bool val = obj.isOpen;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteBoolean(val,writer);
         	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
@@ -268,7 +268,7 @@ namespace com.quareno.got.protocol
         	if (obj.GetType() != typeof(com.quareno.got.protocol.ShieldSKinOpenMarriageSetResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.ShieldSKinOpenMarriageSetResponse), obj.GetType());
         	bool val = obj.isOpen;
         	if (val) {
-        		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         		global::ProtoBuf.ProtoWriter.WriteBoolean(val,writer);
         	}
         	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -301,7 +301,7 @@ namespace com.quareno.got.protocol
         {
         	if (obj.GetType() != typeof(com.quareno.got.protocol.ShopBarterBuyRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.ShopBarterBuyRequest), obj.GetType());
         	int val = obj.good_position;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
         	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
@@ -334,7 +334,7 @@ namespace com.quareno.got.protocol
         {
         	if (obj.GetType() != typeof(com.quareno.got.protocol.ShopBarterBuyResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.ShopBarterBuyResponse), obj.GetType());
         	int val = obj.good_position;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
         	com.quareno.got.protocol.BarterGoods val2 = obj.goods;
         	if (val2 != null) {
@@ -347,10 +347,10 @@ namespace com.quareno.got.protocol
         		global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         	}
         	int val3 = obj.shopLv;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val3,writer);
         	int val4 = obj.shopExp;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val4,writer);
         	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
@@ -408,7 +408,7 @@ namespace com.quareno.got.protocol
         {
         	if (obj.GetType() != typeof(com.quareno.got.protocol.ShopBarterLockRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.ShopBarterLockRequest), obj.GetType());
         	int val = obj.good_position;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
         	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
@@ -441,10 +441,10 @@ namespace com.quareno.got.protocol
         {
         	if (obj.GetType() != typeof(com.quareno.got.protocol.ShopBarterLockResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.ShopBarterLockResponse), obj.GetType());
         	int val = obj.status;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val,writer);
         	int val2 = obj.good_position;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val2,writer);
         	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
@@ -512,13 +512,13 @@ namespace com.quareno.got.protocol
         	}
         	// nextRefreshTime, shopLv and shopExp are always written, even when they are 0.
         	int val2 = obj.nextRefreshTime;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val2,writer);
         	int val3 = obj.shopLv;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val3,writer);
         	int val4 = obj.shopExp;
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         	global::ProtoBuf.ProtoWriter.WriteInt32(val4,writer);
         	global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }

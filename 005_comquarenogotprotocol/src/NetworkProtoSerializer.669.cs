@@ -94,7 +94,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(com.quareno.got.protocol.Side P_0, ProtoBuf.ProtoWriter P_1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             switch (P_0)
             {
                 case (Side)0:
@@ -150,21 +150,21 @@ namespace com.quareno.got.protocol
             // The numeric fields are written even when zero, so every SimplePrisoner on the wire
             // carries fields 3 to 7.
             int num1 = P_0.reward;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             // worldId and power are 64-bit, while fields 3, 5 and 7 are 32-bit. The Read cases for
             // 4 and 6 must keep using ReadInt64 to match what is written here.
             long num2 = P_0.worldId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(num2, P_1);
             int num3 = P_0.lordId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             long num4 = P_0.power;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt64(num4, P_1);
             int num5 = P_0.level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num5, P_1);
             // Extension data goes last, after all known fields, so unknown fields kept from an
             // earlier read are re-emitted with the object.
@@ -287,19 +287,19 @@ namespace com.quareno.got.protocol
             // the receiver.
             if (num1 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.rewardId;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             int num3 = P_0.buffId;
             if (num3 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -372,13 +372,13 @@ namespace com.quareno.got.protocol
             int num1 = P_0.chapterId;
             if (num1 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.reward;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             string text1 = P_0.icon;
@@ -399,13 +399,13 @@ namespace com.quareno.got.protocol
             int num3 = P_0.name;
             if (num3 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
             int num4 = P_0.desc;
             if (num4 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num4, P_1);
             }
             List<int> list1 = P_0.task;
@@ -417,7 +417,7 @@ namespace com.quareno.got.protocol
                     // Tasks are written unpacked, with one varint header per element. [5, 9]
                     // becomes 0x38 0x05 0x38 0x09, where 0x38 is (7 << 3) | 0. A null list and an
                     // empty list both write nothing, so they cannot be told apart on the wire.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
                     ProtoBuf.ProtoWriter.WriteInt32(list2[idx], P_1);
                 }
             }
@@ -522,7 +522,7 @@ namespace com.quareno.got.protocol
                             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(P_1);
                             // HasSubValue stays true only while bytes remain inside the packed
                             // block, so this loop cannot run on into the following field.
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, P_1))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, P_1))
                             {
                                 list1.Add(P_1.ReadInt32());
                             }
@@ -571,10 +571,10 @@ namespace com.quareno.got.protocol
             // The request always writes id and chapterId, zero included. The matching response
             // omits zeros, so a zero id is explicit in the request and absent from the response.
             int num1 = P_0.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             int num2 = P_0.chapterId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -635,13 +635,13 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             if (num1 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.chapterId;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -702,7 +702,7 @@ namespace com.quareno.got.protocol
             int num1 = P_0.chapterId;
             if (num1 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             // A null list writes no field 2 at all. Each element gets its own header, so the
@@ -727,7 +727,7 @@ namespace com.quareno.got.protocol
             int num2 = P_0.status;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -820,13 +820,13 @@ namespace com.quareno.got.protocol
             // All three fields are always written, so a reader sees an explicit 0 for any field
             // left unset.
             int num1 = P_0.id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             int num2 = P_0.chapterId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             int num3 = P_0.taskId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
             ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);
         }
@@ -897,19 +897,19 @@ namespace com.quareno.got.protocol
             int num1 = P_0.id;
             if (num1 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num1, P_1);
             }
             int num2 = P_0.chapterId;
             if (num2 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             }
             int num3 = P_0.taskId;
             if (num3 != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, P_1);
             }
             bool flag1 = P_0.isPass;
@@ -917,7 +917,7 @@ namespace com.quareno.got.protocol
             // whatever the new object's field holds.
             if (flag1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
                 ProtoBuf.ProtoWriter.WriteBoolean(flag1, P_1);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(P_0, P_1);

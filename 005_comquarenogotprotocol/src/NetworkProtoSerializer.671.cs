@@ -77,7 +77,7 @@ namespace com.quareno.got.protocol
             // = 0x08.
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // A varint int32 costs 1 to 5 bytes for non-negative values, for example 300 ->
                 // 0xAC 0x02. A negative value is sign-extended to 64 bits and always takes 10
                 // bytes.
@@ -86,7 +86,7 @@ namespace com.quareno.got.protocol
             int num2 = obj.star;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -135,7 +135,7 @@ namespace com.quareno.got.protocol
             // skinId is written even when it is 0, so field 1 is always present on the wire. This
             // differs from the zero-skipping writers in this file.
             int num = obj.skinId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -187,7 +187,7 @@ namespace com.quareno.got.protocol
             // values round-trip.
             if (flag1)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(flag1, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -244,7 +244,7 @@ namespace com.quareno.got.protocol
             // isSkip is written even when false, so field 1 is always present, with header 0x08
             // followed by 0x00 or 0x01.
             bool flag1 = obj.isSkip;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(flag1, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -344,19 +344,19 @@ namespace com.quareno.got.protocol
             int num = obj.id;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
             int num2 = obj.level;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
             }
             int num3 = obj.rank;
             if (num3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
             String val1 = obj.name;
@@ -435,35 +435,35 @@ namespace com.quareno.got.protocol
             int num = obj.heroId;
             // heroId, level, rank and star are written unconditionally, so a hero with all zeros
             // still costs 8 bytes: four 1-byte headers and four 1-byte zero values.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             int num2 = obj.level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             int num3 = obj.rank;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
             int num4 = obj.star;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
             int num5 = obj.soldier;
             // soldier, pos and soldierId are left out at 0. A reader therefore gets the type's
             // default for them, not a value that was explicitly sent.
             if (num5 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
             int num6 = obj.pos;
             if (num6 != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num6, dest);
             }
             int num7 = obj.soldierId;
             if (num7 != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num7, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -576,7 +576,7 @@ namespace com.quareno.got.protocol
             // most 9 bytes, and a negative value takes 10.
             if (num3 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num3, dest);
             }
             List<BurningCrusadeSlgBuff> lst2 = obj.buff;
@@ -595,7 +595,7 @@ namespace com.quareno.got.protocol
             int num5 = obj.formationId;
             if (num5 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num5, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -705,7 +705,7 @@ namespace com.quareno.got.protocol
             // The field header is written before the slot value is checked. An unmapped slot
             // therefore throws after the header is already in the output.
             EqupSlot val1 = obj.slot;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             EqupSlot enum2 = val1;
             // Each member is mapped explicitly to its wire number 1 to 9, so the wire value does
             // not depend on the enum's underlying numbers. Any value outside SLOT_1 to SLOT_9
@@ -746,7 +746,7 @@ namespace com.quareno.got.protocol
             int num2 = obj.equipUid;
             // equipUid is written even when 0. It is a plain int32 varint, so a negative uid costs
             // 10 bytes.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }

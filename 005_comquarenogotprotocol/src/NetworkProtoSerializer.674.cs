@@ -197,14 +197,14 @@ namespace com.quareno.got.protocol
             // leaves passId untouched on the target object.
             if (passId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(passId, writer);
             }
 
             bool passFlag = info.passFlag;
             if (passFlag)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(passFlag, writer);
             }
 
@@ -219,7 +219,7 @@ namespace com.quareno.got.protocol
                     while (enumerator.MoveNext())
                     {
                         int current = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(current, writer);
                     }
                 }
@@ -238,7 +238,7 @@ namespace com.quareno.got.protocol
                     while (enumerator2.MoveNext())
                     {
                         int current2 = enumerator2.Current;
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(current2, writer);
                     }
                 }
@@ -251,14 +251,14 @@ namespace com.quareno.got.protocol
             int level = info.level;
             if (level != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
 
             int exp = info.exp;
             if (exp != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(exp, writer);
             }
 
@@ -323,7 +323,7 @@ namespace com.quareno.got.protocol
 							// HasSubValue turns false once the packed block's declared length is
 							// used up, so the loop stops at the block's end. EndSubItem then
 							// closes the block and hands control back to the outer header loop.
-							while (ProtoReader.HasSubValue(WireType.Varint, reader))
+							while (ProtoReader.HasSubValue(WireType.Variant, reader))
 							{
 								list.Add(reader.ReadInt32());
 							}
@@ -353,7 +353,7 @@ namespace com.quareno.got.protocol
 						else
 						{
 							global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Varint, reader))
+							while (ProtoReader.HasSubValue(WireType.Variant, reader))
 							{
 								list2.Add(reader.ReadInt32());
 							}
@@ -404,14 +404,14 @@ namespace com.quareno.got.protocol
             int passId = row.passId;
             if (passId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(passId, writer);
             }
 
             int level = row.level;
             if (level != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
 
@@ -439,7 +439,7 @@ namespace com.quareno.got.protocol
             // holds, so the base kind comes from that value rather than from the bytes.
             if (rewardType != SmallPassRewardType.SMALL_PASS_BASE_REWARD)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 switch (rewardType)
                 {
                     case SmallPassRewardType.SMALL_PASS_BASE_REWARD:
@@ -468,7 +468,7 @@ namespace com.quareno.got.protocol
             int levelNeedMax = row.levelNeedMax;
             if (levelNeedMax != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(levelNeedMax, writer);
             }
 
@@ -609,7 +609,7 @@ namespace com.quareno.got.protocol
             // Unlike the optional fields elsewhere, passId is written even when zero, so a buy
             // request always carries field 1. Example: passId 0 still produces the bytes 0x08
             // 0x00.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(passId, writer);
             ProtoWriter.AppendExtensionData(request, writer);
         }
@@ -658,7 +658,7 @@ namespace com.quareno.got.protocol
             int passId = response.passId;
             if (passId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(passId, writer);
             }
 
@@ -708,10 +708,10 @@ namespace com.quareno.got.protocol
             int passId = request.passId;
             // Both fields are written unconditionally, including zeros. Example: passId 5 and
             // level 3 produce 0x08 0x05 0x10 0x03.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(passId, writer);
             int level = request.level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
             ProtoWriter.AppendExtensionData(request, writer);
         }
@@ -769,14 +769,14 @@ namespace com.quareno.got.protocol
             int passId = response.passId;
             if (passId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(passId, writer);
             }
 
             int level = response.level;
             if (level != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(level, writer);
             }
 
@@ -791,7 +791,7 @@ namespace com.quareno.got.protocol
                     while (enumerator.MoveNext())
                     {
                         SmallPassRewardType current = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                         // Each element gets its own field-3 header before its value. The two known
                         // kinds continue to the next element, and anything else reaches
                         // ThrowEnumException with its header already written. Example: [base,
@@ -884,7 +884,7 @@ namespace com.quareno.got.protocol
 						else
 						{
 							global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Varint, reader))
+							while (ProtoReader.HasSubValue(WireType.Variant, reader))
 							{
 								int value = reader.ReadInt32();
 								switch (value)
@@ -934,10 +934,10 @@ namespace com.quareno.got.protocol
             int passId = request.passId;
             // passId and num are both always written, so a zero count still reaches the reader as
             // 0x10 0x00.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(passId, writer);
             int number = request.num;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(number, writer);
             ProtoWriter.AppendExtensionData(request, writer);
         }

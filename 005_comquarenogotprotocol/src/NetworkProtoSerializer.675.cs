@@ -4,7 +4,7 @@ namespace com.quareno.got.protocol {
     /// numbers and wire types here must match the peer's schema exactly. Changing a number or a
     /// wire type silently breaks interop with the other side.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Merges fields from the reader into value. When value is null, an instance is created
         /// lazily on the first field header, so an empty message still ends with a fresh instance
@@ -79,7 +79,7 @@ namespace com.quareno.got.protocol {
                 // Skipping zero means a reader merging into an existing object keeps its old value
                 // for this field rather than resetting it to 0.
                 if (num != 0) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     // WriteInt32 uses plain varint, not zigzag. A negative value therefore costs
                     // ten bytes instead of one to five.
                     ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -88,14 +88,14 @@ namespace com.quareno.got.protocol {
             {
                 int num0 = value.level;
                 if (num0 != 0) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
                 }
             }
             {
                 int num1 = value.exp;
                 if (num1 != 0) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
                 }
             }
@@ -163,7 +163,7 @@ namespace com.quareno.got.protocol {
         /// wire.
         /// </summary>
         private static void Write(SmallPassRewardType value, ProtoBuf.ProtoWriter dest) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(value) {
                 case SmallPassRewardType.Resource_Type: {
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -214,12 +214,12 @@ namespace com.quareno.got.protocol {
             }
             {
                 int num = value.soldierId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             {
                 int num0 = value.num;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -310,12 +310,12 @@ namespace com.quareno.got.protocol {
             }
             {
                 int num = value.soldierId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             {
                 int num0 = value.num;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -379,7 +379,7 @@ namespace com.quareno.got.protocol {
                     System.Collections.Generic.List<int>.Enumerator en = source.GetEnumerator();
                     while (en.MoveNext()) {
                         int current = en.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(current, dest);
                     }
                 }
@@ -391,7 +391,7 @@ namespace com.quareno.got.protocol {
                     System.Collections.Generic.List<int>.Enumerator en0 = source0.GetEnumerator();
                     while (en0.MoveNext()) {
                         int current0 = en0.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(current0, dest);
                     }
                 }
@@ -422,7 +422,7 @@ namespace com.quareno.got.protocol {
                             // that the block was consumed exactly.
                             if (source.WireType == ProtoBuf.WireType.String) {
                                 ProtoBuf.SubItemToken val1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                     int val2 = source.ReadInt32();
                                     list.Add(val2);
                                 }
@@ -455,7 +455,7 @@ namespace com.quareno.got.protocol {
                             // Same packed-versus-unpacked split as field 1.
                             if (source.WireType == ProtoBuf.WireType.String) {
                                 ProtoBuf.SubItemToken val6 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                     int val7 = source.ReadInt32();
                                     list0.Add(val7);
                                 }
@@ -531,7 +531,7 @@ namespace com.quareno.got.protocol {
             }
             {
                 OperateType val0 = value.type;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Wire numbers are explicit: DiamonRecruit is 0, PropRecruit is 1 and
                 // ExchangeRecruit is 2. Any other value throws before anything after the header is
                 // written.
@@ -556,12 +556,12 @@ namespace com.quareno.got.protocol {
             }
             {
                 int num = value.soldierId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             {
                 int num0 = value.num;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
             }
             {
@@ -807,12 +807,12 @@ namespace com.quareno.got.protocol {
             }
             {
                 int num = value.id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             {
                 int num0 = value.num;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -876,14 +876,14 @@ namespace com.quareno.got.protocol {
             {
                 int num = value.id;
                 if (num != 0) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(num, dest);
                 }
             }
             {
                 int num0 = value.num;
                 if (num0 != 0) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
                 }
             }
@@ -948,31 +948,31 @@ namespace com.quareno.got.protocol {
             }
             {
                 int num = value.skinId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             }
             {
                 int num0 = value.star;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
             }
             {
                 // Booleans are varints of 0 or 1. For example, use=true writes 18 01, and false
                 // still writes 18 00 because this field is not zero-skipped.
                 bool val0 = value.use;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(val0, dest);
             }
             {
                 bool val1 = value.isNew;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(val1, dest);
             }
             {
                 // An unset soldier id of 0 is not sent.
                 int num1 = value.soldierId;
                 if (num1 != 0) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
                 }
             }
@@ -981,7 +981,7 @@ namespace com.quareno.got.protocol {
                 // varint.
                 int num2 = value.expiredTime;
                 if (num2 != 0) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
                 }
             }

@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol {
     /// mapped through an explicit switch to fixed wire numbers, and any value outside the table is
     /// rejected in both directions rather than passed through.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
         
         /// <summary>
         /// Reads an army attack sort response. Field 1 is buildId (int32), field 2 is targetIds

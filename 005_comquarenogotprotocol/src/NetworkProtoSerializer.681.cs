@@ -7,7 +7,7 @@ namespace com.quareno.got.protocol
         /// once a field arrives or at the end, so an empty message still returns a new, empty
         /// object and never null. When obj is given, fields merge into it.
         /// </summary>
-        private static global::StagePhotoAlbumLvUpRequest Read(global::StagePhotoAlbumLvUpRequest obj, global::ProtoBuf.ProtoReader reader)
+        private static global::com.quareno.got.protocol.StagePhotoAlbumLvUpRequest Read(global::com.quareno.got.protocol.StagePhotoAlbumLvUpRequest obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             global::ProtoBuf.SubItemToken token;
@@ -22,7 +22,7 @@ namespace com.quareno.got.protocol
                                 // NoteObject registers the new instance with the reader right
                                 // after creation. The same pair of steps appears in every branch,
                                 // because any field may be the first one read.
-                                obj = new global::StagePhotoAlbumLvUpRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoAlbumLvUpRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             int albumId = reader.ReadInt32();
@@ -34,25 +34,25 @@ namespace com.quareno.got.protocol
                         {
                             if (obj == null)
                             {
-                                obj = new global::StagePhotoAlbumLvUpRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoAlbumLvUpRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             // When obj already holds a chips list, decoded elements are appended
                             // after the existing ones.
-                            global::System.Collections.Generic.List<global::PhotoChipInfo> chips = obj.chips;
+                            global::System.Collections.Generic.List<global::com.quareno.got.protocol.PhotoChipInfo> chips = obj.chips;
                             if (chips == null)
-                                chips = new global::System.Collections.Generic.List<global::PhotoChipInfo>();
+                                chips = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.PhotoChipInfo>();
                             // Consecutive field 2 entries are read in one pass. The loop stops at
                             // the first header for a different field, which the outer loop then
                             // handles.
                             int num2 = reader.FieldNumber;
                             do
                             {
-                                global::System.Collections.Generic.List<global::PhotoChipInfo> list = chips;
+                                global::System.Collections.Generic.List<global::com.quareno.got.protocol.PhotoChipInfo> list = chips;
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each element starts from default, so every entry becomes its own
                                 // new PhotoChipInfo rather than merging into an earlier one.
-                                global::PhotoChipInfo item = Read(default(global::PhotoChipInfo), reader);
+                                global::com.quareno.got.protocol.PhotoChipInfo item = Read(default(global::com.quareno.got.protocol.PhotoChipInfo), reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
                             }
@@ -64,7 +64,7 @@ namespace com.quareno.got.protocol
                         {
                             if (obj == null)
                             {
-                                obj = new global::StagePhotoAlbumLvUpRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoAlbumLvUpRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             // Unrecognised field numbers are kept as extension data on obj instead
@@ -78,7 +78,7 @@ namespace com.quareno.got.protocol
             // instance.
             if (obj == null)
             {
-                obj = new global::StagePhotoAlbumLvUpRequest();
+                obj = new global::com.quareno.got.protocol.StagePhotoAlbumLvUpRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -88,16 +88,16 @@ namespace com.quareno.got.protocol
         /// Encodes a StagePhotoAlbumLvUpResponse as an optional nested album in field 1, followed
         /// by any preserved unknown fields.
         /// </summary>
-        private static void Write(global::StagePhotoAlbumLvUpResponse obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.StagePhotoAlbumLvUpResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass's extra members would have no place in
             // this layout, so it is rejected before anything is written.
-            bool flag = obj.GetType() != typeof(global::StagePhotoAlbumLvUpResponse);
+            bool flag = obj.GetType() != typeof(global::com.quareno.got.protocol.StagePhotoAlbumLvUpResponse);
             if (flag)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StagePhotoAlbumLvUpResponse), obj.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.StagePhotoAlbumLvUpResponse), obj.GetType());
             }
-            global::StagePhotoAlbumInfo album = obj.album;
+            global::com.quareno.got.protocol.StagePhotoAlbumInfo album = obj.album;
             // A null album is simply left out, and field 1 is absent from the output.
             if (album != null)
             {
@@ -117,7 +117,7 @@ namespace com.quareno.got.protocol
         /// Decodes a StagePhotoAlbumLvUpResponse. Field 1 is the nested album, and every other
         /// field goes to extension data. An empty input still yields a new instance.
         /// </summary>
-        private static global::StagePhotoAlbumLvUpResponse Read(global::StagePhotoAlbumLvUpResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static global::com.quareno.got.protocol.StagePhotoAlbumLvUpResponse Read(global::com.quareno.got.protocol.StagePhotoAlbumLvUpResponse obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -128,16 +128,16 @@ namespace com.quareno.got.protocol
                     bool flag2 = obj == null;
                     if (flag2)
                     {
-                        obj = new global::StagePhotoAlbumLvUpResponse();
+                        obj = new global::com.quareno.got.protocol.StagePhotoAlbumLvUpResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // Passing the existing album lets a repeated field 1 merge into the same
                     // instance instead of replacing it.
-                    global::StagePhotoAlbumInfo album = obj.album;
+                    global::com.quareno.got.protocol.StagePhotoAlbumInfo album = obj.album;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::StagePhotoAlbumInfo stagePhotoAlbumInfo = Read(album, reader);
+                    global::com.quareno.got.protocol.StagePhotoAlbumInfo stagePhotoAlbumInfo = Read(album, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::StagePhotoAlbumInfo stagePhotoAlbumInfo2 = stagePhotoAlbumInfo;
+                    global::com.quareno.got.protocol.StagePhotoAlbumInfo stagePhotoAlbumInfo2 = stagePhotoAlbumInfo;
                     // obj.album is only overwritten with a non-null result, so a previously set
                     // album is never cleared here.
                     bool flag3 = stagePhotoAlbumInfo2 != null;
@@ -151,7 +151,7 @@ namespace com.quareno.got.protocol
                     bool flag4 = obj == null;
                     if (flag4)
                     {
-                        obj = new global::StagePhotoAlbumLvUpResponse();
+                        obj = new global::com.quareno.got.protocol.StagePhotoAlbumLvUpResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
@@ -160,7 +160,7 @@ namespace com.quareno.got.protocol
             bool flag5 = obj == null;
             if (flag5)
             {
-                obj = new global::StagePhotoAlbumLvUpResponse();
+                obj = new global::com.quareno.got.protocol.StagePhotoAlbumLvUpResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -170,26 +170,26 @@ namespace com.quareno.got.protocol
 		/// Encodes a StagePhotoChipConvertRequest: albumId as field 1, then each ChipConvertInfo as
 		/// a nested field 2, then preserved unknown fields.
 		/// </summary>
-		private static void Write(global::StagePhotoChipConvertRequest obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(global::com.quareno.got.protocol.StagePhotoChipConvertRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
-            bool flag = obj.GetType() != typeof(global::StagePhotoChipConvertRequest);
+            bool flag = obj.GetType() != typeof(global::com.quareno.got.protocol.StagePhotoChipConvertRequest);
             if (flag)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StagePhotoChipConvertRequest), obj.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.StagePhotoChipConvertRequest), obj.GetType());
             }
             int albumId = obj.albumId;
             // albumId is always sent, even when 0. As an int32 varint, 300 takes two bytes (0xAC
             // 0x02), while a negative id such as -1 is sign-extended to ten bytes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(albumId, writer);
-            global::System.Collections.Generic.List<global::ChipConvertInfo> convertChips = obj.convertChips;
+            global::System.Collections.Generic.List<global::com.quareno.got.protocol.ChipConvertInfo> convertChips = obj.convertChips;
             bool flag2 = convertChips != null;
             if (flag2)
             {
-                global::System.Collections.Generic.List<global::ChipConvertInfo>.Enumerator enumerator = convertChips.GetEnumerator();
+                global::System.Collections.Generic.List<global::com.quareno.got.protocol.ChipConvertInfo>.Enumerator enumerator = convertChips.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    global::ChipConvertInfo current = enumerator.Current;
+                    global::com.quareno.got.protocol.ChipConvertInfo current = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                     // Each conversion entry is a separate length-delimited field 2 with tag byte
                     // 0x12. The count is implied by how many such fields appear.
@@ -205,7 +205,7 @@ namespace com.quareno.got.protocol
         /// Decodes a StagePhotoChipConvertRequest. The object is created lazily on the first field,
         /// or at the end when the message is empty, and is never returned as null.
         /// </summary>
-        private static global::StagePhotoChipConvertRequest Read(global::StagePhotoChipConvertRequest obj, global::ProtoBuf.ProtoReader reader)
+        private static global::com.quareno.got.protocol.StagePhotoChipConvertRequest Read(global::com.quareno.got.protocol.StagePhotoChipConvertRequest obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             global::ProtoBuf.SubItemToken token;
@@ -218,7 +218,7 @@ namespace com.quareno.got.protocol
                             bool flag = obj == null;
                             if (flag)
                             {
-                                obj = new global::StagePhotoChipConvertRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipConvertRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             int albumId = reader.ReadInt32();
@@ -231,27 +231,27 @@ namespace com.quareno.got.protocol
                             bool flag2 = obj == null;
                             if (flag2)
                             {
-                                obj = new global::StagePhotoChipConvertRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipConvertRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             // When obj already holds a convertChips list, decoded entries are
                             // appended after the existing ones.
-                            global::System.Collections.Generic.List<global::ChipConvertInfo> convertChips = obj.convertChips;
+                            global::System.Collections.Generic.List<global::com.quareno.got.protocol.ChipConvertInfo> convertChips = obj.convertChips;
                             bool flag3 = convertChips == null;
                             if (flag3)
                             {
-                                convertChips = new global::System.Collections.Generic.List<global::ChipConvertInfo>();
+                                convertChips = new global::System.Collections.Generic.List<global::com.quareno.got.protocol.ChipConvertInfo>();
                             }
                             // Reads every adjacent field 2 entry in one pass. A later, separate
                             // run of field 2 comes back through the outer switch.
                             int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                global::System.Collections.Generic.List<global::ChipConvertInfo> list = convertChips;
+                                global::System.Collections.Generic.List<global::com.quareno.got.protocol.ChipConvertInfo> list = convertChips;
                                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // default makes each entry a fresh ChipConvertInfo, never merged
                                 // with the previous one.
-                                global::ChipConvertInfo item = Read(default(global::ChipConvertInfo), reader);
+                                global::com.quareno.got.protocol.ChipConvertInfo item = Read(default(global::com.quareno.got.protocol.ChipConvertInfo), reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(item);
                             }
@@ -264,7 +264,7 @@ namespace com.quareno.got.protocol
                             bool flag4 = obj == null;
                             if (flag4)
                             {
-                                obj = new global::StagePhotoChipConvertRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipConvertRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             reader.AppendExtensionData(obj);
@@ -275,7 +275,7 @@ namespace com.quareno.got.protocol
             bool flag5 = obj == null;
             if (flag5)
             {
-                obj = new global::StagePhotoChipConvertRequest();
+                obj = new global::com.quareno.got.protocol.StagePhotoChipConvertRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -285,12 +285,12 @@ namespace com.quareno.got.protocol
         /// Encodes a StagePhotoChipConvertResponse. Its only known field is universalChipAmount in
         /// field 1, written only when non-zero.
         /// </summary>
-        private static void Write(global::StagePhotoChipConvertResponse obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.StagePhotoChipConvertResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            bool flag = obj.GetType() != typeof(global::StagePhotoChipConvertResponse);
+            bool flag = obj.GetType() != typeof(global::com.quareno.got.protocol.StagePhotoChipConvertResponse);
             if (flag)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StagePhotoChipConvertResponse), obj.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.StagePhotoChipConvertResponse), obj.GetType());
             }
             int universalChipAmount = obj.universalChipAmount;
             // A zero amount is not written. The reader then leaves universalChipAmount untouched
@@ -308,7 +308,7 @@ namespace com.quareno.got.protocol
         /// Decodes a StagePhotoChipConvertResponse. An absent field 1 leaves universalChipAmount as
         /// obj already had it.
         /// </summary>
-        private static global::StagePhotoChipConvertResponse Read(global::StagePhotoChipConvertResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static global::com.quareno.got.protocol.StagePhotoChipConvertResponse Read(global::com.quareno.got.protocol.StagePhotoChipConvertResponse obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -319,7 +319,7 @@ namespace com.quareno.got.protocol
                     bool flag2 = obj == null;
                     if (flag2)
                     {
-                        obj = new global::StagePhotoChipConvertResponse();
+                        obj = new global::com.quareno.got.protocol.StagePhotoChipConvertResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int universalChipAmount = reader.ReadInt32();
@@ -330,7 +330,7 @@ namespace com.quareno.got.protocol
                     bool flag3 = obj == null;
                     if (flag3)
                     {
-                        obj = new global::StagePhotoChipConvertResponse();
+                        obj = new global::com.quareno.got.protocol.StagePhotoChipConvertResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
@@ -339,7 +339,7 @@ namespace com.quareno.got.protocol
             bool flag4 = obj == null;
             if (flag4)
             {
-                obj = new global::StagePhotoChipConvertResponse();
+                obj = new global::com.quareno.got.protocol.StagePhotoChipConvertResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -349,147 +349,147 @@ namespace com.quareno.got.protocol
         /// Encodes a StagePhotoChipDoExchangeRequest: chatId, channel, chipId, and targetPlayerId
         /// when non-zero, in field order 1 to 4, then preserved unknown fields.
         /// </summary>
-        private static void Write(global::StagePhotoChipDoExchangeRequest obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
-            bool flag = obj.GetType() != typeof(global::StagePhotoChipDoExchangeRequest);
+            bool flag = obj.GetType() != typeof(global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest);
             if (flag)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StagePhotoChipDoExchangeRequest), obj.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest), obj.GetType());
             }
             long chatId = obj.chatId;
             // chatId is always written, even when it is 0, unlike targetPlayerId further down.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(chatId, writer);
-            global::ChatChannel channel = obj.channel;
+            global::com.quareno.got.protocol.ChatChannel channel = obj.channel;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ChatChannel channelValue = channel;
+            global::com.quareno.got.protocol.ChatChannel channelValue = channel;
             // Channel numbers on the wire come from this table, not from the ChatChannel members'
             // own values. It must match, number for number, the table in the Read for this type
             // and the one used for StagePhotoChipExchangeRequest. CC_SYS has no entry here, so a
             // request carrying it fails in the default branch instead of being sent.
             switch (channelValue)
             {
-                case global::ChatChannel.CC_FAMILY:
+                case global::com.quareno.got.protocol.ChatChannel.CC_FAMILY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_CAMP:
+                case global::com.quareno.got.protocol.ChatChannel.CC_CAMP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_1:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_1:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_2:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_2:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_3:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_3:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_4:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_4:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_5:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_5:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_6:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_6:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_7:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_7:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_8:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_8:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_9:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_9:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_10:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_10:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_11:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_11:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_12:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_12:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_13:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_13:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_14:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_14:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_15:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_15:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_16:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_16:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_17:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_17:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_18:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_18:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_PHOTO_ALBUM:
+                case global::com.quareno.got.protocol.ChatChannel.CC_PHOTO_ALBUM:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                         break;
@@ -521,13 +521,13 @@ namespace com.quareno.got.protocol
         /// Decodes a StagePhotoChipDoExchangeRequest. Fields may arrive in any order, and a channel
         /// number outside 1 to 21 aborts decoding.
         /// </summary>
-        private static global::StagePhotoChipDoExchangeRequest Read(global::StagePhotoChipDoExchangeRequest obj, global::ProtoBuf.ProtoReader reader)
+        private static global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest Read(global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             // CC_SYS is only a starting value for this local. obj.channel is assigned only when
             // field 2 actually appears, so a message without it leaves obj.channel as the object
             // already had it.
-            global::ChatChannel channel = global::ChatChannel.CC_SYS;
+            global::com.quareno.got.protocol.ChatChannel channel = global::com.quareno.got.protocol.ChatChannel.CC_SYS;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -537,7 +537,7 @@ namespace com.quareno.got.protocol
                             bool flag = obj == null;
                             if (flag)
                             {
-                                obj = new global::StagePhotoChipDoExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             long chatId = reader.ReadInt64();
@@ -550,7 +550,7 @@ namespace com.quareno.got.protocol
                             bool flag2 = obj == null;
                             if (flag2)
                             {
-                                obj = new global::StagePhotoChipDoExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             int family = reader.ReadInt32();
@@ -560,127 +560,127 @@ namespace com.quareno.got.protocol
                             {
                                 case 1:
                                     {
-                                        channel = global::ChatChannel.CC_FAMILY;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_FAMILY;
                                         break;
                                     }
 
                                 case 2:
                                     {
-                                        channel = global::ChatChannel.CC_CAMP;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_CAMP;
                                         break;
                                     }
 
                                 case 3:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_1;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_1;
                                         break;
                                     }
 
                                 case 4:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_2;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_2;
                                         break;
                                     }
 
                                 case 5:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_3;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_3;
                                         break;
                                     }
 
                                 case 6:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_4;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_4;
                                         break;
                                     }
 
                                 case 7:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_5;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_5;
                                         break;
                                     }
 
                                 case 8:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_6;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_6;
                                         break;
                                     }
 
                                 case 9:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_7;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_7;
                                         break;
                                     }
 
                                 case 10:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_8;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_8;
                                         break;
                                     }
 
                                 case 11:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_9;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_9;
                                         break;
                                     }
 
                                 case 12:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_10;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_10;
                                         break;
                                     }
 
                                 case 13:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_11;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_11;
                                         break;
                                     }
 
                                 case 14:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_12;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_12;
                                         break;
                                     }
 
                                 case 15:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_13;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_13;
                                         break;
                                     }
 
                                 case 16:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_14;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_14;
                                         break;
                                     }
 
                                 case 17:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_15;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_15;
                                         break;
                                     }
 
                                 case 18:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_16;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_16;
                                         break;
                                     }
 
                                 case 19:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_17;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_17;
                                         break;
                                     }
 
                                 case 20:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_18;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_18;
                                         break;
                                     }
 
                                 case 21:
                                     {
-                                        channel = global::ChatChannel.CC_PHOTO_ALBUM;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_PHOTO_ALBUM;
                                         break;
                                     }
 
@@ -690,7 +690,7 @@ namespace com.quareno.got.protocol
                                         // than being kept as a raw value, so a channel added on
                                         // the other side without a matching entry here fails the
                                         // whole message.
-                                        reader.ThrowEnumException(typeof(global::ChatChannel), family);
+                                        reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ChatChannel), family);
                                         break;
                                     }
                             }
@@ -706,7 +706,7 @@ namespace com.quareno.got.protocol
                             bool flag3 = obj == null;
                             if (flag3)
                             {
-                                obj = new global::StagePhotoChipDoExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             int chipId = reader.ReadInt32();
@@ -719,7 +719,7 @@ namespace com.quareno.got.protocol
                             bool flag4 = obj == null;
                             if (flag4)
                             {
-                                obj = new global::StagePhotoChipDoExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             long targetPlayerId = reader.ReadInt64();
@@ -732,7 +732,7 @@ namespace com.quareno.got.protocol
                             bool flag5 = obj == null;
                             if (flag5)
                             {
-                                obj = new global::StagePhotoChipDoExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             reader.AppendExtensionData(obj);
@@ -743,7 +743,7 @@ namespace com.quareno.got.protocol
             bool flag6 = obj == null;
             if (flag6)
             {
-                obj = new global::StagePhotoChipDoExchangeRequest();
+                obj = new global::com.quareno.got.protocol.StagePhotoChipDoExchangeRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -752,12 +752,12 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// Encodes a StagePhotoChipDoExchangeResponse with chipId as field 1.
         /// </summary>
-        private static void Write(global::StagePhotoChipDoExchangeResponse obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.StagePhotoChipDoExchangeResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            bool flag = obj.GetType() != typeof(global::StagePhotoChipDoExchangeResponse);
+            bool flag = obj.GetType() != typeof(global::com.quareno.got.protocol.StagePhotoChipDoExchangeResponse);
             if (flag)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StagePhotoChipDoExchangeResponse), obj.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.StagePhotoChipDoExchangeResponse), obj.GetType());
             }
             int chipId = obj.chipId;
             // chipId is always written, even when it is 0.
@@ -770,7 +770,7 @@ namespace com.quareno.got.protocol
         /// Decodes a StagePhotoChipDoExchangeResponse. Field 1 is chipId, and anything else is kept
         /// as extension data.
         /// </summary>
-        private static global::StagePhotoChipDoExchangeResponse Read(global::StagePhotoChipDoExchangeResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static global::com.quareno.got.protocol.StagePhotoChipDoExchangeResponse Read(global::com.quareno.got.protocol.StagePhotoChipDoExchangeResponse obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -781,7 +781,7 @@ namespace com.quareno.got.protocol
                     bool flag2 = obj == null;
                     if (flag2)
                     {
-                        obj = new global::StagePhotoChipDoExchangeResponse();
+                        obj = new global::com.quareno.got.protocol.StagePhotoChipDoExchangeResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int chipId = reader.ReadInt32();
@@ -792,7 +792,7 @@ namespace com.quareno.got.protocol
                     bool flag3 = obj == null;
                     if (flag3)
                     {
-                        obj = new global::StagePhotoChipDoExchangeResponse();
+                        obj = new global::com.quareno.got.protocol.StagePhotoChipDoExchangeResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
@@ -801,7 +801,7 @@ namespace com.quareno.got.protocol
             bool flag4 = obj == null;
             if (flag4)
             {
-                obj = new global::StagePhotoChipDoExchangeResponse();
+                obj = new global::com.quareno.got.protocol.StagePhotoChipDoExchangeResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -811,143 +811,143 @@ namespace com.quareno.got.protocol
 		/// Encodes a StagePhotoChipExchangeRequest: channel as field 1, needChip as field 2, each
 		/// offered chip id as its own field 3, and targetPlayerId as field 4 when non-zero.
 		/// </summary>
-		private static void Write(global::StagePhotoChipExchangeRequest obj, global::ProtoBuf.ProtoWriter writer)
+		private static void Write(global::com.quareno.got.protocol.StagePhotoChipExchangeRequest obj, global::ProtoBuf.ProtoWriter writer)
         {
-            bool flag = obj.GetType() != typeof(global::StagePhotoChipExchangeRequest);
+            bool flag = obj.GetType() != typeof(global::com.quareno.got.protocol.StagePhotoChipExchangeRequest);
             if (flag)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StagePhotoChipExchangeRequest), obj.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.StagePhotoChipExchangeRequest), obj.GetType());
             }
-            global::ChatChannel channel = obj.channel;
+            global::com.quareno.got.protocol.ChatChannel channel = obj.channel;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ChatChannel channelValue = channel;
+            global::com.quareno.got.protocol.ChatChannel channelValue = channel;
             // Channel numbers on the wire come from this table, not from the numeric values of the
             // ChatChannel members. Reordering the enum therefore changes nothing sent, but this
             // table and the one in the matching Read must stay identical. CC_SYS has no entry, so
             // it and any unlisted value fall to the default branch.
             switch (channelValue)
             {
-                case global::ChatChannel.CC_FAMILY:
+                case global::com.quareno.got.protocol.ChatChannel.CC_FAMILY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_CAMP:
+                case global::com.quareno.got.protocol.ChatChannel.CC_CAMP:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_1:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_1:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_2:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_2:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_3:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_3:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_4:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_4:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_5:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_5:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_6:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_6:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_7:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_7:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_8:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_8:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_9:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_9:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_10:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_10:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_11:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_11:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_12:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_12:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_13:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_13:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_14:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_14:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_15:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_15:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_16:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_16:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_17:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_17:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_SCENE_18:
+                case global::com.quareno.got.protocol.ChatChannel.CC_SCENE_18:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                         break;
                     }
 
-                case global::ChatChannel.CC_PHOTO_ALBUM:
+                case global::com.quareno.got.protocol.ChatChannel.CC_PHOTO_ALBUM:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                         break;
@@ -994,12 +994,12 @@ namespace com.quareno.got.protocol
         /// Decodes a StagePhotoChipExchangeRequest. Field 3 accepts both the packed and unpacked
         /// encodings of the chip id list.
         /// </summary>
-        private static global::StagePhotoChipExchangeRequest Read(global::StagePhotoChipExchangeRequest obj, global::ProtoBuf.ProtoReader reader)
+        private static global::com.quareno.got.protocol.StagePhotoChipExchangeRequest Read(global::com.quareno.got.protocol.StagePhotoChipExchangeRequest obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             // CC_SYS only seeds this local. obj.channel is set only when field 1 is present in the
             // message.
-            global::ChatChannel channel = global::ChatChannel.CC_SYS;
+            global::com.quareno.got.protocol.ChatChannel channel = global::com.quareno.got.protocol.ChatChannel.CC_SYS;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -1009,7 +1009,7 @@ namespace com.quareno.got.protocol
                             bool flag = obj == null;
                             if (flag)
                             {
-                                obj = new global::StagePhotoChipExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             int family = reader.ReadInt32();
@@ -1019,127 +1019,127 @@ namespace com.quareno.got.protocol
                             {
                                 case 1:
                                     {
-                                        channel = global::ChatChannel.CC_FAMILY;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_FAMILY;
                                         break;
                                     }
 
                                 case 2:
                                     {
-                                        channel = global::ChatChannel.CC_CAMP;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_CAMP;
                                         break;
                                     }
 
                                 case 3:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_1;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_1;
                                         break;
                                     }
 
                                 case 4:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_2;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_2;
                                         break;
                                     }
 
                                 case 5:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_3;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_3;
                                         break;
                                     }
 
                                 case 6:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_4;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_4;
                                         break;
                                     }
 
                                 case 7:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_5;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_5;
                                         break;
                                     }
 
                                 case 8:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_6;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_6;
                                         break;
                                     }
 
                                 case 9:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_7;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_7;
                                         break;
                                     }
 
                                 case 10:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_8;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_8;
                                         break;
                                     }
 
                                 case 11:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_9;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_9;
                                         break;
                                     }
 
                                 case 12:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_10;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_10;
                                         break;
                                     }
 
                                 case 13:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_11;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_11;
                                         break;
                                     }
 
                                 case 14:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_12;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_12;
                                         break;
                                     }
 
                                 case 15:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_13;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_13;
                                         break;
                                     }
 
                                 case 16:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_14;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_14;
                                         break;
                                     }
 
                                 case 17:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_15;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_15;
                                         break;
                                     }
 
                                 case 18:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_16;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_16;
                                         break;
                                     }
 
                                 case 19:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_17;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_17;
                                         break;
                                     }
 
                                 case 20:
                                     {
-                                        channel = global::ChatChannel.CC_SCENE_18;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_SCENE_18;
                                         break;
                                     }
 
                                 case 21:
                                     {
-                                        channel = global::ChatChannel.CC_PHOTO_ALBUM;
+                                        channel = global::com.quareno.got.protocol.ChatChannel.CC_PHOTO_ALBUM;
                                         break;
                                     }
 
@@ -1147,7 +1147,7 @@ namespace com.quareno.got.protocol
                                     {
                                         // An unlisted number goes to ThrowEnumException rather
                                         // than being stored as a raw enum value.
-                                        reader.ThrowEnumException(typeof(global::ChatChannel), family);
+                                        reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.ChatChannel), family);
                                         break;
                                     }
                             }
@@ -1162,7 +1162,7 @@ namespace com.quareno.got.protocol
                             bool flag2 = obj == null;
                             if (flag2)
                             {
-                                obj = new global::StagePhotoChipExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             int needChip = reader.ReadInt32();
@@ -1175,7 +1175,7 @@ namespace com.quareno.got.protocol
                             bool flag3 = obj == null;
                             if (flag3)
                             {
-                                obj = new global::StagePhotoChipExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             // When obj already has an exchangeChips list, decoded ids are appended
@@ -1224,7 +1224,7 @@ namespace com.quareno.got.protocol
                             bool flag6 = obj == null;
                             if (flag6)
                             {
-                                obj = new global::StagePhotoChipExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             long targetPlayerId = reader.ReadInt64();
@@ -1237,7 +1237,7 @@ namespace com.quareno.got.protocol
                             bool flag7 = obj == null;
                             if (flag7)
                             {
-                                obj = new global::StagePhotoChipExchangeRequest();
+                                obj = new global::com.quareno.got.protocol.StagePhotoChipExchangeRequest();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
                             reader.AppendExtensionData(obj);
@@ -1248,7 +1248,7 @@ namespace com.quareno.got.protocol
             bool flag8 = obj == null;
             if (flag8)
             {
-                obj = new global::StagePhotoChipExchangeRequest();
+                obj = new global::com.quareno.got.protocol.StagePhotoChipExchangeRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -1258,12 +1258,12 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// Encodes a StagePhotoChipExchangeResponse with needChip as field 1.
         /// </summary>
-        private static void Write(global::StagePhotoChipExchangeResponse obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.StagePhotoChipExchangeResponse obj, global::ProtoBuf.ProtoWriter writer)
         {
-            bool flag = obj.GetType() != typeof(global::StagePhotoChipExchangeResponse);
+            bool flag = obj.GetType() != typeof(global::com.quareno.got.protocol.StagePhotoChipExchangeResponse);
             if (flag)
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StagePhotoChipExchangeResponse), obj.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.StagePhotoChipExchangeResponse), obj.GetType());
             }
             int needChip = obj.needChip;
             // needChip is always written, even when it is 0.
@@ -1275,7 +1275,7 @@ namespace com.quareno.got.protocol
         /// <summary>
         /// Decodes a StagePhotoChipExchangeResponse. If field 1 is repeated, the last value wins.
         /// </summary>
-        private static global::StagePhotoChipExchangeResponse Read(global::StagePhotoChipExchangeResponse obj, global::ProtoBuf.ProtoReader reader)
+        private static global::com.quareno.got.protocol.StagePhotoChipExchangeResponse Read(global::com.quareno.got.protocol.StagePhotoChipExchangeResponse obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -1286,7 +1286,7 @@ namespace com.quareno.got.protocol
                     bool flag2 = obj == null;
                     if (flag2)
                     {
-                        obj = new global::StagePhotoChipExchangeResponse();
+                        obj = new global::com.quareno.got.protocol.StagePhotoChipExchangeResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int needChip = reader.ReadInt32();
@@ -1297,7 +1297,7 @@ namespace com.quareno.got.protocol
                     bool flag3 = obj == null;
                     if (flag3)
                     {
-                        obj = new global::StagePhotoChipExchangeResponse();
+                        obj = new global::com.quareno.got.protocol.StagePhotoChipExchangeResponse();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
@@ -1306,7 +1306,7 @@ namespace com.quareno.got.protocol
             bool flag4 = obj == null;
             if (flag4)
             {
-                obj = new global::StagePhotoChipExchangeResponse();
+                obj = new global::com.quareno.got.protocol.StagePhotoChipExchangeResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
@@ -1317,26 +1317,26 @@ namespace com.quareno.got.protocol
         /// Writes a StagePhotoExchangeChatStatus as wire numbers 1 to 3. This routine writes its
         /// own field 1 header, so callers must not add another before calling it.
         /// </summary>
-        private static void Write(global::StagePhotoExchangeChatStatus value, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::com.quareno.got.protocol.StagePhotoExchangeChatStatus value, global::ProtoBuf.ProtoWriter writer)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // These wire numbers come from this table, not from the enum's own values. They must
             // match the table in the Read below.
             switch (value)
             {
-                case global::StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_DO_NOT_NEED_REPLY:
+                case global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_DO_NOT_NEED_REPLY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         return;
                     }
 
-                case global::StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_NEED_MORE_CHIP_REPLY:
+                case global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_NEED_MORE_CHIP_REPLY:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         return;
                     }
 
-                case global::StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_COD_CONFIRM:
+                case global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_COD_CONFIRM:
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         return;
@@ -1351,7 +1351,7 @@ namespace com.quareno.got.protocol
         /// Reads one varint and maps 1, 2 and 3 to the three statuses. The incoming value is not
         /// consulted.
         /// </summary>
-        private static global::StagePhotoExchangeChatStatus Read(global::StagePhotoExchangeChatStatus value, global::ProtoBuf.ProtoReader reader)
+        private static global::com.quareno.got.protocol.StagePhotoExchangeChatStatus Read(global::com.quareno.got.protocol.StagePhotoExchangeChatStatus value, global::ProtoBuf.ProtoReader reader)
         {
             // Reads one varint from the current position. The caller must already have consumed
             // the field header.
@@ -1360,23 +1360,23 @@ namespace com.quareno.got.protocol
             {
                 case 1:
                     {
-                        return global::StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_DO_NOT_NEED_REPLY;
+                        return global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_DO_NOT_NEED_REPLY;
                     }
 
                 case 2:
                     {
-                        return global::StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_NEED_MORE_CHIP_REPLY;
+                        return global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_NEED_MORE_CHIP_REPLY;
                     }
 
                 case 3:
                     {
-                        return global::StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_COD_CONFIRM;
+                        return global::com.quareno.got.protocol.StagePhotoExchangeChatStatus.STAGE_PHOTO_EXCHANGE_S_COD_CONFIRM;
                     }
             }
             // Any other number raises a ProtoException here. The return after it exists only so
             // every path returns a value.
-            reader.ThrowEnumException(typeof(global::StagePhotoExchangeChatStatus), family);
-            return default(global::StagePhotoExchangeChatStatus);
+            reader.ThrowEnumException(typeof(global::com.quareno.got.protocol.StagePhotoExchangeChatStatus), family);
+            return default(global::com.quareno.got.protocol.StagePhotoExchangeChatStatus);
         }
     }
 }

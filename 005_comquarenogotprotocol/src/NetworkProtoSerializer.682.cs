@@ -11,10 +11,10 @@ namespace com.quareno.got.protocol
       long  playerId = obj.playerId;
       // playerId and needChip are always written, even when zero. A negative value is
       // sign-extended and takes ten varint bytes.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
       int  needChip = obj.needChip;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(needChip, writer);
       StagePhotoExchangeChatStatus  status = obj.status;
       // Field 3 is left off the wire when status is CHAT_STATUS_BLOCKED. Read then never touches
@@ -22,7 +22,7 @@ namespace com.quareno.got.protocol
       // field.
       if(status != (StagePhotoExchangeChatStatus.CHAT_STATUS_BLOCKED))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         switch (status)
         {
           case StagePhotoExchangeChatStatus.CHAT_STATUS_BLOCKED:
@@ -44,7 +44,7 @@ namespace com.quareno.got.protocol
       // value rather than being set to 0.
       if(expiredTime != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(expiredTime, writer);
       }
       System.Collections.Generic.List<int>  exchangeChips = obj.exchangeChips;
@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol
           // In the unpacked form every element repeats the header. For field 5 as a varint that is
           // one byte, 0x28 ((5 << 3) | 0 = 40), so a list of three chips costs three header bytes.
           // A null or empty list writes nothing.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(chip, writer);
         }
       }
@@ -172,7 +172,7 @@ namespace com.quareno.got.protocol
               }
               else {
                 token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
                    exchangeChips.Add(reader.ReadInt32());
                 }
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -207,10 +207,10 @@ namespace com.quareno.got.protocol
       if(obj.GetType() != typeof(StagePhotoInfo))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StagePhotoInfo), obj.GetType());
       int  photoId = obj.photoId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(photoId, writer);
       long  createTime = obj.createTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(createTime, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -265,12 +265,12 @@ namespace com.quareno.got.protocol
       if(obj.GetType() != typeof(StagePhotoUnlockRequest))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StagePhotoUnlockRequest), obj.GetType());
       int  photoId = obj.photoId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(photoId, writer);
       // cardUnlock is always written, so false goes out explicitly as a single 0 byte after the
       // header.
       bool  cardUnlock = obj.cardUnlock;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(cardUnlock, writer);
 
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -388,7 +388,7 @@ namespace com.quareno.got.protocol
       if(obj.GetType() != typeof(StageTime))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StageTime), obj.GetType());
       InvadeStage  stage = obj.stage;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // stage is always written, and only the 22 listed members have wire numbers. Any other
       // InvadeStage value makes Write throw, so stage must hold a listed member before sending.
       switch (stage)
@@ -465,15 +465,15 @@ namespace com.quareno.got.protocol
       }
       long  startTime = obj.startTime;
       // startTime and endTime are written even when zero. Only param1 is dropped at 0.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
       long  endTime = obj.endTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
       int  param1 = obj.param1;
       if(param1 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(param1, writer);
       }
 
@@ -627,7 +627,7 @@ namespace com.quareno.got.protocol
       if(obj.GetType() != typeof(StarIcon))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StarIcon), obj.GetType());
       TreasureType  type = obj.type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // TreasureType numbering starts at 0, unlike the other enums here. TREASURE_BAIJIN is still
       // written explicitly as 0 after the header; the field is never skipped for it.
       switch (type)
@@ -802,14 +802,14 @@ namespace com.quareno.got.protocol
       if(obj.GetType() != typeof(StartGlorySubTaskRequest))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StartGlorySubTaskRequest), obj.GetType());
       int  buildId = obj.buildId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(buildId, writer);
       int  taskId = obj.taskId;
       // A taskId of 0 is not sent, so the reader cannot tell an explicit 0 from an absent field.
       // buildId is always sent.
       if(taskId != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(taskId, writer);
       }
 
@@ -866,7 +866,7 @@ namespace com.quareno.got.protocol
       if(obj.GetType() != typeof(StartGlorySubTaskResponse))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StartGlorySubTaskResponse), obj.GetType());
       int  buildId = obj.buildId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(buildId, writer);
       GloryBuildTask  task = obj.task;
       if (task != null)

@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
             // A zero id is not sent, and the reader then leaves activityId as it was.
             if(__activityId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__activityId, writer);
             }
             System.Collections.Generic.List<com.quareno.got.protocol.TaskActivityRow> __rows = obj.rows;
@@ -46,7 +46,7 @@ namespace com.quareno.got.protocol
             // whatever template the target object already had.
             if(__template != default(global::com.quareno.got.protocol.PayActivityTemplate))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (__template)
                 {
                     case global::com.quareno.got.protocol.PayActivityTemplate.ActivityCommon:
@@ -316,7 +316,7 @@ namespace com.quareno.got.protocol
         /// no default value is skipped here.
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.TaskActivityEnum obj, ProtoWriter writer) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 case global::com.quareno.got.protocol.TaskActivityEnum.Mission:
                     ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TaskActivityEnum.Mission, writer);
@@ -368,14 +368,14 @@ namespace com.quareno.got.protocol
             var __taskId = obj.taskId;
             if(__taskId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskId, writer);
             }
             var __status = obj.status;
             // A zero status is omitted, so the reader keeps the target object's current status.
             if(__status != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__status, writer);
             }
             var __curTaskValue = obj.curTaskValue;
@@ -383,19 +383,19 @@ namespace com.quareno.got.protocol
             // bytes as a varint.
             if(__curTaskValue != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(__curTaskValue, writer);
             }
             var __awardMaxValue = obj.awardMaxValue;
             if(__awardMaxValue != default(long))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(__awardMaxValue, writer);
             }
             var __selectIndex = obj.selectIndex;
             if(__selectIndex != default(int))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__selectIndex, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -460,13 +460,13 @@ namespace com.quareno.got.protocol
             var __activityId = obj.activityId;
             if(__activityId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__activityId, writer);
             }
             var __taskId = obj.taskId;
             if(__taskId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskId, writer);
             }
             var __type = obj.type;
@@ -474,7 +474,7 @@ namespace com.quareno.got.protocol
             // carries no field 3.
             if(__type != global::com.quareno.got.protocol.TaskActivityEnum.Mission)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (__type)
                 {
                     case global::com.quareno.got.protocol.TaskActivityEnum.Mission:
@@ -498,7 +498,7 @@ namespace com.quareno.got.protocol
             var __taskValue = obj.taskValue;
             if(__taskValue != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskValue, writer);
             }
             string __taskDec = obj.taskDec;
@@ -520,7 +520,7 @@ namespace com.quareno.got.protocol
             var __isShowoff = obj.isShowoff;
             if(__isShowoff != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__isShowoff, writer);
             }
             string __activityPic = obj.activityPic;
@@ -532,26 +532,26 @@ namespace com.quareno.got.protocol
             var __taskContentType = obj.taskContentType;
             if(__taskContentType != default(int))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskContentType, writer);
             }
             var __taskDay = obj.taskDay;
             if(__taskDay != default(int))
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__taskDay, writer);
             }
             var __guideId = obj.guideId;
             if(__guideId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__guideId, writer);
             }
             var __carnivalType = obj.carnivalType;
             // Same rule as field 3: a Mission carnival type carries no field 12.
             if(__carnivalType != global::com.quareno.got.protocol.CarnivalTypeEnum.Mission)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 switch (__carnivalType)
                 {
                     case global::com.quareno.got.protocol.CarnivalTypeEnum.Mission:
@@ -589,7 +589,7 @@ namespace com.quareno.got.protocol
             var __classification = obj.classification;
             if(__classification != default(int))
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__classification, writer);
             }
             string __classificationDec = obj.classificationDec;
@@ -608,13 +608,13 @@ namespace com.quareno.got.protocol
             // Only true is written, as field 17 with value 1.
             if(__isDuplicate != default(bool))
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(__isDuplicate, writer);
             }
             var __allianceGiftId = obj.allianceGiftId;
             if(__allianceGiftId != default(int))
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__allianceGiftId, writer);
             }
             // Extension data goes last, after field 18.

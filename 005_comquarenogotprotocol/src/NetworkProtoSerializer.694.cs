@@ -14,13 +14,13 @@ namespace com.quareno.got.protocol {
 			// heroId is written even when it is 0, so the receiver always sees field 1. For
 			// example, heroId 5 with isTop false encodes as the header byte 8, computed as (1 <<
 			// 3) | varint, followed by 5 and nothing else.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt32(f, P_1);
 			global::System.Boolean g = P_0.@isTop;
 			// A false isTop is never put on the wire, so the reader leaves the field at whatever
 			// the object already holds. Unpinning therefore relies on that value being false.
 			if (g) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(g, P_1);
 			}
 			// Unknown fields kept from an earlier read are re-emitted after the known ones, so a
@@ -64,12 +64,12 @@ namespace com.quareno.got.protocol {
 			// Unlike the request, a heroId of 0 is omitted here. A response with heroId 0, isTop
 			// false and isTopTime 0 therefore writes no known fields at all.
 			if ((f = g) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt32(f, P_1);
 			}
 			global::System.Boolean h = P_0.@isTop;
 			if (h) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(h, P_1);
 			}
 			global::System.Int64 i;
@@ -77,7 +77,7 @@ namespace com.quareno.got.protocol {
 			// isTopTime is a 64-bit varint and is omitted when 0, so a reader cannot tell a zero
 			// time from an absent one.
 			if ((i = j) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 				global::ProtoBuf.ProtoWriter.WriteInt64(i, P_1);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
@@ -109,7 +109,7 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamAlertReadyRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamAlertReadyRequest), ((object)(P_0)).GetType());
 			global::com.quareno.got.protocol.TeamTypeEnum e;
 			e = P_0.@teamType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			// TeamTypeEnum has a fixed wire mapping: ATTACK_LINEUP is 0 and DEFEND_LINEUP is 1.
 			// Adding a member needs a new case here and in every reader, or it will throw.
 			switch (e) {
@@ -165,7 +165,7 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamAlertReadyResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamAlertReadyResponse), ((object)(P_0)).GetType());
 			global::com.quareno.got.protocol.TeamTypeEnum e;
 			e = P_0.@teamType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
 				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
@@ -211,7 +211,7 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamApplyPlayersDetailRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamApplyPlayersDetailRequest), ((object)(P_0)).GetType());
 			global::com.quareno.got.protocol.TeamTypeEnum e;
 			e = P_0.@teamType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
 				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
@@ -257,7 +257,7 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamApplyPlayersDetailResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamApplyPlayersDetailResponse), ((object)(P_0)).GetType());
 			global::System.Int64 i;
 			i = P_0.@teamId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt64(i, P_1);
 			global::System.Collections.Generic.List<global::com.quareno.got.protocol.TeamPlayerInfo> f = P_0.@players;
 			// A null list and an empty list both produce no field 2 entries, and a reader cannot
@@ -275,7 +275,7 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.TeamTypeEnum j = P_0.@teamType;
 			// teamType is field 3 in this message but field 1 in the request. Field numbers are
 			// set per message, not shared.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 			switch (j) {
 				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
@@ -345,7 +345,7 @@ namespace com.quareno.got.protocol {
 			e = P_0.@type;
 			// TeamPassSettingType uses wire values 1 to 3 with no 0. ALL_PASS is 1,
 			// ATTACK_2_OF_3_PASS is 2 and ATTACK_3_OF_3_PASS is 3.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
 				case global::com.quareno.got.protocol.TeamPassSettingType.ALL_PASS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, P_1);
@@ -405,15 +405,15 @@ namespace com.quareno.got.protocol {
 			if (((object)(P_0)).GetType() != typeof(global::com.quareno.got.protocol.TeamChangeTargetRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.quareno.got.protocol.TeamChangeTargetRequest), ((object)(P_0)).GetType());
 			global::System.Int64 e;
 			e = P_0.@teamId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt64(e, P_1);
 			global::System.Int32 f;
 			f = P_0.@gridId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
 			global::ProtoBuf.ProtoWriter.WriteInt32(f, P_1);
 			global::com.quareno.got.protocol.TeamTypeEnum g;
 			g = P_0.@teamType;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
 			switch (g) {
 				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);
@@ -468,7 +468,7 @@ namespace com.quareno.got.protocol {
 			global::com.quareno.got.protocol.TeamTypeEnum e;
 			e = P_0.@teamType;
 			// Here teamType is field 1, whereas TeamChangeTargetRequest carries it as field 3.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
 			switch (e) {
 				case global::com.quareno.got.protocol.TeamTypeEnum.ATTACK_LINEUP:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, P_1);

@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol {
                 // header is (field << 3) | wire type. For field 1 as a varint that gives byte
                 // 0x08, and a teamId of 300 follows as 0xAC 0x02.
                 long Field0 = P_0.teamId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt64(Field0, P_1);
                 // A null passSetting writes nothing. Otherwise it goes out length-prefixed under
                 // field 2 (header byte 0x12). The nested Write must stay between StartSubItem and
@@ -31,7 +31,7 @@ namespace com.quareno.got.protocol {
                     try {
                         for (; enumerator.MoveNext(); ) {
                             System.Int64 I_4 = enumerator.Current;
-                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                             global::ProtoBuf.ProtoWriter.WriteInt64(I_4, P_1);
                         }
                     }
@@ -44,7 +44,7 @@ namespace com.quareno.got.protocol {
                 // treats a missing field 4 as "leave as is", not as PREPARE.
                 TeamStatus Field5 = P_0.status;
                 if ((Field5 != TeamStatus.PREPARE)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
                     switch (Field5) {
                         case TeamStatus.PREPARE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, P_1);
@@ -80,7 +80,7 @@ namespace com.quareno.got.protocol {
                 // 2. Any other value throws, so nothing unlisted reaches the stream.
                 ActivityOfTeamUp Field9 = P_0.activity;
                 if ((Field9 != ActivityOfTeamUp.NONE)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
                     switch (Field9) {
                         case ActivityOfTeamUp.NONE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
@@ -107,14 +107,14 @@ namespace com.quareno.got.protocol {
                 // still costs ten bytes, because it is sign-extended to 64 bits in varint form.
                 int Field12 = P_0.targetGridId;
                 if ((Field12 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt32(Field12, P_1);
                 }
                 // Unlike the other enums in this method, teamType has no skip test. Field 9 is
                 // written even for ALLIANCE_GROUP, so every TeamInfo from this writer carries it.
                 // On the wire, ALLIANCE_GROUP is 0 and WORLD_GROUP is 1.
                 TeamTypeEnum Field13 = P_0.teamType;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, P_1);
                 switch (Field13) {
                     case TeamTypeEnum.ALLIANCE_GROUP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
@@ -128,17 +128,17 @@ namespace com.quareno.got.protocol {
                 }
                 long Field14 = P_0.chatGroupId;
                 if ((Field14 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt64(Field14, P_1);
                 }
                 int Field15 = P_0.lastRefreshListTime;
                 if ((Field15 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt32(Field15, P_1);
                 }
                 bool Field16 = P_0.isMarquee;
                 if (Field16) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(Field16, P_1);
                 }
                 // Unknown fields that Read captured are appended after the known ones. A message
@@ -212,7 +212,7 @@ namespace com.quareno.got.protocol {
                             if ((P_1.WireType == global::ProtoBuf.WireType.String)) {
                                 global::ProtoBuf.SubItemToken Token3 = global::ProtoBuf.ProtoReader.StartSubItem(P_1);
                                 for (
-                                ; (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, P_1)); 
+                                ; (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, P_1)); 
                                 ) {
                                     System.Int64 LAVar_Read_Item25 = P_1.ReadInt64();
                                     Col_3.Add(LAVar_Read_Item25);
@@ -403,10 +403,10 @@ namespace com.quareno.got.protocol {
                     global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TeamInviteMsg), P_0.GetType());
                 }
                 long Field0 = P_0.teamId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt64(Field0, P_1);
                 long Field1 = P_0.leaderId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt64(Field1, P_1);
                 // Null and empty strings are both skipped, so the reader cannot tell them apart.
                 // Either way it leaves the target's string unchanged. Strings go out as
@@ -433,7 +433,7 @@ namespace com.quareno.got.protocol {
                 // anything else throws.
                 ActivityOfTeamUp Field5 = P_0.activity;
                 if ((Field5 != ActivityOfTeamUp.NONE)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
                     switch (Field5) {
                         case ActivityOfTeamUp.NONE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
@@ -451,7 +451,7 @@ namespace com.quareno.got.protocol {
                 }
                 int Field6 = P_0.currentNum;
                 if ((Field6 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt32(Field6, P_1);
                 }
                 TeamAutoPassSettingInfo Field7 = P_0.passSetting;
@@ -465,7 +465,7 @@ namespace com.quareno.got.protocol {
                 // checked here.
                 int Field9 = P_0.maxNum;
                 if ((Field9 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt32(Field9, P_1);
                 }
                 // Each invited player is a separate length-prefixed field-10 entry, written in
@@ -488,14 +488,14 @@ namespace com.quareno.got.protocol {
                     }
                 }
                 long Field13 = P_0.worldId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt64(Field13, P_1);
                 // Here ALLIANCE_GROUP is skipped, unlike teamType in TeamInfo. A TeamInviteMsg of
                 // that type sends no field 12, and the reader keeps whatever teamType the target
                 // already holds.
                 TeamTypeEnum Field14 = P_0.teamType;
                 if ((Field14 != TeamTypeEnum.ALLIANCE_GROUP)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, P_1);
                     switch (Field14) {
                         case TeamTypeEnum.ALLIANCE_GROUP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, P_1);
@@ -708,7 +708,7 @@ namespace com.quareno.got.protocol {
                     global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TeamInvitePlayerInfo), P_0.GetType());
                 }
                 long Field0 = P_0.playerId;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt64(Field0, P_1);
                 // nickName is skipped only when null. An empty nickName is still sent as a
                 // zero-length field 2 (bytes 0x12 0x00), unlike the other strings in this type,
@@ -726,7 +726,7 @@ namespace com.quareno.got.protocol {
                 }
                 int Field3 = P_0.lordId;
                 if ((Field3 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt32(Field3, P_1);
                 }
                 System.String Field4 = P_0.photoUrl;
@@ -737,24 +737,24 @@ namespace com.quareno.got.protocol {
                 }
                 int Field5 = P_0.iconBox;
                 if ((Field5 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt32(Field5, P_1);
                 }
                 // status is a plain int in this type, not an enum. Any value, negative ones
                 // included, goes out unchecked, and only 0 is skipped.
                 int Field6 = P_0.status;
                 if ((Field6 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt32(Field6, P_1);
                 }
                 int Field7 = P_0.inviteTime;
                 if ((Field7 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt32(Field7, P_1);
                 }
                 long Field8 = P_0.teamId;
                 if ((Field8 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt64(Field8, P_1);
                 }
                 System.String Field9 = P_0.msg;
@@ -765,18 +765,18 @@ namespace com.quareno.got.protocol {
                 }
                 long Field10 = P_0.totalPower;
                 if ((Field10 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt64(Field10, P_1);
                 }
                 // isRead is written only when true, as header byte 0x60 followed by varint 1.
                 bool Field11 = P_0.isRead;
                 if (Field11) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(Field11, P_1);
                 }
                 int Field12 = P_0.giftLevel;
                 if ((Field12 != 0)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, P_1);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, P_1);
                     global::ProtoBuf.ProtoWriter.WriteInt32(Field12, P_1);
                 }
                 // Unknown fields held on the object go out last, after field 13.

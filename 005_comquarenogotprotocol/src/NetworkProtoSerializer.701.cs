@@ -76,10 +76,10 @@ namespace com.quareno.got.protocol
         // For example, a negative tradeId is encoded as a 10-byte varint, because int32 is
         // sign-extended to 64 bits on the wire.
         long num1 = obj.playerId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num1, writer);
         int num2 = obj.tradeId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         WorldMarchResource buyRes = obj.buyRes;
         // A null buyRes omits field 3. On read, the property then stays as constructed.
@@ -239,7 +239,7 @@ namespace com.quareno.got.protocol
       /// </summary>
       private static void Write(TradeUpdateType obj, ProtoWriter writer)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
           case TradeUpdateType.rate_update:
@@ -297,7 +297,7 @@ namespace com.quareno.got.protocol
         AllianceWarTypeEnum warType = obj.warType;
         // Tag byte for field 1 as a varint: (1 << 3) | 0 = 0x08. Wire values 0 to 15 each fit in a
         // single varint byte.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // These wire numbers (0 to 15) must match the decode switch in both Read methods and the
         // switch in the Response writer. Adding an enum member means updating all four places.
         switch (warType)
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
             break;
         }
         bool isEnemy = obj.isEnemy;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isEnemy, writer);
         ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
       }
@@ -476,7 +476,7 @@ namespace com.quareno.got.protocol
         // had. The Request writer below does not skip it.
         if (warType != AllianceWarTypeEnum.eMiddle)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           switch (warType)
           {
             case AllianceWarTypeEnum.eMiddle:
@@ -550,7 +550,7 @@ namespace com.quareno.got.protocol
         // field 3 at all.
         if (isEnemy)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(isEnemy, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -775,7 +775,7 @@ namespace com.quareno.got.protocol
         // state is always written, so a false result is explicit on the wire rather than implied
         // by absence.
         bool state = obj.state;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(state, writer);
         string text = obj.text;
         if (text != null)
@@ -869,7 +869,7 @@ namespace com.quareno.got.protocol
         if (type != rootType)
           TypeModel.ThrowUnexpectedSubtype(rootType, type);
         long num1 = obj.playerId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(num1, writer);
         string name = obj.name;
         if (name != null)

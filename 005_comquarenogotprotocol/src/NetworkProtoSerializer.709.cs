@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
             int id = value.id;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
             TreasureHuntType type = value.type;
@@ -31,7 +31,7 @@ namespace com.quareno.got.protocol
             // integer. Any value outside these two members throws.
             if (type != TreasureHuntType.Track_Great)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (type)
                 {
                     case TreasureHuntType.Track_Great:
@@ -51,12 +51,12 @@ namespace com.quareno.got.protocol
             // ten-byte varint.
             if (value.curPos != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.curPos, writer);
             }
             if (value.passPos != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.passPos, writer);
             }
             TreasureHuntPointStatus status = value.status;
@@ -65,7 +65,7 @@ namespace com.quareno.got.protocol
             // 3, Point_Finished 4.
             if (status != TreasureHuntPointStatus.Point_Ready)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 switch (status)
                 {
                     case TreasureHuntPointStatus.Point_Ready:
@@ -91,13 +91,13 @@ namespace com.quareno.got.protocol
             }
             if (value.sourceId != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.sourceId, writer);
             }
             TreasureHuntPointStatus runStatus = value.runStatus;
             if (runStatus != TreasureHuntPointStatus.Point_Ready)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 switch (runStatus)
                 {
                     case TreasureHuntPointStatus.Point_Ready:
@@ -311,7 +311,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(TreasureHuntRewardEnum value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case TreasureHuntRewardEnum.REWARD_NORMAL:
@@ -361,7 +361,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(TreasureHuntType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case TreasureHuntType.Track_Great:
@@ -406,12 +406,12 @@ namespace com.quareno.got.protocol
             // value takes ten bytes.
             if (treasureId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(treasureId, writer);
             }
             if (value.confId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.confId, writer);
             }
             TreasureStatus status = value.status;
@@ -419,7 +419,7 @@ namespace com.quareno.got.protocol
             // Treasure_NotObtain 1, Treasure_Obtained 2, Treasure_Lost 3.
             if (status != TreasureStatus.Treasure_NotObtain)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (status)
                 {
                     case TreasureStatus.Treasure_NotObtain:
@@ -442,12 +442,12 @@ namespace com.quareno.got.protocol
             // locked and canConsign are written only when true, so false and absent read the same.
             if (value.locked)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(value.locked, writer);
             }
             if (value.power != 0L)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value.power, writer);
             }
             string iconName = value.iconName;
@@ -476,12 +476,12 @@ namespace com.quareno.got.protocol
             }
             if (value.canConsign)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(value.canConsign, writer);
             }
             if (value.creator != 0L)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value.creator, writer);
             }
             ProtoWriter.AppendExtensionData(value, writer);
@@ -702,9 +702,9 @@ namespace com.quareno.got.protocol
             }
             // Both counters are written even when zero, unlike the optional fields elsewhere in
             // this file. A zero count is sent explicitly.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value.treasureIncTimes, writer);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value.treasureLimit, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -764,9 +764,9 @@ namespace com.quareno.got.protocol
             }
             // treasureId and isLock are always written. An unlock, with isLock false, goes out as
             // 0x10 0x00: the field 2 varint tag (2 << 3) | 0, then the value 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value.treasureId, writer);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value.isLock, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -868,29 +868,29 @@ namespace com.quareno.got.protocol
             // time read the same.
             if (value.worldId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value.worldId, writer);
             }
             // treasureType is sent as a plain int32, not through an enum table, so any number
             // passes through unchecked.
             if (value.treasureType != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.treasureType, writer);
             }
             if (value.itemId != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.itemId, writer);
             }
             if (value.amount != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value.amount, writer);
             }
             if (value.time != 0L)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value.time, writer);
             }
             ProtoWriter.AppendExtensionData(value, writer);

@@ -251,7 +251,7 @@ namespace com.quareno.got.protocol {
             // TREASURY_PRE_BOX is never sent. On read, a missing field 1 leaves status untouched,
             // so the object's initial status stands in for it.
             if (status != TreasuryStatus.TREASURY_PRE_BOX) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Status members map to wire numbers 1 and 2. Read(TreasuryInfo) uses the reverse
                 // table and throws on any other number.
                 switch (status) {
@@ -285,14 +285,14 @@ namespace com.quareno.got.protocol {
             }
             int activityId = value.activityId;
             if (activityId != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(activityId, writer);
             }
             PayActivityTemplate template = value.template;
             // NONE_TEMPLATE is omitted. The wire numbers below must match the tables in both Read
             // methods, or a round trip throws or changes the template.
             if (template != PayActivityTemplate.NONE_TEMPLATE) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 switch (template) {
                     case PayActivityTemplate.NONE_TEMPLATE:
                         ProtoWriter.WriteInt32(0, writer);
@@ -362,7 +362,7 @@ namespace com.quareno.got.protocol {
             }
             int resetNum = value.resetNum;
             if (resetNum != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(resetNum, writer);
             }
             List<int> accumulateRewardGot = value.accumulateRewardGot;
@@ -370,13 +370,13 @@ namespace com.quareno.got.protocol {
                 // Ids always go out unpacked, with one header per id. Read(TreasuryInfo) accepts
                 // this form and the packed form alike.
                 foreach (int gotId in accumulateRewardGot) {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(gotId, writer);
                 }
             }
             int accumulate = value.accumulate;
             if (accumulate != 0) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(accumulate, writer);
             }
             // Written last, after all known fields, so preserved unknown fields follow the known
@@ -558,7 +558,7 @@ namespace com.quareno.got.protocol {
                             break;
                         }
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                             accumulateRewardGot.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token, reader);
@@ -602,10 +602,10 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TreasuryLotteryRequest), value.GetType());
             }
             int pos = value.pos;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pos, writer);
             int activityId = value.activityId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(activityId, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -666,7 +666,7 @@ namespace com.quareno.got.protocol {
             }
             int activityId = value.activityId;
             if (activityId != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(activityId, writer);
             }
             TreasuryReward rewards = value.rewards;
@@ -738,7 +738,7 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TreasuryResetRequest), value.GetType());
             }
             int activityId = value.activityId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(activityId, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -783,7 +783,7 @@ namespace com.quareno.got.protocol {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TreasuryResetResponse), value.GetType());
             }
             int activityId = value.activityId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(activityId, writer);
             TreasuryInfo info = value.info;
             if (info != null) {
@@ -855,7 +855,7 @@ namespace com.quareno.got.protocol {
             }
             TreasuryRewardLevel level = value.level;
             if (level != TreasuryRewardLevel.TREASURY_LOW) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Levels map to wire numbers 1, 2 and 3 for LOW, MID and HIGH. The matching reader
                 // must use the same numbers.
                 switch (level) {
@@ -889,12 +889,12 @@ namespace com.quareno.got.protocol {
             }
             int id = value.id;
             if (id != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
             int pos = value.pos;
             if (pos != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(pos, writer);
             }
             ProtoWriter.AppendExtensionData(value, writer);

@@ -3,7 +3,7 @@ namespace com.quareno.got.protocol {
     using System.Collections.Generic;
     
     
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
         
         /// <summary>
         /// Writes a TroopFightInfo as protobuf fields 1 to 14 in ascending order. Fields 1, 3 and 4

@@ -3,7 +3,7 @@ namespace com.quareno.got.protocol {
     /// Serializer model with one static Read and Write per message type. Each Read merges into the
     /// instance passed in, or creates one when given null. Each Write accepts only the exact type.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Reads one TroopTarget until the end of its field data. Fields may come in any order, and
         /// a repeated scalar field overwrites the earlier value.

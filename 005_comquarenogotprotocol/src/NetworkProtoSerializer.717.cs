@@ -151,15 +151,15 @@ namespace com.quareno.got.protocol
             // Field 1 is season, 2 is roundId and 3 is pos. These numbers must match the case
             // labels in the matching Read.
             int season = obj.season;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // A negative int32 is encoded as a sign-extended 64-bit varint. For example, a pos of
             // -1 takes 10 bytes, while 5 takes 1.
             ProtoWriter.WriteInt32(season, writer);
             int roundId = obj.roundId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(roundId, writer);
             int pos = obj.pos;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pos, writer);
             // Re-emits any unknown fields captured on read. It comes after the known fields so
             // they keep their numbered order.
@@ -244,13 +244,13 @@ namespace com.quareno.got.protocol
             // cannot tell it apart from "not sent".
             if (consumeItemNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(consumeItemNum, writer);
             }
             bool freeResetPool = obj.freeResetPool;
             if (freeResetPool)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(freeResetPool, writer);
             }
             ActivityCardInfo cardInfo = obj.cardInfo;
@@ -279,7 +279,7 @@ namespace com.quareno.got.protocol
             int nextTurnConsume = obj.nextTurnConsume;
             if (nextTurnConsume != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(nextTurnConsume, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -418,7 +418,7 @@ namespace com.quareno.got.protocol
             int pos = obj.pos;
             if (pos != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(pos, writer);
             }
             ActivityCardType cardType = obj.cardType;
@@ -427,7 +427,7 @@ namespace com.quareno.got.protocol
             // taken from here.
             if (cardType != ActivityCardType.TYPE_WEALTH_CARD)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // Enum to wire mapping: 1 is TYPE_WEALTH_CARD, 2 is TYPE_FREE_ACTION_POINT_CARD
                 // and 3 is TYPE_MIXTURE_CARD. It must mirror the reader's switch.
                 switch (cardType)
@@ -451,25 +451,25 @@ namespace com.quareno.got.protocol
             int itemId = obj.itemId;
             if (itemId != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(itemId, writer);
             }
             int baseItemNum = obj.baseItemNum;
             if (baseItemNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(baseItemNum, writer);
             }
             int multiplier = obj.multiplier;
             if (multiplier != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(multiplier, writer);
             }
             bool hasReceive = obj.hasReceive;
             if (hasReceive)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(hasReceive, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -602,7 +602,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(UasAddictionType value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case UasAddictionType.TYPE_OLD_PLAYER:
@@ -651,7 +651,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(UndoApplyRequest), obj.GetType());
             }
             long allianceId = obj.allianceId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // allianceId is a 64-bit varint, so ids beyond the int32 range survive the round trip.
             ProtoWriter.WriteInt64(allianceId, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -708,7 +708,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(UndoApplyResponse), obj.GetType());
             }
             int result = obj.Result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(result, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -860,7 +860,7 @@ namespace com.quareno.got.protocol
             // A type of 0 is treated as the default and omitted.
             if (type != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(type, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -961,7 +961,7 @@ namespace com.quareno.got.protocol
             int type = obj.type;
             if (type != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(type, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -1045,7 +1045,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(UnloadDragonSkinRequest), obj.GetType());
             }
             int dragonId = obj.dragonId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dragonId, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
             // read back the same way. Negative ids are still written, as ten-byte varints.
             if ((num = value.dragonId) != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             // Unknown fields kept from an earlier read are written back after the known ones, so a
@@ -56,7 +56,7 @@ namespace com.quareno.got.protocol
             int num;
             // commanderSPId is written even when it is 0, unlike dragonId above.
             num = value.commanderSPId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -107,7 +107,7 @@ namespace com.quareno.got.protocol
                 // empty list both write nothing and look the same on the wire.
                 foreach (int __appliceID in list)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(__appliceID, writer);
                 }
             }
@@ -148,7 +148,7 @@ namespace com.quareno.got.protocol
                             SubItemToken __token_appliceID = ProtoReader.StartSubItem(reader);
                             // Reads varints until the packed block's length is used up. EndSubItem
                             // then closes the block at that boundary.
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 __appliceID.Add(reader.ReadInt32());
                             }
@@ -168,7 +168,7 @@ namespace com.quareno.got.protocol
             if (value.GetType() != typeof(UnlockEquipSlotRefinePlanRequest)) ThrowUnexpectedSubtype(typeof(UnlockEquipSlotRefinePlanRequest), value.GetType());
             EquipSlotRefinePlanId num;
             num = value.planId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Enum members are not sent as their numeric value. Each one goes out as a fixed wire
             // number from 1 to 8, with EQP_ID_NONE sent as 1. For example, EQP_ID_HUMAN_HELMET is
             // sent as 4, and planId EQP_ID_HUMAN_BOOT with fromPlanId EQP_ID_NONE encodes as the
@@ -192,7 +192,7 @@ namespace com.quareno.got.protocol
             // switch below is never reached. planId, by contrast, is always written.
             if ((num2 = value.fromPlanId) != EquipSlotRefinePlanId.EQP_ID_NONE)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (num2)
                 {
                     case EquipSlotRefinePlanId.EQP_ID_NONE: ProtoWriter.WriteInt32(1, writer); break;
@@ -307,7 +307,7 @@ namespace com.quareno.got.protocol
             if (value.GetType() != typeof(UnlockEquipSlotRefinePlanResponse)) ThrowUnexpectedSubtype(typeof(UnlockEquipSlotRefinePlanResponse), value.GetType());
             EquipSlotRefinePlanId num;
             num = value.planId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Uses the same wire table as the request: 1 to 8, with EQP_ID_NONE sent as 1.
             switch (num)
             {
@@ -325,7 +325,7 @@ namespace com.quareno.got.protocol
             // fromPlanId is omitted for EQP_ID_NONE here too, while planId is always present.
             if ((num2 = value.fromPlanId) != EquipSlotRefinePlanId.EQP_ID_NONE)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (num2)
                 {
                     case EquipSlotRefinePlanId.EQP_ID_NONE: ProtoWriter.WriteInt32(1, writer); break;
@@ -432,7 +432,7 @@ namespace com.quareno.got.protocol
             int num;
             num = value.hero_id;
             // hero_id is always written, 0 included, so the receiver always sees field 1.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -502,7 +502,7 @@ namespace com.quareno.got.protocol
             int num;
             num = value.labelId;
             // labelId is written even when it is 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -531,7 +531,7 @@ namespace com.quareno.got.protocol
             int num;
             num = value.mencenary_id;
             // mencenary_id is always written, 0 included.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -561,11 +561,11 @@ namespace com.quareno.got.protocol
             // succ is always written, even when false, as a one-byte varint. Field 2 with the id
             // always follows it.
             num = value.succ;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(num, writer);
             int num2;
             num2 = value.mencenary_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }

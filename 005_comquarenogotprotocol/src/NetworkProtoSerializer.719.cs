@@ -21,7 +21,7 @@ namespace com.quareno.got.protocol
 			// soldierId is written even when it is 0, so field 1 is always present. For example,
 			// soldierId 300 encodes as tag byte 0x08 (field 1, varint) followed by 0xAC 0x02.
 			int soldierId1 = P_0.soldierId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 			ProtoBuf.ProtoWriter.WriteInt32(soldierId1, P_1);
 			// Unknown fields captured during Read are written back after the known fields, so they
 			// survive a read-then-write round trip.
@@ -84,7 +84,7 @@ namespace com.quareno.got.protocol
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnlockSoldierResponse), P_0.GetType());
 			}
 			int soldierId1 = P_0.soldierId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 			ProtoBuf.ProtoWriter.WriteInt32(soldierId1, P_1);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)P_0, P_1);
 		}
@@ -209,7 +209,7 @@ namespace com.quareno.got.protocol
 			{
 				foreach (int num in zoneIds)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 					ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
 				}
 			}
@@ -250,7 +250,7 @@ namespace com.quareno.got.protocol
 						// Packed form: varints are read until the length-delimited block is used
 						// up.
 						SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(P_1);
-						while (ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, P_1))
+						while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, P_1))
 						{
 							intList.Add(P_1.ReadInt32());
 						}
@@ -360,7 +360,7 @@ namespace com.quareno.got.protocol
 			long num = P_0.allianceId;
 			if (num != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(num, P_1);
 			}
 			string name = P_0.name;
@@ -379,37 +379,37 @@ namespace com.quareno.got.protocol
 			int icon1 = P_0.icon;
 			if (icon1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt32(icon1, P_1);
 			}
 			int language1 = P_0.language;
 			if (language1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt32(language1, P_1);
 			}
 			int count1 = P_0.count;
 			if (count1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt32(count1, P_1);
 			}
 			int recruitStatus1 = P_0.recruitStatus;
 			if (recruitStatus1 != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt32(recruitStatus1, P_1);
 			}
 			long worldId1 = P_0.worldId;
 			if (worldId1 != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(worldId1, P_1);
 			}
 			long leaderId1 = P_0.leaderId;
 			if (leaderId1 != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(leaderId1, P_1);
 			}
 			string leaderName = P_0.leaderName;
@@ -434,7 +434,7 @@ namespace com.quareno.got.protocol
 			long moreAllianceId1 = P_0.moreAllianceId;
 			if (moreAllianceId1 != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(moreAllianceId1, P_1);
 			}
 			// Fields are emitted in ascending number order, 1 through 12, with unknown fields
@@ -619,13 +619,13 @@ namespace com.quareno.got.protocol
 			// Fields 1 to 3 are always written, even when they are zero or AS_idle. Fields 4 and 5
 			// are written only when non-zero.
 			long allianceId = P_0.allianceId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 			ProtoBuf.ProtoWriter.WriteInt64(allianceId, P_1);
 			int num = P_0.GiftCount;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, P_1);
 			ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
 			AllianceStatusFlag allianceStatusFlag = P_0.allianceStatusFlag;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, P_1);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, P_1);
 			AllianceStatusFlag num3 = allianceStatusFlag;
 			// Each enum member is mapped to its wire number explicitly instead of by a numeric
 			// cast, so the wire values stay 0 to 8 whatever the enum's underlying values are. Any
@@ -666,13 +666,13 @@ namespace com.quareno.got.protocol
 			long moreAllianceId = P_0.moreAllianceId;
 			if (moreAllianceId != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(moreAllianceId, P_1);
 			}
 			long allianceSecretId1 = P_0.allianceSecretId;
 			if (allianceSecretId1 != 0L)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, P_1);
 				ProtoBuf.ProtoWriter.WriteInt64(allianceSecretId1, P_1);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)P_0, P_1);
@@ -804,7 +804,7 @@ namespace com.quareno.got.protocol
 			// it.
 			if (battleGamePlayType != (BattleGamePlayType.BGPT_IDLE))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, P_1);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, P_1);
 				// Wire numbers start at 1, not 0. For example, BGPT_PVE is written as 5 and
 				// BGPT_WorldQuest as 11. A member not listed here throws.
 				switch (battleGamePlayType)

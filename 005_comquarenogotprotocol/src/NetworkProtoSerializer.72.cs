@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
   /// field-number order and then the unknown fields saved from an earlier read. Read accepts fields
   /// in any order and keeps the ones it does not recognise.
   /// </summary>
-  public sealed class NetworkProtoSerializer : TypeModel
+  public sealed partial class NetworkProtoSerializer : TypeModel
   {
 
     /// <summary>

@@ -89,7 +89,7 @@ namespace com.quareno.got.protocol
       int talentId = instance.talentId;
       // talentId is always written, even when it is 0. For talentId 300 the bytes are 0x08 (field
       // 1, varint) followed by 0xAC 0x02.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(talentId, dest);
       bool isMaxUpgrade = instance.isMaxUpgrade;
       // isMaxUpgrade is written only when true. False is the default a fresh instance starts with,
@@ -97,7 +97,7 @@ namespace com.quareno.got.protocol
       // means false.
       if (isMaxUpgrade)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isMaxUpgrade, dest);
       }
       // Unknown fields kept by Read are written last, after all known fields.
@@ -156,17 +156,17 @@ namespace com.quareno.got.protocol
       if (instance.GetType() != typeof (global::com.quareno.got.protocol.UpgradeEssosTalentResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.UpgradeEssosTalentResponse), instance.GetType());
       int talentId = instance.talentId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(talentId, dest);
       int level = instance.level;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(level, dest);
       bool isMaxUpgrade = instance.isMaxUpgrade;
       // The same rule as in the request: field 3 appears only when true, and its absence reads
       // back as false.
       if (isMaxUpgrade)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isMaxUpgrade, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -232,7 +232,7 @@ namespace com.quareno.got.protocol
       if (instance.GetType() != typeof (global::com.quareno.got.protocol.UpgradeGloryAffairRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.UpgradeGloryAffairRequest), instance.GetType());
       int affairId = instance.affairId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(affairId, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -277,17 +277,17 @@ namespace com.quareno.got.protocol
       if (instance.GetType() != typeof (global::com.quareno.got.protocol.UpgradeGloryAffairResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.UpgradeGloryAffairResponse), instance.GetType());
       int affairId = instance.affairId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(affairId, dest);
       int level = instance.level;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(level, dest);
       int curMerit = instance.curMerit;
       // curMerit is left out when it is 0, but level is always written, even as 0. On the reading
       // side, a missing field 3 and an explicit 0 look the same.
       if (curMerit != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(curMerit, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -353,12 +353,12 @@ namespace com.quareno.got.protocol
       if (instance.GetType() != typeof (global::com.quareno.got.protocol.UpgradeHeroWakeLevelRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.UpgradeHeroWakeLevelRequest), instance.GetType());
       int heroId = instance.heroId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(heroId, dest);
       bool isReplenish = instance.isReplenish;
       // Unlike isMaxUpgrade, isReplenish is written even when false. Field 2 is therefore always
       // present, as the two bytes 0x10 0x00 when false.
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(isReplenish, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -413,15 +413,15 @@ namespace com.quareno.got.protocol
       if (instance.GetType() != typeof (global::com.quareno.got.protocol.UpgradeHeroWakeLevelResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.UpgradeHeroWakeLevelResponse), instance.GetType());
       int heroId = instance.heroId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(heroId, dest);
       bool isReplenish = instance.isReplenish;
       // The response repeats this rule: isReplenish and wakeLevel are always written, whatever
       // their value.
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(isReplenish, dest);
       int wakeLevel = instance.wakeLevel;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(wakeLevel, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -486,13 +486,13 @@ namespace com.quareno.got.protocol
       if (instance.GetType() != typeof (global::com.quareno.got.protocol.UpgradeInfluenceLabelRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.UpgradeInfluenceLabelRequest), instance.GetType());
       int labelId = instance.labelId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(labelId, dest);
       OperateType type = instance.type;
       // The field header goes out before the value switch. If the enum value is unmapped, the
       // exception comes after the header is already in the stream, so that output must not be
       // used.
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       switch (type)
       {
         // The wire values come from this switch, not from the enum's underlying numbers: Enhance
@@ -652,7 +652,7 @@ namespace com.quareno.got.protocol
       if (instance.GetType() != typeof (global::com.quareno.got.protocol.UpgradeNavalTalentRequest))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.UpgradeNavalTalentRequest), instance.GetType());
       int talentId = instance.talentId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(talentId, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -699,10 +699,10 @@ namespace com.quareno.got.protocol
       if (instance.GetType() != typeof (global::com.quareno.got.protocol.UpgradeNavalTalentResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::com.quareno.got.protocol.UpgradeNavalTalentResponse), instance.GetType());
       int talentId = instance.talentId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(talentId, dest);
       int level = instance.level;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(level, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -759,14 +759,14 @@ namespace com.quareno.got.protocol
       // taskId is always written. A negative value still round-trips but takes 10 bytes, because
       // int32 varints are sign-extended to 64 bits.
       int taskId = instance.taskId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(taskId, dest);
       int complAmount = instance.complAmount;
       // A complAmount of 0 is omitted, so a reader sees the default 0 whether the field was sent
       // or not.
       if (complAmount != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(complAmount, dest);
       }
       DailyTaskStatus taskStatus = instance.taskStatus;
@@ -774,7 +774,7 @@ namespace com.quareno.got.protocol
       // missing field 3 therefore has to mean Unfinished.
       if (taskStatus != DailyTaskStatus.Unfinished)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         // Wire values for this status start at 1: Unfinished 1, Finished 2, Collected 3, Claimed
         // 4. An enum value outside these throws after the header for field 3 has been written.
         switch (taskStatus)
@@ -801,7 +801,7 @@ namespace com.quareno.got.protocol
       // negative value costs 10 bytes on the wire.
       if (lastUpdateTime != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(lastUpdateTime, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);

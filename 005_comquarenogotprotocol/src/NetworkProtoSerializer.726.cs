@@ -18,7 +18,7 @@ namespace com.quareno.got.protocol
 			// commanderSPId is always written, even when 0. Field 1 as a varint gives a header
 			// byte of (1 << 3) | 0 = 0x08, so an id of 5 goes out as 08 05.
 			int commanderSPId = message.commanderSPId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(commanderSPId, writer);
 
 			// Unknown fields kept from an earlier read are written back after the known ones, so a
@@ -148,7 +148,7 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(UseWhiteWalkerMiracleSkillRequest), message.GetType());
 			}
 			AllianceWarTypeEnum warType = message.warType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The wire numbers are mapped case by case, so they do not depend on the numeric
 			// values of the C# enum members. ALLIANCE_WAR_TYPE_SIXTEEN is sent as 15, giving 08
 			// 0F. Any member not listed throws instead of being sent.
@@ -210,13 +210,13 @@ namespace com.quareno.got.protocol
 			// miracleId is always written. A negative int32 is sent as a 10-byte varint, as in any
 			// protobuf encoding.
 			int miracleId = message.miracleId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(miracleId, writer);
 			int buffId = message.buffId;
 			// buffId is left out when it is 0, so 0 and an absent field look the same on the wire.
 			if (buffId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(buffId, writer);
 			}
 
@@ -353,7 +353,7 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(UseWhiteWalkerMiracleSkillResponse), message.GetType());
 			}
 			AllianceWarTypeEnum warType = message.warType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			AllianceWarTypeEnum value = warType;
 			switch (value)
 			{
@@ -410,23 +410,23 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			int miracleId = message.miracleId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(miracleId, writer);
 			// useLevel is always written. buffId and effectValue, like buffId in the request, are
 			// left out when 0.
 			int useLevel = message.useLevel;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(useLevel, writer);
 			int buffId = message.buffId;
 			if (buffId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(buffId, writer);
 			}
 			int effectValue = message.effectValue;
 			if (effectValue != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(effectValue, writer);
 			}
 
@@ -583,7 +583,7 @@ namespace com.quareno.got.protocol
 			// Wire values are 0 for OPERATE_SET, 1 for OPERATE_ADD and 2 for OPERATE_REDUCE. Any
 			// other value throws.
 			OperateType type = message.type;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			OperateType value = type;
 			switch (value)
 			{
@@ -602,10 +602,10 @@ namespace com.quareno.got.protocol
 			}
 			// id and num are always written, including when they are 0.
 			int id = message.id;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 			int num = message.num;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 			List<DisplayResource> exchangeRes = message.exchangeRes;
 			// A null list writes nothing. Each element gets its own field-4 header, which is (4 <<
@@ -831,7 +831,7 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(VerifySecondaryPasswordResponse), message.GetType());
 			}
 			SecondaryPasswordStatus status = message.status;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Wire values are 0 for OK, 1 for GENERATE, 2 for MISMATCH and 3 for FREEZE. Any other
 			// value throws rather than being sent.
 			SecondaryPasswordStatus value = status;
@@ -921,7 +921,7 @@ namespace com.quareno.got.protocol
 		/// </summary>
 		private static void Write(VersionActivityEnum value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (value)
 			{
 			case VersionActivityEnum.VERSION_ACTIVITY_EMERGENCY:

@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 namespace com.quareno.got.protocol
 {
-    public sealed class NetworkProtoSerializer : TypeModel
+    public sealed partial class NetworkProtoSerializer : TypeModel
     {
         private static VersionActivityEnum Read(VersionActivityEnum instanceValue, global::ProtoBuf.ProtoReader source)
         {
@@ -36,7 +36,7 @@ namespace com.quareno.got.protocol
                 // type and id are written even when they hold their default. For example, ACTIVITY
                 // with id 0 still encodes as 08 01 10 00, where 0x08 is field 1 varint and 0x10 is
                 // field 2 varint.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 {
                     VersionActivityEnum __enum = tmp;
                     switch(__enum)
@@ -57,7 +57,7 @@ namespace com.quareno.got.protocol
             }
             {
                 int tmp = instance.id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             if(instance.info != null)
@@ -163,7 +163,7 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(VideoGuideInfo), instance.GetType());
             {
                 int tmp = instance.id;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             {
@@ -173,7 +173,7 @@ namespace com.quareno.got.protocol
                 // is false.
                 if(tmp == true)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
                 }
             }
@@ -282,7 +282,7 @@ namespace com.quareno.got.protocol
         {
             // This writer emits its own field 1 header before the value, so
             // VIDEO_GUIDE_ZOOM_IN_WRONGFUL_UNIT encodes as 08 01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp)
             {
             case VideoGuideType.VIDEO_GUIDE_ZOOM_IN_WRONGFUL_UNIT:
@@ -301,7 +301,7 @@ namespace com.quareno.got.protocol
             {
                 // isFortress is always written, so false still costs two bytes, 08 00.
                 bool tmp = instance.isFortress;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
             if(instance.process != null)
@@ -365,7 +365,7 @@ namespace com.quareno.got.protocol
 
         private static void Write(VillageOperate tmp, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp)
             {
             // Each member has a fixed wire number. Any other VillageOperate value throws after the
@@ -401,12 +401,12 @@ namespace com.quareno.got.protocol
                 // pos and isAward are always written. For example, pos 3 with isAward true encodes
                 // as 08 03 10 01.
                 int tmp = instance.pos;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             {
                 bool tmp = instance.isAward;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -453,7 +453,7 @@ namespace com.quareno.got.protocol
                 // pos is written even when 0, giving 08 00, so the request is never empty on the
                 // wire.
                 int tmp = instance.pos;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -507,7 +507,7 @@ namespace com.quareno.got.protocol
                 // int32 takes ten bytes on the wire.
                 if(tmp != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
                 }
             }

@@ -7,7 +7,7 @@ namespace com.quareno.got.protocol
     /// Read overload, chosen by the static type of the first argument, which is why nested reads
     /// pass a typed null such as (VIPShopPositionInfo)null.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel
     {
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol {
       VoyageType _type = value.type;
       // Unlike VoyageResponse and VoyageRewardHistory, this message writes its type even when it
       // is EXPLORE, so field 1 is always on the wire.
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       VoyageType typeValue = _type;
       switch(typeValue) {
       case VoyageType.EXPLORE:
@@ -55,22 +55,22 @@ namespace com.quareno.got.protocol {
       // still sent: a negative int32 is sign-extended to a 10-byte varint, so -1 costs 10 bytes
       // while 1 costs 1.
       if(_id != 0) {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_id, writer);
       }
       int _lucky = value.lucky;
       if(_lucky != 0) {
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_lucky, writer);
       }
       long _crystal = value.crystal;
       if(_crystal != 0L) {
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_crystal, writer);
       }
       long _myCrystal = value.myCrystal;
       if(_myCrystal != 0L) {
-        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_myCrystal, writer);
       }
       // Each entry gets its own field-6 header with a length prefix from Start/EndSubItem. A null
@@ -95,18 +95,18 @@ namespace com.quareno.got.protocol {
       }
       int _voyageGold = value.voyageGold;
       if(_voyageGold != 0) {
-        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_voyageGold, writer);
       }
       int _free = value.free;
       if(_free != 0) {
-        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_free, writer);
       }
       bool _consumeReward = value.consumeReward;
       // Booleans are written only when true; false never reaches the wire.
       if(_consumeReward) {
-        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(_consumeReward, writer);
       }
       // Unknown fields that Read captured are written back after all known fields. A message from
@@ -268,7 +268,7 @@ namespace com.quareno.got.protocol {
       if(value.GetType() != typeof(VoyageRedPoints)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VoyageRedPoints), value.GetType());
       bool _isBox = value.isBox;
       if(_isBox) {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(_isBox, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -302,7 +302,7 @@ namespace com.quareno.got.protocol {
     private static void Write(VoyageRequest value, ProtoWriter writer) {
       if(value.GetType() != typeof(VoyageRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VoyageRequest), value.GetType());
       VoyageType _type = value.type;
-      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       VoyageType typeValue = _type;
       switch(typeValue) {
       case VoyageType.EXPLORE:
@@ -393,14 +393,14 @@ namespace com.quareno.got.protocol {
       if(value.GetType() != typeof(VoyageResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VoyageResponse), value.GetType());
       int _id = value.id;
       if(_id != 0) {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_id, writer);
       }
       VoyageType _type = value.type;
       // EXPLORE is the default here and is not written. A reader that finds no field 2 never
       // assigns type, so the received object keeps whatever type it already held.
       if(_type != VoyageType.EXPLORE) {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         VoyageType typeValue = _type;
         switch(typeValue) {
         case VoyageType.EXPLORE:
@@ -432,17 +432,17 @@ namespace com.quareno.got.protocol {
       }
       long _crystal = value.crystal;
       if(_crystal != 0L) {
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_crystal, writer);
       }
       int _free = value.free;
       if(_free != 0) {
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_free, writer);
       }
       long _time = value.time;
       if(_time != 0L) {
-        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_time, writer);
       }
       // Player and crystal histories share the entry type but use separate field numbers, 6 and 7,
@@ -467,19 +467,19 @@ namespace com.quareno.got.protocol {
       }
       long _myCrystal = value.myCrystal;
       if(_myCrystal != 0L) {
-        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_myCrystal, writer);
       }
       long _openTime = value.openTime;
       if(_openTime != 0L) {
-        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_openTime, writer);
       }
       VoyageStatus _status = value.status;
       // CLOSE is the default and is not written, even though it maps to 0 on the wire. Read starts
       // its local status at CLOSE, but it only assigns value.status when field 10 arrives.
       if(_status != VoyageStatus.CLOSE) {
-        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         VoyageStatus statusValue = _status;
         switch(statusValue) {
         case VoyageStatus.CLOSE:
@@ -508,22 +508,22 @@ namespace com.quareno.got.protocol {
       }
       int _lucky = value.lucky;
       if(_lucky != 0) {
-        ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_lucky, writer);
       }
       int _voyageGold = value.voyageGold;
       if(_voyageGold != 0) {
-        ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_voyageGold, writer);
       }
       bool _consumeReward = value.consumeReward;
       if(_consumeReward) {
-        ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(_consumeReward, writer);
       }
       int _seasonId = value.seasonId;
       if(_seasonId != 0) {
-        ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_seasonId, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);
@@ -725,17 +725,17 @@ namespace com.quareno.got.protocol {
       }
       int _rewardId = value.rewardId;
       if(_rewardId != 0) {
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_rewardId, writer);
       }
       int _count = value.count;
       if(_count != 0) {
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_count, writer);
       }
       VoyageType _type = value.type;
       if(_type != VoyageType.EXPLORE) {
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         VoyageType typeValue = _type;
         switch(typeValue) {
         case VoyageType.EXPLORE:
@@ -774,17 +774,17 @@ namespace com.quareno.got.protocol {
       }
       long _worldId = value.worldId;
       if(_worldId != 0L) {
-        ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_worldId, writer);
       }
       int _rewardType = value.rewardType;
       if(_rewardType != 0) {
-        ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(_rewardType, writer);
       }
       long _time = value.time;
       if(_time != 0L) {
-        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(_time, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);

@@ -155,7 +155,7 @@ namespace com.quareno.got.protocol
             }
             int buff_finish_time = instance.buff_finish_time;
             // buff_finish_time is sent even when 0, so the receiver always gets an explicit value.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(buff_finish_time, writer);
             // Extension data goes after the known fields, so unknown fields read earlier are sent
             // again with this object.
@@ -213,18 +213,18 @@ namespace com.quareno.got.protocol
             int num = instance.dragonId1;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             int num2 = instance.dragonId2;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num2, writer);
             }
             bool isAuto = instance.isAuto;
             // isAuto is always sent, including false, unlike the two ids above.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isAuto, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -303,13 +303,13 @@ namespace com.quareno.got.protocol
             int num = instance.dragonId;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             int num2 = instance.rank;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num2, writer);
             }
             string text = instance.name;
@@ -444,19 +444,19 @@ namespace com.quareno.got.protocol
             // bytes (a one-byte tag plus the varint), so a WallHero with all five ids at 0 still
             // encodes to 10 bytes.
             int heroId = instance.heroId1;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId, writer);
             int heroId2 = instance.heroId2;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId2, writer);
             int heroId3 = instance.heroId3;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId3, writer);
             int heroId4 = instance.heroId4;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId4, writer);
             int heroId5 = instance.heroId5;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId5, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -591,7 +591,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(WallStatus value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case WallStatus.NEW:
@@ -677,7 +677,7 @@ namespace com.quareno.got.protocol
             // buff_finish_time is always written, including 0, matching WallDisplay's encoding of
             // the same field number.
             int buff_finish_time = instance.buff_finish_time;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(buff_finish_time, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -729,10 +729,10 @@ namespace com.quareno.got.protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(WarMiracleGarrisonRequest), instance.GetType());
             }
             int targetGrid = instance.targetGrid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetGrid, writer);
             AllianceWarTypeEnum warType = instance.warType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             AllianceWarTypeEnum allianceWarTypeEnum = warType;
             // Each wire number is fixed per member: DEFAULT is 0, EGG is 1, and so on up to
             // BIGCASTLE2 at 15. For example, ICE_WALL goes out as field 2 with value 9. This table
@@ -915,7 +915,7 @@ namespace com.quareno.got.protocol
             // warType is field 1 here, not field 2 as in the request, and it uses the same number
             // table. It is always written, including DEFAULT as 0.
             AllianceWarTypeEnum warType = instance.warType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             AllianceWarTypeEnum allianceWarTypeEnum = warType;
             switch (allianceWarTypeEnum)
             {

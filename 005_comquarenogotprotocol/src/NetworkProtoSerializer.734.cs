@@ -151,7 +151,7 @@ namespace com.quareno.got.protocol {
 						// Each slot is written as its own length-prefixed field-1 entry. A null
 						// list and an empty list both write nothing, and the two look the same to
 						// a reader.
-						ProtoWriter.WriteFieldHeader(1, WireType.SubItem, writer);
+						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 						// StartSubItem and EndSubItem frame the nested slot with its length. The
 						// nested Write must stay between them.
 						var tok = ProtoWriter.StartSubItem(item, writer);
@@ -244,7 +244,7 @@ namespace com.quareno.got.protocol {
 				// A null collectionInfo writes no field 1. The reader then leaves collectionInfo
 				// as its constructor set it.
 				if (_collectionInfo != null) {
-					ProtoWriter.WriteFieldHeader(1, WireType.SubItem, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 					var tok = ProtoWriter.StartSubItem(_collectionInfo, writer);
 					Write(_collectionInfo, writer);
 					ProtoWriter.EndSubItem(tok, writer);

@@ -99,7 +99,7 @@ namespace com.quareno.got.protocol
             long weaponKeyId = instance.weaponKeyId;
             // weaponKeyId is always written, even when it is zero, unlike the optional fields in
             // the share and take-off messages. A negative id encodes as a ten-byte varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             // Extension data goes after the known fields. Protobuf readers accept fields in any
             // order, so a field this model does not know still reads back in its original position
@@ -148,7 +148,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponRefineResponse), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             System.Collections.Generic.List<WeaponAttribute> list = instance.weaponAttribute;
             // A null list and an empty list both write nothing for field 2, so they cannot be told
@@ -239,11 +239,11 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponSellLockRequest), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             bool isLock = instance.isLock;
             // isLock is always written, even when false, so the receiver always sees field 2.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isLock, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -306,12 +306,12 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponSellLockResponse), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             bool isLock = instance.isLock;
             // The response has the same layout as WeaponSellLockRequest: field 1 is the key and
             // field 2 is isLock, always written.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isLock, writer);
             ProtoWriter.AppendExtensionData(instance, writer);
         }
@@ -439,12 +439,12 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponShareRequest), instance.GetType());
             }
             long weaponId = instance.weaponId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponId, writer);
             ChatChannel channel = instance.channel;
             // The channel field is always written, since there is no zero or skip case. Every
             // value of the enum must therefore appear in the switch below, or writing throws.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Wire numbers are chosen by member name, not by the enum's numeric value. This table
             // alone fixes what goes on the wire, so reordering or renumbering the enum changes
             // nothing here unless the cases change too. A member not listed throws, and by then
@@ -545,7 +545,7 @@ namespace com.quareno.got.protocol
             // already held.
             if (targetPlayerId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(targetPlayerId, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -750,18 +750,18 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponTakeOffRequest), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             int heroId = instance.heroId;
             // heroId is always written, even when it is zero, unlike isShowTip below.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId, writer);
             bool isShowTip = instance.isShowTip;
             // isShowTip is written only when true. On read, a missing field 3 leaves the
             // instance's existing value in place.
             if (isShowTip)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isShowTip, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -839,14 +839,14 @@ namespace com.quareno.got.protocol
             // WeaponTakeOffRequest, field 1 is weaponKeyId and heroId is field 2. Numbers are per
             // message and must not be copied across.
             int heroId = instance.heroId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(heroId, writer);
             long offWeaponKeyId = instance.offWeaponKeyId;
             // offWeaponKeyId is left out when zero, so zero and absent are indistinguishable to
             // the reader.
             if (offWeaponKeyId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(offWeaponKeyId, writer);
             }
             bool isShowTip = instance.isShowTip;
@@ -854,7 +854,7 @@ namespace com.quareno.got.protocol
             // the reader's instance unchanged.
             if (isShowTip)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isShowTip, writer);
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -929,7 +929,7 @@ namespace com.quareno.got.protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(WeaponUpgradeRequest), instance.GetType());
             }
             long weaponKeyId = instance.weaponKeyId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(weaponKeyId, writer);
             // A null or empty list writes no field 2 at all. The reader then adds nothing.
             System.Collections.Generic.List<long> list = instance.consumeWeaponKeyId;
@@ -940,7 +940,7 @@ namespace com.quareno.got.protocol
                     // Each id is written unpacked, with its own field-2 header, which matches the
                     // non-packed branch of the reader. The reader also takes the packed form, so
                     // either encoding reads back here.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(consumeKeyId, writer);
                 }
             }
@@ -999,7 +999,7 @@ namespace com.quareno.got.protocol
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // This reads varints until the length-delimited block is used up. A
                         // zero-length block adds no ids.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt64());
                         }

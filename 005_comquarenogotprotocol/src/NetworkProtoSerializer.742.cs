@@ -8,7 +8,7 @@ namespace com.quareno.got.protocol {
     /// wire types used here are the contract with the other side, so changing one breaks decoding
     /// of existing messages.
     /// </summary>
-    public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+    public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
         private static WeeklySpecialLotteryInfoGetResponse Read(WeeklySpecialLotteryInfoGetResponse instance, ProtoReader source) {
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
@@ -82,7 +82,7 @@ namespace com.quareno.got.protocol {
                 // Unlike the response, isOnce is written even when false, so every request carries
                 // field 1. On the wire that is header 0x08 followed by 0x00 or 0x01.
                 bool val = instance.isOnce;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                 ProtoWriter.WriteBoolean(val, source);
             }
             // Extension data goes after all known fields, so unknown fields kept from an earlier
@@ -133,7 +133,7 @@ namespace com.quareno.got.protocol {
                 // False is not sent. A reader that sees no field 1 leaves isOnce at whatever the
                 // constructor set.
                 if ((val == true)) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                     ProtoWriter.WriteBoolean(val, source);
                 }
             }
@@ -148,7 +148,7 @@ namespace com.quareno.got.protocol {
                         System.Collections.Generic.List<int>.Enumerator en = val.GetEnumerator();
                         while ((en.MoveNext())) {
                             int item = en.Current;
-                            ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+                            ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
                             // Negative values are legal here, but as int32 varints they take ten
                             // bytes each.
                             ProtoWriter.WriteInt32(item, source);
@@ -190,7 +190,7 @@ namespace com.quareno.got.protocol {
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Elements are read until the packed block's declared length is used
                             // up. EndSubItem then checks that the block was consumed exactly.
-                            while ((ProtoReader.HasSubValue(WireType.Varint, source))) {
+                            while ((ProtoReader.HasSubValue(WireType.Variant, source))) {
                                 list.Add(source.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, source);
@@ -232,7 +232,7 @@ namespace com.quareno.got.protocol {
                 // A zero index is omitted, so on read a missing field and an explicit zero end up
                 // the same.
                 if ((val != (default(int)))) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                     ProtoWriter.WriteInt32(val, source);
                 }
             }
@@ -310,12 +310,12 @@ namespace com.quareno.got.protocol {
                 // Index and num are always sent, even at zero, so the receiver sees explicit
                 // values. Field 2 with num 3 encodes as 0x10 0x03.
                 int val = instance.index;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                 ProtoWriter.WriteInt32(val, source);
             }
             {
                 int val = instance.num;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
                 ProtoWriter.WriteInt32(val, source);
             }
             ProtoWriter.AppendExtensionData(instance, source);
@@ -372,12 +372,12 @@ namespace com.quareno.got.protocol {
                 // Like the buy request, both fields are written without a zero check, so a
                 // response always carries index and num.
                 int val = instance.index;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                 ProtoWriter.WriteInt32(val, source);
             }
             {
                 int val = instance.num;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
                 ProtoWriter.WriteInt32(val, source);
             }
             ProtoWriter.AppendExtensionData(instance, source);
@@ -435,14 +435,14 @@ namespace com.quareno.got.protocol {
                 // 0 and buyNum 0 writes only its extension data.
                 int val = instance.index;
                 if ((val != (default(int)))) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                     ProtoWriter.WriteInt32(val, source);
                 }
             }
             {
                 int val = instance.buyNum;
                 if ((val != (default(int)))) {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
                     ProtoWriter.WriteInt32(val, source);
                 }
             }
@@ -505,7 +505,7 @@ namespace com.quareno.got.protocol {
                 int val = instance.index;
                 // A zero index is skipped, and the same holds for limitTimes and uiText below.
                 if ((val != (default(int)))) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                     ProtoWriter.WriteInt32(val, source);
                 }
             }
@@ -530,7 +530,7 @@ namespace com.quareno.got.protocol {
             {
                 int val = instance.limitTimes;
                 if ((val != (default(int)))) {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
                     ProtoWriter.WriteInt32(val, source);
                 }
             }
@@ -538,7 +538,7 @@ namespace com.quareno.got.protocol {
                 // uiText is an int written as a varint, not a string.
                 int val = instance.uiText;
                 if ((val != (default(int)))) {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, source);
                     ProtoWriter.WriteInt32(val, source);
                 }
             }
@@ -638,7 +638,7 @@ namespace com.quareno.got.protocol {
             {
                 int val = instance.id;
                 if ((val != (default(int)))) {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
                     ProtoWriter.WriteInt32(val, source);
                 }
             }
@@ -654,7 +654,7 @@ namespace com.quareno.got.protocol {
             {
                 int val = instance.limit;
                 if ((val != (default(int)))) {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
                     ProtoWriter.WriteInt32(val, source);
                 }
             }
@@ -703,7 +703,7 @@ namespace com.quareno.got.protocol {
                 // the wire.
                 int val = instance.discount;
                 if ((val != (default(int)))) {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, source);
                     ProtoWriter.WriteInt32(val, source);
                 }
             }
@@ -712,7 +712,7 @@ namespace com.quareno.got.protocol {
                 // constructor's value.
                 bool val = instance.couponSupportOrNot;
                 if ((val == true)) {
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, source);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, source);
                     ProtoWriter.WriteBoolean(val, source);
                 }
             }

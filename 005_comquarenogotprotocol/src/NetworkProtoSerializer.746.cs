@@ -5,7 +5,7 @@ namespace com.quareno.got.protocol {
   /// Each message has a Read and a Write that must agree on field numbers and wire types. Changing
   /// a number on one side only breaks decoding of data exchanged with the other side.
   /// </summary>
-  public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
     
     private static com.quareno.got.protocol.WhiteWalkerBattleInfo Read(com.quareno.got.protocol.WhiteWalkerBattleInfo instance, ProtoBuf.ProtoReader source) {
       int fieldNumber;

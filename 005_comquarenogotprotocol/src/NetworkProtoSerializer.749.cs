@@ -16,7 +16,7 @@ namespace com.quareno.got.protocol
       WhiteWalkerBigRank bigRank = value.bigRank;
       // Both enums are always written, even at their default. For example, Sword goes out as
       // header byte 0x08 followed by 0x02.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (bigRank)
       {
         case WhiteWalkerBigRank.WhiteWalkerBigRank_Season:
@@ -35,7 +35,7 @@ namespace com.quareno.got.protocol
           break;
       }
       WhiteWalkerSmallRank smallRank = value.smallRank;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       switch (smallRank)
       {
         case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day:
@@ -264,7 +264,7 @@ namespace com.quareno.got.protocol
 
     private static void Write(WhiteWalkerResourceType value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Only Food is mapped, to wire number 2, so it writes 0x08 0x02. Every other value throws.
       if (value == WhiteWalkerResourceType.WhiteWalkerResourceType_Food)
       {
@@ -291,26 +291,26 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (WhiteWalkerSeasonHistory), value.GetType());
       // Season, start and end are written even when zero, so a reader always sees them.
       int season = value.season;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(season, writer);
       int start = value.start;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(start, writer);
       int end = value.end;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(end, writer);
       long honor = value.honor;
       // A zero honor or rank is left off the wire. Reading such a message never sets the property,
       // so it keeps whatever the new or passed-in object held.
       if (honor != 0L)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(honor, writer);
       }
       int rank = value.rank;
       if (rank != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(rank, writer);
       }
       List<RankData> players = value.players;
@@ -403,7 +403,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (WhiteWalkerShareRequest), value.GetType());
       // The request always sends targetPlayerId, zero included. The response below omits a zero.
       long playerId = value.targetPlayerId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(playerId, writer);
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
     }
@@ -440,7 +440,7 @@ namespace com.quareno.got.protocol
       // A zero id is omitted. Read back, targetPlayerId keeps the value the object already had.
       if (playerId != 0L)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(playerId, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -476,7 +476,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(WhiteWalkerSmallRank value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value)
       {
         case WhiteWalkerSmallRank.WhiteWalkerSmallRank_Day:
@@ -518,10 +518,10 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (WhiteWalkerSoldierInfo), value.GetType());
       // Type and num are always written, zero included.
       int type = value.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(type, writer);
       int num = value.num;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       ProtoWriter.AppendExtensionData((IExtensible) value, writer);
     }
@@ -564,7 +564,7 @@ namespace com.quareno.got.protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (WhiteWalkerTransResourceRequest), value.GetType());
       // TargetGrid is always written, zero included.
       int targetGrid = value.TargetGrid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(targetGrid, writer);
       List<WorldMarchResource> resources = value.Resources;
       if (resources != null)
@@ -588,7 +588,7 @@ namespace com.quareno.got.protocol
       // absent, this writer meant AW_Defend.
       if (warType != AllianceWarTypeEnum.AW_Defend)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         // The wire numbers 0 to 15 come from this table, not from the C# enum's own values. They
         // must match the peer's numbering. A new enum member with no case here makes Write throw.
         switch (warType)

@@ -1,7 +1,7 @@
 namespace com.quareno.got.protocol {
   using pb = global::ProtoBuf;
 
-  public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.quareno.got.protocol.WildingAttackAlliancePointRankRequest obj, pb::ProtoWriter writer) {
       // Exact type only; a derived instance throws rather than losing its extra fields.
       if (obj.GetType() != typeof(global::com.quareno.got.protocol.WildingAttackAlliancePointRankRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.WildingAttackAlliancePointRankRequest), obj.GetType());

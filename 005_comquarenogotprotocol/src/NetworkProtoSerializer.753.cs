@@ -17,7 +17,7 @@ namespace com.quareno.got.protocol
             int num;
             if (0 != (num = P_0.level))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
 
@@ -53,7 +53,7 @@ namespace com.quareno.got.protocol
             // (4 << 3) | 0) plus one value byte.
             if (global::com.quareno.got.protocol.RankType.RankType_World != (enm = P_0.rankType))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
                 // The wire numbers come from this mapping, not from the enum's underlying values.
                 // Changing any case changes what peers decode. 26 to 29 have no mapping, and every
                 // mapped number from 1 to 127 fits in a single varint byte.
@@ -955,7 +955,7 @@ namespace com.quareno.got.protocol
             // id is omitted when it is 0, so a zero id and a missing id decode the same way.
             if (0 != (num = P_0.id))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
 
@@ -963,7 +963,7 @@ namespace com.quareno.got.protocol
             // carries field 2: for grid 0 that is header 0x10 ((2 << 3) | 0) and value 0x00. A
             // negative grid takes 10 bytes.
             int num2 = P_0.grid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, P_1);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)P_0, P_1);
         }
@@ -1042,7 +1042,7 @@ namespace com.quareno.got.protocol
             // header 0x08 ((1 << 3) | 0) and the value 2 or 3.
             if (global::com.quareno.got.protocol.WildingAttackDefenseStatus.WA_Normal != (enm = P_0.status))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 // The wire numbers 1, 2 and 3 are fixed by this mapping. Renumbering the enum does
                 // not change them, but editing these cases does.
                 switch (enm)
@@ -1069,7 +1069,7 @@ namespace com.quareno.got.protocol
             // example, wave 3 becomes 0x10 0x03.
             if (0 != (num = P_0.wave))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, P_1);
             }
 

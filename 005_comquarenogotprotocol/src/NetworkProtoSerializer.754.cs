@@ -90,7 +90,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(WildingAttackDefenseStatus obj, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (obj)
       {
         case WildingAttackDefenseStatus.WADS_Review:
@@ -143,7 +143,7 @@ namespace com.quareno.got.protocol
       long playerId = obj.playerId;
       if (playerId != 0L)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(playerId, writer);
       }
       string name = obj.name;
@@ -162,25 +162,25 @@ namespace com.quareno.got.protocol
       int iconBox = obj.iconBox;
       if (iconBox != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iconBox, writer);
       }
       long score = obj.score;
       if (score != 0L)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt64(score, writer);
       }
       long garrisonNum = obj.garrisonNum;
       if (garrisonNum != 0L)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt64(garrisonNum, writer);
       }
       long garrisonNumLimit = obj.garrisonNumLimit;
       if (garrisonNumLimit != 0L)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt64(garrisonNumLimit, writer);
       }
       // A negative int32 is sign-extended as a varint and takes 10 bytes. For example, a distance
@@ -188,7 +188,7 @@ namespace com.quareno.got.protocol
       int distance = obj.distance;
       if (distance != 0)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(distance, writer);
       }
       WildingAttackDefenseInfo defenseInfo = obj.defenseInfo;
@@ -459,37 +459,37 @@ namespace com.quareno.got.protocol
       int currentDifficulty = obj.currentDifficulty;
       if (currentDifficulty != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(currentDifficulty, writer);
       }
       int maxDifficulty = obj.maxDifficulty;
       if (maxDifficulty != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(maxDifficulty, writer);
       }
       long allianceScore = obj.allianceScore;
       if (allianceScore != 0L)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(allianceScore, writer);
       }
       long playerScore = obj.playerScore;
       if (playerScore != 0L)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(playerScore, writer);
       }
       int challengeCount = obj.challengeCount;
       if (challengeCount != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(challengeCount, writer);
       }
       long nextAddCountTime = obj.nextAddCountTime;
       if (nextAddCountTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt64(nextAddCountTime, writer);
       }
       List<WildingAttackAllianceLog> logs = obj.logs;
@@ -519,7 +519,7 @@ namespace com.quareno.got.protocol
       // enum value outside the three known members throws.
       if (playerStatus != WildingAttackPlayerStatus.WAPS_OutOfControl)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         switch (playerStatus)
         {
           case WildingAttackPlayerStatus.WAPS_OutOfControl:
@@ -540,7 +540,7 @@ namespace com.quareno.got.protocol
       // Only true is written, as header (10 << 3) | 0 = 80 followed by 1. False is omitted.
       if (isShowButton)
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isShowButton, writer);
       }
       List<PointReward> reward = obj.reward;
@@ -558,13 +558,13 @@ namespace com.quareno.got.protocol
       int level = obj.level;
       if (level != 0)
       {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(level, writer);
       }
       long scheduleOpenTime = obj.scheduleOpenTime;
       if (scheduleOpenTime != 0L)
       {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt64(scheduleOpenTime, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -886,13 +886,13 @@ namespace com.quareno.got.protocol
       int wave = obj.wave;
       if (wave != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(wave, writer);
       }
       long time = obj.time;
       if (time != 0L)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(time, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);

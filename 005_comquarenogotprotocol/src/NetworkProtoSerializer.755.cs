@@ -119,7 +119,7 @@ namespace com.quareno.got.protocol
         pb::ProtoWriter.WriteString(instance.playerName, writer);
       }
       if(instance.challengeCount != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
         // A negative count is sign-extended to 64 bits and takes 10 bytes as a varint, while a
         // count of 1 takes a single byte.
         pb::ProtoWriter.WriteInt32(instance.challengeCount, writer);
@@ -128,7 +128,7 @@ namespace com.quareno.got.protocol
       // reader that finds no field 3 keeps whatever status the instance already held. For a
       // freshly created instance, that is the enum's default value.
       if(instance.status != global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_Off) {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
         switch(instance.status) {
           case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_Off:
             pb::ProtoWriter.WriteInt32((int)1, writer);
@@ -205,7 +205,7 @@ namespace com.quareno.got.protocol
     /// than being sent.
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus obj, pb::ProtoWriter writer) {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       switch(obj) {
         case global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus.WildingAttackOpeningConditionsPlayerStatus_Off:
           pb::ProtoWriter.WriteInt32((int)1, writer);
@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol
     /// separate enum type. Changing one mapping does not change the other.
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.WildingAttackPlayerStatus obj, pb::ProtoWriter writer) {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       switch(obj) {
         case global::com.quareno.got.protocol.WildingAttackPlayerStatus.WildingAttackPlayerStatus_Off:
           pb::ProtoWriter.WriteInt32((int)1, writer);
@@ -283,7 +283,7 @@ namespace com.quareno.got.protocol
       // Unlike the response, the request writes difficulty even when it is 0, so field 1 is always
       // present. Difficulty 0 encodes as the two bytes 08 00: the header (1 << 3) | 0, then the
       // varint 0.
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(difficulty, writer);
       pb::ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -312,7 +312,7 @@ namespace com.quareno.got.protocol
       // Zero is omitted here, so a difficulty of 0 reads back as 0 through the field's default
       // rather than from the wire.
       if(instance.difficulty != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.difficulty, writer);
       }
       pb::ProtoWriter.AppendExtensionData(instance, writer);
@@ -343,7 +343,7 @@ namespace com.quareno.got.protocol
       // same thing. For example, an ownerPlayerId of 300 goes out as 08 AC 02: the header, then
       // 300 as the two-byte varint AC 02.
       if(instance.ownerPlayerId != default(long)) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt64(instance.ownerPlayerId, writer);
       }
       if(instance.ownerName != null && instance.ownerName != "") {
@@ -355,44 +355,44 @@ namespace com.quareno.got.protocol
         pb::ProtoWriter.WriteString(instance.ownerIcon, writer);
       }
       if(instance.seasonId != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.seasonId, writer);
       }
       if(instance.layer != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.layer, writer);
       }
       if(instance.campGrid != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.campGrid, writer);
       }
       if(instance.expireTime != default(long)) {
         // Time values are plain varints, not zigzag, so any negative value costs 10 bytes.
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt64(instance.expireTime, writer);
       }
       if(instance.difficulty != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.difficulty, writer);
       }
       if(instance.subDifficulty != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.subDifficulty, writer);
       }
       if(instance.targetWorldId != default(long)) {
-        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt64(instance.targetWorldId, writer);
       }
       if(instance.targetUniqueId != default(long)) {
-        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt64(instance.targetUniqueId, writer);
       }
       if(instance.iconBox != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(12, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.iconBox, writer);
       }
       if(instance.armyId != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(13, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.armyId, writer);
       }
       // Kept unknown fields are appended after the known ones, and protobuf readers do not depend
@@ -497,44 +497,44 @@ namespace com.quareno.got.protocol
     private static void Write(global::com.quareno.got.protocol.WinterfellBossInfo instance, pb::ProtoWriter writer) {
       if(instance.GetType() != typeof(global::com.quareno.got.protocol.WinterfellBossInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.WinterfellBossInfo), instance.GetType());
       if(instance.bossId != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.bossId, writer);
       }
       if(instance.grid != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.grid, writer);
       }
       if(instance.expireTime != default(long)) {
         // Field number 3 is not written by this message. The numbers are the wire contract, so
         // existing ones must not shift when fields are added.
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt64(instance.expireTime, writer);
       }
       if(instance.totalDamage != default(long)) {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt64(instance.totalDamage, writer);
       }
       // A bool field appears only when true, as a single byte 1 after the header.
       if(instance.unlocked != default(bool)) {
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteBoolean(instance.unlocked, writer);
       }
       if(instance.myTimesLeft != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.myTimesLeft, writer);
       }
       if(instance.worldId != default(long)) {
-        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt64(instance.worldId, writer);
       }
       if(instance.targetUniqueId != default(long)) {
-        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt64(instance.targetUniqueId, writer);
       }
       // Locked maps to wire value 0, the protobuf default, so it is omitted. Only Lock (1) and
       // Unlock (2) produce field 10.
       if(instance.state != global::com.quareno.got.protocol.WinterfellBossState.WinterfellBossState_Locked) {
-        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, writer);
         switch(instance.state) {
           case global::com.quareno.got.protocol.WinterfellBossState.WinterfellBossState_Locked:
             pb::ProtoWriter.WriteInt32((int)0, writer);
@@ -551,7 +551,7 @@ namespace com.quareno.got.protocol
         }
       }
       if(instance.unlockQualifiedMemberCount != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(11, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(instance.unlockQualifiedMemberCount, writer);
       }
       pb::ProtoWriter.AppendExtensionData(instance, writer);

@@ -11,7 +11,7 @@ namespace com.quareno.got.protocol
     /// in any order and merges them into an existing instance. Write and Read for one type must
     /// agree on field numbers and wire types.
     /// </summary>
-    public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
     private static void Write(global::com.quareno.got.protocol.WinterGiftResponse value, global::ProtoBuf.ProtoWriter writer)
     {

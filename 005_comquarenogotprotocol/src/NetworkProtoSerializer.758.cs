@@ -24,12 +24,12 @@ namespace com.quareno.got.protocol
             // Grid is written unconditionally, so a reader always sees field 1, even when its
             // value is 0.
             int grid = value.Grid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(grid, writer);
             // This is written unconditionally as a varint. A negative id is sign-extended and
             // takes ten bytes; 0 takes one.
             long playerId = value.PlayerID;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
             string playerName = value.PlayerName;
             // Only null is skipped here. An empty name is still sent as field 3 with length zero,
@@ -41,10 +41,10 @@ namespace com.quareno.got.protocol
             }
             int level = value.Level;
             // Level is written even when it is 0, the same as Grid and Skin.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
             int skin = value.Skin;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skin, writer);
             string code = value.Code;
             // Null and empty are both omitted, so the reader gets its default and cannot tell
@@ -64,7 +64,7 @@ namespace com.quareno.got.protocol
             // A false flag is never sent. Only true appears as field 8.
             if (prison)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(prison, writer);
             }
             // For this and the following int fields, negative values encode as ten-byte varints,
@@ -72,68 +72,68 @@ namespace com.quareno.got.protocol
             int title = value.Title;
             if (title != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(title, writer);
             }
             int status = value.Status;
             if (status != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(status, writer);
             }
             long allianceId = value.AllianceId;
             if (allianceId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(allianceId, writer);
             }
             int peerage = value.peerage;
             if (peerage != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(peerage, writer);
             }
             long fromWorldId = value.fromWorldId;
             if (fromWorldId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(fromWorldId, writer);
             }
             int castleSkin = value.castleSkin;
             if (castleSkin != 0)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(castleSkin, writer);
             }
             int lordTitle = value.lordTitle;
             if (lordTitle != 0)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(lordTitle, writer);
             }
             int score = value.score;
             if (score != 0)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(score, writer);
             }
             // A zero end time is omitted, so "no protection" and "time 0" read back the same.
             long protectEndTime = value.protectEndTime;
             if (protectEndTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(protectEndTime, writer);
             }
             int emojiId = value.emojiId;
             if (emojiId != 0)
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(emojiId, writer);
             }
             long emojiEndTime = value.emojiEndTime;
             if (emojiEndTime != 0L)
             {
-                ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(emojiEndTime, writer);
             }
             List<long> assemblyIds = value.assemblyIds;
@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
             {
                 foreach (long assemblyId in assemblyIds)
                 {
-                    ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(assemblyId, writer);
                 }
             }
@@ -150,19 +150,19 @@ namespace com.quareno.got.protocol
             int wwTitle = value.wwTitle;
             if (wwTitle != 0)
             {
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(wwTitle, writer);
             }
             int honorLevel = value.honorLevel;
             if (honorLevel != 0)
             {
-                ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(honorLevel, writer);
             }
             int overLordTitle = value.overLordTitle;
             if (overLordTitle != 0)
             {
-                ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(overLordTitle, writer);
             }
             List<int> dragonSkillId = value.dragonSkillId;
@@ -170,14 +170,14 @@ namespace com.quareno.got.protocol
             {
                 foreach (int skillId in dragonSkillId)
                 {
-                    ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(skillId, writer);
                 }
             }
             long marriageId = value.marriageId;
             if (marriageId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(marriageId, writer);
             }
             InfluenceCamp influenceCamp = value.camp;
@@ -189,7 +189,7 @@ namespace com.quareno.got.protocol
                 // The header goes out before the value is chosen. If the switch reaches its
                 // default and throws, the header stays written with no value after it, and the
                 // message is left incomplete.
-                ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
                 // Each enum member is mapped to its wire number one by one, so reordering or
                 // renumbering the C# enum does not change what is sent. A member added without a
                 // case here falls to the default and throws. The numbers 0 to 67 are the contract
@@ -410,13 +410,13 @@ namespace com.quareno.got.protocol
             long originalSoldierNum = value.originalSoldierNum;
             if (originalSoldierNum != 0L)
             {
-                ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(originalSoldierNum, writer);
             }
             long cruSoldierNum = value.cruSoldierNum;
             if (cruSoldierNum != 0L)
             {
-                ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(cruSoldierNum, writer);
             }
             string playerIcon = value.playerIcon;
@@ -428,25 +428,25 @@ namespace com.quareno.got.protocol
             int castleShowSkin = value.castleShowSkin;
             if (castleShowSkin != 0)
             {
-                ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(castleShowSkin, writer);
             }
             long moreAllianceId = value.moreAllianceId;
             if (moreAllianceId != 0L)
             {
-                ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(moreAllianceId, writer);
             }
             int qqGameLevel = value.qqGameLevel;
             if (qqGameLevel != 0)
             {
-                ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(qqGameLevel, writer);
             }
             int campId = value.campId;
             if (campId != 0)
             {
-                ProtoWriter.WriteFieldHeader(33, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(campId, writer);
             }
             WorldCastleShieldSKin shieldSKin = value.shieldSKin;
@@ -466,7 +466,7 @@ namespace com.quareno.got.protocol
             bool isHosting = value.isHosting;
             if (isHosting)
             {
-                ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isHosting, writer);
             }
             // This comes after all known fields. If the object carries extension data kept from an

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using NetworkProto;
 using ProtoBuf.Meta;
 
 namespace com.quareno.got.protocol

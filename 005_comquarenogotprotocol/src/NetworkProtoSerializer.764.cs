@@ -1,5 +1,5 @@
 namespace com.quareno.got.protocol {
-  public sealed class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Fields are written in ascending number order, 1 to 12, followed by any unknown fields kept
     /// from an earlier read. A null list and an empty list both contribute no bytes, so a reader

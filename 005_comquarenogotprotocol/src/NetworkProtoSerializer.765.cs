@@ -16,18 +16,18 @@ namespace com.quareno.got.protocol
       // Most later scalars are skipped at their default and decode back to that default, so zero
       // and absent look the same for those. A header byte is the field number times 8 plus the
       // wire type. For example, Type = 300 goes out as 0x10 0xAC 0x02.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, dest); }
       { global::System.Int32 val = obj.Type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       // A negative Int32 is sign-extended and takes ten varint bytes. Values from 0 to 127 take
       // one byte.
       global::ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
       { global::System.Int32 val = obj.Source;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
       { global::System.Int32 val = obj.Target;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
       // PlayerName is written whenever it is non-null, even when empty. allianceCode, by contrast,
       // also skips the empty string.
@@ -38,71 +38,71 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
       { global::System.Int64 val = obj.PlayerID;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, dest); }
       { global::System.Int64 val = obj.StartTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, dest); }
       { global::System.Int64 val = obj.EndTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, dest); }
       { global::System.Int32 val = obj.State;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, dest); }
       // A zero alliance id is left off the wire, so the receiver decodes it back to zero.
       if(obj.AllianceID != default(global::System.Int64))
       {
         global::System.Int64 val = obj.AllianceID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
       if(obj.param1 != default(global::System.Int32))
       {
         global::System.Int32 val = obj.param1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(obj.param2 != default(global::System.Int32))
       {
         global::System.Int32 val = obj.param2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(obj.resType != default(global::System.Int32))
       {
         global::System.Int32 val = obj.resType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(obj.morale != default(global::System.Int32))
       {
         global::System.Int32 val = obj.morale;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(obj.queueId != default(global::System.Int32))
       {
         global::System.Int32 val = obj.queueId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(obj.speedupSec != default(global::System.Int32))
       {
         global::System.Int32 val = obj.speedupSec;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(obj.assemblyId != default(global::System.Int64))
       {
         global::System.Int64 val = obj.assemblyId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
       // fromWorldId follows the same rule: zero is not written, and absence reads back as zero.
       if(obj.fromWorldId != default(global::System.Int64))
       {
         global::System.Int64 val = obj.fromWorldId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
       // A null dragon leaves field 19 off entirely rather than writing an empty sub-message.
@@ -126,13 +126,13 @@ namespace com.quareno.got.protocol
       if(obj.isWin != true)
       {
         global::System.Boolean val = obj.isWin;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
       }
       if(obj.emojiId != default(global::System.Int32))
       {
         global::System.Int32 val = obj.emojiId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       // Field 22 is written unpacked: each element gets its own header, in list order. A null or
@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
       {
         foreach(global::System.Int32 val in obj.attackWwMarchNumInfo)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
       }
@@ -170,13 +170,13 @@ namespace com.quareno.got.protocol
       if(obj.marchSkin != default(global::System.Int32))
       {
         global::System.Int32 val = obj.marchSkin;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(obj.sex != default(global::System.Int32))
       {
         global::System.Int32 val = obj.sex;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       // Camp is skipped when it equals the enum's zero value, so that member never reaches the
@@ -184,7 +184,7 @@ namespace com.quareno.got.protocol
       if(obj.camp != default(global::com.quareno.got.protocol.InfluenceCamp))
       {
         global::com.quareno.got.protocol.InfluenceCamp val = obj.camp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
         // The wire number comes from this table, not from the enum's underlying value. A new
         // InfluenceCamp member needs its own case here, or any march carrying it fails to
         // serialize. For example, WorldCampNorth is written as 6.
@@ -405,19 +405,19 @@ namespace com.quareno.got.protocol
       if(obj.moreAllianceId != default(global::System.Int64))
       {
         global::System.Int64 val = obj.moreAllianceId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
       if(obj.campId != default(global::System.Int32))
       {
         global::System.Int32 val = obj.campId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       if(obj.waWave != default(global::System.Int32))
       {
         global::System.Int32 val = obj.waWave;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       }
       // A null efInfo leaves field 31 off. When present, it is written as a nested sub-message

@@ -34,23 +34,23 @@ namespace com.quareno.got.protocol
 			// Only true is written. false is the default and is absent on the wire.
 			if (isTargetActtack)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isTargetActtack, P_1);
 			}
 			bool isExist = P_0.isExist;
 			if (isExist)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isExist, P_1);
 			}
 			long marchId = P_0.marchId;
 			// A negative marchId is still written as a plain varint, which takes ten bytes.
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 			ProtoWriter.WriteInt64(marchId, P_1);
 			int buildingId = P_0.buildingId;
 			if (buildingId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(buildingId, P_1);
 			}
 			AllianceWarTypeEnum warType = P_0.warType;
@@ -58,7 +58,7 @@ namespace com.quareno.got.protocol
 			// from ConflictLDZX, so a missing field 6 reads back as ConflictLDZX.
 			if (warType != AllianceWarTypeEnum.ConflictLDZX)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				// Each member has a fixed wire number here, so renaming or reordering the enum
 				// does not change the bytes. A value with no case throws instead of writing an
 				// unknown number.
@@ -120,13 +120,13 @@ namespace com.quareno.got.protocol
 			bool isNightMode = P_0.isNightMode;
 			if (isNightMode)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isNightMode, P_1);
 			}
 			int wave = P_0.wave;
 			if (wave != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(wave, P_1);
 			}
 			// Unknown fields collected by Read are written back after the known fields. A message
@@ -349,15 +349,15 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(WorldMarchLeader), P_0.GetType());
 			}
 			int pos = P_0.Pos;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(pos, P_1);
 			int heroId = P_0.HeroId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(heroId, P_1);
 			bool isEmploy = P_0.isEmploy;
 			if (isEmploy)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isEmploy, P_1);
 			}
 			List<AdviserPosInfo> adviserPosInfo = P_0.adviserPosInfo;
@@ -377,7 +377,7 @@ namespace com.quareno.got.protocol
 			long weaponKeyId = P_0.weaponKeyId;
 			if (weaponKeyId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(weaponKeyId, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -509,13 +509,13 @@ namespace com.quareno.got.protocol
 			long allianceWarId = P_0.allianceWarId;
 			if (allianceWarId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(allianceWarId, P_1);
 			}
 			bool isBroadWar = P_0.isBroadWar;
 			if (isBroadWar)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isBroadWar, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -609,7 +609,7 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(WorldMarchRequest), P_0.GetType());
 			}
 			int targetGrid = P_0.TargetGrid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(targetGrid, P_1);
 			List<WorldMarchLeader> leaderIds = P_0.LeaderIds;
 			if (leaderIds != null)
@@ -623,7 +623,7 @@ namespace com.quareno.got.protocol
 				}
 			}
 			int type = P_0.Type;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 			ProtoWriter.WriteInt32(type, P_1);
 			List<WorldMarchSoilder> soilders = P_0.Soilders;
 			if (soilders != null)
@@ -640,7 +640,7 @@ namespace com.quareno.got.protocol
 			// An AssemblyID of 0 is left out, so 0 and "not set" look the same on the wire.
 			if (assemblyID != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteInt64(assemblyID, P_1);
 			}
 			List<WorldMarchResource> resources = P_0.Resources;
@@ -657,19 +657,19 @@ namespace com.quareno.got.protocol
 			int formationID = P_0.FormationID;
 			if (formationID != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(formationID, P_1);
 			}
 			int param = P_0.Param1;
 			if (param != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(param, P_1);
 			}
 			bool isAttack = P_0.isAttack;
 			if (isAttack)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isAttack, P_1);
 			}
 			List<WorldMarchDragons> dragons = P_0.Dragons;
@@ -688,7 +688,7 @@ namespace com.quareno.got.protocol
 			// is the default and is left out.
 			if (warType != AllianceWarTypeEnum.ConflictLDZX)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
 				switch (warType)
 				{
 				case AllianceWarTypeEnum.ConflictLDZX:
@@ -758,7 +758,7 @@ namespace com.quareno.got.protocol
 			int times = P_0.times;
 			if (times != 0)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(times, P_1);
 			}
 			string ext = P_0.ext1;

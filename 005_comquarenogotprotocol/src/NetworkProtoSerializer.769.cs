@@ -5,7 +5,7 @@ namespace com.quareno.got.protocol
   /// field numbers and wire types. Those numbers are the protocol: changing one breaks
   /// compatibility with any peer still using the old numbers.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
     /// Reads a WorldMigrateRequest, merging into instance when it is not null. Field 1 is WorldId;

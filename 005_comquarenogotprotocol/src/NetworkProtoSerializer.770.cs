@@ -10,7 +10,7 @@ namespace com.quareno.got.protocol
     /// field-number order. Read accepts fields in any order and merges them into an existing
     /// instance when one is given.
     /// </summary>
-    public sealed class NetworkProtoSerializer : TypeModel
+    public sealed partial class NetworkProtoSerializer : TypeModel
     {
         private static void Write(WorldMiracle P_0, ProtoWriter P_1)
         {
@@ -24,14 +24,14 @@ namespace com.quareno.got.protocol
             // Grid is written even when zero, unlike most later fields, so it is always present on
             // the wire. Header byte: (1 << 3) | 0 = 0x08.
             int num = P_0.Grid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             // A negative int32 written as a varint is sign-extended to 64 bits and takes 10 bytes.
             // A small non-negative value such as 300 takes 2 bytes (0xAC 0x02).
             ProtoWriter.WriteInt32(num, P_1);
 
             // MiracleID is also written unconditionally, zero included.
             int num2 = P_0.MiracleID;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(num2, P_1);
 
             long longValue = P_0.AllianceID;
@@ -39,7 +39,7 @@ namespace com.quareno.got.protocol
             // absent. Merging a zero into an existing nonzero value therefore does not reset it.
             if (longValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(longValue, P_1);
             }
 
@@ -55,14 +55,14 @@ namespace com.quareno.got.protocol
             num2 = P_0.Icon;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
             // Peace is written even when false, so the reader always sets it explicitly. By
             // contrast, hasPurification and hasWildMan below are sent only when true.
             bool flag = P_0.Peace;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
             ProtoWriter.WriteBoolean(flag, P_1);
 
             text = P_0.Code;
@@ -75,7 +75,7 @@ namespace com.quareno.got.protocol
             longValue = P_0.RefreshTime;
             if (longValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(longValue, P_1);
             }
 
@@ -89,35 +89,35 @@ namespace com.quareno.got.protocol
             longValue = P_0.allianceWorldId;
             if (longValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(longValue, P_1);
             }
 
             num2 = P_0.curDefendNum;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
             num2 = P_0.maxDefendNum;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
             num2 = P_0.firstOwnScore;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
             longValue = P_0.playerId;
             if (longValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(longValue, P_1);
             }
 
@@ -128,7 +128,7 @@ namespace com.quareno.got.protocol
             // wwBuildingType at whatever the instance already holds.
             if (wwBuildingType != WhiteWalkerBuildingType.BuildingType_None)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, P_1);
                 // Wire values are fixed by this table (1 to 5), mirroring the reader. Reordering
                 // or renumbering the enum members leaves the encoding unchanged as long as both
                 // switches are kept in step. A member not listed throws.
@@ -158,14 +158,14 @@ namespace com.quareno.got.protocol
             num2 = P_0.wwCurArmyNum;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
             num2 = P_0.exp;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
@@ -174,56 +174,56 @@ namespace com.quareno.got.protocol
             {
                 // Field numbers jump from 17 to 19 here. From field 16 onward the header needs two
                 // bytes, e.g. (19 << 3) | 0 = 152, encoded 0x98 0x01.
-                ProtoWriter.WriteFieldHeader(19, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(longValue, P_1);
             }
 
             longValue = P_0.lastChangeTime;
             if (longValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(20, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(20, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(longValue, P_1);
             }
 
             num2 = P_0.status;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(21, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
             longValue = P_0.fireworksEndTime;
             if (longValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(22, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(22, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(longValue, P_1);
             }
 
             num2 = P_0.campId;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(23, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
             num2 = P_0.occupyCampId;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(24, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
             num2 = P_0.param1;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(25, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(25, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
             num2 = P_0.buildingType;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(26, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(26, WireType.Variant, P_1);
                 ProtoWriter.WriteInt32(num2, P_1);
             }
 
@@ -248,14 +248,14 @@ namespace com.quareno.got.protocol
             bool flag2 = P_0.hasPurification;
             if (flag2)
             {
-                ProtoWriter.WriteFieldHeader(28, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(28, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag2, P_1);
             }
 
             flag2 = P_0.hasWildMan;
             if (flag2)
             {
-                ProtoWriter.WriteFieldHeader(29, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(29, WireType.Variant, P_1);
                 ProtoWriter.WriteBoolean(flag2, P_1);
             }
 
@@ -266,7 +266,7 @@ namespace com.quareno.got.protocol
                 {
                     // Values are written unpacked, one header per int, e.g. 0xF0 0x01 then the
                     // varint. Order is preserved.
-                    ProtoWriter.WriteFieldHeader(30, WireType.Varint, P_1);
+                    ProtoWriter.WriteFieldHeader(30, WireType.Variant, P_1);
                     ProtoWriter.WriteInt32(item2, P_1);
                 }
             }
@@ -287,14 +287,14 @@ namespace com.quareno.got.protocol
             longValue = P_0.builder;
             if (longValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(32, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(32, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(longValue, P_1);
             }
 
             longValue = P_0.shieldEndTime;
             if (longValue != 0)
             {
-                ProtoWriter.WriteFieldHeader(33, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(33, WireType.Variant, P_1);
                 ProtoWriter.WriteInt64(longValue, P_1);
             }
 
@@ -660,7 +660,7 @@ namespace com.quareno.got.protocol
                                 SubItemToken token = ProtoReader.StartSubItem(P_1);
                                 // Each element is read into a fresh instance (null is passed), so
                                 // elements never merge into each other.
-                                RuinGuardBuildingTime item = Read(null, P_1);
+                                RuinGuardBuildingTime item = Read((RuinGuardBuildingTime)null, P_1);
                                 ProtoReader.EndSubItem(token, P_1);
                                 obj.Add(item);
                             }
@@ -723,7 +723,7 @@ namespace com.quareno.got.protocol
                             else
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(P_1);
-                                while (ProtoReader.HasSubValue(WireType.Varint, P_1))
+                                while (ProtoReader.HasSubValue(WireType.Variant, P_1))
                                 {
                                     list2.Add(P_1.ReadInt32());
                                 }
@@ -807,7 +807,7 @@ namespace com.quareno.got.protocol
             // Header byte for field 1, varint: 0x08. A grid of 0 still costs two bytes (0x08
             // 0x00).
             int grid = P_0.grid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
             ProtoWriter.WriteInt32(grid, P_1);
 
             AllianceWarTypeEnum warType = P_0.warType;
@@ -815,7 +815,7 @@ namespace com.quareno.got.protocol
             // None, so either form reads the same.
             if (warType != AllianceWarTypeEnum.AWTEType_None)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
                 // Wire values 0 to 15 follow this table and must match the reader's switch. A
                 // member added to the enum but not listed here throws on write.
                 switch (warType)

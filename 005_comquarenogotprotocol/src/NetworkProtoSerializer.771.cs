@@ -23,13 +23,13 @@ namespace com.quareno.got.protocol
 			// fields are written only when non-zero or non-empty. When a field is absent, the
 			// reader leaves the target's existing value untouched.
 			bool peace = message.Peace;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(peace, writer);
 			long refreshTime = message.RefreshTime;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(refreshTime, writer);
 			long ownerID = message.OwnerID;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(ownerID, writer);
 			// A null name is omitted, but an empty name is still written as a zero-length string.
 			// So "" round-trips as "", unlike OwnerIcon and ownCode, which drop "".
@@ -42,33 +42,33 @@ namespace com.quareno.got.protocol
 			// A negative int32 is sign-extended on the wire, so -1 here costs ten payload bytes,
 			// not one.
 			int ownerPosition = message.OwnerPosition;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ownerPosition, writer);
 			int ownerLordId = message.OwnerLordId;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ownerLordId, writer);
 			bool hasReinforce = message.hasReinforce;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(hasReinforce, writer);
 			long assemblyId = message.AssemblyId;
 			if (assemblyId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(assemblyId, writer);
 			}
 			long allianceLeaderWorldId = message.allianceLeaderWorldId;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(allianceLeaderWorldId, writer);
 			int ownerTitleId = message.OwnerTitleId;
 			if (ownerTitleId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(ownerTitleId, writer);
 			}
 			long defenders = message.defenders;
 			if (defenders != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(defenders, writer);
 			}
 			// Null and "" are both skipped. The receiver cannot tell an empty icon from a missing
@@ -82,7 +82,7 @@ namespace com.quareno.got.protocol
 			long ownAllianceId = message.ownAllianceId;
 			if (ownAllianceId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(ownAllianceId, writer);
 			}
 			string ownCode = message.ownCode;
@@ -94,7 +94,7 @@ namespace com.quareno.got.protocol
 			int ownerIconBox = message.ownerIconBox;
 			if (ownerIconBox != 0)
 			{
-				ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(ownerIconBox, writer);
 			}
 			// Field numbers from 16 up need a two-byte header. Field 16 as a varint is tag 16 << 3
@@ -102,49 +102,49 @@ namespace com.quareno.got.protocol
 			long worldId = message.worldId;
 			if (worldId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(worldId, writer);
 			}
 			long moreAllianceId = message.moreAllianceId;
 			if (moreAllianceId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(moreAllianceId, writer);
 			}
 			int decoration2Id = message.decoration2Id;
 			if (decoration2Id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(decoration2Id, writer);
 			}
 			int ownerCampId = message.ownerCampId;
 			if (ownerCampId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(ownerCampId, writer);
 			}
 			int occupyCampId = message.occupyCampId;
 			if (occupyCampId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(occupyCampId, writer);
 			}
 			int param1 = message.param1;
 			if (param1 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(param1, writer);
 			}
 			int buildingType = message.buildingType;
 			if (buildingType != 0)
 			{
-				ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(buildingType, writer);
 			}
 			int miracleId = message.miracleId;
 			if (miracleId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(miracleId, writer);
 			}
 			// The condition block is length-delimited. StartSubItem reserves the length prefix and
@@ -160,7 +160,7 @@ namespace com.quareno.got.protocol
 			int conditionChangeNumber = message.conditionChangeNumber;
 			if (conditionChangeNumber != 0)
 			{
-				ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(conditionChangeNumber, writer);
 			}
 			// Each element goes out as its own field-26 entry rather than a packed block. A null
@@ -549,7 +549,7 @@ namespace com.quareno.got.protocol
 					{
 						SubItemToken token2 = ProtoReader.StartSubItem(reader);
 						// Each element is read from null, so every entry becomes a new object.
-						RuinGuardBuildingTime item = Read(null, reader);
+						RuinGuardBuildingTime item = Read((RuinGuardBuildingTime)null, reader);
 						ProtoReader.EndSubItem(token2, reader);
 						list.Add(item);
 					}
@@ -683,7 +683,7 @@ namespace com.quareno.got.protocol
 			long kingWorldId = message.kingWorldId;
 			if (kingWorldId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(kingWorldId, writer);
 			}
 			ProtoWriter.AppendExtensionData(message, writer);
@@ -799,19 +799,19 @@ namespace com.quareno.got.protocol
 				ThrowUnexpectedSubtype(typeof(WorldMonsterSummary), message.GetType());
 			}
 			int monsterId = message.monsterId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(monsterId, writer);
 			long worldIndex = message.worldIndex;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(worldIndex, writer);
 			long monsterCurHp = message.monsterCurHp;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(monsterCurHp, writer);
 			long endTime = message.endTime;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(endTime, writer);
 			long worldId = message.worldId;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(worldId, writer);
 			ProtoWriter.AppendExtensionData(message, writer);
 		}

@@ -11,13 +11,13 @@ namespace com.quareno.got.protocol{
             // tell a grid of 0 from an absent grid. Field number 3 is not used. The exact-type
             // check above rejects subclasses, because only this class's fields would be written.
             int num2 = (P_0.type);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);ProtoWriter.WriteInt32(num2, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);ProtoWriter.WriteInt32(num2, P_1);
             // Example: a grid of 150 is written as the header byte 0x10 ((2 << 3) | varint)
             // followed by the varint bytes 0x96 0x01. A negative grid is sign-extended and always
             // takes ten bytes.
-            int num3 = (P_0.grid);if(num3 != default(int)){ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);ProtoWriter.WriteInt32(num3, P_1);}
+            int num3 = (P_0.grid);if(num3 != default(int)){ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);ProtoWriter.WriteInt32(num3, P_1);}
             AllianceWarTypeEnum num4 = (P_0.warType);
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
            		// Only the values 0 through 15 are accepted. Any other value, including an
            		// out-of-range cast, throws instead of being written. A new AllianceWarTypeEnum
            		// member must be added here and to the matching switch in every Read, or one side
@@ -134,11 +134,11 @@ namespace com.quareno.got.protocol{
         private static void Write(WorldMoveCastleResponse P_0, ProtoWriter P_1)
         {            if((object)((object)P_0).GetType() != typeof(WorldMoveCastleResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(WorldMoveCastleResponse), ((object)P_0).GetType()); }
             int num4 = (P_0.status);
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);ProtoWriter.WriteInt32(num4, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);ProtoWriter.WriteInt32(num4, P_1);
             int num5 = (P_0.grid);
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);ProtoWriter.WriteInt32(num5, P_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);ProtoWriter.WriteInt32(num5, P_1);
             AllianceWarTypeEnum num6 = (P_0.warType);
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
            		AllianceWarTypeEnum num0 = num6;switch(num0){
 		 case (AllianceWarTypeEnum)0:
 		 case (AllianceWarTypeEnum)1:
@@ -254,8 +254,8 @@ namespace com.quareno.got.protocol{
                 ProtoWriter.EndSubItem(sToken5, P_1);
                 }
             int num11 = (P_0.Grid);
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);ProtoWriter.WriteInt32(num11, P_1);
-            AllianceWarTypeEnum num12 = (P_0.warType);if(num12 != default(AllianceWarTypeEnum)){ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);ProtoWriter.WriteInt32(num11, P_1);
+            AllianceWarTypeEnum num12 = (P_0.warType);if(num12 != default(AllianceWarTypeEnum)){ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
            		AllianceWarTypeEnum num0 = num12;switch(num0){
 		 case (AllianceWarTypeEnum)0:
 		 case (AllianceWarTypeEnum)1:
@@ -419,7 +419,7 @@ namespace com.quareno.got.protocol{
             // delgrids is written unpacked: every cell id carries its own field 1 header, so three
             // ids take three header bytes. A null list writes nothing, the same as an empty one.
             List<int> num3 = (P_0.delgrids);if(num3 != null) { foreach(var val1 in num3) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);ProtoWriter.WriteInt32(val1, P_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);ProtoWriter.WriteInt32(val1, P_1);
                 }}List<WorldMapObject> num4 = (P_0.newObjects);if(num4 != null) { foreach(var val2 in num4) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, P_1);
                 SubItemToken sToken9 = ProtoWriter.StartSubItem(val2, P_1);
@@ -427,7 +427,7 @@ namespace com.quareno.got.protocol{
                 ProtoWriter.EndSubItem(sToken9, P_1);
                 }}
             // As in WorldNewObjectNotify, a warType of 0 is not written.
-            AllianceWarTypeEnum num6 = (P_0.warType);if(num6 != default(AllianceWarTypeEnum)){ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+            AllianceWarTypeEnum num6 = (P_0.warType);if(num6 != default(AllianceWarTypeEnum)){ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
            		AllianceWarTypeEnum num0 = num6;switch(num0){
 		 case (AllianceWarTypeEnum)0:
 		 case (AllianceWarTypeEnum)1:

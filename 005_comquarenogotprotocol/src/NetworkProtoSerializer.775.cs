@@ -22,29 +22,29 @@ namespace com.quareno.got.protocol
         // receives them. For example, worldId 300 goes out as 0x08 (field 1, varint) followed by
         // 0xAC 0x02.
         long worldId = value.worldId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(worldId, writer);
         int grid = value.grid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         // grid is an int32 varint. A negative value is sign-extended to 64 bits and takes 10 bytes
         // on the wire, while values from 0 to 127 take one byte.
         ProtoWriter.WriteInt32(grid, writer);
         int status = value.status;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(status, writer);
         long startTime = value.startTime;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(startTime, writer);
         long endTime = value.endTime;
         // endTime is omitted when 0. Read never assigns it when field 5 is absent, so decoding
         // into an existing object keeps that object's previous endTime.
         if(endTime != 0L)
         {
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoWriter.WriteInt64(endTime, writer);
         }
         int digSpeed = value.digSpeed;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(digSpeed, writer);
         global::com.quareno.got.protocol.PreciousDepositsPlayerInfo createPlayer = value.createPlayer;
         if(createPlayer != null)
@@ -59,29 +59,29 @@ namespace com.quareno.got.protocol
           ProtoWriter.EndSubItem(token, writer);
         }
         int digNum = value.digNum;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(digNum, writer);
         int digLimit = value.digLimit;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(digLimit, writer);
         bool isDig = value.isDig;
         // isDig and isReceive are written only when true. An absent field leaves the target's
         // current value untouched on Read.
         if(isDig)
         {
-          ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(isDig, writer);
         }
         int receiveNum = value.receiveNum;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(receiveNum, writer);
         int redBagLimit = value.redBagLimit;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(redBagLimit, writer);
         bool isReceive = value.isReceive;
         if(isReceive)
         {
-          ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(isReceive, writer);
         }
         // Unknown fields kept from an earlier Read are written back after the known ones. A
@@ -281,7 +281,7 @@ namespace com.quareno.got.protocol
         // IN_PROGRESS is never put on the wire, so field 1 only appears for the other statuses.
         if(status != global::com.quareno.got.protocol.WorldPreciousDepositsStatus.WORLD_PRECIOUS_DEPOSITS_STATUS_IN_PROGRESS)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           // Wire numbers are IN_PROGRESS = 1 and END = 2. Any other member has no number in this
           // switch, and writing it throws.
           switch(status)
@@ -300,13 +300,13 @@ namespace com.quareno.got.protocol
         int activityId = value.activityId;
         if(activityId != 0)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteInt32(activityId, writer);
         }
         long endTime = value.endTime;
         if(endTime != 0L)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteInt64(endTime, writer);
         }
         List<long> excavatePlayerId = value.excavatePlayerId;
@@ -316,14 +316,14 @@ namespace com.quareno.got.protocol
           // then never touches excavatePlayerId.
           foreach(long playerId in excavatePlayerId)
           {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
           }
         }
         long bindingAllianceId = value.bindingAllianceId;
         if(bindingAllianceId != 0L)
         {
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoWriter.WriteInt64(bindingAllianceId, writer);
         }
         List<long> receivedPlayerId = value.receivedPlayerId;
@@ -332,26 +332,26 @@ namespace com.quareno.got.protocol
           // Same per-entry form as field 4, using field 6.
           foreach(long playerId in receivedPlayerId)
           {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
           }
         }
         int speed = value.speed;
         if(speed != 0)
         {
-          ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
           ProtoWriter.WriteInt32(speed, writer);
         }
         int lastUpdateExcavateNum = value.lastUpdateExcavateNum;
         if(lastUpdateExcavateNum != 0)
         {
-          ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
           ProtoWriter.WriteInt32(lastUpdateExcavateNum, writer);
         }
         long lastUpdateExcavateSpeedTime = value.lastUpdateExcavateSpeedTime;
         if(lastUpdateExcavateSpeedTime != 0L)
         {
-          ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
           ProtoWriter.WriteInt64(lastUpdateExcavateSpeedTime, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -446,7 +446,7 @@ namespace com.quareno.got.protocol
                 // In the packed form the length prefix bounds the block and HasSubValue stops at
                 // its end, so an empty block adds nothing.
                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                while(ProtoReader.HasSubValue(WireType.Varint, reader))
+                while(ProtoReader.HasSubValue(WireType.Variant, reader))
                   excavatePlayerIds.Add(reader.ReadInt64());
                 ProtoReader.EndSubItem(token, reader);
               }
@@ -482,7 +482,7 @@ namespace com.quareno.got.protocol
               else
               {
                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                while(ProtoReader.HasSubValue(WireType.Varint, reader))
+                while(ProtoReader.HasSubValue(WireType.Variant, reader))
                   receivedPlayerIds.Add(reader.ReadInt64());
                 ProtoReader.EndSubItem(token, reader);
               }
@@ -546,14 +546,14 @@ namespace com.quareno.got.protocol
             if(value.GetType() != typeof(global::com.quareno.got.protocol.WorldPreciousDepositsExcavateRequest))
             ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.WorldPreciousDepositsExcavateRequest), value.GetType());
         long worldId = value.worldId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(worldId, writer);
         int grid = value.grid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(grid, writer);
         // The request always writes isCancel, while the response writes it only when true.
         bool isCancel = value.isCancel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isCancel, writer);
         ProtoWriter.AppendExtensionData((IExtensible) value, writer);
       }
@@ -635,19 +635,19 @@ namespace com.quareno.got.protocol
         long worldId = value.worldId;
         if(worldId != 0L)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt64(worldId, writer);
         }
         int grid = value.grid;
         if(grid != 0)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteInt32(grid, writer);
         }
         bool isCancel = value.isCancel;
         if(isCancel)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(isCancel, writer);
         }
         List<global::com.quareno.got.protocol.PreciousDepositsPlayerInfo> playerInfo = value.playerInfo;
@@ -767,13 +767,13 @@ namespace com.quareno.got.protocol
         long worldId = value.worldId;
         if(worldId != 0L)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt64(worldId, writer);
         }
         int grid = value.grid;
         if(grid != 0)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteInt32(grid, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -843,10 +843,10 @@ namespace com.quareno.got.protocol
             if(value.GetType() != typeof(global::com.quareno.got.protocol.WorldPreciousDepositsExcavateSharedRequest))
             ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.WorldPreciousDepositsExcavateSharedRequest), value.GetType());
         long worldId = value.worldId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(worldId, writer);
         int grid = value.grid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(grid, writer);
         ProtoWriter.AppendExtensionData((IExtensible) value, writer);
       }

@@ -410,7 +410,7 @@ namespace com.quareno.got.protocol
                             SubItemToken token = ProtoReader.StartSubItem(P_1);
                             // Passing null makes each element a new instance, so two consecutive
                             // entries are never merged into one player.
-                            PreciousDepositsPlayerInfo item = Read(null, P_1);
+                            PreciousDepositsPlayerInfo item = Read((PreciousDepositsPlayerInfo)null, P_1);
                             ProtoReader.EndSubItem(token, P_1);
                             list2.Add(item);
                         }
@@ -606,7 +606,7 @@ namespace com.quareno.got.protocol
                             SubItemToken token3 = ProtoReader.StartSubItem(P_1);
                             // Each list element is read into a fresh instance, never merged with
                             // an earlier one.
-                            PreciousDepositsPlayerInfo item = Read(null, P_1);
+                            PreciousDepositsPlayerInfo item = Read((PreciousDepositsPlayerInfo)null, P_1);
                             ProtoReader.EndSubItem(token3, P_1);
                             list2.Add(item);
                         }

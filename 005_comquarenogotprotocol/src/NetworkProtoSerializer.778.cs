@@ -277,14 +277,14 @@ namespace com.quareno.got.protocol
 			// 300 encodes as 0x08 0xAC 0x02: the header (1 << 3) | 0, then 300 as a two-byte
 			// varint. A negative id takes ten bytes.
 			long marchId = instance.MarchID;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(marchId, dest);
 			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = instance.warType;
 			// ALIANCE is never put on the wire. When field 2 is absent the reader leaves warType
 			// untouched, so the receiver's own initial value stands in for it.
 			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				// Each member has a fixed wire number from 0 to 15, and these must match the Read
 				// switch and the peer's schema. Renumbering one changes what the other side
 				// decodes. A value outside the listed members raises an error instead of writing
@@ -464,17 +464,17 @@ namespace com.quareno.got.protocol
 			// MarchID and EndTime are always written, zeros included; only warType is optional in
 			// this message.
 			long marchId = instance.MarchID;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(marchId, dest);
 			long endTime = instance.EndTime;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
 			global::com.quareno.got.protocol.AllianceWarTypeEnum allianceWarTypeEnum = instance.warType;
 			if (allianceWarTypeEnum != global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE)
 			{
 				// In the response, war type is field 3 (header 0x18), after EndTime, whereas the
 				// request uses field 2. Each Read mirrors its own numbering.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				switch (allianceWarTypeEnum)
 				{
 					case global::com.quareno.got.protocol.AllianceWarTypeEnum.ALIANCE:
@@ -664,7 +664,7 @@ namespace com.quareno.got.protocol
 			// varint.
 			if (endTime != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
@@ -725,10 +725,10 @@ namespace com.quareno.got.protocol
 			// soliderId and count are always written, zeros included. A negative int32 is
 			// sign-extended to a ten-byte varint: count -1 takes 10 bytes, while 1 takes 1.
 			int soliderId = instance.soliderId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(soliderId, dest);
 			int count = instance.count;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
 		}
@@ -783,7 +783,7 @@ namespace com.quareno.got.protocol
 			// WorldId is always written. The request carries only this field plus any extension
 			// data kept from an earlier read.
 			long worldId = instance.WorldId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(worldId, dest);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
 		}
@@ -830,7 +830,7 @@ namespace com.quareno.got.protocol
 			// Result is always written first, even when 0, followed by one field-2 record per
 			// StageTime.
 			int result = instance.Result;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 			List<StageTime> time = instance.time;
 			// A null list writes nothing, just as an empty one does; in both cases the reader sees

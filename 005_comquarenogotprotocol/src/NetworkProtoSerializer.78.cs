@@ -68,7 +68,7 @@ namespace com.quareno.got.protocol
             long num = instance.happenTime;
             // Field 1 is written even when happenTime is 0, unlike the fields elsewhere that are
             // skipped at 0 or null. Its header byte is (1 << 3) | 0 = 0x08.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Int64 values go out as plain varints. For example, 300 becomes the two bytes 0xAC
             // 0x02, while any negative value takes the full 10 bytes.
             global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
@@ -144,7 +144,7 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AntiWarHero)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AntiWarHero), instance.GetType());
             long num = instance.playerId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
             string str = instance.nickname;
             if (str != null)
@@ -153,7 +153,7 @@ namespace com.quareno.got.protocol
                 global::ProtoBuf.ProtoWriter.WriteString(str, dest);
             }
             global::com.quareno.got.protocol.NkHeroEnum num2 = instance.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // The field-3 header is already written when an unmapped value reaches the default
             // branch. The output then ends with a header that has no value, followed by the
             // exception.
@@ -196,13 +196,13 @@ namespace com.quareno.got.protocol
             // same. playerId, by contrast, is always written.
             if (num3 != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
             }
             long num4 = instance.param2;
             if (num4 != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -290,7 +290,7 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceInfo), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
                 case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
@@ -308,18 +308,18 @@ namespace com.quareno.got.protocol
             }
             // appearanceId and expireTime are always written, including when they are 0.
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             long num3 = instance.expireTime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
             // Both flags are written even when false, at two bytes each. For example, a false
             // redPoint is 0x20 0x00.
             bool flag = instance.redPoint;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
             bool flag2 = instance.isInUse;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -382,7 +382,7 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceRedPointCancelRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceRedPointCancelRequest), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
                 case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
@@ -399,7 +399,7 @@ namespace com.quareno.got.protocol
                     break;
             }
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -447,7 +447,7 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceRedPointCancelResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceRedPointCancelResponse), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
                 case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
@@ -464,7 +464,7 @@ namespace com.quareno.got.protocol
                     break;
             }
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -509,7 +509,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.AppearanceType instance, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
                 case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
@@ -552,7 +552,7 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceUnloadRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceUnloadRequest), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
                 case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
@@ -569,7 +569,7 @@ namespace com.quareno.got.protocol
                     break;
             }
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -665,7 +665,7 @@ namespace com.quareno.got.protocol
         {
             if (instance.GetType() != typeof(global::com.quareno.got.protocol.AppearanceUseRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AppearanceUseRequest), instance.GetType());
             global::com.quareno.got.protocol.AppearanceType num = instance.appearanceType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (num)
             {
                 case global::com.quareno.got.protocol.AppearanceType.APPEARANCE_SKIN:
@@ -682,7 +682,7 @@ namespace com.quareno.got.protocol
                     break;
             }
             int num2 = instance.appearanceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

@@ -22,12 +22,12 @@ namespace com.quareno.got.protocol
                 // This unboxing cast only succeeds when value holds a boxed SpecialGiftType or a
                 // boxed value of its underlying integer type. A value boxed as any other type
                 // throws InvalidCastException here, before Read is reached.
-                return Read((global::com.quareno.got.enumType.SpecialGiftType)value, reader);
+                return Read((global::com.quareno.got.protocol.SpecialGiftType)value, reader);
             }
             // Zero is the default of every enum type, whether or not SpecialGiftType names a
             // member with that value. So a null value and a boxed zero both reach Read as
             // (SpecialGiftType)0.
-            return Read((global::com.quareno.got.enumType.SpecialGiftType)0, reader);
+            return Read((global::com.quareno.got.protocol.SpecialGiftType)0, reader);
         }
         /// <summary>
         /// Every method from here down to _6343 repeats the shape of _5699 for one enum type: null
@@ -39,577 +39,577 @@ namespace com.quareno.got.protocol
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.SuperGiftType)value, reader);
+                return Read((global::com.quareno.got.protocol.SuperGiftType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.SuperGiftType)0, reader);
+            return Read((global::com.quareno.got.protocol.SuperGiftType)0, reader);
         }
         private static object _5792(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.SurpriseEventStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.SurpriseEventStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.SurpriseEventStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.SurpriseEventStatus)0, reader);
         }
         private static object _6009(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.UasAddictionType)value, reader);
+                return Read((global::com.quareno.got.protocol.UasAddictionType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.UasAddictionType)0, reader);
+            return Read((global::com.quareno.got.protocol.UasAddictionType)0, reader);
         }
         private static object _6140(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.VoyageType)value, reader);
+                return Read((global::com.quareno.got.protocol.VoyageType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.VoyageType)0, reader);
+            return Read((global::com.quareno.got.protocol.VoyageType)0, reader);
         }
         private static object _5889(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TradeUpdateType)value, reader);
+                return Read((global::com.quareno.got.protocol.TradeUpdateType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TradeUpdateType)0, reader);
+            return Read((global::com.quareno.got.protocol.TradeUpdateType)0, reader);
         }
         private static object _5946(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasureHuntPointStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasureHuntPointStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasureHuntPointStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasureHuntPointStatus)0, reader);
         }
         private static object _6306(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WhiteWalkerSmallRank)value, reader);
+                return Read((global::com.quareno.got.protocol.WhiteWalkerSmallRank)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WhiteWalkerSmallRank)0, reader);
+            return Read((global::com.quareno.got.protocol.WhiteWalkerSmallRank)0, reader);
         }
         private static object _6147(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WallStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.WallStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WallStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.WallStatus)0, reader);
         }
         private static object _5679(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.SmallPassRewardType)value, reader);
+                return Read((global::com.quareno.got.protocol.SmallPassRewardType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.SmallPassRewardType)0, reader);
+            return Read((global::com.quareno.got.protocol.SmallPassRewardType)0, reader);
         }
         private static object _6448(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.YZShopType)value, reader);
+                return Read((global::com.quareno.got.protocol.YZShopType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.YZShopType)0, reader);
+            return Read((global::com.quareno.got.protocol.YZShopType)0, reader);
         }
         private static object _6339(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WinterfellBossState)value, reader);
+                return Read((global::com.quareno.got.protocol.WinterfellBossState)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WinterfellBossState)0, reader);
+            return Read((global::com.quareno.got.protocol.WinterfellBossState)0, reader);
         }
         private static object _6111(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.VillageOperate)value, reader);
+                return Read((global::com.quareno.got.protocol.VillageOperate)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.VillageOperate)0, reader);
+            return Read((global::com.quareno.got.protocol.VillageOperate)0, reader);
         }
         private static object _6292(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WhiteWalkerHonorRank)value, reader);
+                return Read((global::com.quareno.got.protocol.WhiteWalkerHonorRank)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WhiteWalkerHonorRank)0, reader);
+            return Read((global::com.quareno.got.protocol.WhiteWalkerHonorRank)0, reader);
         }
         private static object _5743(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.StagePhotoExchangeChatStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.StagePhotoExchangeChatStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.StagePhotoExchangeChatStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.StagePhotoExchangeChatStatus)0, reader);
         }
         private static object _6341(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WinterFellItemStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.WinterFellItemStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WinterFellItemStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.WinterFellItemStatus)0, reader);
         }
         private static object _5971(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasureSortType)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasureSortType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasureSortType)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasureSortType)0, reader);
         }
         private static object _6333(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WildingAttackPlayerStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.WildingAttackPlayerStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WildingAttackPlayerStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.WildingAttackPlayerStatus)0, reader);
         }
         private static object _5827(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TaskStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.TaskStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TaskStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.TaskStatus)0, reader);
         }
         private static object _5880(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TotalPreSetIDEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.TotalPreSetIDEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TotalPreSetIDEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.TotalPreSetIDEnum)0, reader);
         }
         private static object _5877(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TotalPreSetFunctionEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.TotalPreSetFunctionEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TotalPreSetFunctionEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.TotalPreSetFunctionEnum)0, reader);
         }
         private static object _5814(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TargetCoordinateType)value, reader);
+                return Read((global::com.quareno.got.protocol.TargetCoordinateType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TargetCoordinateType)0, reader);
+            return Read((global::com.quareno.got.protocol.TargetCoordinateType)0, reader);
         }
         private static object _5865(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TitleOperateType)value, reader);
+                return Read((global::com.quareno.got.protocol.TitleOperateType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TitleOperateType)0, reader);
+            return Read((global::com.quareno.got.protocol.TitleOperateType)0, reader);
         }
         private static object _6118(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.VipType)value, reader);
+                return Read((global::com.quareno.got.protocol.VipType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.VipType)0, reader);
+            return Read((global::com.quareno.got.protocol.VipType)0, reader);
         }
         private static object _6426(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WorldPreciousDepositsStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.WorldPreciousDepositsStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WorldPreciousDepositsStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.WorldPreciousDepositsStatus)0, reader);
         }
         private static object _5947(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasureHuntPointType)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasureHuntPointType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasureHuntPointType)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasureHuntPointType)0, reader);
         }
         private static object _6139(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.VoyageStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.VoyageStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.VoyageStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.VoyageStatus)0, reader);
         }
         private static object _5950(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasureHuntRewardEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasureHuntRewardEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasureHuntRewardEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasureHuntRewardEnum)0, reader);
         }
         private static object _6313(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WhiteWarMapObjType)value, reader);
+                return Read((global::com.quareno.got.protocol.WhiteWarMapObjType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WhiteWarMapObjType)0, reader);
+            return Read((global::com.quareno.got.protocol.WhiteWarMapObjType)0, reader);
         }
         private static object _5718(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.SpreadCooperationTaskType)value, reader);
+                return Read((global::com.quareno.got.protocol.SpreadCooperationTaskType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.SpreadCooperationTaskType)0, reader);
+            return Read((global::com.quareno.got.protocol.SpreadCooperationTaskType)0, reader);
         }
         private static object _6281(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WhiteWalkerBuildingType)value, reader);
+                return Read((global::com.quareno.got.protocol.WhiteWalkerBuildingType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WhiteWalkerBuildingType)0, reader);
+            return Read((global::com.quareno.got.protocol.WhiteWalkerBuildingType)0, reader);
         }
         private static object _5828(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TaskStatusEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.TaskStatusEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TaskStatusEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.TaskStatusEnum)0, reader);
         }
         private static object _5818(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TaskActivityEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.TaskActivityEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TaskActivityEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.TaskActivityEnum)0, reader);
         }
         private static object _5767(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.StrategyCategory)value, reader);
+                return Read((global::com.quareno.got.protocol.StrategyCategory)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.StrategyCategory)0, reader);
+            return Read((global::com.quareno.got.protocol.StrategyCategory)0, reader);
         }
         private static object _5774(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.StrategySortTag)value, reader);
+                return Read((global::com.quareno.got.protocol.StrategySortTag)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.StrategySortTag)0, reader);
+            return Read((global::com.quareno.got.protocol.StrategySortTag)0, reader);
         }
         private static object _6332(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WildingAttackOpeningConditionsPlayerStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WildingAttackOpeningConditionsPlayerStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.WildingAttackOpeningConditionsPlayerStatus)0, reader);
         }
         private static object _5993(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TriggerType)value, reader);
+                return Read((global::com.quareno.got.protocol.TriggerType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TriggerType)0, reader);
+            return Read((global::com.quareno.got.protocol.TriggerType)0, reader);
         }
         private static object _6120(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.VoteStatusEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.VoteStatusEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.VoteStatusEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.VoteStatusEnum)0, reader);
         }
         private static object _6109(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.VideoGuideType)value, reader);
+                return Read((global::com.quareno.got.protocol.VideoGuideType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.VideoGuideType)0, reader);
+            return Read((global::com.quareno.got.protocol.VideoGuideType)0, reader);
         }
         private static object _5793(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.SurpriseEventType)value, reader);
+                return Read((global::com.quareno.got.protocol.SurpriseEventType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.SurpriseEventType)0, reader);
+            return Read((global::com.quareno.got.protocol.SurpriseEventType)0, reader);
         }
         private static object _6453(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.ZoneStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.ZoneStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.ZoneStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.ZoneStatus)0, reader);
         }
         private static object _6278(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WhiteWalkerBigRank)value, reader);
+                return Read((global::com.quareno.got.protocol.WhiteWalkerBigRank)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WhiteWalkerBigRank)0, reader);
+            return Read((global::com.quareno.got.protocol.WhiteWalkerBigRank)0, reader);
         }
         private static object _5972(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasureStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasureStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasureStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasureStatus)0, reader);
         }
         private static object _6272(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WesterosRewardStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.WesterosRewardStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WesterosRewardStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.WesterosRewardStatus)0, reader);
         }
         private static object _5761(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.StatusType)value, reader);
+                return Read((global::com.quareno.got.protocol.StatusType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.StatusType)0, reader);
+            return Read((global::com.quareno.got.protocol.StatusType)0, reader);
         }
         private static object _5765(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.StoryStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.StoryStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.StoryStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.StoryStatus)0, reader);
         }
         private static object _5768(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.StrategyMapLod)value, reader);
+                return Read((global::com.quareno.got.protocol.StrategyMapLod)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.StrategyMapLod)0, reader);
+            return Read((global::com.quareno.got.protocol.StrategyMapLod)0, reader);
         }
         private static object _5829(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TaskTypeEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.TaskTypeEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TaskTypeEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.TaskTypeEnum)0, reader);
         }
         private static object _5823(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TaskEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.TaskEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TaskEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.TaskEnum)0, reader);
         }
         private static object _6273(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WesterosTaskStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.WesterosTaskStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WesterosTaskStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.WesterosTaskStatus)0, reader);
         }
         private static object _6298(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WhiteWalkerPhase)value, reader);
+                return Read((global::com.quareno.got.protocol.WhiteWalkerPhase)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WhiteWalkerPhase)0, reader);
+            return Read((global::com.quareno.got.protocol.WhiteWalkerPhase)0, reader);
         }
         private static object _6133(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.VoyageRewardHistoryType)value, reader);
+                return Read((global::com.quareno.got.protocol.VoyageRewardHistoryType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.VoyageRewardHistoryType)0, reader);
+            return Read((global::com.quareno.got.protocol.VoyageRewardHistoryType)0, reader);
         }
         private static object _6124(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.VoyageConsumeRewardStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.VoyageConsumeRewardStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.VoyageConsumeRewardStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.VoyageConsumeRewardStatus)0, reader);
         }
         private static object _6321(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WildingAttackDefenseStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.WildingAttackDefenseStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WildingAttackDefenseStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.WildingAttackDefenseStatus)0, reader);
         }
         private static object _5810(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.NorveFenChannelType)value, reader);
+                return Read((global::com.quareno.got.protocol.NorveFenChannelType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.NorveFenChannelType)0, reader);
+            return Read((global::com.quareno.got.protocol.NorveFenChannelType)0, reader);
         }
         private static object _5766(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.StoryType)value, reader);
+                return Read((global::com.quareno.got.protocol.StoryType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.StoryType)0, reader);
+            return Read((global::com.quareno.got.protocol.StoryType)0, reader);
         }
         private static object _5974(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasureType)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasureType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasureType)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasureType)0, reader);
         }
         private static object _5716(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.SpreadCanonizedTaskStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.SpreadCanonizedTaskStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.SpreadCanonizedTaskStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.SpreadCanonizedTaskStatus)0, reader);
         }
         private static object _5717(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.SpreadCodeType)value, reader);
+                return Read((global::com.quareno.got.protocol.SpreadCodeType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.SpreadCodeType)0, reader);
+            return Read((global::com.quareno.got.protocol.SpreadCodeType)0, reader);
         }
         private static object _5731(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.SrpgFormationType)value, reader);
+                return Read((global::com.quareno.got.protocol.SrpgFormationType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.SrpgFormationType)0, reader);
+            return Read((global::com.quareno.got.protocol.SrpgFormationType)0, reader);
         }
         private static object _5760(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.StatisticsType)value, reader);
+                return Read((global::com.quareno.got.protocol.StatisticsType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.StatisticsType)0, reader);
+            return Read((global::com.quareno.got.protocol.StatisticsType)0, reader);
         }
         private static object _5848(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TeamStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.TeamStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TeamStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.TeamStatus)0, reader);
         }
         private static object _6106(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.VersionActivityEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.VersionActivityEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.VersionActivityEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.VersionActivityEnum)0, reader);
         }
         private static object _5844(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TeamPassSettingType)value, reader);
+                return Read((global::com.quareno.got.protocol.TeamPassSettingType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TeamPassSettingType)0, reader);
+            return Read((global::com.quareno.got.protocol.TeamPassSettingType)0, reader);
         }
         private static object _5951(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasureHuntType)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasureHuntType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasureHuntType)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasureHuntType)0, reader);
         }
         private static object _5988(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasuryStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasuryStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasuryStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasuryStatus)0, reader);
         }
         private static object _5967(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasureSaleLogType)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasureSaleLogType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasureSaleLogType)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasureSaleLogType)0, reader);
         }
         private static object _5985(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TreasuryRewardLevel)value, reader);
+                return Read((global::com.quareno.got.protocol.TreasuryRewardLevel)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TreasuryRewardLevel)0, reader);
+            return Read((global::com.quareno.got.protocol.TreasuryRewardLevel)0, reader);
         }
         private static object _5849(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.TeamTypeEnum)value, reader);
+                return Read((global::com.quareno.got.protocol.TeamTypeEnum)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.TeamTypeEnum)0, reader);
+            return Read((global::com.quareno.got.protocol.TeamTypeEnum)0, reader);
         }
         private static object _6274(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WhiteWalkerArmyType)value, reader);
+                return Read((global::com.quareno.got.protocol.WhiteWalkerArmyType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WhiteWalkerArmyType)0, reader);
+            return Read((global::com.quareno.got.protocol.WhiteWalkerArmyType)0, reader);
         }
         private static object _6302(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WhiteWalkerResourceType)value, reader);
+                return Read((global::com.quareno.got.protocol.WhiteWalkerResourceType)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WhiteWalkerResourceType)0, reader);
+            return Read((global::com.quareno.got.protocol.WhiteWalkerResourceType)0, reader);
         }
         private static object _6340(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WinterfellBossUpdateStatus)value, reader);
+                return Read((global::com.quareno.got.protocol.WinterfellBossUpdateStatus)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WinterfellBossUpdateStatus)0, reader);
+            return Read((global::com.quareno.got.protocol.WinterfellBossUpdateStatus)0, reader);
         }
         private static object _6343(object value, global::ProtoBuf.ProtoReader reader)
         {
             if (value != null)
             {
-                return Read((global::com.quareno.got.enumType.WinterfellTrialItemRefundReason)value, reader);
+                return Read((global::com.quareno.got.protocol.WinterfellTrialItemRefundReason)value, reader);
             }
-            return Read((global::com.quareno.got.enumType.WinterfellTrialItemRefundReason)0, reader);
+            return Read((global::com.quareno.got.protocol.WinterfellTrialItemRefundReason)0, reader);
         }
         /// <summary>
         /// Binds message types to the numeric keys they use in the protocol. The order of the Add

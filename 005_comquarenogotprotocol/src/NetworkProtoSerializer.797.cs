@@ -1,4 +1,3 @@
-using net;
 using ProtoBuf.Meta;
 using System.Runtime.CompilerServices;
 

@@ -8,17 +8,17 @@ namespace com.quareno.got.protocol
   {
       /// <summary>
       /// Runs once, before the first access to any static member, and the runtime allows only one
-      /// thread to run it. It only allocates the table and queues the batch delegates. No batch
-      /// runs here, so knownTypes stays empty until something invokes the entries of initList.
+      /// thread to run it. It allocates the table, queues the batch delegates and runs every one of
+      /// them, so knownTypes is full before the first lookup.
       /// </summary>
       static NetworkProtoSerializer() {
           // Must be assigned before any Init batch runs, because every batch writes into it and
           // would otherwise hit a null reference. The capacity is set up front so the map does not
-          // regrow as batches fill it. It is above the highest id shown, 6437.
+          // regrow as batches fill it. It is one above the highest id, 6453.
           knownTypes = new Dictionary<Type, int>(6454);
-          // Capacity 316 matches the delegates added below, Init0 through Init315. Adding a batch
+          // Capacity 318 matches the delegates added below, Init0 through Init317. Adding a batch
           // past that count makes the list grow, which is harmless.
-          initList = new List<Action>(316);
+          initList = new List<Action>(318);
           // Batches go in ascending order, so invoking the list front to back fills the ids in
           // increasing order.
           initList.Add(Init0);
@@ -339,6 +339,12 @@ namespace com.quareno.got.protocol
           // Anything the list holds runs only when the list is invoked. A batch method that is
           // defined but never added here contributes no registrations.
           initList.Add(Init315);
+          initList.Add(Init316);
+          initList.Add(Init317);
+          foreach (Action init in initList)
+          {
+              init();
+          }
       }
       /// <summary>
       /// Each batch holds 20 consecutive ids with type names in alphabetical order. This one covers
@@ -429,6 +435,25 @@ namespace com.quareno.got.protocol
           // 6437 is the highest id in the shown batches, below the dictionary's initial capacity
           // of 6454.
           knownTypes.Add(typeof(WorldSwitchRequest), 6437);
+      }
+      /// <summary>
+      /// Covers the types after WorldSwitchRequest in name order that have a Write and a Read:
+      /// 6438 through 6441, then 6444 and 6445 after WoundedSoldiersResponse (6443, Init2), and
+      /// 6448 through 6453, the keys of the boxed readers _6448 (YZShopType) and _6453 (ZoneStatus).
+      /// </summary>
+      private static void Init317() {
+          knownTypes.Add(typeof(WorldSwitchResponse), 6438);
+          knownTypes.Add(typeof(WorldUpdateObjectNotity), 6439);
+          knownTypes.Add(typeof(WoundedSoldier), 6440);
+          knownTypes.Add(typeof(WoundedSoldierInfo), 6441);
+          knownTypes.Add(typeof(WritePostRequest), 6444);
+          knownTypes.Add(typeof(WritePostResponse), 6445);
+          knownTypes.Add(typeof(YZShopType), 6448);
+          knownTypes.Add(typeof(ZoneApparatusInfo), 6449);
+          knownTypes.Add(typeof(ZoneHeroInfo), 6450);
+          knownTypes.Add(typeof(ZoneInfo), 6451);
+          knownTypes.Add(typeof(ZoneSoldierInfo), 6452);
+          knownTypes.Add(typeof(ZoneStatus), 6453);
       }
   }
 }

@@ -64,7 +64,7 @@ namespace com.quareno.got.protocol
       RedPointTypeEnum redPointType = instance.redPointType;
       // The header is written before the value is checked. If an unknown redPointType throws here,
       // dest already holds a header with no value, so output from a failed write must not be sent.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (redPointType)
       {
         case RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE:
@@ -126,7 +126,7 @@ namespace com.quareno.got.protocol
       if ((object) instance.GetType() != typeof (ActivityRedPointInfoResponse))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ActivityRedPointInfoResponse), instance.GetType());
       RedPointTypeEnum redPointType = instance.redPointType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (redPointType)
       {
         case RedPointTypeEnum.ACTIVE_UNROLL_CARD_FREE:
@@ -141,7 +141,7 @@ namespace com.quareno.got.protocol
       }
       // todayClickTimes is written even when 0, unlike the score fields of ActivityScore.
       int today = instance.todayClickTimes;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(today, dest);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
     }
@@ -200,43 +200,43 @@ namespace com.quareno.got.protocol
       // after the one-byte header 0x08 for field 1.
       if (buildingScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(buildingScore, dest);
       }
       long techScore = instance.techScore;
       if (techScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(techScore, dest);
       }
       long soldierScore = instance.soldierScore;
       if (soldierScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(soldierScore, dest);
       }
       long darkScore = instance.darkScore;
       if (darkScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(darkScore, dest);
       }
       long monsterScore = instance.monsterScore;
       if (monsterScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(monsterScore, dest);
       }
       long recycleScore = instance.adviserRecycleScore;
       if (recycleScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(recycleScore, dest);
       }
       long staminaScore = instance.adviserStaminaScore;
       if (staminaScore != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(staminaScore, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -311,10 +311,10 @@ namespace com.quareno.got.protocol
       // activityId and stage are always written, including 0. asset and scoreList are omitted when
       // null, and the reader then leaves them as they were.
       int activityId = instance.activityId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(activityId, dest);
       int stage = instance.stage;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(stage, dest);
       if (instance.asset != null)
       {
@@ -392,7 +392,7 @@ namespace com.quareno.got.protocol
       if ((object) instance.GetType() != typeof (ActivityStageInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ActivityStageInfo), instance.GetType());
       int stage = instance.stage;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(stage, dest);
       List<ScoreBonusInfo> bonus = instance.bonus;
       if (bonus != null)
@@ -411,19 +411,19 @@ namespace com.quareno.got.protocol
       long score = instance.score;
       if (score != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(score, dest);
       }
       int rank = instance.rank;
       if (rank != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
       }
       long millis = instance.endMillis;
       if (millis != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(millis, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -502,7 +502,7 @@ namespace com.quareno.got.protocol
     {
       // The header is written before validation, so an out-of-range status throws with a header
       // already in dest.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
         case ActivityStatus.CLOSED:
@@ -543,15 +543,15 @@ namespace com.quareno.got.protocol
       if ((object) instance.GetType() != typeof (ActivityTaskInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ActivityTaskInfo), instance.GetType());
       int taskId = instance.taskId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(taskId, dest);
       long process = instance.process;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(process, dest);
       // status is always written and must be one of the three named members. Any other value
       // throws after its header is already in dest.
       ActivityTaskStatus status = instance.status;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       switch (status)
       {
         case ActivityTaskStatus.NO_COMMIT:
@@ -628,7 +628,7 @@ namespace com.quareno.got.protocol
     }
     private static void Write(ActivityTaskStatus instance, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
         case ActivityTaskStatus.NO_COMMIT:
@@ -671,19 +671,19 @@ namespace com.quareno.got.protocol
       long startTime = instance.startTime;
       if (startTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(startTime, dest);
       }
       long endTime = instance.endTime;
       if (endTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
       }
       long previewTime = instance.previewTime;
       if (previewTime != 0L)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(previewTime, dest);
       }
       // subId is an Int32 varint, so a negative value is sign-extended and takes ten bytes instead
@@ -691,7 +691,7 @@ namespace com.quareno.got.protocol
       int subId = instance.subId;
       if (subId != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(subId, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);

@@ -33,12 +33,12 @@ namespace com.quareno.got.protocol {
             long val1 = obj.teamId;
             // The tag is (field number << 3) | wire type. Field 1 as a varint gives 0x08 and field
             // 2 gives 0x10. teamId is always written, even when it is 0.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // As a varint, 300 takes two bytes (0xAC 0x02). A negative id always takes ten bytes,
             // because int64 is not zigzag-encoded.
             global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
             global::com.quareno.got.protocol.TeamTypeEnum val2 = obj.teamType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // The field 2 header is already written when this switch runs. A value other than MAIN
             // or ASSIST therefore aborts the whole message through ThrowEnumException rather than
             // dropping just this field.
@@ -110,20 +110,20 @@ namespace com.quareno.got.protocol {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ApplyTeamResponse), obj.GetType());
             }
             long val1 = obj.teamId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
             bool val2 = obj.result;
             // result is written only when true. False travels as an absent field, and the reader
             // then leaves result as the object already holds it.
             if (val2) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
             }
             global::com.quareno.got.protocol.ActivityOfTeamUp val3 = obj.activity;
             // activity is skipped when it equals 0. When field 3 is absent, the reader leaves
             // activity untouched rather than applying its SIMPLE starting value.
             if (val3 != ((global::com.quareno.got.protocol.ActivityOfTeamUp)0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch (val3) {
                     case (global::com.quareno.got.protocol.ActivityOfTeamUp.SIMPLE):
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.ActivityOfTeamUp.SIMPLE, writer);
@@ -142,7 +142,7 @@ namespace com.quareno.got.protocol {
             global::com.quareno.got.protocol.TeamTypeEnum val4 = obj.teamType;
             // teamType is always written, unlike activity above. An out-of-range value throws even
             // in a reply whose other fields are all defaults.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch (val4) {
                 case (global::com.quareno.got.protocol.TeamTypeEnum.MAIN):
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.TeamTypeEnum.MAIN, writer);
@@ -324,10 +324,10 @@ namespace com.quareno.got.protocol {
             // taskId and taskType are always written, including 0. A 0 costs two bytes: the tag
             // and one zero byte.
             int val1 = obj.taskId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
             int val2 = obj.taskType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
             global::com.quareno.got.protocol.PlayerKnightTaskStatus val3 = obj.status;
             // Status is skipped when it equals the value cast from 1, not 0 as with the other
@@ -335,7 +335,7 @@ namespace com.quareno.got.protocol {
             // object already holds. That value only round-trips if the receiving type starts out
             // with the same status.
             if (val3 != ((global::com.quareno.got.protocol.PlayerKnightTaskStatus)1)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch (val3) {
                     case (global::com.quareno.got.protocol.PlayerKnightTaskStatus.DOING):
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.quareno.got.protocol.PlayerKnightTaskStatus.DOING, writer);
@@ -424,7 +424,7 @@ namespace com.quareno.got.protocol {
             }
             // Negative ids take ten bytes as varints, as in the other int64 fields here.
             long val1 = obj.apprenticeId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
             global::System.Collections.Generic.List<global::com.quareno.got.protocol.ApprenticeBaseTask> val2 = obj.apprenticeBaseTask;
             if (val2 != null) {
@@ -491,12 +491,12 @@ namespace com.quareno.got.protocol {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.ApprovalMoreAllianceApplyRequest), obj.GetType());
             }
             long val1 = obj.allianceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
             // isAgree is written even when false, so a refusal shows up as tag 0x10 followed by a
             // one-byte 0 rather than as a missing field.
             bool val2 = obj.isAgree;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -534,10 +534,10 @@ namespace com.quareno.got.protocol {
             // allianceId and isAgree are always written, as in the request. joinMemberInfo is
             // optional.
             long val1 = obj.allianceId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
             bool val2 = obj.isAgree;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
             global::com.quareno.got.protocol.MoreAllianceMember val3 = obj.joinMemberInfo;
             // A null joinMemberInfo is left out. The reader then keeps the member info its object
@@ -596,10 +596,10 @@ namespace com.quareno.got.protocol {
             // The request always sends activityId and num, including 0. activityId 5 becomes 0x08
             // 0x05, and num 0 becomes 0x10 0x00.
             int val1 = obj.activityId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
             int val2 = obj.num;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -637,13 +637,13 @@ namespace com.quareno.got.protocol {
             // The response leaves out zero values, unlike the request above. A 0 activityId or num
             // arrives as an absent field, and the receiving object keeps its earlier value.
             if (val1 != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
             }
             int val2 = obj.num;
             // Same rule for num: a zero count is never put on the wire.
             if (val2 != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
             }
             // Unknown fields kept from an earlier read are appended after the known ones.

@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
             // so both ends must agree on that starting value.
             if( soldierType != ( ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ArmsRebelCampSoldierTypeEnum enumValue = soldierType;
                 switch( enumValue )
                 {
@@ -46,7 +46,7 @@ namespace com.quareno.got.protocol
             int level = value.level;
             if( level != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(level, writer);
             }
             // Unknown fields that were captured as extension data during a read are re-emitted
@@ -150,12 +150,12 @@ namespace com.quareno.got.protocol
             // heroId is written with no zero check, unlike every other field here. So every
             // encoded entry carries field 1, even for id 0. Example: id 150 encodes as 0x08 0x96
             // 0x01.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
             int order = value.order;
             if( order != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(order, writer);
             }
             // Level, star and awakeLevel are omitted when zero. For example, star 3 is written as
@@ -163,19 +163,19 @@ namespace com.quareno.got.protocol
             int level = value.level;
             if( level != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(level, writer);
             }
             int star = value.star;
             if( star != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(star, writer);
             }
             int awakeLevel = value.awakeLevel;
             if( awakeLevel != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(awakeLevel, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -273,7 +273,7 @@ namespace com.quareno.got.protocol
             ArmsRebelCampSoldierTypeEnum soldierType = value.soldierType;
             if( soldierType != ( ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ArmsRebelCampSoldierTypeEnum enumValue = soldierType;
                 switch( enumValue )
                 {
@@ -305,7 +305,7 @@ namespace com.quareno.got.protocol
             bool isFirstAssessment = value.isFirstAssessment;
             if( isFirstAssessment != ( false) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(isFirstAssessment, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -507,7 +507,7 @@ namespace com.quareno.got.protocol
             int soldierId = value.soldierId;
             if( soldierId != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(soldierId, writer);
             }
             // The num member travels as field 2, header 0x10. Example: 5 units encode as 0x10
@@ -515,7 +515,7 @@ namespace com.quareno.got.protocol
             int count = value.num;
             if( count != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(count, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -577,7 +577,7 @@ namespace com.quareno.got.protocol
         /// </summary>
         private static void Write(ArmsRebelCampSoldierTypeEnum value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch( value )
             {
                 case ArmsRebelCampSoldierTypeEnum.BAD_SOLDIER:
@@ -637,7 +637,7 @@ namespace com.quareno.got.protocol
             int formationId = value.formationId;
             if( formationId != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(formationId, writer);
             }
             // Heroes go out as repeated field 2 (header 0x12), each entry length-prefixed. A null
@@ -680,7 +680,7 @@ namespace com.quareno.got.protocol
             int passLevel = value.passLevel;
             if( passLevel != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(passLevel, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -818,19 +818,19 @@ namespace com.quareno.got.protocol
             int heroId = value.heroId;
             if( heroId != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
             }
             int adviserPos = value.adviserPos;
             if( adviserPos != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(adviserPos, writer);
             }
             int removedAdviserId = value.removedAdviserId;
             if( removedAdviserId != ( 0) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(removedAdviserId, writer);
             }
             ArmyFormationAdviserNoticeReason reason = value.reason;
@@ -839,7 +839,7 @@ namespace com.quareno.got.protocol
             // value.
             if( reason != ( ArmyFormationAdviserNoticeReason.ARMY_FORMATION_ADVISER_NOTICE_ADD) )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ArmyFormationAdviserNoticeReason enumValue = reason;
                 switch( enumValue )
                 {

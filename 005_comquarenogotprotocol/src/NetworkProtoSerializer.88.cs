@@ -4,7 +4,7 @@ namespace com.quareno.got.protocol {
   /// back. Field numbers and enum wire values here are shared with the other end. Changing one
   /// breaks decoding of data from peers that still use the old numbers.
   /// </summary>
-  public sealed class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
+  public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.quareno.got.protocol.AssemblyArmyInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
 		// Only the fields of this exact type are written, so a derived object would lose its extra
@@ -15,19 +15,19 @@ namespace com.quareno.got.protocol {
 			// Zero is the default and is not sent. The reader then keeps whatever value the target
 			// object already has for this field.
 			if((num = instance.maxArmyNum) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = instance.leaderArmyNum) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = instance.memberArmyNum) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			if((num = instance.memberNum) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			global::System.Collections.Generic.List<global::com.quareno.got.protocol.HeroInfo> heros;
@@ -187,7 +187,7 @@ namespace com.quareno.got.protocol {
 		// is left out at 0, and a reader starting from a new object keeps that object's initial
 		// value for it.
 		long assemblyId = instance.assemblyId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(assemblyId, dest);
 		global::com.quareno.got.protocol.RtsAssemblyMember leader;
 		// A null nested message is left out entirely. The reader then keeps its own value for the
@@ -207,22 +207,22 @@ namespace com.quareno.got.protocol {
 		}
 		int setOutBuilding;
 		if((setOutBuilding = instance.setOutBuilding) != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(setOutBuilding, dest);
 		}
 		int memberSize;
 		if((memberSize = instance.memberSize) != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(memberSize, dest);
 		}
 		long allianceId;
 		if((allianceId = instance.allianceId) != 0L) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(allianceId, dest);
 		}
 		int warCarId;
 		if((warCarId = instance.warCarId) != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(warCarId, dest);
 		}
 		global::com.quareno.got.protocol.RtsAssemblyStatus status;
@@ -231,7 +231,7 @@ namespace com.quareno.got.protocol {
 		// than setting MEETING. Wire values are 1 and 2, not the enum's own numbers; any other
 		// member throws.
 		if((status = instance.status) != global::com.quareno.got.protocol.RtsAssemblyStatus.RTS_ASSEMBLY_STATUS_MEETING) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			switch(status) {
 			    case global::com.quareno.got.protocol.RtsAssemblyStatus.RTS_ASSEMBLY_STATUS_MEETING: {
 				    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -256,7 +256,7 @@ namespace com.quareno.got.protocol {
 		}
 		int conditionChangeNumber;
 		if((conditionChangeNumber = instance.conditionChangeNumber) != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(conditionChangeNumber, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -398,7 +398,7 @@ namespace com.quareno.got.protocol {
 		// ASSEMBLY_ATTACK counts as the default and is left out. Only ASSEMBLY_DEFEND goes out, as
 		// wire value 2; an unmapped member throws.
 		if((type = instance.type) != global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_ATTACK) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch(type) {
 			    case global::com.quareno.got.protocol.AssemblyType.ASSEMBLY_ATTACK: {
 				    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -502,7 +502,7 @@ namespace com.quareno.got.protocol {
     {
 		// An enum has no subtype check and no extension data. It is written as field 1 with wire
 		// values 1..12 in the order the cases appear.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::com.quareno.got.protocol.AssemblyChatType assemblyChatType = instance;
 		switch(assemblyChatType) {
 		    case global::com.quareno.got.protocol.AssemblyChatType.CHAT_AEESEMBLY_START: {
@@ -616,18 +616,18 @@ namespace com.quareno.got.protocol {
 		// A zero playerId is not sent, so it cannot be told apart from an absent one on the wire.
 		long playerId;
 		if((playerId = instance.playerId) != 0L) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
 		}
 		int num;
 		if((num = instance.attNum) != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
 		// attNum and defNum share one local. Each is tested and written on its own, so one being
 		// zero does not suppress the other.
 		if((num = instance.defNum) != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -677,10 +677,10 @@ namespace com.quareno.got.protocol {
 		// assemblyId is written unconditionally, zero included, so field 1 is always present in
 		// this request.
 		long assemblyId = instance.assemblyId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(assemblyId, dest);
 		global::com.quareno.got.protocol.AllianceWarTypeEnum warType = instance.warType;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		// Unlike the optional enums in the other messages, warType is always written, so WORLD
 		// still goes out as an explicit 0. A value with no case throws, and nothing is written
 		// after field header 2.

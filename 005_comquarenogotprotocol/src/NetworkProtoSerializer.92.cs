@@ -13,7 +13,7 @@ namespace com.quareno.got.protocol
         // assemblyID is written even when it is zero, unlike the optional ints further down, so
         // field 1 is always present. A zero ID costs two bytes, 08 00.
         global::System.Int64 val = obj.assemblyID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         global::com.quareno.got.protocol.AssemblySoldierConditionInfo fieldValue = obj.condition;
         // A null condition sends no field 2 at all, and the reader then leaves condition as it
@@ -30,7 +30,7 @@ namespace com.quareno.got.protocol
         global::com.quareno.got.protocol.AllianceWarTypeEnum val1 = obj.warType;
         // The header for field 3 goes out before the value is checked. If the switch throws, dest
         // already holds a partial message.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         // Every enum member needs its own case here and in the matching Read. A value with no case
         // throws instead of being written, so adding a member to AllianceWarTypeEnum means
         // extending all four war type switches in this file.
@@ -211,14 +211,14 @@ namespace com.quareno.got.protocol
         private static void Write(global::com.quareno.got.protocol.AssemblySoldierConditionChangeResponse obj, global::ProtoBuf.ProtoWriter dest)
         { if(obj.GetType()!=typeof(global::com.quareno.got.protocol.AssemblySoldierConditionChangeResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AssemblySoldierConditionChangeResponse), obj.GetType());
         global::System.Int64 val = obj.assemblyID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         global::System.Int32 val1 = obj.conditionChangeNumber;
         // A change number of 0 sends no field 2. The reader then leaves conditionChangeNumber at
         // whatever the object already held.
         if (val1 != default(global::System.Int32))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::com.quareno.got.protocol.AssemblySoldierConditionInfo fieldValue = obj.condition;
@@ -231,7 +231,7 @@ namespace com.quareno.got.protocol
         }
         global::com.quareno.got.protocol.AllianceWarTypeEnum val2 = obj.warType;
         // warType is always sent, NORMAL included: tag 0x20, then the number.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         switch (val2)
         {
             default:
@@ -395,7 +395,7 @@ namespace com.quareno.got.protocol
         private static void Write(global::com.quareno.got.protocol.AssemblySoldierConditionInfo obj, global::ProtoBuf.ProtoWriter dest)
         { if(obj.GetType()!=typeof(global::com.quareno.got.protocol.AssemblySoldierConditionInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AssemblySoldierConditionInfo), obj.GetType());
         global::System.Int64 val = obj.assemblyID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         global::System.Collections.Generic.List<global::com.quareno.got.protocol.AssemblySoldierTypeCondition> list = obj.soldierTypeConditions;
         // A null list and an empty list both send nothing for field 2, so the reader cannot tell
@@ -415,14 +415,14 @@ namespace com.quareno.got.protocol
         global::System.Int32 val2 = obj.minArmyNum;
         if (val2 != default(global::System.Int32))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         global::System.Boolean val3 = obj.autoDepartWhenFull;
         // false is omitted, so autoDepartWhenFull only ever appears on the wire as 20 01.
         if (val3 != default(global::System.Boolean))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -490,14 +490,14 @@ namespace com.quareno.got.protocol
         private static void Write(global::com.quareno.got.protocol.AssemblySoldierTypeCondition obj, global::ProtoBuf.ProtoWriter dest)
         { if(obj.GetType()!=typeof(global::com.quareno.got.protocol.AssemblySoldierTypeCondition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AssemblySoldierTypeCondition), obj.GetType());
         global::System.Int32 val = obj.soldierType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         global::System.Collections.Generic.List<global::System.Int32> list = obj.soldierLevels;
         if (list != null)
         {
             foreach (global::System.Int32 val1 in list)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 sign-extends negative levels to 64 bits, so each one takes ten
                 // payload bytes after its tag. A level of -1 costs eleven bytes in total.
                 global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
@@ -538,7 +538,7 @@ namespace com.quareno.got.protocol
                         // HasSubValue reports whether bytes remain inside the packed block. The
                         // loop stops exactly at the block boundary, which is where EndSubItem
                         // expects the reader to be.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             list.Add((global::System.Int32)source.ReadInt32());
                         }
@@ -559,7 +559,7 @@ namespace com.quareno.got.protocol
         /// after the header has gone out.
         /// </summary>
         private static void Write(global::com.quareno.got.protocol.AssemblyStatus obj, global::ProtoBuf.ProtoWriter dest)
-        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             default:
@@ -603,7 +603,7 @@ namespace com.quareno.got.protocol
         private static void Write(global::com.quareno.got.protocol.AssemblySysMsg obj, global::ProtoBuf.ProtoWriter dest)
         { if(obj.GetType()!=typeof(global::com.quareno.got.protocol.AssemblySysMsg)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AssemblySysMsg), obj.GetType());
         global::System.Int64 val = obj.marchId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         global::com.quareno.got.protocol.PlayerBrief fieldValue = obj.attack;
         // attack and defender are independent. Either may be null, and each null one drops only
@@ -624,7 +624,7 @@ namespace com.quareno.got.protocol
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::System.Int64 val1 = obj.endTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
         global::com.quareno.got.protocol.AssemblyStatus val2 = obj.State;
         // MARCH_OUT is treated as the default state, and field 5 is left off the wire for it. A
@@ -632,7 +632,7 @@ namespace com.quareno.got.protocol
         // side have to agree on that member.
         if (val2 != global::com.quareno.got.protocol.AssemblyStatus.MARCH_OUT)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             switch (val2)
             {
                 default:
@@ -657,19 +657,19 @@ namespace com.quareno.got.protocol
         // field 7.
         if (val3 != default(global::System.Int32))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
         global::System.Int32 val4 = obj.maxSoliderNum;
         if (val4 != default(global::System.Int32))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         }
         global::System.Boolean val5 = obj.isBeAttack;
         if (val5 != default(global::System.Boolean))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val5, dest);
         }
         global::System.Int32 val6 = obj.rebelCastleId;
@@ -677,13 +677,13 @@ namespace com.quareno.got.protocol
         // apart from absent.
         if (val6 != default(global::System.Int32))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
         }
         global::System.Int32 val7 = obj.rebelCastlePower;
         if (val7 != default(global::System.Int32))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
         }
         global::com.quareno.got.protocol.AssemblySoldierConditionInfo fieldValue2 = obj.condition;
@@ -699,7 +699,7 @@ namespace com.quareno.got.protocol
         // isExpired goes out only when true, as 60 01.
         if (val8 != default(global::System.Boolean))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val8, dest);
         }
         global::com.quareno.got.protocol.AssemblyChatType val9 = obj.chatType;
@@ -707,7 +707,7 @@ namespace com.quareno.got.protocol
         // no field 13 is a normal one.
         if (val9 != global::com.quareno.got.protocol.AssemblyChatType.ASSEMBLY_CHAT_NORMAL)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             switch (val9)
             {
                 default:

@@ -344,7 +344,7 @@ namespace com.quareno.got.protocol
       // instance.
       if (val____value0target_id != default(long))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(val____value0target_id, writer);
       }
       // A null list and an empty list both produce no bytes for field 2.
@@ -355,7 +355,7 @@ namespace com.quareno.got.protocol
         // three header-plus-varint pairs.
         foreach (long val in val____item0ignore_player_id)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
       }
@@ -404,7 +404,7 @@ namespace com.quareno.got.protocol
               global::ProtoBuf.SubItemToken this1to1iter_value0_0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // HasSubValue returns false once the packed block's length is used up, so the loop
               // reads exactly the values inside that block.
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
               {
                 val.Add(reader.ReadInt64());
               }
@@ -449,7 +449,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.AssemblyType obj, global::ProtoBuf.ProtoWriter writer)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
       switch(obj)
       {
         case global::com.quareno.got.protocol.AssemblyType.TargetAttack:
@@ -506,12 +506,12 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AssignTitleRequest), obj.GetType());
       }
       long val____value0player_id = obj.playerId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val____value0player_id, writer);
       // titleId goes out as an int32 varint. A negative value is sign-extended and takes 10 bytes
       // on the wire.
       int val____value1title_id = obj.titleId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val____value1title_id, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -581,7 +581,7 @@ namespace com.quareno.got.protocol
       // status is written even when 0. A negative status such as -1 is sign-extended to 10 varint
       // bytes.
       int val____value0status = obj.status;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val____value0status, writer);
       global::com.quareno.got.protocol.TitlePlayerInfo val____value1title_player_info = obj.titlePlayerInfo;
       if (val____value1title_player_info != null)
@@ -666,7 +666,7 @@ namespace com.quareno.got.protocol
       // Stage is mapped to its wire number explicitly: Prepare is 1, Battle is 2 and End is 3. Any
       // other value throws after the field-1 header has been written.
       global::com.quareno.got.protocol.AttackCityStage val____value0stage = obj.stage;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(val____value0stage)
       {
         case global::com.quareno.got.protocol.AttackCityStage.AttackCityPrepare:
@@ -692,7 +692,7 @@ namespace com.quareno.got.protocol
       }
       // endTime and cityHallDurable are always written, even when 0.
       long val____value1end_time = obj.endTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val____value1end_time, writer);
       // Each camp and the attack process is written only when non-null. A receiver therefore keeps
       // its previous value for any of them that is absent.
@@ -713,7 +713,7 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.ProtoWriter.EndSubItem(val____token1_1, writer);
       }
       int val____value4city_hall_durable = obj.cityHallDurable;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val____value4city_hall_durable, writer);
       global::com.quareno.got.protocol.LostPlaceOccupyProcess val____value5attack_process = obj.attackProcess;
       if (val____value5attack_process != null)
@@ -879,7 +879,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(global::com.quareno.got.protocol.AttackCityStage obj, global::ProtoBuf.ProtoWriter writer)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, writer);
       switch(obj)
       {
         case global::com.quareno.got.protocol.AttackCityStage.AttackCityPrepare:
@@ -941,14 +941,14 @@ namespace com.quareno.got.protocol
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.quareno.got.protocol.AttackCityWarCamp), obj.GetType());
       }
       int val____value0camp_id = obj.campId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val____value0camp_id, writer);
       int val____value1march_num = obj.marchNum;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val____value1march_num, writer);
       // killNum is 64-bit, while campId and marchNum are 32-bit.
       long val____value2kill_num = obj.killNum;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val____value2kill_num, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -1058,7 +1058,7 @@ namespace com.quareno.got.protocol
         {
           // Dragon ids are written unpacked, one field-3 header per id. For example, ids 5 and 9
           // give two header-plus-varint pairs.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
         }
       }

@@ -115,10 +115,10 @@ namespace com.quareno.got.protocol
 			// Unlike the battle record, this response always writes fields 1 to 3, even for false
 			// and _000. Here the numbers are enterResult=1, teamType=2, activity=3, while the
 			// request uses activity=1 and teamType=2, so the two layouts must not be swapped.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			ProtoWriter.WriteBoolean(enterResult, P_1);
 			TeamTypeEnum teamType = P_0.teamType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 			TeamTypeEnum teamTypeEnum = teamType;
 			switch (teamTypeEnum)
 			{
@@ -135,7 +135,7 @@ namespace com.quareno.got.protocol
 				break;
 			}
 			ActivityOfTeamUp activity = P_0.activity;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 			ActivityOfTeamUp activityOfTeamUp = activity;
 			switch (activityOfTeamUp)
 			{
@@ -271,7 +271,7 @@ namespace com.quareno.got.protocol
 			// initial value for any field it does not see.
 			if (playerId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				// Varint sizes: a playerId of 300 takes header 0x08 plus the bytes 0xAC 0x02. A
 				// negative value always takes 10 bytes.
 				ProtoWriter.WriteInt64(playerId, P_1);
@@ -293,7 +293,7 @@ namespace com.quareno.got.protocol
 			int iconBox = P_0.iconBox;
 			if (iconBox != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(iconBox, P_1);
 			}
 			string allianceCode = P_0.allianceCode;
@@ -305,49 +305,49 @@ namespace com.quareno.got.protocol
 			bool isWin = P_0.isWin;
 			if (isWin)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isWin, P_1);
 			}
 			int rebelId = P_0.rebelId;
 			if (rebelId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(rebelId, P_1);
 			}
 			int wounded = P_0.wounded;
 			if (wounded != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(wounded, P_1);
 			}
 			int lost = P_0.lost;
 			if (lost != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(lost, P_1);
 			}
 			int surplus = P_0.surplus;
 			if (surplus != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(surplus, P_1);
 			}
 			int enemyWounded = P_0.enemyWounded;
 			if (enemyWounded != 0)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(enemyWounded, P_1);
 			}
 			int enemyLost = P_0.enemyLost;
 			if (enemyLost != 0)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(enemyLost, P_1);
 			}
 			int enemySurplus = P_0.enemySurplus;
 			if (enemySurplus != 0)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(enemySurplus, P_1);
 			}
 			AutoCampTargetEnum target = P_0.target;
@@ -357,7 +357,7 @@ namespace com.quareno.got.protocol
 			// then its number.
 			if (target != AutoCampTargetEnum._001)
 			{
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, P_1);
 				AutoCampTargetEnum autoCampTargetEnum = target;
 				switch (autoCampTargetEnum)
 				{
@@ -626,7 +626,7 @@ namespace com.quareno.got.protocol
 
 		private static void Write(AutoAssemblyEndReason P_0, ProtoWriter P_1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 			// The end reason is written as a one-field wrapper, field 1 as a varint. The accepted
 			// numbers are 1 to 9, and there is no 0 case, so both Write and Read reject 0.
 			switch (P_0)
@@ -737,7 +737,7 @@ namespace com.quareno.got.protocol
 			int dragonId = P_0.dragonId;
 			if (dragonId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(dragonId, P_1);
 			}
 			ProtoWriter.AppendExtensionData(P_0, P_1);
@@ -855,37 +855,37 @@ namespace com.quareno.got.protocol
 			int soldierNum = P_0.soldierNum;
 			if (soldierNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(soldierNum, P_1);
 			}
 			int hospitalPos = P_0.hospitalPos;
 			if (hospitalPos != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(hospitalPos, P_1);
 			}
 			int levelPos = P_0.levelPos;
 			if (levelPos != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(levelPos, P_1);
 			}
 			int timePos = P_0.timePos;
 			if (timePos != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(timePos, P_1);
 			}
 			bool isCostItem = P_0.isCostItem;
 			if (isCostItem)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isCostItem, P_1);
 			}
 			int index = P_0.index;
 			if (index != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(index, P_1);
 			}
 			// The formation is a nested message under field 7 (header (7 << 3) | 2 = 0x3A). A null
@@ -901,37 +901,37 @@ namespace com.quareno.got.protocol
 			bool isFormation = P_0.isFormation;
 			if (isFormation)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isFormation, P_1);
 			}
 			int dragonNestLevelPos = P_0.dragonNestLevelPos;
 			if (dragonNestLevelPos != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(dragonNestLevelPos, P_1);
 			}
 			bool isOnlineDontAdd = P_0.isOnlineDontAdd;
 			if (isOnlineDontAdd)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isOnlineDontAdd, P_1);
 			}
 			bool isEnd = P_0.isEnd;
 			if (isEnd)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(isEnd, P_1);
 			}
 			bool autoFillDragonOpen = P_0.autoFillDragonOpen;
 			if (autoFillDragonOpen)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, P_1);
 				ProtoWriter.WriteBoolean(autoFillDragonOpen, P_1);
 			}
 			int autoFillDragonId = P_0.autoFillDragonId;
 			if (autoFillDragonId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, P_1);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, P_1);
 				ProtoWriter.WriteInt32(autoFillDragonId, P_1);
 			}
 			// Each switch is written as a separate length-delimited field 14. A null list writes

@@ -214,24 +214,24 @@ namespace com.quareno.got.protocol {
             if (type != AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ASSEMBLY) {
                 switch (type) {
                 case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ASSEMBLY:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     // Enum members map to fixed wire numbers, not to their numeric values in C#.
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ONEKEY_ASSEMBLY:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_BATTERY_FORMATION:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_AUTO_FORMATION:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_DRAGONNEST_FORMATION:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 // An enum value outside the listed members throws rather than being written as a
@@ -245,7 +245,7 @@ namespace com.quareno.got.protocol {
             // A time of 0 is omitted. A reader merging into an existing object then keeps its
             // previous time.
             if (time != 0L) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(time, writer);
             }
             AutoAssemblyEndReason endReason = value.endReason;
@@ -253,39 +253,39 @@ namespace com.quareno.got.protocol {
             if (endReason != AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NORMAL) {
                 switch (endReason) {
                 case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NORMAL:
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_FAILURE:
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NOT_ASSEMBLY:
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NOT_LEVEL:
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_TIME:
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_NEXTDAY:
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_ITEM:
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGONNEST_COMPLETE:
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 case AutoAssemblyEndReason.AUTO_ASSEMBLY_END_REASON_DRAGONNEST_TOTAL_COMPLETE:
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 // An undefined end reason throws instead of reaching the wire.
@@ -308,7 +308,7 @@ namespace com.quareno.got.protocol {
             // takes 10 bytes: for example, -1 becomes a header byte plus 10 payload bytes.
             int recordId = value.recordId;
             if (recordId != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(recordId, writer);
             }
             // Unknown fields captured on read are appended after all known fields.
@@ -466,7 +466,7 @@ namespace com.quareno.got.protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(AutoAssemblyRecordReportRequest), value.GetType());
             }
             int recordId = value.recordId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(recordId, writer);
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -512,7 +512,7 @@ namespace com.quareno.got.protocol {
             }
             int recordId = value.recordId;
             if (recordId != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(recordId, writer);
             }
             EmailSummary summary = value.summary;
@@ -679,7 +679,7 @@ namespace com.quareno.got.protocol {
         /// inside AutoAssemblyRecordInfo.
         /// </summary>
         private static void Write(AutoAssemblyRecordType value, ProtoWriter writer) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value) {
             case AutoAssemblyRecordType.AUTO_ASSEMBLY_RECORD_ASSEMBLY:
                 ProtoWriter.WriteInt32(1, writer);

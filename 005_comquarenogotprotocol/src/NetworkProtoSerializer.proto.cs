@@ -19,12 +19,12 @@ namespace com.quareno.got.protocol
       int num;
       if(0 != (num = P_0.heroId))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
         ProtoWriter.WriteInt32(num, P_1);
       }
       if(0 != (num = P_0.adviserPos))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
         ProtoWriter.WriteInt32(num, P_1);
       }
       // Unknown fields that Read stored through AppendExtensionData are written back here, so
@@ -77,7 +77,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(ArmyFormationAdviserNoticeReason P_0, ProtoWriter P_1)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       switch(P_0)
       {
         case ArmyFormationAdviserNoticeReason.ADVISER_DIE:
@@ -118,7 +118,7 @@ namespace com.quareno.got.protocol
         ThrowUnexpectedSubtype(typeof(ArmyFormationInfo), P_0.GetType());
       // A header is (field << 3) | wire type. For example, field 1 varint is 0x08, field 5 varint
       // is 0x28 and field 7 length-delimited is 0x3A.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       ProtoWriter.WriteInt32(P_0.pos, P_1);
       string text;
       if(null != (text = P_0.name))
@@ -148,7 +148,7 @@ namespace com.quareno.got.protocol
           Write(item2, P_1);
           ProtoWriter.EndSubItem(token2, P_1);
         }
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
       ProtoWriter.WriteInt32(P_0.formationId, P_1);
       List<WorldMarchDragons> list3;
       if(null != (list3 = P_0.dragonInfo))
@@ -384,13 +384,13 @@ namespace com.quareno.got.protocol
       // keeps whatever value the object already held.
       if(0 != (num = P_0.heroPos))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
         ProtoWriter.WriteInt32(num, P_1);
       }
       long num2;
       if(0L != (num2 = P_0.removedWeaponKeyId))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, P_1);
         ProtoWriter.WriteInt64(num2, P_1);
       }
       ArmyFormationWeaponNoticeReason armyFormationWeaponNoticeReason;
@@ -398,7 +398,7 @@ namespace com.quareno.got.protocol
       // the same value, so a missing field 3 does not change the outcome.
       if(ArmyFormationWeaponNoticeReason.WEAPON_BROKEN != (armyFormationWeaponNoticeReason = P_0.reason))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
         ArmyFormationWeaponNoticeReason armyFormationWeaponNoticeReason2 = armyFormationWeaponNoticeReason;
         switch(armyFormationWeaponNoticeReason2)
         {
@@ -484,7 +484,7 @@ namespace com.quareno.got.protocol
     /// </summary>
     private static void Write(ArmyFormationWeaponNoticeReason P_0, ProtoWriter P_1)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, P_1);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, P_1);
       switch(P_0)
       {
         case ArmyFormationWeaponNoticeReason.WEAPON_BROKEN:
@@ -540,12 +540,12 @@ namespace com.quareno.got.protocol
       // it is skipped.
       if(0 != (num = P_0.source))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, P_1);
         ProtoWriter.WriteInt32(num, P_1);
       }
       if(0 != (num = P_0.target))
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, P_1);
         ProtoWriter.WriteInt32(num, P_1);
       }
       long num2;
@@ -553,12 +553,12 @@ namespace com.quareno.got.protocol
       // 0x02.
       if(0L != (num2 = P_0.beginTime))
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, P_1);
         ProtoWriter.WriteInt64(num2, P_1);
       }
       if(0L != (num2 = P_0.endTime))
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, P_1);
         ProtoWriter.WriteInt64(num2, P_1);
       }
       // For strings, != compares by value, so any empty string is skipped here, not just one
@@ -570,7 +570,7 @@ namespace com.quareno.got.protocol
       }
       if(0 != (num = P_0.miracleId))
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, P_1);
         ProtoWriter.WriteInt32(num, P_1);
       }
       if(null != (text = P_0.targetName) && "" != text)
@@ -580,7 +580,7 @@ namespace com.quareno.got.protocol
       }
       if(0 != (num = P_0.armyNum))
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, P_1);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, P_1);
         ProtoWriter.WriteInt32(num, P_1);
       }
       ProtoWriter.AppendExtensionData(P_0, P_1);

@@ -217,7 +217,7 @@ namespace com.quareno.got.protocol
                 // them back with the same offset. Changing a number here without changing all the
                 // readers breaks round-trips. A member not listed below makes the writer throw
                 // rather than emit a number the readers would reject.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 switch (id)
                 {
                     case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
@@ -511,7 +511,7 @@ namespace com.quareno.got.protocol
             // is absent.
             if (useId != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                 switch (useId)
                 {
                     case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
@@ -707,7 +707,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.TotalPreSetIDEnum id = P_0.id;
             if (id != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 switch (id)
                 {
                     case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
@@ -845,7 +845,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.TotalPreSetIDEnum deletedId = P_0.deletedId;
             if (deletedId != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
                 switch (deletedId)
                 {
                     case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
@@ -889,7 +889,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.TotalPreSetIDEnum selectId = P_0.selectId;
             if (selectId != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
                 switch (selectId)
                 {
                     case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:
@@ -933,7 +933,7 @@ namespace com.quareno.got.protocol
             global::com.quareno.got.protocol.TotalPreSetIDEnum useId = P_0.useId;
             if (useId != global::com.quareno.got.protocol.TotalPreSetIDEnum.None)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
                 switch (useId)
                 {
                     case global::com.quareno.got.protocol.TotalPreSetIDEnum.None:

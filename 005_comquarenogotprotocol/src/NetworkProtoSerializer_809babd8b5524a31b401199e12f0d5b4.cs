@@ -14,7 +14,7 @@ namespace com.quareno.got.protocol {
       // Zero is skipped, so the reader never sees this field and keeps whatever playerId it
       // already had. Merging into an existing object therefore cannot reset a value to zero.
       if (num1 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
       }
       string str1 = instance.nickname;
@@ -31,7 +31,7 @@ namespace com.quareno.got.protocol {
       }
       int num2 = instance.iconBox;
       if (num2 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       }
       string str3 = instance.allianceCode;
@@ -41,7 +41,7 @@ namespace com.quareno.got.protocol {
       }
       long num3 = instance.worldId;
       if (num3 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
       }
       // Unknown fields captured by Read are appended after the known ones. This lets a message
@@ -158,28 +158,28 @@ namespace com.quareno.got.protocol {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsTreasureBrief), (object)instance.GetType());
       int num1 = instance.treasureId;
       if (num1 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       }
       int num2 = instance.openedCount;
       if (num2 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
       }
       int num3 = instance.myOccupiedCount;
       if (num3 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
       }
       bool flag1 = instance.settled;
       // Only true is written. False is the default and produces no bytes.
       if (flag1) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag1, writer);
       }
       bool flag2 = instance.winnerIsMe;
       if (flag2) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag2, writer);
       }
       AncientRuinsPlayerBrief length = instance.winner;
@@ -300,12 +300,12 @@ namespace com.quareno.got.protocol {
       }
       int num = instance.openedGridCount;
       if (num != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       bool flag = instance.winner;
       if (flag) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
@@ -383,7 +383,7 @@ namespace com.quareno.got.protocol {
       // As a varint, a uint32 takes 1 to 5 bytes. For example, 0x7F takes 1 byte and 0xFFFFFFFF
       // takes 5.
       if (num1 != 0U) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num1, writer);
       }
       System.Collections.Generic.List<ulong> openedWords = instance.openedWords;
@@ -471,37 +471,37 @@ namespace com.quareno.got.protocol {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (AncientRuinsViewSnapshot), (object)instance.GetType());
       int num1 = instance.seasonId;
       if (num1 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
       }
       long num2 = instance.viewSeq;
       if (num2 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
       }
       int num3 = instance.originX;
       if (num3 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
       }
       int num4 = instance.originY;
       if (num4 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
       }
       int num5 = instance.loadWidth;
       if (num5 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
       }
       int num6 = instance.loadHeight;
       if (num6 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
       }
       long num7 = instance.mapVersion;
       if (num7 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num7, writer);
       }
       AncientRuinsViewBitmap bitmap = instance.bitmap;
@@ -513,7 +513,7 @@ namespace com.quareno.got.protocol {
       }
       int num8 = instance.openedCount;
       if (num8 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
       }
       AncientRuinsClearViewState ruinsClearViewState = instance.clearState;
@@ -521,7 +521,7 @@ namespace com.quareno.got.protocol {
       // keeps None.
       if (ruinsClearViewState != AncientRuinsClearViewState.None)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         switch (ruinsClearViewState)
         {
           case AncientRuinsClearViewState.None:
@@ -723,7 +723,7 @@ namespace com.quareno.got.protocol {
         // Each id gets its own header. A negative int32 is sign-extended to a 10-byte varint, so
         // -1 costs 11 bytes with the tag, while 5 costs 2.
         foreach (int num in buffId) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
       }
@@ -731,12 +731,12 @@ namespace com.quareno.got.protocol {
       // absent.
       long num1 = instance.startTime;
       if (num1 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num1, writer);
       }
       long num2 = instance.endTime;
       if (num2 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);

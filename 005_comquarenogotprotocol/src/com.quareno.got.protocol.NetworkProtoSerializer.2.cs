@@ -17,13 +17,13 @@ namespace com.quareno.got.protocol
       // in place.
       if(P_0.conditionId != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((1), global::ProtoBuf.WireType.Varint, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.conditionId), P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((1), global::ProtoBuf.WireType.Variant, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.conditionId), P_1);
       }
       if(P_0.score != default(int))
       {
         // Negative values are legal but costly. WriteInt32 sign-extends to 64 bits, so -1 takes
         // ten bytes after the header, while 1 takes one.
-        ProtoBuf.ProtoWriter.WriteFieldHeader((2), global::ProtoBuf.WireType.Varint, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.score), P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((2), global::ProtoBuf.WireType.Variant, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.score), P_1);
       }
       if(P_0.index != null)
       {
@@ -31,7 +31,7 @@ namespace com.quareno.got.protocol
         {
           // Each element gets its own Varint header, so n values cost n header bytes. A null list
           // and an empty list produce identical output.
-          ProtoBuf.ProtoWriter.WriteFieldHeader((3), global::ProtoBuf.WireType.Varint, P_1);
+          ProtoBuf.ProtoWriter.WriteFieldHeader((3), global::ProtoBuf.WireType.Variant, P_1);
           ProtoBuf.ProtoWriter.WriteInt32(_item, P_1);
         }
       }
@@ -77,7 +77,7 @@ namespace com.quareno.got.protocol
             if(P_1.WireType == ProtoBuf.WireType.String)
             {
               var __segment = ProtoBuf.ProtoReader.StartSubItem(P_1);
-              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, P_1))
+              while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, P_1))
               {
                 global::System.Int32 _value = P_1.ReadInt32();
                 __storage.Add(_value);
@@ -120,7 +120,7 @@ namespace com.quareno.got.protocol
       // The template is written every time, even for DEFAULT, unlike the int fields, which are
       // skipped at zero. The header goes out before the value is checked, so an undefined template
       // throws with the header already in the output.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       switch(P_0.template)
       {
         case PayActivityTemplate.DEFAULT:
@@ -176,7 +176,7 @@ namespace com.quareno.got.protocol
       }
       if(P_0.activityId != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((2), global::ProtoBuf.WireType.Varint, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.activityId), P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((2), global::ProtoBuf.WireType.Variant, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.activityId), P_1);
       }
       if(P_0.detail != null)
       {
@@ -340,7 +340,7 @@ namespace com.quareno.got.protocol
       // activityId follows the rows in the output, but the reader accepts the fields in any order.
       if(P_0.activityId != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((2), global::ProtoBuf.WireType.Varint, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.activityId), P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((2), global::ProtoBuf.WireType.Variant, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.activityId), P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)P_0, P_1);
     }
@@ -390,11 +390,11 @@ namespace com.quareno.got.protocol
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ExchangeCardRequest), ((object)P_0).GetType());
       // msgId is written even when it is 0, so field 1 is always present in the output.
       var __value = P_0.msgId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt64(__value, P_1);
       // The channel is written every time, and an undefined value throws after the field-2 header
       // is already out.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       switch(P_0.channel)
       {
         case ChatChannel.WORLD_PRIVATE:
@@ -467,13 +467,13 @@ namespace com.quareno.got.protocol
       // A chatToId of 0 is omitted, so a merging reader keeps its previous value.
       if(P_0.chatToId != default(long))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((3), global::ProtoBuf.WireType.Varint, P_1); ProtoBuf.ProtoWriter.WriteInt64((P_0.chatToId), P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((3), global::ProtoBuf.WireType.Variant, P_1); ProtoBuf.ProtoWriter.WriteInt64((P_0.chatToId), P_1);
       }
       // Only true is written, encoded as varint 1. False and an absent field look the same on the
       // wire.
       if(P_0.isRevoke != default(bool))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((4), global::ProtoBuf.WireType.Varint, P_1); ProtoBuf.ProtoWriter.WriteBoolean((P_0.isRevoke), P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((4), global::ProtoBuf.WireType.Variant, P_1); ProtoBuf.ProtoWriter.WriteBoolean((P_0.isRevoke), P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)P_0, P_1);
     }
@@ -660,11 +660,11 @@ namespace com.quareno.got.protocol
       // bytes. Read with null, it comes back as a new row with both fields at 0.
       if(P_0.activityId != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((1), global::ProtoBuf.WireType.Varint, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.activityId), P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((1), global::ProtoBuf.WireType.Variant, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.activityId), P_1);
       }
       if(P_0.itemId != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader((2), global::ProtoBuf.WireType.Varint, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.itemId), P_1);
+        ProtoBuf.ProtoWriter.WriteFieldHeader((2), global::ProtoBuf.WireType.Variant, P_1); ProtoBuf.ProtoWriter.WriteInt32((P_0.itemId), P_1);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)P_0, P_1);
     }
@@ -703,7 +703,7 @@ namespace com.quareno.got.protocol
       // isBuy false, so a reader always sees them present. The field order here is 1 to 4,
       // followed by unknown fields.
       var __value = P_0.skinType;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, P_1);
       // A skin type that PlayerSkinType does not name throws after the field-1 header is already
       // in the output.
       switch(__value)
@@ -722,13 +722,13 @@ namespace com.quareno.got.protocol
           break;
       }
       var __value2 = P_0.skinId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt32(__value2, P_1);
       var __value3 = P_0.day;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteInt32(__value3, P_1);
       var __value4 = P_0.isBuy;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, P_1);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, P_1);
       ProtoBuf.ProtoWriter.WriteBoolean(__value4, P_1);
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)P_0, P_1);
     }
