@@ -1,52 +1,5 @@
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GotScoreBoxResponse")]
-	public partial class GotScoreBoxResponse : global::ProtoBuf.IExtensible
-	{
-		private int _activityId = default(int);
-		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int activityId
-		{
-			get { return _activityId; }
-			set { _activityId = value; }
-		}
-		private int _conditionId = default(int);
-		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"conditionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int conditionId
-		{
-			get { return _conditionId; }
-			set { _conditionId = value; }
-		}
-		private int _index = default(int);
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int index
-		{
-			get { return _index; }
-			set { _index = value; }
-		}
-		/// <summary>
-		/// The default is ActivityTypeOfTrained, not 0, because the enum has no 0 member. Write
-		/// leaves Trained off the wire, so a reader that sees no field 4 keeps Trained.
-		/// </summary>
-		private GotStoryActivityType _type = GotStoryActivityType.ActivityTypeOfTrained;
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(GotStoryActivityType.ActivityTypeOfTrained)]
-		public GotStoryActivityType type
-		{
-			get { return _type; }
-			set { _type = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		/// <summary>
-		/// The extension store is only created when createIfMissing asks for it, so messages
-		/// without unknown fields carry no extra object.
-		/// </summary>
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GotScoreBoxResponse obj, global::ProtoBuf.ProtoWriter writer)
@@ -169,20 +122,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	/// <summary>
-	/// Values 1 and 2 are the wire numbers. Write and both Read routines map each member by its
-	/// explicit value, so renumbering a member changes the bytes on the wire.
-	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GotStoryActivityType")]
-	public enum GotStoryActivityType
-	{
-			
-		[global::ProtoBuf.ProtoEnum(Name = @"ActivityTypeOfTrained", Value = 1)]
-		ActivityTypeOfTrained = 1,
-			
-		[global::ProtoBuf.ProtoEnum(Name = @"ActivityTypeOfStory", Value = 2)]
-		ActivityTypeOfStory = 2
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    /// <summary>
@@ -221,13 +160,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GotThreeStarRewardRequest")]
-	public partial class GotThreeStarRewardRequest : global::ProtoBuf.IExtensible
-	{
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    /// <summary>
@@ -258,30 +190,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GradeGainReward")]
-	public partial class GradeGainReward : global::ProtoBuf.IExtensible
-	{
-		private int _grade;
-		/// <summary>
-		/// grade and rewardId are marked required, so Write emits them even when they are 0.
-		/// </summary>
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"grade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int grade
-		{
-			get { return _grade; }
-			set { _grade = value; }
-		}
-		private int _rewardId;
-		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"rewardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int rewardId
-		{
-			get { return _rewardId; }
-			set { _rewardId = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GradeGainReward obj, global::ProtoBuf.ProtoWriter writer)
@@ -330,38 +238,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GradeRewardInfo")]
-	public partial class GradeRewardInfo : global::ProtoBuf.IExtensible
-	{
-		private int _grade;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"grade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int grade
-		{
-			get { return _grade; }
-			set { _grade = value; }
-		}
-		/// <summary>
-		/// The list is readonly with no setter, and Read appends into it. Reading into an existing
-		/// instance adds to its entries instead of replacing them.
-		/// </summary>
-		private readonly global::System.Collections.Generic.List<com.quareno.got.protocol.RewardInfo> _rewardInfo = new global::System.Collections.Generic.List<com.quareno.got.protocol.RewardInfo>();
-		[global::ProtoBuf.ProtoMember(2, Name = @"rewardInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<com.quareno.got.protocol.RewardInfo> rewardInfo
-		{
-			get { return _rewardInfo; }
-		}
-		private bool _isReward = default(bool);
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"isReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(default(bool))]
-		public bool isReward
-		{
-			get { return _isReward; }
-			set { _isReward = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GradeRewardInfo obj, global::ProtoBuf.ProtoWriter writer)
@@ -448,93 +324,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GrandLordActivity")]
-	public partial class GrandLordActivity : global::ProtoBuf.IExtensible
-	{
-		private int _id;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int id
-		{
-			get { return _id; }
-			set { _id = value; }
-		}
-		private int _type;
-		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int type
-		{
-			get { return _type; }
-			set { _type = value; }
-		}
-		private long _openMillis = default(long);
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"openMillis", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(long))]
-		public long openMillis
-		{
-			get { return _openMillis; }
-			set { _openMillis = value; }
-		}
-		private long _closeMillis = default(long);
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"closeMillis", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(long))]
-		public long closeMillis
-		{
-			get { return _closeMillis; }
-			set { _closeMillis = value; }
-		}
-		private long _totalScore = default(long);
-		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"totalScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(long))]
-		public long totalScore
-		{
-			get { return _totalScore; }
-			set { _totalScore = value; }
-		}
-		/// <summary>
-		/// Null means absent. Write skips field 6 when it is null, and Read only stores a non-null
-		/// result.
-		/// </summary>
-		private com.quareno.got.protocol.ActivityStageInfo _stageInfo = null;
-		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"stageInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public com.quareno.got.protocol.ActivityStageInfo stageInfo
-		{
-			get { return _stageInfo; }
-			set { _stageInfo = value; }
-		}
-		private readonly global::System.Collections.Generic.List<com.quareno.got.protocol.ActivityStageInfo> _oldStageInfo = new global::System.Collections.Generic.List<com.quareno.got.protocol.ActivityStageInfo>();
-		[global::ProtoBuf.ProtoMember(7, Name = @"oldStageInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<com.quareno.got.protocol.ActivityStageInfo> oldStageInfo
-		{
-			get { return _oldStageInfo; }
-		}
-		private int _rank = default(int);
-		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int rank
-		{
-			get { return _rank; }
-			set { _rank = value; }
-		}
-		private int _historyId = default(int);
-		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"historyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int historyId
-		{
-			get { return _historyId; }
-			set { _historyId = value; }
-		}
-		private int _version = default(int);
-		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int version
-		{
-			get { return _version; }
-			set { _version = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GrandLordActivity obj, global::ProtoBuf.ProtoWriter writer)
@@ -713,48 +502,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GrandLordNotReceiveBonusMail")]
-	public partial class GrandLordNotReceiveBonusMail : global::ProtoBuf.IExtensible
-	{
-		private int _id;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int id
-		{
-			get { return _id; }
-			set { _id = value; }
-		}
-		/// <summary>
-		/// asset is optional and null by default. Write leaves field 2 out when it is null, and
-		/// Read keeps the existing value unless a non-null result comes back.
-		/// </summary>
-		private com.quareno.got.protocol.DisplayAssetPackage _asset = null;
-		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public com.quareno.got.protocol.DisplayAssetPackage asset
-		{
-			get { return _asset; }
-			set { _asset = value; }
-		}
-		private int _stage = default(int);
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int stage
-		{
-			get { return _stage; }
-			set { _stage = value; }
-		}
-		private long _score = default(long);
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(long))]
-		public long score
-		{
-			get { return _score; }
-			set { _score = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GrandLordNotReceiveBonusMail obj, global::ProtoBuf.ProtoWriter writer)
@@ -836,46 +583,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GrandLordStageRankBonusMail")]
-	public partial class GrandLordStageRankBonusMail : global::ProtoBuf.IExtensible
-	{
-		private int _id;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int id
-		{
-			get { return _id; }
-			set { _id = value; }
-		}
-		private int _stage;
-		/// <summary>
-		/// stage and rank are required here, so Write emits them even as 0. In
-		/// GrandLordNotReceiveBonusMail, by contrast, a stage of 0 is omitted.
-		/// </summary>
-		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int stage
-		{
-			get { return _stage; }
-			set { _stage = value; }
-		}
-		private int _rank;
-		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int rank
-		{
-			get { return _rank; }
-			set { _rank = value; }
-		}
-		private com.quareno.got.protocol.DisplayAssetPackage _asset = null;
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public com.quareno.got.protocol.DisplayAssetPackage asset
-		{
-			get { return _asset; }
-			set { _asset = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GrandLordStageRankBonusMail obj, global::ProtoBuf.ProtoWriter writer)
@@ -951,40 +658,6 @@ namespace com.quareno.got.protocol
 }
 namespace com.quareno.got.protocol
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GrandLordTotalRankBonusMail")]
-	public partial class GrandLordTotalRankBonusMail : global::ProtoBuf.IExtensible
-	{
-		private int _id;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int id
-		{
-			get { return _id; }
-			set { _id = value; }
-		}
-		private int _rank;
-		/// <summary>
-		/// The field numbers here are 1, 3 and 4, with 2 unassigned. Fields are identified on the
-		/// wire by these numbers, not by member order, so they must not be shifted to close the
-		/// gap.
-		/// </summary>
-		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		public int rank
-		{
-			get { return _rank; }
-			set { _rank = value; }
-		}
-		private com.quareno.got.protocol.DisplayAssetPackage _asset = null;
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public com.quareno.got.protocol.DisplayAssetPackage asset
-		{
-			get { return _asset; }
-			set { _asset = value; }
-		}
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-	}
 	public sealed partial class NetworkProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    private static void Write(GrandLordTotalRankBonusMail obj, global::ProtoBuf.ProtoWriter writer)

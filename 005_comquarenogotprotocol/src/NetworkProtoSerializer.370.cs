@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using global::com.quareno.got.protocol.Core;
-using global::com.quareno.got.protocol.Proxy;
 namespace com.quareno.got.protocol {
 
 public sealed partial class NetworkProtoSerializer : ProtoBuf.Meta.TypeModel {

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.quareno.got.protocol;
-using com.quareno.got.protocol.action;
-using com.quareno.got.protocol.action.result;
 
 namespace com.quareno.got.protocol
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.quareno.got.protocol;
-using com.quareno.got.protocol.user;
-using com.quareno.got.protocol.siege;
 namespace com.quareno.got.protocol
 {
     public sealed partial class NetworkProtoSerializer : TypeModel

@@ -1,0 +1,43 @@
+namespace com.quareno.got.protocol
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GrandLordStageRankBonusMail")]
+	public partial class GrandLordStageRankBonusMail : global::ProtoBuf.IExtensible
+	{
+		private int _id;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+		private int _stage;
+		/// <summary>
+		/// stage and rank are required here, so Write emits them even as 0. In
+		/// GrandLordNotReceiveBonusMail, by contrast, a stage of 0 is omitted.
+		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int stage
+		{
+			get { return _stage; }
+			set { _stage = value; }
+		}
+		private int _rank;
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int rank
+		{
+			get { return _rank; }
+			set { _rank = value; }
+		}
+		private com.quareno.got.protocol.DisplayAssetPackage _asset = null;
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public com.quareno.got.protocol.DisplayAssetPackage asset
+		{
+			get { return _asset; }
+			set { _asset = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}
